@@ -1,0 +1,1057 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Publishing;
+using Syncfusion.Windows.Forms.Tools;
+
+internal sealed partial class ContactEditForm : System.Windows.Forms.Form
+{
+	/// <summary>
+	/// Loads the contacts, user fields and contact types, and populates the lists
+	/// </summary>
+	internal void LoadContactData()
+	{
+		if (this.IsUpdating == false)
+		{
+			this.IsUpdating = true;
+			this.dataSet = new PublishingDataSet();
+			ListItem filterItem;
+
+			bool addBillingNames = (this.ViewFilterCombo.SelectedIndex == 1);
+
+			string command = ResourceStrings.ResolveString(-1285534032);
+			clsConnection.FillTableFromQuery(this.dataSet.SettingsTable(), command);
+			clsConnection.LoadTable(this.dataSet.CustomerDiscountsTable());
+			clsConnection.LoadTable(this.dataSet.PaymentTermsTable());
+			command = ResourceStrings.ResolveString(-1285534053);
+			clsConnection.FillTableFromQuery(this.dataSet.UserFieldDescriptionsTable(), command);
+			command = ResourceStrings.ResolveString(-1285336221);
+			clsConnection.FillTableFromQuery(this.dataSet.ContactTypeDescriptionsTable(), command);
+			clsConnection.LoadTable(this.dataSet.ContactNamesTable());
+			clsConnection.LoadTable(this.dataSet.SalesChannelsTable());
+
+			filterItem = (ListItem)this.searchFilterCombo.SelectedItem;
+			int tp;
+			bool bID;
+			bool contactsOnly;
+			string filterCommand;
+
+			tp = this.ContactTypeRow.Type;
+			bID = this.CanEditContact();
+			contactsOnly = (tp == -2);
+			if (bID)
+			{
+				command = ResourceStrings.ResolveString(-1285534097) + this.dataSet.SettingsTable().GetRow(0).ContactID.ToString();
+				clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), command);
+
+			}
+			else if (this.searchTextBox.Text.Length == 0)
+			{
+				if (!contactsOnly)
+					command = ResourceStrings.ResolveString(-1285534148) + tp.ToString() + ResourceStrings.ResolveString(-1285341036);
+				else
+					command = ResourceStrings.ResolveString(-1285535364);
+				clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), command);
+			}
+			else //filter is being applied
+			{
+				filterItem = (ListItem)this.searchFilterCombo.SelectedItem;
+				string filter;
+				switch (Convert.ToInt32(filterItem.Value))
+				{
+					case -1: //no filtering
+						filterCommand = null;
+						break;
+					case -5:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285534916), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -20:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532666), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -30:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285531675), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -40:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285531776), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -50:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285531846), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -60:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285531924), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -70:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285531991), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -80:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532071), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -90:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532146), filter, addBillingNames);
+
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -100:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285533275), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -110:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285385293), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -120:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285385283), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					case -130:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285351892), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+					default:
+						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
+						filter = this.searchTextBox.Text;
+						filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285533360), filter, addBillingNames);
+						if (!contactsOnly)
+						{
+							filterCommand += ResourceStrings.ResolveString(-1285550214);
+							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
+						}
+						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						break;
+				}
+			}
+
+			this.contactsAdapter = new PublishingDataSet.ContactsTable();
+
+			this.contactsAdapter.Rows.Clear();
+			string queryCommand = ResourceStrings.ResolveString(-1285533383);
+			clsConnection.FillTableFromQuery(this.contactsAdapter, queryCommand);
+
+			this.publisherContactComboBox.Items.Clear();
+			var arrayList = new System.Collections.Generic.List<string>(contactsAdapter.Rows.Count);
+
+			foreach (PublishingDataSet.solvoliaContactsRow contactRow in this.contactsAdapter)
+			{
+				arrayList.Add(contactRow.Name);
+			}
+
+			this.publisherContactComboBox.Items.Clear();
+			this.publisherContactComboBox.Items.AddRange(arrayList.ToArray());
+
+
+			this.typeCheckList.Items.Clear();
+			foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow ContactTypeDescriptionsRow in this.dataSet.ContactTypeDescriptionsTable())
+			{
+				this.typeCheckList.Items.Add(new ListItem(ContactTypeDescriptionsRow.Type, ContactTypeDescriptionsRow.Description.Replace(ResourceStrings.ResolveString(-1285316970), string.Empty)));
+			}
+
+			this.LoadContactsGrid();
+
+			this.RefreshCommunicationTypes();
+
+			this.UpdateContactCount();
+			this.IsUpdating = false;
+		}
+	}
+
+	private void PopulateUserFields(int selectFieldID)
+	{
+		this.fieldTypeColumn.Items.Clear();
+		this.UserFieldRows.Clear();
+		if (this.fieldChooser != null)
+		{
+			this.fieldChooser.Items.Clear();
+		}
+		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDesc in this.dataSet.UserFieldDescriptionsTable())
+		{
+			if (fieldDesc.RowState != DataRowState.Deleted)
+			{
+				this.fieldTypeColumn.Items.Add(fieldDesc.Description);
+				this.UserFieldRows.Add(fieldDesc);
+				if (this.fieldChooser != null)
+				{
+					int index = this.fieldChooser.Items.Add(fieldDesc.Description);
+					if (selectFieldID == fieldDesc.FieldID)
+					{
+						this.fieldChooser.SelectedIndex = index;
+					}
+				}
+			}
+		}
+		this.fieldTypeColumn.Items.Add(ResourceStrings.ResolveString(-1285533537));
+		if (this.fieldChooser != null)
+		{
+			this.fieldChooser.Items.Add(ResourceStrings.ResolveString(-1285533555));
+		}
+	}
+
+	private void FillTypeList()
+	{
+		bool flag = this.IsUpdating;
+		this.IsUpdating = true;
+		this.fieldTypeColumn.Items.Clear();
+		this.searchFilterCombo.Items.Add(new ListItem(-1, ResourceStrings.ResolveString(-1285345992)));
+		this.searchFilterCombo.Items.Add(new ListItem(-5, ResourceStrings.ResolveString(-1285346017)));
+		this.searchFilterCombo.Items.Add(new ListItem(-20, ResourceStrings.ResolveString(-1285346034)));
+		this.searchFilterCombo.Items.Add(new ListItem(-30, ResourceStrings.ResolveString(-1285355300)));
+		this.searchFilterCombo.Items.Add(new ListItem(-40, ResourceStrings.ResolveString(-1285355507)));
+		this.searchFilterCombo.Items.Add(new ListItem(-50, ResourceStrings.ResolveString(-1285388807)));
+		this.searchFilterCombo.Items.Add(new ListItem(-60, ResourceStrings.ResolveString(-1285353833)));
+		this.searchFilterCombo.Items.Add(new ListItem(-70, ResourceStrings.ResolveString(-1285353806)));
+		this.searchFilterCombo.Items.Add(new ListItem(-80, ResourceStrings.ResolveString(-1285353649)));
+		this.searchFilterCombo.Items.Add(new ListItem(-90, ResourceStrings.ResolveString(-1285533596)));
+		this.searchFilterCombo.Items.Add(new ListItem(-100, ResourceStrings.ResolveString(-1285346080)));
+		this.searchFilterCombo.Items.Add(new ListItem(-110, ResourceStrings.ResolveString(-1285533609)));
+		this.searchFilterCombo.Items.Add(new ListItem(-120, ResourceStrings.ResolveString(-1285385283)));
+		this.searchFilterCombo.Items.Add(new ListItem(-130, ResourceStrings.ResolveString(-1285351892)));
+
+		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow userFieldDescription in this.dataSet.UserFieldDescriptionsTable())
+		{
+			this.searchFilterCombo.Items.Add(new ListItem(userFieldDescription.FieldID, userFieldDescription.Description));
+		}
+		this.searchFilterCombo.SelectedIndex = 0;
+		if (this.ViewFilterCombo.SelectedIndex == -1)
+		{
+			this.ViewFilterCombo.SelectedIndex = 0;
+		}
+		this.IsUpdating = flag;
+	}
+
+	private void OnReloadRequested(object sender, System.EventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			this.LoadContactData();
+			this.RefreshDetailPanel();
+		}
+	}
+
+	private void OnTreeNodeExpanding(object sender, TreeViewAdvCancelableNodeEventArgs e)
+	{
+		if (this.IsUpdating == false)
+		{
+			e.Node.Nodes.Clear();
+			ContactModel contact = (ContactModel)e.Node.Tag;
+			if (contact.GetContactNames().Count > 0)
+			{
+				for (int i = 0; i < contact.GetContactNames().Count; i++)
+				{
+					TreeNodeAdv treeNodeAdv1 = new TreeNodeAdv(contact.GetContactNames()[i].GetNameRow().Name);
+					treeNodeAdv1.Tag = contact.GetContactNames()[i];
+					e.Node.Nodes.Add(treeNodeAdv1);
+				}
+			}
+		}
+	}
+
+
+	private void OnRefreshRequested(object sender, System.EventArgs e)
+	{
+		this.RefreshDetailPanel();
+	}
+
+	private void OnReloadAndRefresh(object sender, System.EventArgs e)
+	{
+		this.LoadContactData();
+		this.RefreshDetailPanel();
+	}
+
+	private void NoOpHandler1(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler2(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler3(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler4(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler5(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler6(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler7(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler8(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler9(object sender, System.EventArgs e)
+	{
+	}
+
+	private void NoOpHandler10(object sender, System.EventArgs e)
+	{
+	}
+
+	private void OnTabPageSelected(object sender, System.EventArgs e)
+	{
+		if (this.addressTabControl.SelectedIndex > 0)
+		{
+			this.addressTabControl.SelectedTab.Controls.Add(this.detailPanel);
+		}
+	}
+
+	private void OnTabSelectionChanging(object sender, SelectedIndexChangingEventArgs e)
+	{
+		this.addressTabControl.TabPages[e.NewSelectedIndex].Controls.Add(this.detailPanel);
+	}
+
+
+	private void NoOpHandler11(object sender, System.EventArgs e)
+	{
+
+	}
+
+	private void NoOpHandler12(object sender, System.EventArgs e)
+	{
+
+	}
+
+	private void NoOpHandler13(object sender, System.EventArgs e)
+	{
+
+	}
+
+
+	private void OnAddAddressTab(object sender, EventArgs e)
+	{
+		if (this.IsUpdating == false)
+		{
+			this.IsUpdating = true;
+			this.GetCurrentContact();
+			PublishingDataSet.solvoliaContactAddressesRow solvoliaContactAddressesRow1 = null;
+			if (this.addressTabControl.SelectedIndex < this.addressTabControl.TabPages.Count - 1)
+			{
+				for (int i = 0; i < this.GetSelectedLinkedItem().GetAddresses().Count; i++)
+				{
+					if (this.GetSelectedLinkedItem().GetAddresses()[i].Name == this.addressTabControl.SelectedTab.Text)
+					{
+						solvoliaContactAddressesRow1 = this.GetSelectedLinkedItem().GetAddresses()[i];
+						break;
+					}
+				}
+				this.addressTabControl.SelectedTab.Controls.Add(this.detailPanel);
+				if (solvoliaContactAddressesRow1 == null)
+				{
+					this.phoneTextBox.Text = string.Empty;
+					this.emailTextBox.Text = string.Empty;
+					this.addressStateTextBox.Text = string.Empty;
+					this.cityTextBox.Text = string.Empty;
+					this.addressTextBox.Text = string.Empty;
+				}
+				else
+				{
+					this.phoneTextBox.Text = solvoliaContactAddressesRow1.Street;
+					this.emailTextBox.Text = solvoliaContactAddressesRow1.City;
+					this.addressStateTextBox.Text = solvoliaContactAddressesRow1.State;
+					this.cityTextBox.Text = solvoliaContactAddressesRow1.Country;
+					this.addressTextBox.Text = solvoliaContactAddressesRow1.Zip;
+				}
+			}
+			else
+			{
+				this.GetCurrentContact();
+				int num = 1;
+				string text = ResourceStrings.ResolveString(-1285533632) + num.ToString();
+				for (int i = 0; i < this.addressTabControl.TabCount; i++)
+				{
+					if (text.Equals(this.addressTabControl.TabPages[i].Text))
+					{
+						num++;
+						text = ResourceStrings.ResolveString(-1285533632) + num.ToString();
+						i = -1;
+					}
+				}
+				TabPageAdv tabPageAdv1 = new TabPageAdv(text);
+				this.addressTabControl.TabPages.Insert(this.addressTabControl.TabCount - 1, tabPageAdv1);
+				tabPageAdv1.Controls.Add(this.detailPanel);
+				this.phoneTextBox.Text = string.Empty;
+				this.emailTextBox.Text = string.Empty;
+				this.addressTextBox.Text = string.Empty;
+				this.addressStateTextBox.Text = string.Empty;
+				this.cityTextBox.Text = string.Empty;
+				this.addressTabControl.SelectedIndex = this.addressTabControl.TabCount - 2;
+				this.addProductLink.Enabled = (this.addressTabControl.TabCount > 2);
+			}
+			this.IsUpdating = false;
+		}
+	}
+
+	private void OnRefreshContact(object sender, System.EventArgs e)
+	{
+		this.GetCurrentContact();
+	}
+
+	private PublishingDataSet.solvoliaContactAddressesRow GetCurrentAddressRow(bool createIfNeeded)
+	{
+		this.GetCurrentContact();
+		PublishingDataSet.solvoliaContactAddressesRow solvoliaContactAddressesRow1 = (PublishingDataSet.solvoliaContactAddressesRow) this.addressTabControl.SelectedTab.Tag;
+		if (solvoliaContactAddressesRow1 == null && createIfNeeded)
+		{
+			ContactName contactName = this.GetSelectedLinkedItem();
+			solvoliaContactAddressesRow1 = contactName.AddAddress(this.addressTabControl.SelectedTab.Text);
+			solvoliaContactAddressesRow1.ContactNameID = contactName.GetNameRow().ContactNameID;
+			this.addressTabControl.SelectedTab.Tag = solvoliaContactAddressesRow1;
+		}
+
+		return solvoliaContactAddressesRow1;
+	}
+
+	private void ValidateCityLength(object sender, CancelEventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			int i = this.dataSet.ContactAddressesTable().CityColumn().MaxLength;
+			if (emailTextBox.Text.Length > i)
+			{
+				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
+				e.Cancel = true;
+			}
+		}
+	}
+
+	private void ValidateCountryLength(object sender, CancelEventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			int i = this.dataSet.ContactAddressesTable().CountryColumn().MaxLength;
+			if (cityTextBox.Text.Length > i)
+			{
+				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
+				e.Cancel = true;
+			}
+		}
+	}
+
+	private void OnCityChanged(object sender, System.EventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			this.GetCurrentAddressRow(true).City = this.emailTextBox.Text;
+		}
+	}
+
+	private void OnCountryChanged(object sender, System.EventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			this.GetCurrentAddressRow(true).Country = this.cityTextBox.Text;
+		}
+	}
+
+	private void NoOpHandler14(object sender, System.EventArgs e)
+	{
+
+	}
+
+	private void NoOpRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+	{
+	}
+
+	private void ValidateCustomerNumberLength(object sender, CancelEventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			int i = this.dataSet.ContactSearchTable().TextColumn2().MaxLength;
+			if (customerNumberTextBox.Text.Length > i)
+			{
+				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
+				e.Cancel = true;
+			}
+		}
+	}
+
+	private void NoOpHandler15(object sender, CancelEventArgs e)
+	{
+	}
+
+	private void NoOpHandler16(object sender, EventArgs e)
+	{
+	}
+
+	private void OnTaxAreaChanged(object sender, EventArgs e)
+	{
+		ListItem taxAreaItem = (ListItem)this.mailingStateCombo.SelectedItem;
+		ContactModel contact = this.GetCurrentContact();
+		if (taxAreaItem == null)
+		{
+			contact.GetCurrentContact().SetTaxAreaIDNull();
+			return;
+		}
+		contact.GetCurrentContact().TaxAreaID = (int)taxAreaItem.Value;
+	}
+
+	private bool HasPhoneEmailLinks(PublishingDataSet.solvoliaContactPhonesEmailsRow phoneEmailRow)
+	{
+		PublishingDataSet.OrderDataTable orders = new PublishingDataSet.OrderDataTable();
+		string query = ResourceStrings.ResolveString(-1285533647) + phoneEmailRow.PhonesAndEmailsID.ToString() + ResourceStrings.ResolveString(-1285533686) + phoneEmailRow.PhonesAndEmailsID.ToString();
+		clsConnection.FillTableFromQuery(orders, query);
+		return orders.Rows.Count > 0;
+	}
+
+	private void OnPhoneRowUserDeleting(object sender, DataGridViewRowCancelEventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			PublishingDataSet.solvoliaContactPhonesEmailsRow phoneEmailRow = (PublishingDataSet.solvoliaContactPhonesEmailsRow)e.Row.Tag;
+			if (phoneEmailRow != null)
+			{
+				if (this.HasPhoneEmailLinks(phoneEmailRow))
+				{
+					UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285532693), e, this);
+					e.Cancel = true;
+					return;
+				}
+				this.SetViewMode();
+				this.GetSelectedLinkedItem().RemovePhoneEmail(phoneEmailRow);
+			}
+		}
+	}
+
+	private void OnGridGotFocus(object sender, EventArgs e)
+	{
+		this.productGrid.DefaultCellStyle.SelectionBackColor = SystemColors.Highlight;
+		this.productGrid.DefaultCellStyle.SelectionForeColor = SystemColors.HighlightText;
+	}
+
+	private void OnGridLostFocus(object sender, EventArgs e)
+	{
+		this.productGrid.DefaultCellStyle.SelectionBackColor = this.productGrid.DefaultCellStyle.BackColor;
+		this.productGrid.DefaultCellStyle.SelectionForeColor = this.productGrid.DefaultCellStyle.ForeColor;
+	}
+
+	private bool HasAddressLinks(PublishingDataSet.solvoliaContactAddressesRow addressRow)
+	{
+		PublishingDataSet.OrderDataTable orders = new PublishingDataSet.OrderDataTable();
+		string query = ResourceStrings.ResolveString(-1285532757) + addressRow.AddressID.ToString() + ResourceStrings.ResolveString(-1285532804) + addressRow.AddressID.ToString();
+		clsConnection.FillTableFromQuery(orders, query);
+		return orders.Rows.Count > 0;
+	}
+
+	private void OnRemoveAddressClicked(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		PublishingDataSet.solvoliaContactAddressesRow addressRow = this.GetCurrentAddressRow(false);
+		if (addressRow != null)
+		{
+			if (this.HasAddressLinks(addressRow))
+			{
+				UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285532693));
+				return;
+			}
+			this.GetCurrentContact();
+			this.GetSelectedLinkedItem().RemoveAddress(addressRow);
+			currentContact = null;  //need to reload the address tabs to reflect the change
+			this.RefreshDetailPanel();
+			this.SetViewMode();
+			this.addressTabControl.Focus();
+			return;
+		}
+		int tabIndex = this.addressTabControl.TabPages.IndexOf(this.addressTabControl.SelectedTab);
+		this.addressTabControl.SelectedIndex = Math.Max(0, tabIndex - 1);
+		this.addressTabControl.TabPages.RemoveAt(tabIndex);
+		this.addProductLink.Enabled = (this.addressTabControl.TabCount > 2);
+	}
+
+	private void OnRenameAddressClicked(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		PublishingDataSet.solvoliaContactAddressesRow solvoliaContactAddressesRow1 = this.GetCurrentAddressRow(true);
+		if (solvoliaContactAddressesRow1 != null)
+		{
+			InputDialog2 frm1 = new InputDialog2();
+			frm1.EnteredText = solvoliaContactAddressesRow1.Name;
+			frm1.ShowDialog(this);
+			if (!frm1.Confirmed)
+			{
+				this.SetViewMode();
+				solvoliaContactAddressesRow1.Name = frm1.EnteredText;
+				this.addressTabControl.SelectedTab.Text = frm1.EnteredText;
+			}
+		}
+	}
+
+	private void OnContactChanged(object sender, EventArgs e)
+	{
+		if (this.IsUpdating == false)
+		{
+			this.LoadContactData();
+			this.RefreshDetailPanel();
+		}
+	}
+
+	private void OnContactTypeChanged(object sender, EventArgs e)
+	{
+		if (this.IsUpdating == false)
+		{
+			this.LoadContactData();
+			this.RefreshDetailPanel();
+		}
+	}
+
+	private void OnDirtyFlagSet(object sender, EventArgs e)
+	{
+		if (!this.IsUpdating)
+		{
+			this.selectionPending = true;
+		}
+	}
+
+	private void OnNewContactClicked(object sender, EventArgs e)
+	{
+		if (this.runSearchButton.Enabled && this.Validate())
+		{
+			ContactModel newContact = new ContactModel(-1);
+
+			if(this.SelectedProductId > 0)
+			{
+				newContact.GetCurrentContact().PublisherContactID = this.SelectedProductId;
+			}
+
+			newContact.GetCurrentContact().CustomerNumber = DatabaseHelper.GetNextNumber(0, false);
+			this.dataSet.SettingsTable().GetRow(0).CustomerNumberPrefix = newContact.GetCurrentContact().CustomerNumber;
+
+			if (this.ContactTypeRow.Type != -2)
+			{
+				newContact.AddContactType(this.ContactTypeRow.Type);
+			}
+
+			int num1 = this.contactsGrid.Rows.Add();
+			this.contactsGrid.Rows[num1].Tag = newContact;
+
+			this.contactsGrid[0, num1].Value = newContact.GetName();
+
+			this.contactsGrid.CurrentCell = this.contactsGrid[0, num1];
+			this.RefreshDetailPanel();
+
+			this.SetViewMode();
+		}
+	}
+
+	private void SetViewMode()
+	{
+		if (this.IsUpdating == false && this.contactDetailsPanel.Enabled)
+		{
+			this.contactEditor.Enabled = false;
+			this.browseButton.Enabled = false;
+			this.okButton.Enabled = true;
+			this.historyRefreshButton.Enabled = true;
+			this.contactsGrid.Enabled = false;
+			this.secondaryEditor.Enabled = false;
+			this.summaryLink.Enabled = false;
+			this.mainToolStrip.Enabled = false;
+			this.searchToolStrip.Enabled = false;
+		}
+	}
+
+	private void SetEditMode()
+	{
+		this.contactDetailsPanel.Focus();
+		this.okButton.Enabled = false;
+		this.historyRefreshButton.Enabled = false;
+		this.contactsGrid.Enabled = true;
+		this.secondaryEditor.Enabled = !(this.GetCurrentContact() == null);
+		this.summaryLink.Enabled = this.secondaryEditor.Enabled;
+		this.mainToolStrip.Enabled = !this.CanEditContact();
+		this.searchToolStrip.Enabled = !this.CanEditContact();
+		this.contactEditor.Enabled = true;
+		this.browseButton.Enabled = true;
+	}
+
+	private void OnBrowseImageClicked(object sender, EventArgs e)
+	{
+		Bitmap image;
+
+		OpenFileDialog dlg = new OpenFileDialog();
+		dlg.Filter = ResourceStrings.ResolveString(-1285547289);
+		dlg.Title = ResourceStrings.ResolveString(-1285547385);
+
+		if (DialogResult.OK != dlg.ShowDialog(this))
+		{
+			return;
+		}
+
+		string fileName = dlg.FileName;
+
+		if (!File.Exists(fileName))
+		{
+			return;
+		}
+
+		image = this.GetCurrentContact().LoadImageFromFile(fileName);
+		SetViewMode();
+		ShowPhoto( image );
+	}
+
+	private void OnImageMouseClick(object sender, MouseEventArgs e)
+	{
+		OnBrowseImageClicked(sender, System.EventArgs.Empty);
+	}
+
+	// Contact Details Functions
+	private void OnGridCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+	{
+		if (this.productGrid.IsCurrentCellDirty && !this.IsUpdating)
+		{
+			int i;
+
+			PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow)this.productGrid.Rows[e.RowIndex].Tag;
+			if( solvoliaContactPhonesEmailsRow2 == null )
+			{
+				ContactName contactName = this.GetSelectedLinkedItem();
+				solvoliaContactPhonesEmailsRow2 = contactName.AddPhoneEmail(string.Empty, string.Empty, string.Empty);
+				solvoliaContactPhonesEmailsRow2.ContactNameID = contactName.GetNameRow().ContactNameID;
+				this.productGrid.Rows[e.RowIndex].Tag = solvoliaContactPhonesEmailsRow2;
+			}
+			switch( e.ColumnIndex )
+			{
+				case 0:
+					//Here is Description value validation
+					//------------------------------------
+					i = this.dataSet.ContactPhonesEmailsTable().DescriptionColumn().MaxLength;
+					if (e.FormattedValue.ToString().Length > i)
+					{
+						//This ensures the focus remains in this cell.
+						UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
+						e.Cancel = true;
+					}
+					else
+					{
+						solvoliaContactPhonesEmailsRow2.Description = e.FormattedValue.ToString();
+					}
+					break;
+
+				case 1:
+					//Here is Phone value validation
+					//------------------------------
+					i = this.dataSet.ContactPhonesEmailsTable().PhoneColumn().MaxLength;
+					if (e.FormattedValue.ToString().Length > i)
+					{
+						//This ensures the focus remains in this cell.
+						UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
+						e.Cancel = true;
+					}
+					else
+					{
+						solvoliaContactPhonesEmailsRow2.Phone = e.FormattedValue.ToString();
+					}
+					break;
+
+				case 2:
+					//Here is Email value validation
+					//------------------------------
+					i = this.dataSet.ContactPhonesEmailsTable().EmailColumn().MaxLength;
+					if (e.FormattedValue.ToString().Length > i)
+					{
+						//This ensures the focus remains in this cell.
+						UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
+						e.Cancel = true;
+					}
+					else
+					{
+						solvoliaContactPhonesEmailsRow2.Email = e.FormattedValue.ToString();
+					}
+					break;
+			} // end of switch
+		}
+	}
+
+	private void OnPhoneRowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+	{
+		if (e.RowIndex > this.productGrid.Rows.Count)
+		{
+			ContactName contactName = this.GetSelectedLinkedItem();
+			if (contactName != null)
+			{
+				PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow) this.productGrid.Rows[e.RowIndex].Tag;
+				if (solvoliaContactPhonesEmailsRow2 != null)
+				{
+					contactName.RemovePhoneEmail(solvoliaContactPhonesEmailsRow2);
+				}
+			}
+		}
+	}
+
+	private void OnKeyDownShortcuts(object sender, KeyEventArgs e)
+	{
+		if (e.KeyCode == Keys.N && e.Modifiers == Keys.Control)
+		{
+			if (!this.CanEditContact())
+			{
+				this.OnNewContactClicked(sender, System.EventArgs.Empty);
+				return;
+			}
+		}
+		else if (e.KeyCode == Keys.D && e.Modifiers == Keys.Control)
+		{
+			if (!this.CanEditContact())
+			{
+				this.OnDeleteContactClicked(sender, System.EventArgs.Empty);
+				return;
+			}
+		}
+		else if (e.KeyCode == Keys.D1 && e.Modifiers == Keys.Control)
+		{
+			this.AddContact(sender, System.EventArgs.Empty);
+			return;
+		}
+		else if (e.KeyCode == Keys.D2 && e.Modifiers == Keys.Control)
+		{
+			this.DeleteContact(sender, System.EventArgs.Empty);
+		}
+	}
+
+	private void LoadContact(ContactModel contact)
+	{
+		this.typeNoteTextBox.Text = contact.GetName();
+		this.customerNumberTextBox.Text = contact.GetCurrentContact().CustomerNumber;
+		this.customerNumberTextBox.Enabled = contact.GetCurrentContact().RowState == DataRowState.Added;
+		ListItem typeItem;
+		bool showSelectButton = false;
+		if (this.CanEditContact())
+		{
+			this.typeCheckList.Visible = false;
+			this.mailingStateLabel.Visible = false;
+			this.mailingPostalTextBox.Visible = false;
+		}
+		else
+		{
+			this.typeCheckList.Visible = true;
+			this.mailingStateLabel.Visible = true;
+			this.mailingPostalTextBox.Visible = true;
+			for (int i = 0; i < this.typeCheckList.Items.Count; i++)
+			{
+				this.typeCheckList.SetItemChecked(i, false);
+				typeItem = (ListItem)this.typeCheckList.Items[i];
+				foreach (PublishingDataSet.solvoliaContactTypesRow typeRow in contact.GetContactTypes())
+				{
+					int typeID = typeRow.TypeID;
+					if (typeID.Equals(typeItem.Value))
+					{
+						if (!showSelectButton && ((int)typeItem.Value).Equals(1))
+						{
+							showSelectButton = true;
+						}
+						this.typeCheckList.SetItemChecked(i, true);
+						break;
+					}
+				}
+			}
+		}
+		this.selectContactButton.Visible = showSelectButton;
+		this.notesTextBox.Text = contact.GetCurrentContact().BillingStreet;
+		this.mobileTextBox.Text = contact.GetCurrentContact().BillingCity;
+		this.faxTextBox.Text = contact.GetCurrentContact().BillingState;
+		this.regionTextBox.Text = contact.GetCurrentContact().BillingZip;
+		this.postalTextBox.Text = contact.GetCurrentContact().BillingCountry;
+		this.secondaryTextBox.Text = contact.GetCurrentContact().BillingName;
+		this.birthdayTextBox.Text = contact.GetCurrentContact().BillingPhone;
+		this.hoursTextBox.Text = contact.GetCurrentContact().BillingEmail;
+		this.isPrimaryCheck.Checked = contact.GetCurrentContact().ShipToDifferent;
+		this.urlTextBox.Text = contact.GetCurrentContact().ShippingStreet;
+		this.titleTextBox.Text = contact.GetCurrentContact().ShippingCity;
+		this.companyTextBox.Text = contact.GetCurrentContact().ShippingState;
+		this.lastNameTextBox.Text = contact.GetCurrentContact().ShippingZip;
+		this.firstNameTextBox.Text = contact.GetCurrentContact().ShippingCountry;
+		this.countryTextBox.Text = contact.GetCurrentContact().ShippingName;
+		this.stateTextBox.Text = contact.GetCurrentContact().ShippingPhone;
+		this.zipTextBox.Text = contact.GetCurrentContact().ShippingEmail;
+		this.UpdateShippingFieldsEnabled();
+		this.SelectTaxArea(contact);
+		if (contact.GetCurrentContact().CustomerDiscount >= 0d)
+		{
+			this.mailingPostalTextBox.Text = UiHelper.FormatNumber(contact.GetCurrentContact().CustomerDiscount, true);
+		}
+		else
+		{
+			this.mailingPostalTextBox.Text = string.Empty;
+		}
+		this.optionsTextBox.Text = contact.GetCurrentContact().TaxIDNum;
+		this.ShowPhoto(contact.GetImageBitmap());
+		this.RefreshCommunicationGrid();
+	}
+
+	private void ShowPhoto(Bitmap image)
+	{
+		if (image != null)
+		{
+			this.contactPhoto.Visible = true;
+			float height = image.Height;
+			float width = image.Width;
+			if (this.contactPhoto.Height < height)
+			{
+				width *= this.contactPhoto.Height / height;
+				height = this.contactPhoto.Height;
+			}
+			if (this.contactPhoto.Width < width)
+			{
+				height *= this.contactPhoto.Width / width;
+				width = this.contactPhoto.Width;
+			}
+			this.contactPhoto.Image = new Bitmap(image, new Size(Convert.ToInt32(width), Convert.ToInt32(height)));
+			image.Dispose();
+			this.contactPhoto.SizeMode = PictureBoxSizeMode.CenterImage;
+			this.contactPhoto.BringToFront();
+			return;
+		}
+		this.contactPhoto.Visible = false;
+	}
+
+	private void SelectTaxArea(ContactModel contact)
+	{
+		this.mailingStateCombo.SelectedIndex = -1;
+		if (!contact.GetCurrentContact().IsTaxAreaIDNull())
+		{
+			foreach (ListItem taxAreaItem in this.mailingStateCombo.Items)
+			{
+				if (contact.GetCurrentContact().TaxAreaID.Equals(taxAreaItem.Value) && !taxAreaItem.Value.Equals(-1))
+				{
+					this.mailingStateCombo.SelectedItem = taxAreaItem;
+					break;
+				}
+			}
+		}
+	}
+
+	private void LoadPaymentTerms()
+	{
+		this.paymentTermsComboBox.Items.Clear();
+		foreach (PublishingDataSet.solvoliaPaymentTermsRow paymentTermsRow in this.dataSet.PaymentTermsTable())
+		{
+			this.paymentTermsComboBox.Items.Add(paymentTermsRow.Description);
+		}
+	}
+
+	private void LoadSalesChannels()
+	{
+		this.optionsCombo.Items.Clear();
+		foreach (PublishingDataSet.solvoliaSalesChannelsRow salesChannelsRow in this.dataSet.SalesChannelsTable())
+		{
+			this.optionsCombo.Items.Add(salesChannelsRow.Description);
+		}
+	}
+
+	private void LoadPayPalCurrencies()
+	{
+		this.countryCombo.Items.Clear();
+		PayPalCurrencies currencies = new PayPalCurrencies();
+		foreach (string currency in currencies.List.Keys)
+		{
+			this.countryCombo.Items.Add(currency);
+		}
+	}
+}

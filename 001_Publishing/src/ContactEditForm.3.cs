@@ -1,0 +1,1238 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Syncfusion.Windows.Forms.Tools;
+
+internal sealed partial class ContactEditForm : Form
+{
+	#region Tax
+
+	private void ReloadTaxAreas()
+	{
+		dataSet.GetTaxAreas().Clear();
+		string sql=ResourceStrings.ResolveString(-1285532835);
+		Publishing.clsConnection.FillTableFromQuery(dataSet.GetTaxAreas(),sql);
+
+		mailingStateCombo.Items.Clear();
+		foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow in dataSet.GetTaxAreas())
+		{
+			mailingStateCombo.Items.Add(new ListItem(taxAreaRow.TaxAreaID,taxAreaRow.TaxArea));
+		}
+		// A -1 entry is added after the tax areas, so the list always ends with an item that has
+		// no tax area row.
+		mailingStateCombo.Items.Add(new ListItem(-1,ResourceStrings.ResolveString(-1285532866)));
+	}
+
+	#endregion Tax
+
+	#region Order Form
+
+	private void OnRefreshRequested2(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	private void OnRefreshAndCopyRequested(object sender,EventArgs e)
+	{
+		SetViewMode();
+		CopyBillingToShippingFields();
+	}
+
+	private void UpdateShippingFieldsEnabled()
+	{
+		ContactModel cp=GetCurrentContact();
+		bool shipToDifferent=cp.GetCurrentContact().ShipToDifferent;
+
+		stateTextBox.Enabled=shipToDifferent;
+		urlTextBox.Enabled=shipToDifferent;
+		titleTextBox.Enabled=shipToDifferent;
+		companyTextBox.Enabled=shipToDifferent;
+		firstNameTextBox.Enabled=shipToDifferent;
+		lastNameTextBox.Enabled=shipToDifferent;
+		countryTextBox.Enabled=shipToDifferent;
+		zipTextBox.Enabled=shipToDifferent;
+	}
+
+	private void CopyBillingToShippingFields()
+	{
+		ContactModel cp=GetCurrentContact();
+		bool shipToDifferent=cp.GetCurrentContact().ShipToDifferent;
+
+		// Shipping fields mirror billing only while the contact ships to the billing address, and
+		// never while the form is loading.
+		if(!shipToDifferent && !IsUpdating)
+		{
+			urlTextBox.Text=notesTextBox.Text;
+			titleTextBox.Text=mobileTextBox.Text;
+			companyTextBox.Text=faxTextBox.Text;
+			lastNameTextBox.Text=regionTextBox.Text;
+			firstNameTextBox.Text=postalTextBox.Text;
+			countryTextBox.Text=secondaryTextBox.Text;
+			stateTextBox.Text=birthdayTextBox.Text;
+			zipTextBox.Text=hoursTextBox.Text;
+		}
+	}
+
+	private void OnRefreshIfNotLoading(object sender,EventArgs e)
+	{
+		if(!IsUpdating)
+		{
+			SetViewMode();
+			CopyBillingToShippingFields();
+		}
+	}
+
+	#region Billing Street
+
+	private void ValidateBillingStreet(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		// The length limit comes from the dataset column, so the UI check follows schema changes;
+		// on failure e.Cancel keeps focus in the field.
+		int maxLength=dataSet.GetContacts().GetBillingStreetColumn().MaxLength;
+		if(notesTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().BillingStreet=notesTextBox.Text;
+		// While shipping matches billing, each billing edit is also written to the shipping
+		// column, keeping the two in step.
+		if(!cp.GetCurrentContact().ShipToDifferent)
+		{
+			cp.GetCurrentContact().ShippingStreet=notesTextBox.Text;
+		}
+	}
+
+	#endregion Billing Street
+
+	private void OnBillingCityChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+		CopyBillingToShippingFields();
+	}
+
+	private void OnBillingStateChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+		CopyBillingToShippingFields();
+	}
+
+	#region Billing Country
+
+	private void ValidateBillingCountry(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetBillingCountryColumn().MaxLength;
+		if(postalTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().BillingCountry=postalTextBox.Text;
+		if(!cp.GetCurrentContact().ShipToDifferent)
+		{
+			cp.GetCurrentContact().ShippingCountry=postalTextBox.Text;
+		}
+	}
+
+	#endregion Billing Country
+
+	#region Zip code
+
+	private void OnBillingZipChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+		CopyBillingToShippingFields();
+	}
+
+	#endregion Zip code
+
+	private void OnBillingNameChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+		CopyBillingToShippingFields();
+	}
+
+	#region Email
+
+	private void ValidateBillingEmail(object sender,System.ComponentModel.CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetBillingEmailColumn().MaxLength;
+		if(hoursTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().BillingEmail=hoursTextBox.Text;
+		if(!cp.GetCurrentContact().ShipToDifferent)
+		{
+			cp.GetCurrentContact().ShippingEmail=hoursTextBox.Text;
+		}
+	}
+
+	#endregion Email
+
+	private void ApplyShipToDifferentChanged(object sender,EventArgs e)
+	{
+		if(!IsUpdating)
+		{
+			ContactModel cp=GetCurrentContact();
+			SetViewMode();
+
+			// Toggling the check copies every billing field into shipping even when it is switched
+			// on, so the shipping fields start from the billing values.
+			cp.GetCurrentContact().ShipToDifferent=isPrimaryCheck.Checked;
+
+			// copy billing to shipping
+			cp.GetCurrentContact().ShippingCity=cp.GetCurrentContact().BillingCity;
+			cp.GetCurrentContact().ShippingCountry=cp.GetCurrentContact().BillingCountry;
+			cp.GetCurrentContact().ShippingEmail=cp.GetCurrentContact().BillingEmail;
+			cp.GetCurrentContact().ShippingName=cp.GetCurrentContact().BillingName;
+			cp.GetCurrentContact().ShippingPhone=cp.GetCurrentContact().BillingPhone;
+			cp.GetCurrentContact().ShippingState=cp.GetCurrentContact().BillingState;
+			cp.GetCurrentContact().ShippingStreet=cp.GetCurrentContact().BillingStreet;
+			cp.GetCurrentContact().ShippingZip=cp.GetCurrentContact().BillingZip;
+
+			RefreshDetailPanel();
+		}
+	}
+
+	private void OnShippingCityChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	private void OnShippingPhoneChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	private void OnShippingStreetChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	#region Ship State
+
+	private void ValidateShippingState(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetShippingStateColumn().MaxLength;
+		if(companyTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().ShippingState=companyTextBox.Text;
+	}
+
+	#endregion Ship State
+
+	#region Ship Zip
+
+	private void ValidateShippingZip(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetShippingZipColumn().MaxLength;
+		if(lastNameTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().ShippingZip=lastNameTextBox.Text;
+	}
+
+	#endregion Ship Zip
+
+	private void OnShippingCityLeave(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	#region Ship Country
+
+	private void ValidateShippingCountry(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetShippingCountryColumn().MaxLength;
+		if(firstNameTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().ShippingCountry=firstNameTextBox.Text;
+	}
+
+	#endregion Ship Country
+
+	#region Ship Phone
+
+	private void OnShippingPhoneLeave(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	#endregion Ship Phone
+
+	#region Ship Name
+
+	private void ValidateShippingName(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetShippingNameColumn().MaxLength;
+		if(countryTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().ShippingName=countryTextBox.Text;
+	}
+
+	#endregion Ship Name
+
+	#region Ship Email
+
+	private void ValidateShippingEmail(object sender,CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		int maxLength=dataSet.GetContacts().GetShippingEmailColumn().MaxLength;
+		if(zipTextBox.Text.Length > maxLength)
+		{
+			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			e.Cancel=true;
+			return;
+		}
+
+		ContactModel cp=GetCurrentContact();
+		cp.GetCurrentContact().ShippingEmail=zipTextBox.Text;
+	}
+
+	private void OnShippingEmailLeave(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	#endregion Ship Email
+
+	#region Customer Discount
+
+	private void ValidateCustomerDiscount(object sender,System.ComponentModel.CancelEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		bool fail;
+		string discountString=mailingPostalTextBox.Text.Trim();
+		// A blank entry stores -1.0 and passes validation without the parsing below.
+		if(discountString.Length == 0)
+		{
+			GetCurrentContact().GetCurrentContact().CustomerDiscount=-1.0;
+			return;
+		}
+
+		double d=UiHelper.StringToDouble(discountString,out fail);
+
+		// Negative values and parse failures are both rejected and focus stays; a negative value
+		// gets its own message.
+		if(fail || (d < 0))
+		{
+			if(d<0)
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285533014));
+			}
+			else
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285313539));
+			}
+			e.Cancel=true;
+			return;
+		}
+
+		GetCurrentContact().GetCurrentContact().CustomerDiscount=d;
+		// The box shows the stored value again in rounded percent form, so what it displays
+		// matches CustomerDiscount.
+		mailingPostalTextBox.Text=UiHelper.RoundToPercentString(d,true);
+	}
+
+	#endregion Customer Discount
+
+	#endregion Order Form
+
+	#region Order History
+
+	private void OpenOrderEditor(object sender,DataGridViewCellEventArgs e)
+	{
+		if(e.ColumnIndex == summaryLinkColumn.Index)
+		{
+			ContactModel cp=GetCurrentContact();
+			Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)summaryGrid.Rows[e.RowIndex].Tag;
+			OrderForm of=new OrderForm();
+			// Events stay off while the search fields are set, so the form does not react to each
+			// change before it is shown.
+			of.suppressEvents=true;
+			of.searchBox.Text=dr.OrderNumber.ToString();
+			of.sortCombo.SelectedIndex=1;
+			of.searchTypeBox.SelectedIndex=2;
+			of.comboBox307.SelectedIndex=4;
+			of.StartPosition=FormStartPosition.CenterParent;
+			of.suppressEvents=false;
+			of.ShowDialog(this);
+			of.Dispose();
+
+			// Clearing the cached orders makes RefreshOrderGrid take them from GetOrders again, so
+			// changes made in the order dialog show up.
+			cp.SetOrders(null);
+			RefreshOrderGrid();
+		}
+	}
+
+	private void RefreshOrderGrid()
+	{
+		ContactModel cp=GetCurrentContact();
+
+		summaryGrid.Rows.Clear();
+
+		int current;
+		foreach(Publishing.PublishingDataSet.solvoliaOrderRow contactOrder in cp.GetOrders())
+		{
+			current=summaryGrid.Rows.Add();
+			summaryGrid.Rows[current].Tag=contactOrder;
+			FillOrderRow(current);
+		}
+
+		// Column 1 is picked for the current cell, which skips the link column at 0.
+		if(summaryGrid.Rows.Count > 0) summaryGrid.CurrentCell=summaryGrid[1,0];
+	}
+
+	private void FillOrderRow(int row)
+	{
+		DataGridViewCell cell;
+		string[] statuses=new string[]
+		{
+			ResourceStrings.ResolveString(-1285344332),
+			ResourceStrings.ResolveString(-1285344351),
+			ResourceStrings.ResolveString(-1285352212),
+			ResourceStrings.ResolveString(-1285338308)
+		};
+
+		Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)summaryGrid.Rows[row].Tag;
+		cell=summaryGrid[summaryLinkColumn.Index,row];
+		cell.Value=ResourceStrings.ResolveString(-1285550889);
+		UiHelper.SetCellProperties(cell,false);
+
+		cell=summaryGrid[summaryCountColumn.Index,row];
+		cell.Value=dr.OrderNumber.ToString();
+		UiHelper.SetCellProperties(cell,true);
+
+		cell=summaryGrid[summaryTotalColumn.Index,row];
+		// OrderStatus is used as a one-based index into the four statuses, so only values 1 to 4
+		// display; 0 or anything above 4 throws IndexOutOfRangeException.
+		cell.Value=statuses[dr.OrderStatus-1];
+		UiHelper.SetCellProperties(cell,true);
+
+		cell=summaryGrid[summaryDateColumn.Index,row];
+		cell.Value=UiHelper.ValueToCurrencyString(dr.InvoiceTotal,true);
+		UiHelper.SetCellProperties(cell,true);
+
+		cell=summaryGrid[summaryStatusColumn.Index,row];
+		cell.Value=UiHelper.ValueToCurrencyString(dr.InvoiceBalance,true);
+		UiHelper.SetCellProperties(cell,true);
+	}
+
+	#endregion Order History
+
+	#region Communication History
+
+	private void RefreshCommunicationGrid()
+	{
+		ContactModel cp=GetCurrentContact();
+
+		// Rows are rebuilt after every sort, so the heights are handed back in row order to keep
+		// heights the user changed; rows beyond the old count copy the height of the row above.
+		List<int> heights=new List<int>();
+		foreach(DataGridViewRow row in addressGrid.Rows)
+		{
+			heights.Add(row.Height);
+		}
+		addressGrid.Rows.Clear();
+
+		DataGridViewRow dgvr;
+		foreach(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow h in cp.DataSet.GetCommunicationHistory())
+		{
+			dgvr=addressGrid.Rows[addressGrid.Rows.Add()];
+
+			// want to preserver the heights during sorting
+			if(heights.Count > 0)
+			{
+				dgvr.Height=heights[0];
+				heights.RemoveAt(0);
+			}
+			else if(dgvr.Index > 0)
+			{
+				dgvr.Height=addressGrid.Rows[dgvr.Index-1].Height;
+			}
+
+			dgvr.Tag=h;
+			FillCommunicationRow(dgvr.Index);
+		}
+
+		// The sort runs after every row is filled, so the heights above are matched by position
+		// before sorting and not by record.
+		addressGrid.Sort(linkValueColumn,System.ComponentModel.ListSortDirection.Descending);
+	}
+
+	private void FillCommunicationRow(int i)
+	{
+		addressGrid[linkColumn.Index,i].Value=ResourceStrings.ResolveString(-1285550889);
+		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)addressGrid.Rows[i].Tag;
+
+		// A CommunicationType of -1 means no type, so it is shown blank without a lookup.
+		if(dr.CommunicationType == -1)
+		{
+			addressGrid[linkTypeColumn.Index,i].Value=string.Empty;
+		}else
+		{
+			Publishing.PublishingDataSet.solvoliaCommunicationTypesRow cht=dataSet.GetCommunicationTypes().GetEntryByPrimaryKey(dr.CommunicationType);
+			addressGrid[linkTypeColumn.Index,i].Value=cht.Description;
+
+			if(filterCombo != null)
+			{
+				filterCombo.SelectedItem=cht.Description;
+			}
+		}
+		addressGrid[linkValueColumn.Index,i].Value=dr.HistoryDate.ToShortDateString();
+		addressGrid[linkNoteColumn.Index,i].Value=dr.Notes;
+	}
+
+	private void RefreshCommunicationTypes()
+	{
+		linkTypeColumn.Items.Clear();
+
+		foreach(Publishing.PublishingDataSet.solvoliaCommunicationTypesRow row in dataSet.GetCommunicationTypes())
+		{
+			linkTypeColumn.Items.Add(row.Description);
+		}
+		linkTypeColumn.Items.Add(ResourceStrings.ResolveString(-1285533073));
+
+		if(filterCombo != null)
+		{
+			filterCombo.Items.Clear();
+			foreach(string t in linkTypeColumn.Items)
+			{
+				filterCombo.Items.Add(t);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Deletes an entire row of communication history
+	/// </summary>
+	private void DeleteCommunicationRow(object sender,LinkLabelLinkClickedEventArgs e)
+	{
+		DataGridViewRow row=addressGrid.CurrentRow;
+		if(row == null) return;
+
+		SetViewMode();
+
+		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)row.Tag;
+		dr.Delete();
+		addressGrid.Rows.Remove(row);
+	}
+
+	/// <summary>
+	/// Combo box offers more choices than are persisted to the database.
+	/// This handler shows the Dialog to edit the choices and update dataset/datatable
+	/// </summary>
+	private void ChangeCommunicationType(object sender,EventArgs e)
+	{
+		if(IsUpdating) return;
+
+		SetViewMode();
+		// IsUpdating stays set while the dialog and refresh run, so combo changes made by the code
+		// are not handled as user choices.
+		IsUpdating=true;
+
+		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)addressGrid.Rows[addressGrid.CurrentCell.RowIndex].Tag;
+
+		// The last combo item is the extra entry appended in RefreshCommunicationTypes and has no
+		// stored row, so choosing it opens the type editor.
+		if(filterCombo.SelectedIndex == filterCombo.Items.Count-1)
+		{
+			CommunicationTypesForm f=new CommunicationTypesForm();
+			UiHelper.FormSetup(f);
+			f.ShowDialog(this);
+			UiHelper.FormPostClose(f);
+
+			DataGridViewRow sr=addressGrid.CurrentRow;
+
+			// If the dialog did not save, the types table is reloaded from the database so that
+			// edits made in the dialog are dropped.
+			if(!f.saveOnClose)
+			{
+				dataSet.GetCommunicationTypes().Clear();
+				Publishing.clsConnection.LoadTable(dataSet.GetCommunicationTypes());
+				RefreshCommunicationTypes();
+			}
+
+			if(f.newlyAddedRow != null)
+			{
+				dr.CommunicationType=f.newlyAddedRow.TypeID;
+			}
+
+			FillCommunicationRow(sr.Index);
+			f.Dispose();
+		}else
+		{
+			// This index lookup assumes the combo items follow the order of the CommunicationTypes
+			// table, as RefreshCommunicationTypes builds them.
+			dr.CommunicationType=dataSet.GetCommunicationTypes().GetRowAt(filterCombo.SelectedIndex).TypeID;
+		}
+
+		IsUpdating=false;
+	}
+
+	private void EnableEditOnKeystroke(object sender,DataGridViewCellEventArgs e)
+	{
+		DataGridView dgv=(DataGridView)sender;
+		dgv.EditMode=DataGridViewEditMode.EditOnKeystrokeOrF2;
+
+		if(fieldChooser != null)
+		{
+			fieldChooser.SelectedIndexChanged -= new EventHandler(OnUserFieldSelectionChanged);
+			fieldChooser=null;
+		}
+	}
+
+	private void OpenCommunicationHistoryEditor(object sender,DataGridViewCellEventArgs e)
+	{
+		if(e.ColumnIndex == linkColumn.Index)
+		{
+			CommunicationHistoryForm entryForm=new CommunicationHistoryForm();
+			DataGridViewRow dr=addressGrid.CurrentRow;
+			Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow row=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)dr.Tag;
+
+			// The dialog edits a copy in a separate table; the grid's row is overwritten only when
+			// the dialog reports no pending changes.
+			Publishing.PublishingDataSet.CommunicationHistoryDataTable dt=new Publishing.PublishingDataSet.CommunicationHistoryDataTable();
+			entryForm.HistoryRow=dt.NewdbkCommunicationHistoryRow();
+			entryForm.HistoryRow.ItemArray=row.ItemArray;
+
+			UiHelper.FormSetup(entryForm);
+			entryForm.ShowDialog();
+			UiHelper.FormPostClose(entryForm);
+
+			if(!entryForm.ChangesPending)
+			{
+				row.ItemArray=entryForm.HistoryRow.ItemArray;
+				FillCommunicationRow(dr.Index);
+			}
+			dt.Dispose();
+			entryForm.Dispose();
+		}
+	}
+
+	private void UpdateCommunicationButtons(object sender,EventArgs e)
+	{
+		this.mailingClearLink.Enabled=(addressGrid.CurrentRow != null) && (addressGrid.CurrentRow.Tag != null);
+	}
+	#endregion Communication History
+
+	#region Addresses and Phone Numbers
+
+	/// <summary>
+	/// Updates all panels related to Address and Phone lists
+	/// </summary>
+	private void LoadContacts(ContactModel cp)
+	{
+		linkGrid.Rows.Clear();
+		addressTab.Text=ResourceStrings.ResolveString(-1285533090)+cp.GetContactNames().Count.ToString()+ResourceStrings.ResolveString(-1285314708);
+		addFieldButton.Enabled=(cp.GetContactNames().Count > 0);
+
+		int row;
+		foreach(ContactModel.ContactName contactName in cp.GetContactNames())
+		{
+			row=linkGrid.Rows.Add();
+			linkGrid[0,row].Value=contactName.GetNameRow().Name;
+			linkGrid.Rows[row].Tag=contactName;
+
+			foreach(DataGridViewCell dgvc in linkGrid.Rows[row].Cells)
+			{
+				dgvc.ReadOnly=true;
+			}
+		}
+		RefreshContactDetails();
+	}
+
+	private void RefreshContactDetails()
+	{
+		int current;
+		ContactModel.ContactName contactName=GetSelectedLinkedItem();
+
+		// Save and restore the caller's IsUpdating rather than clearing it, so a caller that
+		// already suppresses events still has them suppressed after this returns.
+		bool suppressEventsFlag=IsUpdating;
+		try
+		{
+			IsUpdating=true;
+
+			productGrid.Rows.Clear();
+			// Strip all but one page first; the loop below reuses existing pages by index before
+			// adding new ones.
+			while(addressTabControl.TabCount > 1)
+			{
+				addressTabControl.TabPages.RemoveAt(0);
+			}
+
+			TabPageAdv tabPage;
+			if(contactName == null)
+			{
+				productGrid.Enabled=false;
+				// With no contact name the grid has just been cleared, so this relies on the grid
+				// still having a row at index 0, such as a new-row placeholder.
+				foreach(DataGridViewCell cell in productGrid.Rows[0].Cells)
+				{
+					UiHelper.SetCellProperties(cell,true);
+				}
+
+				addressTabControl.Enabled=false;
+				contactSearchTextBox.Text=string.Empty;
+				contactSearchTextBox.Enabled=false;
+
+			}else
+			{
+				productGrid.Enabled=true;
+
+				addressTabControl.Enabled=true;
+				contactSearchTextBox.Text=contactName.GetNameRow().Name;
+				contactSearchTextBox.Enabled=true;
+
+				foreach(Publishing.PublishingDataSet.solvoliaContactPhonesEmailsRow phoneRow in contactName.GetPhoneEmails())
+				{
+					current=productGrid.Rows.Add();
+					productGrid.Rows[current].Tag=phoneRow;
+					productGrid[0,current].Value=phoneRow.Description;
+					productGrid[1,current].Value=phoneRow.Phone;
+					productGrid[2,current].Value=phoneRow.Email;
+				}
+
+				current=0;
+				// With no addresses, page 0 becomes a placeholder with a null Tag and counts as
+				// one used page, so the trailing tab lands at index 1.
+				if(contactName.GetAddresses().Count == 0)
+				{
+					if(current < addressTabControl.TabCount)
+					{
+						tabPage=addressTabControl.TabPages[current];
+					}else
+					{
+						tabPage=new TabPageAdv();
+						addressTabControl.TabPages.Add(tabPage);
+					}
+					tabPage.Text=ResourceStrings.ResolveString(-1285533125);
+					tabPage.Tag=null;
+					current=1;
+				}else
+				{
+					for(;current<contactName.GetAddresses().Count;current++)
+					{
+						if(current < addressTabControl.TabCount)
+						{
+							tabPage=addressTabControl.TabPages[current];
+						}else
+						{
+							tabPage=new TabPageAdv();
+							addressTabControl.TabPages.Add(tabPage);
+						}
+						tabPage.Text=contactName.GetAddresses()[current].Name;
+						tabPage.Tag=contactName.GetAddresses()[current];
+					}
+				}
+
+				// One more tab always follows the address tabs or the placeholder, and its label
+				// differs from the address names.
+				if(current < addressTabControl.TabCount)
+				{
+					tabPage=addressTabControl.TabPages[current];
+				}else
+				{
+					tabPage=new TabPageAdv();
+					addressTabControl.TabPages.Add(tabPage);
+				}
+
+				current++;
+
+				tabPage.Text=ResourceStrings.ResolveString(-1285533141);
+
+				// remove unused address tabs
+				while(current < addressTabControl.TabCount)
+				{
+					addressTabControl.TabPages.RemoveAt(addressTabControl.TabCount-1);
+				}
+
+				// Keep the selection off the trailing tab; with three address tabs plus the
+				// trailing one, TabCount is 4, so a selection of 3 is pulled back to 2.
+				addressTabControl.SelectedIndex=Math.Min(addressTabControl.SelectedIndex,
+					addressTabControl.TabCount-2);
+
+				addressTabControl.SelectedTab.Controls.Add(detailPanel);
+
+				// The selected index is valid for GetAddresses only when addresses exist, because
+				// the placeholder page has no address behind it.
+				if(contactName.GetAddresses().Count > 0)
+				{
+					current=addressTabControl.SelectedIndex;
+					phoneTextBox.Text=contactName.GetAddresses()[current].Street;
+					emailTextBox.Text=contactName.GetAddresses()[current].City;
+					addressStateTextBox.Text=contactName.GetAddresses()[current].State;
+					addressTextBox.Text=contactName.GetAddresses()[current].Zip;
+					cityTextBox.Text=contactName.GetAddresses()[current].Country;
+				}else
+				{
+					phoneTextBox.Text=string.Empty;
+					emailTextBox.Text=string.Empty;
+					addressStateTextBox.Text=string.Empty;
+					addressTextBox.Text=string.Empty;
+					cityTextBox.Text=string.Empty;
+				}
+
+				// More than two tabs means at least two real addresses, because one address gives
+				// two tabs and none also gives two.
+				addProductLink.Enabled=(addressTabControl.TabCount > 2);
+			}
+		}finally
+		{
+			IsUpdating=suppressEventsFlag;
+		}
+	}
+
+	private void OnContactSelectionChanged(object sender,EventArgs e)
+	{
+		if(!IsUpdating)
+		{
+			RefreshContactDetails();
+		}
+	}
+
+	private void ApplyContactNameEdit(object sender,DataGridViewCellValidatingEventArgs e)
+	{
+		if(linkGrid.IsCurrentCellDirty)
+		{
+			ContactModel.ContactName address=(ContactModel.ContactName)linkGrid.Rows[e.RowIndex].Tag;
+			address.GetNameRow().Name=e.FormattedValue.ToString();
+			contactSearchTextBox.Text=address.GetNameRow().Name;
+		}
+	}
+
+	private void ValidateContactName(object sender,CancelEventArgs e)
+	{
+		if(!IsUpdating)
+		{
+			int row=linkGrid.CurrentCell.RowIndex;
+
+			if(contactSearchTextBox.Text.Trim().Length == 0)
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285533165),e,this);
+				e.Cancel=true;
+				return;
+			}
+
+			int maxLength=dataSet.GetContactNameTable().GetNameColumn().MaxLength;
+			if(contactSearchTextBox.Text.Length > maxLength)
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+				e.Cancel=true;
+				return;
+			}
+
+			ContactModel.ContactName address=(ContactModel.ContactName)linkGrid.Rows[row].Tag;
+			address.GetNameRow().Name=contactSearchTextBox.Text;
+			linkGrid.Rows[row].Cells[0].Value=contactSearchTextBox.Text;
+		}
+	}
+
+	private void OpenWebsiteLink(object sender,EventArgs e)
+	{
+		// This forwards to the rename handler with the first link of removeProductLink as the
+		// event argument.
+		OnRenameAddressClicked(sender,new LinkLabelLinkClickedEventArgs(removeProductLink.Links[0]));
+	}
+
+	private void ValidateCheckedItem(object sender,ItemCheckEventArgs e)
+	{
+		if(IsUpdating) return;
+
+		SetViewMode();
+		ContactModel cp=GetCurrentContact();
+		ListItem item=(ListItem)typeCheckList.Items[e.Index];
+
+		// Some contact types can only be cleared if no dependent records exist; a blocked uncheck
+		// is undone by forcing NewValue back to Checked before the type list changes.
+		if(4 == (int)item.Value)
+		{
+			if(CheckBlockedByDelete(cp))
+			{
+				e.NewValue=CheckState.Checked;
+				return;
+			}
+
+			string sql=ResourceStrings.ResolveString(-1285530157)+cp.GetContactId().ToString();
+			// A scalar other than the -1 default means a linked record exists, so the type stays
+			// checked.
+			if(-1 != (int)DatabaseHelper.ExecuteScalarOrDefault(sql,-1))
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530200));
+				e.NewValue=CheckState.Checked;
+				return;
+			}
+		}else if(6 == (int)item.Value)
+		{
+			if(CheckLinkedProducts(cp))
+			{
+				e.NewValue=CheckState.Checked;
+				return;
+			}
+		}else if(-1 == (int)item.Value)
+		{
+			int existingId;
+			if(TryGetExistingContactId(cp,out existingId))
+			{
+				string existingName=DatabaseHelper.ExecuteScalarOrDefault(ResourceStrings.ResolveString(-1285530261)+existingId.ToString(),string.Empty).ToString();
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530335)+existingName);
+				e.NewValue=CheckState.Checked;
+				return;
+			}
+		}else if(10 == (int)item.Value && cp.GetCurrentContact().RowState != DataRowState.Added)
+		{
+			string sql=ResourceStrings.ResolveString(-1285530371)+cp.GetContactId();
+			object result=DatabaseHelper.ExecuteScalarOrNull(sql);
+			if(!UiHelper.IsNullValue(result))
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530437)+result.ToString());
+				e.NewValue=CheckState.Checked;
+				return;
+			}
+		}
+
+		if(e.NewValue == CheckState.Checked)
+		{
+			cp.AddContactType((int)item.Value);
+		}else
+		{
+			cp.RemoveContactType((int)item.Value);
+		}
+
+		// A customer number is drawn only the first time a customer type appears; an existing
+		// number is kept and shown again.
+		if(cp.HasCustomerType())
+		{
+			if(cp.GetCurrentContact().CustomerNumber == string.Empty)
+			{
+				cp.GetCurrentContact().CustomerNumber=DatabaseHelper.GetNextNumber(0,false);
+			}
+			customerNumberTextBox.Text=cp.GetCurrentContact().CustomerNumber;
+			return;
+		}
+		customerNumberTextBox.Text=string.Empty;
+	}
+
+	private void OnContactFieldLeave(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	private void OnAccountFieldLeave(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	private void OnPaymentFieldLeave(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
+	private void DeleteContact(object sender,EventArgs e)
+	{
+		ContactModel.ContactName contactName=GetSelectedLinkedItem();
+		if(contactName == null) return;
+
+		// A contact name that any phone or address still links to is not deleted, and the same
+		// message covers both cases.
+		foreach(Publishing.PublishingDataSet.solvoliaContactPhonesEmailsRow phoneRow in contactName.GetPhoneEmails())
+		{
+			if(HasPhoneEmailLinks(phoneRow))
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285532693));
+				return;
+			}
+		}
+
+		foreach(Publishing.PublishingDataSet.solvoliaContactAddressesRow addressRow in contactName.GetAddresses())
+		{
+			if(HasAddressLinks(addressRow))
+			{
+				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285532693));
+				return;
+			}
+		}
+
+		// Focus moves with IsUpdating set so validation handlers skip while the grid takes focus;
+		// the current row is read afterwards.
+		IsUpdating=true;
+		linkGrid.Focus();
+		IsUpdating=false;
+		{
+			int i=linkGrid.CurrentCell.RowIndex;
+
+			GetCurrentContact().DeleteContactName(contactName);
+			linkGrid.Rows.RemoveAt(i);
+
+			removeRowButton.Enabled=true;
+			addFieldButton.Enabled=linkGrid.Rows.Count > 0;
+			SetViewMode();
+		}
+	}
+
+	private void AddContact(object sender,EventArgs e)
+	{
+		ContactModel customerProperties=GetCurrentContact();
+		ContactModel.ContactName contactName=customerProperties.AddContactName();
+
+		userFieldToolStrip.Focus();
+		int row=linkGrid.Rows.Add();
+		linkGrid.Rows[row].Tag=contactName;
+		linkGrid[0,row].Value=contactName.GetNameRow().Name;
+		foreach(DataGridViewCell cell in linkGrid.Rows[row].Cells)
+		{
+			cell.ReadOnly=true;
+		}
+		linkGrid.CurrentCell=linkGrid[0,row];
+		RefreshContactDetails();
+		contactSearchTextBox.Focus();
+		SetViewMode();
+		// A new name starts empty, so removal stays off until OnContactNameChanged sees some text.
+		removeRowButton.Enabled=false;
+	}
+
+	private void OnContactNameChanged(object sender,EventArgs e)
+	{
+		if(!IsUpdating)
+		{
+			SetViewMode();
+			removeRowButton.Enabled=(contactSearchTextBox.Text.Length > 0);
+		}
+	}
+
+	private void LoadCustomerPayments(ContactModel cp)
+	{
+		string sql;
+		if(cp.HasVendorType())
+		{
+			defaultNameTextBox.Text=UiHelper.DoubleToCurrencyString(cp.GetCurrentContact().RoyaltyPayThreshold,true);
+			isDefaultCheck.Checked=cp.GetCurrentContact().HoldPayments;
+			if(historyTab.Parent != detailTabs)
+			{
+				detailTabs.TabPages.Add(historyTab);
+			}
+
+			// Product info is cleared once and then filled by two queries, so the table ends up
+			// holding both result sets.
+			dataSet.GetProductInfo().Rows.Clear();
+			sql=ResourceStrings.ResolveString(-1285530511)+cp.GetContactId().ToString();
+			Publishing.clsConnection.FillTableFromQuery(dataSet.GetProductInfo(),sql);
+			sql=ResourceStrings.ResolveString(-1285529739)+cp.GetContactId().ToString();
+			Publishing.clsConnection.FillTableFromQuery(dataSet.GetProductInfo(),sql);
+
+			historyGrid.Rows.Clear();
+			fieldEditor.Items.Clear();
+			// Item 0 stands for no product and matches payments whose ProductID is -1 in
+			// FillRoyaltyPaymentRow.
+			fieldEditor.Items.Add(ResourceStrings.ResolveString(-1285338356));
+			foreach(Publishing.PublishingDataSet.solvoliaProductInfoRow productRow in dataSet.GetProductInfo())
+			{
+				fieldEditor.Items.Add(productRow.Title);
+			}
+
+			int row;
+			foreach(Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow payment in cp.DataSet.GetRoyaltyPayments())
+			{
+				row=historyGrid.Rows.Add();
+				historyGrid.Rows[row].Tag=payment;
+				FillRoyaltyPaymentRow(row,payment);
+			}
+		}else
+		{
+			detailTabs.TabPages.Remove(historyTab);
+		}
+
+		{
+			DataTable table=new DataTable();
+			sql=ResourceStrings.ResolveString(-1285530021)+cp.GetContactId().ToString()+ResourceStrings.ResolveString(-1285341036);
+			Publishing.clsConnection.FillTableFromQuery(table,sql);
+			RefreshRoyaltySummary(cp);
+			UpdateRoyaltyDeleteButton(null,EventArgs.Empty);
+		}
+	}
+
+	private void UpdateRoyaltyDeleteButton(object sender,EventArgs e)
+	{
+		// With deletions turned off, the delete button stays off whatever row is selected.
+		bool allowDeletions=dataSet.GetSettings().GetEntryByPrimaryKey(0).AllowDeletions;
+		if(!allowDeletions)
+		{
+			refreshResultsButton.Enabled=false;
+			return;
+		}
+
+		bool noRow=historyGrid.CurrentRow == null;
+		bool isFixedPaymentType=false;
+		if(!noRow)
+		{
+			DataGridViewComboBoxCell cell=historyGrid.CurrentRow.Cells[paymentTypeColumn.Index] as DataGridViewComboBoxCell;
+			if(cell != null && cell.Value != null)
+			{
+				int index=cell.Items.IndexOf(cell.Value);
+				if(index >= 0)
+				{
+					// Payment type rows are looked up by the combo item index, which assumes the
+					// items follow the PaymentTypes table order; type 4 rows cannot be deleted.
+					isFixedPaymentType=dataSet.GetPaymentTypes().GetRowAt(index).Type == 4;
+				}
+			}
+		}
+		refreshResultsButton.Enabled=!noRow && !isFixedPaymentType;
+	}
+
+	private void RefreshRoyaltySummary(ContactModel customerProperties)
+	{
+		double rate;
+		double gross=customerProperties.GetDueAmounts(out rate);
+		double pending=customerProperties.GetPendingRoyalties();
+
+		historySearchTextBox.Text=rate.ToString();
+		historyAmountTextBox.Text=UiHelper.DoubleToCurrencyString(gross,true,true);
+		historyNoteTextBox.Text=UiHelper.DoubleToCurrencyString(pending,true);
+		historyTextBox.Text=double.IsNaN(customerProperties.GetCurrentContact().RoyaltiesDue) ? ResourceStrings.ResolveString(-1285531237) : UiHelper.DoubleToCurrencyString(customerProperties.GetCurrentContact().RoyaltiesDue,true,true);
+	}
+
+	private void FillRoyaltyPaymentRow(int row,Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow r)
+	{
+		bool oldVal=IsUpdating;
+		try
+		{
+			IsUpdating=true;
+			bool readOnly=!dataSet.GetSettings().GetEntryByPrimaryKey(0).AllowDeletions;
+
+			// Statuses up to 2 show as the first status item and all others as the second.
+			int status=((r.Status <= 2) ? 0:1);
+
+			historyGrid[statusColumn.Index,row].Value=statusColumn.Items[status];
+			UiHelper.SetCellProperties(historyGrid[statusColumn.Index,row],readOnly);
+
+			historyGrid[advanceColumn.Index,row].Value=r.Advance;
+			UiHelper.SetCellProperties(historyGrid[advanceColumn.Index,row],readOnly);
+
+			historyGrid[paymentTypeColumn.Index,row].Value=dataSet.GetPaymentTypes().GetEntryByPrimaryKey(r.PaymentTypeID).Description;
+			UiHelper.SetCellProperties(historyGrid[paymentTypeColumn.Index,row],readOnly);
+
+			if(r.ProductID == -1)
+			{
+				historyGrid[fieldEditor.Index,row].Value=fieldEditor.Items[0];
+			}else
+			{
+				historyGrid[fieldEditor.Index,row].Value=dataSet.GetProductInfo().GetEntryByPrimaryKey(r.ProductID).Title;
+			}
+
+			UiHelper.SetCellProperties(historyGrid[fieldEditor.Index,row],readOnly);
+			historyGrid[paymentDateColumn.Index,row].Value=r.PaymentDate.ToShortDateString();
+			UiHelper.SetCellProperties(historyGrid[paymentDateColumn.Index,row],readOnly);
+
+			historyGrid[amountColumn.Index,row].Value=UiHelper.DoubleToCurrencyString(r.Amount,true);
+			UiHelper.SetCellProperties(historyGrid[amountColumn.Index,row],readOnly);
+
+			// The check number appears only for payment type 1 and only when it is positive; for
+			// other types the cell is blank and read-only.
+			bool checkType=dataSet.GetPaymentTypes().GetEntryByPrimaryKey(r.PaymentTypeID).Type == 1;
+			if(checkType)
+			{
+				historyGrid[checkNumberColumn.Index,row].Value=(r.CheckNum > 0) ? r.CheckNum.ToString():string.Empty;
+				UiHelper.SetCellProperties(historyGrid[checkNumberColumn.Index,row],readOnly);
+			}else
+			{
+				historyGrid[checkNumberColumn.Index,row].Value=string.Empty;
+				UiHelper.SetCellProperties(historyGrid[checkNumberColumn.Index,row],true);
+			}
+
+			if(r.Notes.Length > 0)
+			{
+				historyGrid[notesColumn2.Index,row].Value=ResourceStrings.ResolveString(-1285334582);
+			}else
+			{
+				historyGrid[notesColumn2.Index,row].Value=ResourceStrings.ResolveString(-1285334566);
+			}
+
+			UiHelper.SetCellProperties(historyGrid[notesColumn2.Index,row],readOnly);
+
+			// A cell being edited keeps its own text, so the new value is pushed into the editing
+			// control as well.
+			if(historyGrid.IsCurrentCellInEditMode)
+			{
+				historyGrid.EditingControl.Text=historyGrid.CurrentCell.Value.ToString();
+			}
+		}finally
+		{
+			IsUpdating=oldVal;
+		}
+	}
+
+	private void DeleteRoyaltyPayment(object sender,EventArgs e)
+	{
+		SetViewMode();
+		ContactModel customerProperties=GetCurrentContact();
+		Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow payment=(Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow)historyGrid.CurrentRow.Tag;
+
+		// Deleting a payment whose status is not 3 sets RoyaltiesDue to NaN, and the summary then
+		// shows its placeholder text instead of an amount.
+		if(payment.Status != 3)
+		{
+			customerProperties.GetCurrentContact().RoyaltiesDue=double.NaN;
+		}
+
+		payment.Delete();
+		historyGrid.Rows.Remove(historyGrid.CurrentRow);
+
+		RefreshRoyaltySummary(GetCurrentContact());
+	}
+	#endregion Addresses and Phone Numbers
+}

@@ -1,0 +1,3907 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+internal sealed partial class ContactEditForm
+{
+    private void InitializeComponent()
+    {
+        components = new System.ComponentModel.Container();
+        var resources =
+            new System.ComponentModel.ComponentResourceManager(typeof (ContactEditForm));
+        var dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+        var dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+        selectButton = new System.Windows.Forms.Button();
+        okButton = new System.Windows.Forms.Button();
+        iconImages = new System.Windows.Forms.ImageList(components);
+        mainToolStrip = new System.Windows.Forms.ToolStrip();
+        runSearchButton = new System.Windows.Forms.ToolStripButton();
+        deleteToolButton = new System.Windows.Forms.ToolStripButton();
+        exportToolButton = new System.Windows.Forms.ToolStripButton();
+        contactCountLabel = new System.Windows.Forms.ToolStripLabel();
+        treeImages = new System.Windows.Forms.ImageList(components);
+        addressTabControl = new Syncfusion.Windows.Forms.Tools.TabControlAdv();
+        detailsTab = new Syncfusion.Windows.Forms.Tools.TabPageAdv();
+        detailPanel = new System.Windows.Forms.Panel();
+        addProductLink = new System.Windows.Forms.LinkLabel();
+        removeProductLink = new System.Windows.Forms.LinkLabel();
+        nameLabel = new System.Windows.Forms.Label();
+        emailLabel = new System.Windows.Forms.Label();
+        phoneLabel = new System.Windows.Forms.Label();
+        addressLabel = new System.Windows.Forms.Label();
+        addressStateTextBox = new System.Windows.Forms.TextBox();
+        cityLabel = new System.Windows.Forms.Label();
+        emailTextBox = new System.Windows.Forms.TextBox();
+        phoneTextBox = new System.Windows.Forms.TextBox();
+        addressTextBox = new System.Windows.Forms.TextBox();
+        cityTextBox = new System.Windows.Forms.TextBox();
+        typesTab = new Syncfusion.Windows.Forms.Tools.TabPageAdv();
+        noteLabel = new System.Windows.Forms.Label();
+        customerNumberTextBox = new System.Windows.Forms.TextBox();
+        typeLabel = new System.Windows.Forms.Label();
+        typeNoteTextBox = new System.Windows.Forms.TextBox();
+        typeCheckList = new System.Windows.Forms.CheckedListBox();
+        productGrid = new System.Windows.Forms.DataGridView();
+        fieldIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        fieldLabelColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        fieldOrderColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        productGroup = new System.Windows.Forms.GroupBox();
+        addressGroup = new System.Windows.Forms.GroupBox();
+        printButton = new System.Windows.Forms.Button();
+        searchPanel = new System.Windows.Forms.Panel();
+        contactsGrid = new System.Windows.Forms.DataGridView();
+        phoneColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        searchToolStrip = new System.Windows.Forms.ToolStrip();
+        searchLabel = new System.Windows.Forms.ToolStripLabel();
+        searchTextBox = new System.Windows.Forms.ToolStripTextBox();
+        viewFilterLabel = new System.Windows.Forms.ToolStripLabel();
+        searchFilterCombo = new System.Windows.Forms.ToolStripComboBox();
+        ViewFilterCombo = new System.Windows.Forms.ToolStripComboBox();
+        sortLabel = new System.Windows.Forms.ToolStripLabel();
+        sortCombo = new System.Windows.Forms.ToolStripComboBox();
+        detailTabs = new System.Windows.Forms.TabControl();
+        generalTab = new System.Windows.Forms.TabPage();
+        resultTabs = new System.Windows.Forms.TabControl();
+        resultsTab = new System.Windows.Forms.TabPage();
+        optionsLink = new System.Windows.Forms.LinkLabel();
+        mailingCopyLink = new System.Windows.Forms.LinkLabel();
+        addressGrid = new System.Windows.Forms.DataGridView();
+        linkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
+        linkTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        linkValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        linkNoteColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        mailingClearLink = new System.Windows.Forms.LinkLabel();
+        logTab = new System.Windows.Forms.TabPage();
+        logTextBox = new System.Windows.Forms.TextBox();
+        summaryTab = new System.Windows.Forms.TabPage();
+        summaryGrid = new System.Windows.Forms.DataGridView();
+        summaryLinkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
+        summaryCountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryTotalColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryStatusColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        selectContactButton = new System.Windows.Forms.Button();
+        isPrimaryCheck = new System.Windows.Forms.CheckBox();
+        personGroup = new System.Windows.Forms.GroupBox();
+        exportButton = new System.Windows.Forms.Button();
+        firstNameLabel = new System.Windows.Forms.Label();
+        firstNameTextBox = new System.Windows.Forms.TextBox();
+        lastNameLabel = new System.Windows.Forms.Label();
+        lastNameTextBox = new System.Windows.Forms.TextBox();
+        companyTextBox = new System.Windows.Forms.TextBox();
+        titleTextBox = new System.Windows.Forms.TextBox();
+        faxLabel = new System.Windows.Forms.Label();
+        mobileLabel = new System.Windows.Forms.Label();
+        urlLabel = new System.Windows.Forms.Label();
+        urlTextBox = new System.Windows.Forms.TextBox();
+        zipLabel = new System.Windows.Forms.Label();
+        zipTextBox = new System.Windows.Forms.TextBox();
+        stateTextBox = new System.Windows.Forms.TextBox();
+        stateLabel = new System.Windows.Forms.Label();
+        countryLabel = new System.Windows.Forms.Label();
+        countryTextBox = new System.Windows.Forms.TextBox();
+        contactGroup = new System.Windows.Forms.GroupBox();
+        closeButton = new System.Windows.Forms.Button();
+        postalLabel = new System.Windows.Forms.Label();
+        postalTextBox = new System.Windows.Forms.TextBox();
+        regionLabel = new System.Windows.Forms.Label();
+        regionTextBox = new System.Windows.Forms.TextBox();
+        faxTextBox = new System.Windows.Forms.TextBox();
+        mobileTextBox = new System.Windows.Forms.TextBox();
+        birthdayLabel = new System.Windows.Forms.Label();
+        anniversaryLabel = new System.Windows.Forms.Label();
+        notesLabel = new System.Windows.Forms.Label();
+        notesTextBox = new System.Windows.Forms.TextBox();
+        hoursLabel = new System.Windows.Forms.Label();
+        hoursTextBox = new System.Windows.Forms.TextBox();
+        birthdayTextBox = new System.Windows.Forms.TextBox();
+        dateLabel = new System.Windows.Forms.Label();
+        secondaryLabel = new System.Windows.Forms.Label();
+        secondaryTextBox = new System.Windows.Forms.TextBox();
+        addressTab = new System.Windows.Forms.TabPage();
+        contactSearchTextBox = new System.Windows.Forms.TextBox();
+        contactSearchLabel = new System.Windows.Forms.Label();
+        userFieldPanel = new System.Windows.Forms.Panel();
+        userFieldToolStrip = new System.Windows.Forms.ToolStrip();
+        removeRowButton = new System.Windows.Forms.ToolStripButton();
+        addFieldButton = new System.Windows.Forms.ToolStripButton();
+        linkGrid = new System.Windows.Forms.DataGridView();
+        contactNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        photoTab = new System.Windows.Forms.TabPage();
+        publisherContactLabel = new System.Windows.Forms.Label();
+        publisherContactComboBox = new System.Windows.Forms.ComboBox();
+        resultsLabel = new System.Windows.Forms.Label();
+        paymentTermsComboBox = new System.Windows.Forms.ComboBox();
+        optionsTextBox = new System.Windows.Forms.TextBox();
+        optionsCaptionLabel = new System.Windows.Forms.Label();
+        optionsLabel = new System.Windows.Forms.Label();
+        optionsCombo = new System.Windows.Forms.ComboBox();
+        mailingPostalTextBox = new System.Windows.Forms.TextBox();
+        mailingCountryLabel = new System.Windows.Forms.Label();
+        mailingStateCombo = new System.Windows.Forms.ComboBox();
+        mailingStateLabel = new System.Windows.Forms.Label();
+        photoGroup = new System.Windows.Forms.GroupBox();
+        userFieldGrid = new System.Windows.Forms.DataGridView();
+        fieldTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        fieldValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        fieldNameLabel = new System.Windows.Forms.Label();
+        photoPathTextBox = new System.Windows.Forms.TextBox();
+        fieldValueLabel = new System.Windows.Forms.Label();
+        fieldNameTextBox = new System.Windows.Forms.TextBox();
+        historyTab = new System.Windows.Forms.TabPage();
+        refreshResultsButton = new System.Windows.Forms.Button();
+        historyLabel = new System.Windows.Forms.Label();
+        historyAmountTextBox = new System.Windows.Forms.TextBox();
+        historySearchTextBox = new System.Windows.Forms.TextBox();
+        historyTotalLabel = new System.Windows.Forms.Label();
+        historyDateLabel = new System.Windows.Forms.Label();
+        historyAmountLabel = new System.Windows.Forms.Label();
+        browseButton = new System.Windows.Forms.Button();
+        historyTextBox = new System.Windows.Forms.TextBox();
+        optionsGroup = new System.Windows.Forms.GroupBox();
+        historyGrid = new System.Windows.Forms.DataGridView();
+        statusColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        advanceColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+        paymentTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        paymentDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        fieldEditor = new LookupComboBoxColumn();
+        amountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        checkNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        notesColumn2 = new System.Windows.Forms.DataGridViewLinkColumn();
+        defaultNameTextBox = new System.Windows.Forms.TextBox();
+        defaultNameLabel = new System.Windows.Forms.Label();
+        historyNoteTextBox = new System.Windows.Forms.TextBox();
+        isDefaultCheck = new System.Windows.Forms.CheckBox();
+        contactEditor = new ReportLinkLabel();
+        mailingTab = new System.Windows.Forms.TabPage();
+        countryCombo = new System.Windows.Forms.ComboBox();
+        mailingNameTextBox = new System.Windows.Forms.TextBox();
+        mailingAddressTextBox = new System.Windows.Forms.TextBox();
+        currencyLabel = new System.Windows.Forms.Label();
+        mailingAddressLabel = new System.Windows.Forms.Label();
+        mailingCityLabel = new System.Windows.Forms.Label();
+        mailingPostalLabel = new System.Windows.Forms.Label();
+        mailingCityTextBox = new System.Windows.Forms.TextBox();
+        paymentsTab = new System.Windows.Forms.TabPage();
+        byOrderOption = new System.Windows.Forms.RadioButton();
+        byInvoiceOption = new System.Windows.Forms.RadioButton();
+        manualOption = new System.Windows.Forms.RadioButton();
+        optionsGroup2 = new System.Windows.Forms.GroupBox();
+        reportLink = new System.Windows.Forms.LinkLabel();
+        paymentTypeList = new System.Windows.Forms.ComboBox();
+        amountBox = new System.Windows.Forms.TextBox();
+        reportButton = new System.Windows.Forms.Button();
+        reportLabel = new System.Windows.Forms.Label();
+        ResultsGrid = new System.Windows.Forms.DataGridView();
+        invoiceNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        dueDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        reportDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        paymentAmountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        balanceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        pickerImages = new System.Windows.Forms.ImageList(components);
+        contactPhoto = new System.Windows.Forms.PictureBox();
+        formPanel = new System.Windows.Forms.Panel();
+        placeholderPanel = new System.Windows.Forms.Panel();
+        statusNotifier = new CaptionBar();
+        historyRefreshButton = new System.Windows.Forms.Button();
+        dockingManager = new Syncfusion.Windows.Forms.Tools.DockingManager(components);
+        dockingPanel = new Syncfusion.Windows.Forms.Tools.DockingClientPanel();
+        summaryLink = new System.Windows.Forms.LinkLabel();
+        secondaryEditor = new ReportLinkLabel();
+        hintTooltip = new System.Windows.Forms.ToolTip(components);
+        roleColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        quantityColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        productNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        codeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        notesColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressLineColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressCityColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressPostalColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressCountryColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        addressNoteColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        addressStateColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        viewColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        reportOwnerColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        reportNoteColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        reportPathColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        reportCountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        reportSizeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryNoteColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        summaryBuilder = new ComboBoxColumn();
+        treeColumn = new AdvancedDataGridView.TreeGridColumn();
+        nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        mainToolStrip.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (addressTabControl)).BeginInit();
+        ((System.Windows.Forms.Control) (addressTabControl)).SuspendLayout();
+        ((System.Windows.Forms.Control) (detailsTab)).SuspendLayout();
+        detailPanel.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (productGrid)).BeginInit();
+        productGroup.SuspendLayout();
+        addressGroup.SuspendLayout();
+        searchPanel.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (contactsGrid)).BeginInit();
+        searchToolStrip.SuspendLayout();
+        detailTabs.SuspendLayout();
+        generalTab.SuspendLayout();
+        resultTabs.SuspendLayout();
+        resultsTab.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (addressGrid)).BeginInit();
+        logTab.SuspendLayout();
+        summaryTab.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (summaryGrid)).BeginInit();
+        personGroup.SuspendLayout();
+        contactGroup.SuspendLayout();
+        addressTab.SuspendLayout();
+        userFieldPanel.SuspendLayout();
+        userFieldToolStrip.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (linkGrid)).BeginInit();
+        photoTab.SuspendLayout();
+        photoGroup.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (userFieldGrid)).BeginInit();
+        historyTab.SuspendLayout();
+        optionsGroup.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (historyGrid)).BeginInit();
+        mailingTab.SuspendLayout();
+        paymentsTab.SuspendLayout();
+        optionsGroup2.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (ResultsGrid)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize) (contactPhoto)).BeginInit();
+        formPanel.SuspendLayout();
+        placeholderPanel.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (dockingManager)).BeginInit();
+        dockingPanel.SuspendLayout();
+        SuspendLayout();
+        // 
+        // selectButton
+        // 
+        selectButton.Anchor = (System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top
+         | System.Windows.Forms.AnchorStyles.Right));
+        selectButton.Location = new Point(742, 6);
+        selectButton.Name = ResourceStrings.ResolveString(-1285313643);
+        selectButton.Size = new Size(75, 23);
+        selectButton.TabIndex = 34;
+        selectButton.Text = ResourceStrings.ResolveString(-1285313662);
+        selectButton.UseVisualStyleBackColor = true;
+        selectButton.Click += new System.EventHandler(OnOkClicked);
+        // 
+        // okButton
+        // 
+        okButton.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top
+         | System.Windows.Forms.AnchorStyles.Right))));
+        okButton.Location = new Point(742, 35);
+        okButton.Name = ResourceStrings.ResolveString(-1285526088);
+        okButton.Size = new Size(75, 38);
+        okButton.TabIndex = 35;
+        okButton.Text = ResourceStrings.ResolveString(-1285313670);
+        okButton.UseVisualStyleBackColor = true;
+        okButton.Click += new System.EventHandler(OnSaveCurrent);
+        // 
+        // iconImages
+        // 
+        iconImages.ImageStream = ((System.Windows.Forms.ImageListStreamer) (resources.GetObject(ResourceStrings.ResolveString(-1285313577))));
+        iconImages.TransparentColor = Color.Transparent;
+        iconImages.Images.SetKeyName(0, string.Empty);
+        iconImages.Images.SetKeyName(1, string.Empty);
+        iconImages.Images.SetKeyName(2, string.Empty);
+        iconImages.Images.SetKeyName(3, string.Empty);
+        iconImages.Images.SetKeyName(4, string.Empty);
+        iconImages.Images.SetKeyName(5, string.Empty);
+        iconImages.Images.SetKeyName(6, string.Empty);
+        iconImages.Images.SetKeyName(7, string.Empty);
+        iconImages.Images.SetKeyName(8, string.Empty);
+        // 
+        // mainToolStrip
+        // 
+        mainToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+        mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
+                               {
+                                   runSearchButton,
+                                   deleteToolButton,
+                                   exportToolButton, contactCountLabel
+                               });
+        mainToolStrip.Location = new Point(0, 0);
+        mainToolStrip.Name = ResourceStrings.ResolveString(-1285319781);
+        mainToolStrip.Size = new Size(185, 25);
+        mainToolStrip.TabIndex = 45;
+        mainToolStrip.TabStop = true;
+        mainToolStrip.Text = ResourceStrings.ResolveString(-1285319781);
+        // 
+        // runSearchButton
+        // 
+        runSearchButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        runSearchButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285526103))));
+        runSearchButton.ImageTransparentColor = Color.Magenta;
+        runSearchButton.Name = ResourceStrings.ResolveString(-1285526113);
+        runSearchButton.Size = new Size(23, 22);
+        runSearchButton.Text = ResourceStrings.ResolveString(-1285526133);
+        runSearchButton.Click += new System.EventHandler(OnNewContactClicked);
+        // 
+        // deleteToolButton
+        // 
+        deleteToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        deleteToolButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285526151))));
+        deleteToolButton.ImageTransparentColor = Color.Magenta;
+        deleteToolButton.Name = ResourceStrings.ResolveString(-1285526187);
+        deleteToolButton.Size = new Size(23, 22);
+        deleteToolButton.Text = ResourceStrings.ResolveString(-1285352153);
+        deleteToolButton.Click += new System.EventHandler(OnDeleteContactClicked);
+        // 
+        // exportToolButton
+        // 
+        exportToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        exportToolButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285313880))));
+        exportToolButton.ImageTransparentColor = Color.Magenta;
+        exportToolButton.Name = ResourceStrings.ResolveString(-1285313891);
+        exportToolButton.Size = new Size(23, 22);
+        exportToolButton.Text = ResourceStrings.ResolveString(-1285526193);
+        exportToolButton.Click += new System.EventHandler(OnAddContactClick);
+        // 
+        // contactCountLabel
+        // 
+        contactCountLabel.Name = ResourceStrings.ResolveString(-1285345510);
+        contactCountLabel.Size = new Size(86, 22);
+        contactCountLabel.Text = ResourceStrings.ResolveString(-1285526220);
+        // 
+        // treeImages
+        // 
+        treeImages.ImageStream = ((System.Windows.Forms.ImageListStreamer) (resources.GetObject(ResourceStrings.ResolveString(-1285526226))));
+        treeImages.TransparentColor = Color.Transparent;
+        treeImages.Images.SetKeyName(0, ResourceStrings.ResolveString(-1285526282));
+        treeImages.Images.SetKeyName(1, ResourceStrings.ResolveString(-1285526300));
+        treeImages.Images.SetKeyName(2, ResourceStrings.ResolveString(-1285526312));
+        treeImages.Images.SetKeyName(3, ResourceStrings.ResolveString(-1285526323));
+        treeImages.Images.SetKeyName(4, ResourceStrings.ResolveString(-1285526368));
+        treeImages.Images.SetKeyName(5, ResourceStrings.ResolveString(-1285526376));
+        treeImages.Images.SetKeyName(6, string.Empty);
+        treeImages.Images.SetKeyName(7, string.Empty);
+        treeImages.Images.SetKeyName(8, string.Empty);
+        treeImages.Images.SetKeyName(9, string.Empty);
+        treeImages.Images.SetKeyName(10, string.Empty);
+        treeImages.Images.SetKeyName(11, string.Empty);
+        treeImages.Images.SetKeyName(12, string.Empty);
+        treeImages.Images.SetKeyName(13, string.Empty);
+        treeImages.Images.SetKeyName(14, string.Empty);
+        treeImages.Images.SetKeyName(15, string.Empty);
+        treeImages.Images.SetKeyName(16, string.Empty);
+        // 
+        // addressTabControl
+        // 
+        addressTabControl.BorderStyle = BorderStyle.None;
+        ((System.Windows.Forms.Control) (addressTabControl)).Controls.Add((System.Windows.Forms.Control) (detailsTab));
+        ((System.Windows.Forms.Control) (addressTabControl)).Controls.Add((System.Windows.Forms.Control) (typesTab));
+        ((System.Windows.Forms.Control) (addressTabControl)).Dock = DockStyle.Fill;
+        addressTabControl.ImageAlignmentR = (Syncfusion.Windows.Forms.Tools.RelativeImageAlignment) 2;
+        ((System.Windows.Forms.Control) (addressTabControl)).Location = new Point(3, 16);
+        ((System.Windows.Forms.Control) (addressTabControl)).Name = ResourceStrings.ResolveString(-1285526388);
+        addressTabControl.RotateTextWhenVertical = true;
+        ((System.Windows.Forms.Control) (addressTabControl)).Size = new Size(545, 271);
+        ((System.Windows.Forms.Control) (addressTabControl)).TabIndex = 0;
+        addressTabControl.TabStyle = typeof (Syncfusion.Windows.Forms.Tools.TabRenderer2D);
+        ((System.Windows.Forms.Control) (addressTabControl)).MouseUp +=
+            (sender, e) =>
+                {
+                    if (e.Button == MouseButtons.Right)
+                        {
+                            var contextMenu = new ContextMenu();
+                            var menuItem1 = new MenuItem(ResourceStrings.ResolveString(-1285530125));
+                            menuItem1.Click += OpenWebsiteLink;
+                            contextMenu.MenuItems.Add(menuItem1);
+                            var menuItem2 = new MenuItem(ResourceStrings.ResolveString(-1285530141))
+                                                {
+                                                    Enabled = addProductLink.Enabled
+                                                };
+                            menuItem2.Click +=
+                                (o, args) =>
+                                OnRemoveAddressClicked(o, new LinkLabelLinkClickedEventArgs(addProductLink.Links[0]));
+                            contextMenu.MenuItems.Add(menuItem2);
+                            contextMenu.Show(addressTabControl, e.Location);
+                            SetViewMode();
+                        }
+                };
+        ((System.Windows.Forms.Control) (addressTabControl)).MouseDoubleClick +=
+            (sender, e) => OpenWebsiteLink(sender, System.EventArgs.Empty);
+        addressTabControl.SelectedIndexChanged += new System.EventHandler(OnAddAddressTab);
+        // 
+        // detailsTab
+        // 
+        ((System.Windows.Forms.Control) (detailsTab)).Controls.Add((System.Windows.Forms.Control) (detailPanel));
+        detailsTab.ImageIndex = 5;
+        ((System.Windows.Forms.Control) (detailsTab)).Location = new Point(0, 22);
+        ((System.Windows.Forms.Control) (detailsTab)).Name = ResourceStrings.ResolveString(-1285526422);
+        ((System.Windows.Forms.Control) (detailsTab)).Size = new Size(545, 249);
+        detailsTab.TabIndex = 1;
+        ((System.Windows.Forms.Control) (detailsTab)).Text = ResourceStrings.ResolveString(-1285533125);
+        detailsTab.ThemesEnabled = false;
+        // 
+        // detailPanel
+        // 
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addProductLink));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (removeProductLink));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (nameLabel));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (emailLabel));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (phoneLabel));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressLabel));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressStateTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (cityLabel));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (emailTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (phoneTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (cityTextBox));
+        detailPanel.Dock = DockStyle.Fill;
+        detailPanel.Location = new Point(0, 0);
+        detailPanel.Name = ResourceStrings.ResolveString(-1285309062);
+        detailPanel.Size = new Size(545, 249);
+        detailPanel.TabIndex = 0;
+        // 
+        // addProductLink
+        // 
+        addProductLink.AutoSize = true;
+        addProductLink.Location = new Point(353, 19);
+        addProductLink.Name = ResourceStrings.ResolveString(-1285526440);
+        addProductLink.Size = new Size(38, 13);
+        addProductLink.TabIndex = 6;
+        addProductLink.TabStop = true;
+        addProductLink.Text = ResourceStrings.ResolveString(-1285352153);
+        addProductLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnRemoveAddressClicked);
+        // 
+        // removeProductLink
+        // 
+        removeProductLink.AutoSize = true;
+        removeProductLink.Location = new Point(344, 4);
+        removeProductLink.Name = ResourceStrings.ResolveString(-1285526456);
+        removeProductLink.Size = new Size(47, 13);
+        removeProductLink.TabIndex = 5;
+        removeProductLink.TabStop = true;
+        removeProductLink.Text = ResourceStrings.ResolveString(-1285526472);
+        removeProductLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnRenameAddressClicked);
+        // 
+        // nameLabel
+        // 
+        nameLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        nameLabel.AutoSize = true;
+        nameLabel.BackColor = Color.Transparent;
+        nameLabel.Location = new Point(4, 123);
+        nameLabel.Name = ResourceStrings.ResolveString(-1285343775);
+        nameLabel.Size = new Size(46, 13);
+        nameLabel.TabIndex = 18;
+        nameLabel.Text = ResourceStrings.ResolveString(-1285353863);
+        // 
+        // emailLabel
+        // 
+        emailLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        emailLabel.AutoSize = true;
+        emailLabel.BackColor = Color.Transparent;
+        emailLabel.Location = new Point(280, 79);
+        emailLabel.Name = ResourceStrings.ResolveString(-1285344861);
+        emailLabel.Size = new Size(67, 13);
+        emailLabel.TabIndex = 16;
+        emailLabel.Text = ResourceStrings.ResolveString(-1285353946);
+        // 
+        // phoneLabel
+        // 
+        phoneLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        phoneLabel.AutoSize = true;
+        phoneLabel.BackColor = Color.Transparent;
+        phoneLabel.Location = new Point(4, 16);
+        phoneLabel.Name = ResourceStrings.ResolveString(-1285354278);
+        phoneLabel.Size = new Size(38, 13);
+        phoneLabel.TabIndex = 10;
+        phoneLabel.Text = ResourceStrings.ResolveString(-1285353711);
+        // 
+        // addressLabel
+        // 
+        addressLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        addressLabel.AutoSize = true;
+        addressLabel.BackColor = Color.Transparent;
+        addressLabel.Location = new Point(229, 79);
+        addressLabel.Name = ResourceStrings.ResolveString(-1285346715);
+        addressLabel.Size = new Size(35, 13);
+        addressLabel.TabIndex = 14;
+        addressLabel.Text = ResourceStrings.ResolveString(-1285353621);
+        // 
+        // addressStateTextBox
+        // 
+        addressStateTextBox.Location = new Point(232, 97);
+        addressStateTextBox.Name = ResourceStrings.ResolveString(-1285526485);
+        addressStateTextBox.Size = new Size(45, 20);
+        addressStateTextBox.TabIndex = 2;
+        addressStateTextBox.TextChanged += (o, args) => SetViewMode();
+        addressStateTextBox.Validated += (o, args) =>
+                             { if (!IsUpdating) GetCurrentAddressRow(true).State = addressStateTextBox.Text; };
+        addressStateTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetAddressTable().GetStateColumn().MaxLength;
+
+                                  if (addressStateTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                              };
+        // 
+        // cityLabel
+        // 
+        cityLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        cityLabel.AutoSize = true;
+        cityLabel.BackColor = Color.Transparent;
+        cityLabel.Location = new Point(4, 79);
+        cityLabel.Name = ResourceStrings.ResolveString(-1285346747);
+        cityLabel.Size = new Size(27, 13);
+        cityLabel.TabIndex = 12;
+        cityLabel.Text = ResourceStrings.ResolveString(-1285353748);
+        // 
+        // emailTextBox
+        // 
+        emailTextBox.Location = new Point(7, 97);
+        emailTextBox.Name = ResourceStrings.ResolveString(-1285526508);
+        emailTextBox.Size = new Size(217, 20);
+        emailTextBox.TabIndex = 1;
+        emailTextBox.TextChanged += (o, args) => SetViewMode();
+        emailTextBox.Validated += OnCityChanged;
+        emailTextBox.Validating += ValidateCityLength;
+        // 
+        // phoneTextBox
+        // 
+        phoneTextBox.Location = new Point(7, 35);
+        phoneTextBox.Multiline = true;
+        phoneTextBox.Name = ResourceStrings.ResolveString(-1285526522);
+        phoneTextBox.Size = new Size(379, 35);
+        phoneTextBox.TabIndex = 0;
+        phoneTextBox.TextChanged += (o, args) => SetViewMode();
+        phoneTextBox.Validated += (o, args) =>
+                             { if (!IsUpdating) GetCurrentAddressRow(true).Street = phoneTextBox.Text; };
+        phoneTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetAddressTable().GetStreetColumn().MaxLength;
+
+                                  if (phoneTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                              };
+        // 
+        // addressTextBox
+        // 
+        addressTextBox.Location = new Point(283, 97);
+        addressTextBox.Name = ResourceStrings.ResolveString(-1285525515);
+        addressTextBox.Size = new Size(101, 20);
+        addressTextBox.TabIndex = 3;
+        addressTextBox.TextChanged += new System.EventHandler(this.OnContactFieldLeave);
+        addressTextBox.Validated += (o, args) =>
+                             { if (!IsUpdating) GetCurrentAddressRow(true).Zip = addressTextBox.Text; };
+        addressTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetAddressTable().GetZipColumn().MaxLength;
+
+                                  if (addressTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                              };
+        // 
+        // cityTextBox
+        // 
+        cityTextBox.Location = new Point(7, 142);
+        cityTextBox.Name = ResourceStrings.ResolveString(-1285525536);
+        cityTextBox.Size = new Size(124, 20);
+        cityTextBox.TabIndex = 4;
+        cityTextBox.TextChanged += new System.EventHandler(this.OnAccountFieldLeave);
+        cityTextBox.Validated += new System.EventHandler(this.OnCountryChanged);
+        cityTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCountryLength);
+        // 
+        // typesTab
+        // 
+        ((System.Windows.Forms.Control) (typesTab)).Location = new Point(0, 22);
+        ((System.Windows.Forms.Control) (typesTab)).Name = ResourceStrings.ResolveString(-1285525545);
+        ((System.Windows.Forms.Control) (typesTab)).Size = new Size(545, 249);
+        typesTab.TabIndex = 4;
+        ((System.Windows.Forms.Control) (typesTab)).Text = ResourceStrings.ResolveString(-1285533141);
+        typesTab.ThemesEnabled = false;
+        // 
+        // noteLabel
+        // 
+        noteLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        noteLabel.AutoSize = true;
+        noteLabel.BackColor = Color.Transparent;
+        noteLabel.Location = new Point(400, 20);
+        noteLabel.Name = ResourceStrings.ResolveString(-1285348447);
+        noteLabel.Size = new Size(87, 13);
+        noteLabel.TabIndex = 2;
+        noteLabel.Text = ResourceStrings.ResolveString(-1285525563);
+        // 
+        // customerNumberTextBox
+        // 
+        customerNumberTextBox.Location = new Point(403, 37);
+        customerNumberTextBox.Name = ResourceStrings.ResolveString(-1285525570);
+        customerNumberTextBox.Size = new Size(107, 20);
+        customerNumberTextBox.TabIndex = 3;
+        customerNumberTextBox.TextChanged += (o, args) => SetViewMode();
+        customerNumberTextBox.Validated += delegate
+                             {
+                                 GetCurrentContact().GetCurrentContact().CustomerNumber = customerNumberTextBox.Text;
+                                 GetCurrentContact().UniqueCustomerNumbers = true;
+                             };
+        customerNumberTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCustomerNumberLength);
+        // 
+        // typeLabel
+        // 
+        typeLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        typeLabel.AutoSize = true;
+        typeLabel.BackColor = Color.Transparent;
+        typeLabel.Location = new Point(6, 18);
+        typeLabel.Name = ResourceStrings.ResolveString(-1285344930);
+        typeLabel.Size = new Size(38, 13);
+        typeLabel.TabIndex = 0;
+        typeLabel.Text = ResourceStrings.ResolveString(-1285356372);
+        // 
+        // typeNoteTextBox
+        // 
+        typeNoteTextBox.Location = new Point(9, 37);
+        typeNoteTextBox.Name = ResourceStrings.ResolveString(-1285525610);
+        typeNoteTextBox.Size = new Size(354, 20);
+        typeNoteTextBox.TabIndex = 1;
+        typeNoteTextBox.TextChanged += new System.EventHandler(this.OnRefreshAndCopyRequested);
+        typeNoteTextBox.Validated += delegate
+                             {
+                                 ContactModel publisher = GetCurrentContact();
+                                 if (publisher != null &&
+                                     typeNoteTextBox.Text != publisher.GetCurrentContact().Name)
+                                 {
+                                     GetCurrentContact().GetCurrentContact().Name = typeNoteTextBox.Text;
+                                 }
+                             };
+        typeNoteTextBox.Validating += delegate(object sender, CancelEventArgs e)
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetNameColumn().MaxLength;
+
+                                  if (typeNoteTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                              };
+        // 
+        // typeCheckList
+        // 
+        typeCheckList.CheckOnClick = true;
+        typeCheckList.FormattingEnabled = true;
+        typeCheckList.Location = new Point(616, 18);
+        typeCheckList.Name = ResourceStrings.ResolveString(-1285525623);
+        typeCheckList.Size = new Size(121, 79);
+        typeCheckList.TabIndex = 5;
+        typeCheckList.Validating += new System.ComponentModel.CancelEventHandler(this.NoOpHandler15);
+        typeCheckList.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ValidateCheckedItem);
+        // 
+        // productGrid
+        // 
+        productGrid.BackgroundColor = SystemColors.Control;
+        productGrid.BorderStyle = BorderStyle.None;
+        productGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        productGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     fieldIdColumn, fieldLabelColumn, fieldOrderColumn
+                                 });
+        dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle1.BackColor = SystemColors.Window;
+        dataGridViewCellStyle1.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, (0));
+        dataGridViewCellStyle1.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle1.WrapMode = DataGridViewTriState.False;
+        productGrid.DefaultCellStyle = dataGridViewCellStyle1;
+        productGrid.Dock = DockStyle.Fill;
+        productGrid.Location = new Point(3, 16);
+        productGrid.Name = ResourceStrings.ResolveString(-1285525656);
+        productGrid.Size = new Size(545, 152);
+        productGrid.TabIndex = 0;
+        productGrid.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.OnPhoneRowUserDeleting);
+        productGrid.CellBeginEdit += (o, args) => SetViewMode();
+        productGrid.Enter += new System.EventHandler(this.OnGridGotFocus);
+        productGrid.Validated += new System.EventHandler(this.NoOpHandler14);
+        productGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.NoOpRowPostPaint);
+        productGrid.Leave += new System.EventHandler(this.OnGridLostFocus);
+        productGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.OnGridCellValidating);
+        productGrid.RowsAdded += (o, args) => { };
+        productGrid.RowsRemoved +=
+            new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.OnPhoneRowsRemoved);
+        // 
+        // fieldIdColumn
+        // 
+        fieldIdColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        fieldIdColumn.HeaderText = ResourceStrings.ResolveString(-1285314682);
+        fieldIdColumn.Name = ResourceStrings.ResolveString(-1285309551);
+        fieldIdColumn.Width = 85;
+        // 
+        // fieldLabelColumn
+        // 
+        fieldLabelColumn.HeaderText = ResourceStrings.ResolveString(-1285388807);
+        fieldLabelColumn.Name = ResourceStrings.ResolveString(-1285307193);
+        // 
+        // fieldOrderColumn
+        // 
+        fieldOrderColumn.HeaderText = ResourceStrings.ResolveString(-1285355507);
+        fieldOrderColumn.Name = ResourceStrings.ResolveString(-1285307215);
+        fieldOrderColumn.Width = 150;
+        // 
+        // productGroup
+        // 
+        productGroup.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        productGroup.Controls.Add((System.Windows.Forms.Control) (productGrid));
+        productGroup.Location = new Point(200, 48);
+        productGroup.Name = ResourceStrings.ResolveString(-1285324047);
+        productGroup.Size = new Size(551, 171);
+        productGroup.TabIndex = 2;
+        productGroup.TabStop = false;
+        productGroup.Text = ResourceStrings.ResolveString(-1285525672);
+        // 
+        // addressGroup
+        // 
+        addressGroup.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+             | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right)));
+        addressGroup.Controls.Add((System.Windows.Forms.Control) (addressTabControl));
+        addressGroup.Location = new Point(200, 225);
+        addressGroup.Name = ResourceStrings.ResolveString(-1285346960);
+        addressGroup.Size = new Size(551, 290);
+        addressGroup.TabIndex = 3;
+        addressGroup.TabStop = false;
+        addressGroup.Text = ResourceStrings.ResolveString(-1285525681);
+        // 
+        // printButton
+        // 
+        printButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right);
+        printButton.Location = new Point(742, 162);
+        printButton.Name = ResourceStrings.ResolveString(-1285543010);
+        printButton.Size = new Size(75, 75);
+        printButton.TabIndex = 13;
+        printButton.Text = ResourceStrings.ResolveString(-1285541564);
+        printButton.UseVisualStyleBackColor = true;
+        printButton.Click += new System.EventHandler(this.OnBrowseImageClicked);
+        // 
+        // searchPanel
+        // 
+        searchPanel.Controls.Add((System.Windows.Forms.Control) (contactsGrid));
+        searchPanel.Controls.Add((System.Windows.Forms.Control) (mainToolStrip));
+        dockingManager.SetEnableDocking((System.Windows.Forms.Control) (searchPanel), true);
+        searchPanel.Location = new Point(1, 1);
+        searchPanel.Name = ResourceStrings.ResolveString(-1285545633);
+        searchPanel.Size = new Size(185, 543);
+        searchPanel.TabIndex = 110;
+        // 
+        // contactsGrid
+        // 
+        contactsGrid.AllowUserToAddRows = false;
+        contactsGrid.AllowUserToDeleteRows = false;
+        contactsGrid.AllowUserToResizeRows = false;
+        contactsGrid.BackgroundColor = SystemColors.Window;
+        dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle2.BackColor = SystemColors.Control;
+        dataGridViewCellStyle2.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, (0));
+        dataGridViewCellStyle2.ForeColor = SystemColors.WindowText;
+        dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+        contactsGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+        contactsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        contactsGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     phoneColumn
+                                 });
+        dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle3.BackColor = SystemColors.Window;
+        dataGridViewCellStyle3.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, (0));
+        dataGridViewCellStyle3.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle3.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle3.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
+        contactsGrid.DefaultCellStyle = dataGridViewCellStyle3;
+        contactsGrid.Dock = (System.Windows.Forms.DockStyle) (DockStyle.Fill);
+        contactsGrid.GridColor = SystemColors.HighlightText;
+        contactsGrid.Location = new Point(0, 25);
+        contactsGrid.MultiSelect = false;
+        contactsGrid.Name = ResourceStrings.ResolveString(-1285314047);
+        contactsGrid.ReadOnly = true;
+        dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        dataGridViewCellStyle4.BackColor = SystemColors.Control;
+        dataGridViewCellStyle4.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, (0));
+        dataGridViewCellStyle4.ForeColor = SystemColors.WindowText;
+        dataGridViewCellStyle4.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle4.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle4.WrapMode = DataGridViewTriState.True;
+        contactsGrid.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+        contactsGrid.RowHeadersVisible = false;
+        contactsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+        contactsGrid.ShowEditingIcon = false;
+        contactsGrid.Size = new Size(185, 518);
+        contactsGrid.TabIndex = 46;
+        contactsGrid.EnabledChanged += OnGridEnabledChanged;
+        contactsGrid.CellPainting += OnGridCellPainting;
+        contactsGrid.CellMouseDoubleClick += (sender, e) =>
+                                        {
+                                            if (
+                                                !(Owner is MainForm) &&
+                                                e.RowIndex >= 0 &&
+                                                contactsGrid.Rows[e.RowIndex].Tag != null)
+                                            {
+                                                selectButton.PerformClick();
+                                            }
+                                        };
+        contactsGrid.CurrentCellChanged += OnDetailChanged;
+        contactsGrid.CellContentClick += (sender, e) => { };
+        // 
+        // phoneColumn
+        // 
+        phoneColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dataGridViewCellStyle5.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        phoneColumn.DefaultCellStyle = dataGridViewCellStyle5;
+        phoneColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        phoneColumn.MinimumWidth = 75;
+        phoneColumn.Name = ResourceStrings.ResolveString(-1285525699);
+        phoneColumn.ReadOnly = true;
+        // 
+        // searchToolStrip
+        // 
+        searchToolStrip.Items.AddRange(new ToolStripItem[]
+                               {
+                                   searchLabel, searchTextBox,
+                                   viewFilterLabel, searchFilterCombo,
+                                   ViewFilterCombo, sortLabel,
+                                   sortCombo
+                               });
+        searchToolStrip.Location = new Point(0, 0);
+        searchToolStrip.Name = ResourceStrings.ResolveString(-1285345419);
+        searchToolStrip.Size = new Size(1020, 25);
+        searchToolStrip.TabIndex = 111;
+        searchToolStrip.TabStop = true;
+        searchToolStrip.Text = ResourceStrings.ResolveString(-1285345419);
+        // 
+        // searchLabel
+        // 
+        searchLabel.Name = ResourceStrings.ResolveString(-1285345953);
+        searchLabel.Size = new Size(30, 22);
+        searchLabel.Text = ResourceStrings.ResolveString(-1285346120);
+        // 
+        // searchTextBox
+        // 
+        searchTextBox.Name = ResourceStrings.ResolveString(-1285345945);
+        searchTextBox.Size = new Size(150, 25);
+        searchTextBox.TextChanged += OnDirtyFlagSet;
+        // 
+        // viewFilterLabel
+        // 
+        viewFilterLabel.Name = ResourceStrings.ResolveString(-1285526220);
+        viewFilterLabel.Size = new Size(17, 22);
+        viewFilterLabel.Text = ResourceStrings.ResolveString(-1285525715);
+        // 
+        // searchFilterCombo
+        // 
+        searchFilterCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        searchFilterCombo.Name = ResourceStrings.ResolveString(-1285346066);
+        searchFilterCombo.Size = new Size(200, 25);
+        searchFilterCombo.SelectedIndexChanged += OnContactTypeChanged;
+        // 
+        // ViewFilterCombo
+        // 
+        ViewFilterCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        ViewFilterCombo.Items.AddRange(new object[]
+                               {
+                                   ResourceStrings.ResolveString(-1285346140),
+                                   ResourceStrings.ResolveString(-1285346152)
+                               });
+        ViewFilterCombo.Name = ResourceStrings.ResolveString(-1285346162);
+        ViewFilterCombo.Size = new Size(85, 25);
+        ViewFilterCombo.SelectedIndexChanged += OnContactChanged;
+        // 
+        // sortLabel
+        // 
+        sortLabel.Name = ResourceStrings.ResolveString(-1285346106);
+        sortLabel.Size = new Size(64, 22);
+        sortLabel.Text = ResourceStrings.ResolveString(-1285525740);
+        // 
+        // sortCombo
+        // 
+        sortCombo.Name = ResourceStrings.ResolveString(-1285525749);
+        sortCombo.Size = new Size(121, 25);
+        sortCombo.SelectedIndexChanged += (o, e) =>
+                                        {
+                                            if (!IsUpdating)
+                                                {
+                                                    LoadContactData();
+                                                    RefreshDetailPanel();
+                                                }
+                                        };
+        // 
+        // detailTabs
+        // 
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (generalTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (addressTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (photoTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (historyTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (mailingTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (paymentsTab));
+        detailTabs.Dock = DockStyle.Fill;
+        detailTabs.ImageList = pickerImages;
+        detailTabs.Location = new Point(0, 0);
+        detailTabs.Name = ResourceStrings.ResolveString(-1285545607);
+        detailTabs.SelectedIndex = 0;
+        detailTabs.Size = new Size(770, 533);
+        detailTabs.TabIndex = 112;
+        // 
+        // generalTab
+        // 
+        generalTab.Controls.Add((System.Windows.Forms.Control) (resultTabs));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (selectContactButton));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (isPrimaryCheck));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (personGroup));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (contactGroup));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (customerNumberTextBox));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (typeNoteTextBox));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (noteLabel));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (typeCheckList));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (typeLabel));
+        generalTab.Location = new Point(4, 23);
+        generalTab.Name = ResourceStrings.ResolveString(-1285345219);
+        generalTab.Padding = new System.Windows.Forms.Padding(3);
+        generalTab.Size = new Size(762, 506);
+        generalTab.TabIndex = 0;
+        generalTab.Text = ResourceStrings.ResolveString(-1285525787);
+        generalTab.UseVisualStyleBackColor = true;
+        // 
+        // resultTabs
+        // 
+        resultTabs.Anchor =
+            (((AnchorStyles.Top | AnchorStyles.Bottom)
+             | AnchorStyles.Left)
+             | AnchorStyles.Right);
+        resultTabs.Controls.Add((System.Windows.Forms.Control) (resultsTab));
+        resultTabs.Controls.Add((System.Windows.Forms.Control) (logTab));
+        resultTabs.Controls.Add((System.Windows.Forms.Control) (summaryTab));
+        resultTabs.Location = new Point(9, 373);
+        resultTabs.Name = ResourceStrings.ResolveString(-1285311640);
+        resultTabs.SelectedIndex = 0;
+        resultTabs.Size = new Size(741, 133);
+        resultTabs.TabIndex = 117;
+        // 
+        // resultsTab
+        // 
+        resultsTab.Controls.Add((System.Windows.Forms.Control) (optionsLink));
+        resultsTab.Controls.Add((System.Windows.Forms.Control) (mailingCopyLink));
+        resultsTab.Controls.Add((System.Windows.Forms.Control) (addressGrid));
+        resultsTab.Controls.Add((System.Windows.Forms.Control) (mailingClearLink));
+        resultsTab.Location = new Point(4, 22);
+        resultsTab.Name = ResourceStrings.ResolveString(-1285541636);
+        resultsTab.Padding = new System.Windows.Forms.Padding(3);
+        resultsTab.Size = new Size(733, 107);
+        resultsTab.TabIndex = 0;
+        resultsTab.Text = ResourceStrings.ResolveString(-1285525793);
+        resultsTab.UseVisualStyleBackColor = true;
+        // 
+        // optionsLink
+        // 
+        optionsLink.AutoSize = true;
+        optionsLink.Location = new Point(158, 3);
+        optionsLink.Name = ResourceStrings.ResolveString(-1285525815);
+        optionsLink.Size = new Size(80, 13);
+        optionsLink.TabIndex = 116;
+        optionsLink.TabStop = true;
+        optionsLink.Text = ResourceStrings.ResolveString(-1285525856);
+        hintTooltip.SetToolTip(optionsLink, ResourceStrings.ResolveString(-1285525864));
+        optionsLink.LinkClicked += delegate
+                               {
+                                   SetViewMode();
+                                   foreach (DataGridViewRow r in addressGrid.Rows)
+                                       {
+                                           Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow h =
+                                               (Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow) r.Tag;
+                                           h.Delete();
+                                       }
+                                   addressGrid.Rows.Clear();
+                               };
+        // 
+        // mailingCopyLink
+        // 
+        mailingCopyLink.AutoSize = true;
+        mailingCopyLink.Location = new Point(3, 3);
+        mailingCopyLink.Name = ResourceStrings.ResolveString(-1285525890);
+        mailingCopyLink.Size = new Size(61, 13);
+        mailingCopyLink.TabIndex = 115;
+        mailingCopyLink.TabStop = true;
+        mailingCopyLink.Text = ResourceStrings.ResolveString(-1285525934);
+        hintTooltip.SetToolTip(mailingCopyLink, ResourceStrings.ResolveString(-1285525952));
+        mailingCopyLink.LinkClicked += delegate
+                               {
+                                   SetViewMode();
+                                   ContactModel publisher = GetCurrentContact();
+                                   // Create a new CommunicationHistory
+                                   CommunicationHistoryForm hf = new CommunicationHistoryForm();
+                                   Publishing.PublishingDataSet.CommunicationHistoryDataTable recordedItem =
+                                       new Publishing.PublishingDataSet.CommunicationHistoryDataTable();
+                                   hf.HistoryRow = recordedItem.NewHistoryRow();
+                                   ContactModel.ResetCommunicationHistory(hf.HistoryRow);
+                                   // open the dialog
+                                   UiHelper.BeginModal(hf);
+                                   hf.ShowDialog();
+                                   UiHelper.EndModal(hf);
+
+                                   if (!hf.ChangesPending)
+                                       {
+                                           int height = -1;
+
+                                           if (addressGrid.Rows.Count > 0)
+                                               {
+                                                   height = addressGrid.Rows[0].Height;
+                                               }
+                                           else
+                                               {
+                                                   height = addressGrid.RowTemplate.Height;
+                                               }
+                                           Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow comm =
+                                               publisher.AddCommunicationHistory();
+                                           comm.CommunicationType = hf.HistoryRow.CommunicationType;
+                                           comm.Notes = hf.HistoryRow.Notes;
+                                           comm.HistoryDate = hf.HistoryRow.HistoryDate;
+                                           int index = 0;
+                                           addressGrid.Rows.Insert(index, 1);
+                                           addressGrid.Rows[index].Tag = comm;
+                                           addressGrid.Rows[index].Height = height;
+                                           FillCommunicationRow(index);
+                                           addressGrid.CurrentCell = addressGrid[0, index];
+                                       }
+                               };
+        // 
+        // addressGrid
+        // 
+        addressGrid.AllowUserToAddRows = false;
+        addressGrid.AllowUserToDeleteRows = false;
+        addressGrid.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+             | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right)));
+        addressGrid.BackgroundColor = SystemColors.Control;
+        addressGrid.BorderStyle = BorderStyle.None;
+        addressGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        addressGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     linkColumn,
+                                     linkTypeColumn,
+                                     linkValueColumn,
+                                     linkNoteColumn
+                                 });
+        dataGridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle6.BackColor = SystemColors.Window;
+        dataGridViewCellStyle6.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, (0));
+        dataGridViewCellStyle6.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle6.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle6.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle6.WrapMode = DataGridViewTriState.False;
+        addressGrid.DefaultCellStyle = dataGridViewCellStyle6;
+        addressGrid.Location = new Point(6, 27);
+        addressGrid.Name = ResourceStrings.ResolveString(-1285525981);
+        addressGrid.RowHeadersVisible = false;
+        dataGridViewCellStyle7.WrapMode = DataGridViewTriState.True;
+        addressGrid.RowsDefaultCellStyle = dataGridViewCellStyle7;
+        addressGrid.Size = new Size(991, 74);
+        addressGrid.TabIndex = 1;
+        addressGrid.Enter += (o, args) => { };
+        addressGrid.Leave += (o, args) => { };
+        addressGrid.CellValidating += (sender, e) =>
+                                  {
+                                      if (addressGrid.IsCurrentCellDirty)
+                                          {
+                                              SetViewMode();
+                                              Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow comm =
+                                                  (Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)
+                                                  addressGrid.Rows[e.RowIndex].Tag;
+
+                                              if (e.ColumnIndex == linkValueColumn.Index)
+                                                  {
+                                                      DateTime d;
+                                                      if (!UiHelper.TryParseDate(e.FormattedValue, out d))
+                                                          {
+                                                              e.Cancel = true;
+                                                              return;
+                                                          }
+                                                      comm.HistoryDate = d;
+                                                  }
+                                              else if (e.ColumnIndex == linkNoteColumn.Index)
+                                                  {
+                                                      comm.Notes = e.FormattedValue.ToString();
+                                                  }
+                                          }
+                                  };
+        addressGrid.CellEndEdit += EnableEditOnKeystroke;
+        addressGrid.CellClick += (sender, e) =>
+                             {
+                                 if (e.ColumnIndex >= 0 &&
+                                     e.RowIndex >= 0)
+                                     {
+                                         var dataGridView = (DataGridView) sender;
+
+                                         if (dataGridView[e.ColumnIndex, e.RowIndex] is DataGridViewComboBoxCell)
+                                             {
+                                                 dataGridView.EditMode = DataGridViewEditMode.EditOnEnter;
+                                             }
+                                         else
+                                             {
+                                                 dataGridView.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                                             }
+                                     }
+                             };
+        addressGrid.EditingControlShowing += (sender, e) =>
+                                         {
+                                             var dataGridView = (DataGridView) sender;
+
+                                             if (dataGridView.CurrentCell is DataGridViewComboBoxCell)
+                                                 {
+                                                     filterCombo = (System.Windows.Forms.ComboBox) e.Control;
+                                                     filterCombo.SelectedIndexChanged += ChangeCommunicationType;
+                                                 }
+                                         };
+        addressGrid.CurrentCellChanged += UpdateCommunicationButtons;
+        addressGrid.CellContentClick += OpenCommunicationHistoryEditor;
+        // 
+        // linkColumn
+        // 
+        linkColumn.ActiveLinkColor = Color.Empty;
+        linkColumn.HeaderText = string.Empty;
+        linkColumn.MinimumWidth = 40;
+        linkColumn.Name = ResourceStrings.ResolveString(-1285525999);
+        linkColumn.Width = 40;
+        // 
+        // linkTypeColumn
+        // 
+        linkTypeColumn.HeaderText = ResourceStrings.ResolveString(-1285325880);
+        linkTypeColumn.Name = ResourceStrings.ResolveString(-1285526006);
+        linkTypeColumn.Resizable = DataGridViewTriState.True;
+        linkTypeColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+        linkTypeColumn.Width = 150;
+        // 
+        // linkValueColumn
+        // 
+        linkValueColumn.HeaderText = ResourceStrings.ResolveString(-1285308692);
+        linkValueColumn.Name = ResourceStrings.ResolveString(-1285527069);
+        linkValueColumn.Width = 90;
+        // 
+        // linkNoteColumn
+        // 
+        linkNoteColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        linkNoteColumn.HeaderText = ResourceStrings.ResolveString(-1285351892);
+        linkNoteColumn.Name = ResourceStrings.ResolveString(-1285527084);
+        // 
+        // mailingClearLink
+        // 
+        mailingClearLink.AutoSize = true;
+        mailingClearLink.Location = new Point(70, 3);
+        mailingClearLink.Name = ResourceStrings.ResolveString(-1285527092);
+        mailingClearLink.Size = new Size(82, 13);
+        mailingClearLink.TabIndex = 114;
+        mailingClearLink.TabStop = true;
+        mailingClearLink.Text = ResourceStrings.ResolveString(-1285527121);
+        hintTooltip.SetToolTip(mailingClearLink, ResourceStrings.ResolveString(-1285525864));
+        mailingClearLink.LinkClicked += DeleteCommunicationRow;
+        // 
+        // logTab
+        // 
+        logTab.Controls.Add((System.Windows.Forms.Control) (logTextBox));
+        logTab.Location = new Point(4, 22);
+        logTab.Name = ResourceStrings.ResolveString(-1285541742);
+        logTab.Padding = new System.Windows.Forms.Padding(3);
+        logTab.Size = new Size(733, 107);
+        logTab.TabIndex = 1;
+        logTab.Text = ResourceStrings.ResolveString(-1285351892);
+        logTab.UseVisualStyleBackColor = true;
+        // 
+        // logTextBox
+        // 
+        logTextBox.Dock = DockStyle.Fill;
+        logTextBox.Location = new Point(3, 3);
+        logTextBox.Multiline = true;
+        logTextBox.Name = ResourceStrings.ResolveString(-1285349294);
+        logTextBox.Size = new Size(727, 101);
+        logTextBox.TabIndex = 1;
+        logTextBox.TextChanged += (o, args) => SetViewMode();
+        logTextBox.Validated += delegate
+                             {
+                                 GetCurrentContact().SetNotes(logTextBox.Text);
+                             };
+        // 
+        // summaryTab
+        // 
+        summaryTab.Controls.Add((System.Windows.Forms.Control) (summaryGrid));
+        summaryTab.Location = new Point(4, 22);
+        summaryTab.Name = ResourceStrings.ResolveString(-1285541757);
+        summaryTab.Padding = new System.Windows.Forms.Padding(3);
+        summaryTab.Size = new Size(733, 107);
+        summaryTab.TabIndex = 2;
+        summaryTab.Text = ResourceStrings.ResolveString(-1285319893);
+        summaryTab.UseVisualStyleBackColor = true;
+        // 
+        // summaryGrid
+        // 
+        summaryGrid.AllowUserToAddRows = false;
+        summaryGrid.AllowUserToDeleteRows = false;
+        summaryGrid.BackgroundColor = SystemColors.Control;
+        summaryGrid.BorderStyle = BorderStyle.None;
+        summaryGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        summaryGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     summaryLinkColumn, summaryCountColumn,
+                                     summaryTotalColumn, summaryDateColumn,
+                                     summaryStatusColumn
+                                 });
+        dataGridViewCellStyle8.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle8.BackColor = SystemColors.Window;
+        dataGridViewCellStyle8.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, 0);
+        dataGridViewCellStyle8.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle8.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle8.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle8.WrapMode = DataGridViewTriState.False;
+        summaryGrid.DefaultCellStyle = dataGridViewCellStyle8;
+        summaryGrid.Dock = DockStyle.Fill;
+        summaryGrid.Location = new Point(3, 3);
+        summaryGrid.Name = ResourceStrings.ResolveString(-1285527166);
+        summaryGrid.RowHeadersVisible = false;
+        dataGridViewCellStyle9.WrapMode = DataGridViewTriState.True;
+        summaryGrid.RowsDefaultCellStyle = dataGridViewCellStyle9;
+        summaryGrid.Size = new Size(727, 101);
+        summaryGrid.TabIndex = 2;
+        summaryGrid.CellContentClick += OpenOrderEditor;
+        // 
+        // summaryLinkColumn
+        // 
+        summaryLinkColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        summaryLinkColumn.HeaderText = string.Empty;
+        summaryLinkColumn.MinimumWidth = 60;
+        summaryLinkColumn.Name = ResourceStrings.ResolveString(-1285542605);
+        summaryLinkColumn.Resizable = DataGridViewTriState.True;
+        summaryLinkColumn.Width = 60;
+        // 
+        // summaryCountColumn
+        // 
+        summaryCountColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        summaryCountColumn.HeaderText = ResourceStrings.ResolveString(-1285308618);
+        summaryCountColumn.Name = ResourceStrings.ResolveString(-1285527183);
+        summaryCountColumn.Width = 90;
+        // 
+        // summaryTotalColumn
+        // 
+        summaryTotalColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        summaryTotalColumn.HeaderText = ResourceStrings.ResolveString(-1285527191);
+        summaryTotalColumn.Name = ResourceStrings.ResolveString(-1285527202);
+        summaryTotalColumn.Width = 84;
+        // 
+        // summaryDateColumn
+        // 
+        summaryDateColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        summaryDateColumn.HeaderText = ResourceStrings.ResolveString(-1285349445);
+        summaryDateColumn.Name = ResourceStrings.ResolveString(-1285527242);
+        summaryDateColumn.Width = 87;
+        // 
+        // summaryStatusColumn
+        // 
+        summaryStatusColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        summaryStatusColumn.HeaderText = ResourceStrings.ResolveString(-1285527280);
+        summaryStatusColumn.Name = ResourceStrings.ResolveString(-1285527286);
+        // 
+        // selectContactButton
+        // 
+        selectContactButton.Location = new Point(516, 25);
+        selectContactButton.Name = ResourceStrings.ResolveString(-1285527318);
+        selectContactButton.Size = new Size(75, 43);
+        selectContactButton.TabIndex = 4;
+        selectContactButton.Text = ResourceStrings.ResolveString(-1285527329);
+        selectContactButton.UseVisualStyleBackColor = true;
+        selectContactButton.Click += (o, args) =>
+                                  {
+                                      string query;
+                                      OrderForm orderForm = new OrderForm();
+                                      DataTable table = new DataTable();
+                                      orderForm.suppressEvents = true;
+                                      string customerNumber = customerNumberTextBox.Text.Replace("'", "''");
+                                      string since = DateTime.Today.AddDays(-30d).ToShortDateString();
+                                      if (Publishing.clsConnection.IsSQL())
+                                      {
+                                          query = string.Concat(new string[]
+                                                                    {
+                                                                        ResourceStrings.ResolveString(-1285532911),
+                                                                        customerNumber,
+                                                                        ResourceStrings.ResolveString(-1285532952),
+                                                                        since,
+                                                                        ResourceStrings.ResolveString(-1285315723)
+                                                                    });
+                                      }
+                                      else
+                                      {
+                                          query = string.Concat(new string[]
+                                                                    {
+                                                                        ResourceStrings.ResolveString(-1285532911),
+                                                                        customerNumber,
+                                                                        ResourceStrings.ResolveString(-1285532987),
+                                                                        since,
+                                                                        ResourceStrings.ResolveString(-1285533022)
+                                                                    });
+                                      }
+                                      Publishing.clsConnection.FillTableFromQuery(table, query);
+                                      if (table.Rows.Count > 0)
+                                      {
+                                          orderForm.comboBox307.SelectedIndex = orderForm.comboBox307.Items.Count - 1;
+                                      }
+                                      else
+                                      {
+                                          orderForm.comboBox307.SelectedIndex = orderForm.comboBox307.Items.Count - 3;
+                                      }
+                                      table.Dispose();
+                                      orderForm.searchBox.Text = customerNumberTextBox.Text;
+                                      orderForm.sortCombo.SelectedIndex = 1;
+                                      orderForm.searchTypeBox.SelectedIndex = 3;
+                                      orderForm.StartPosition = FormStartPosition.CenterParent;
+                                      orderForm.suppressEvents = false;
+                                      orderForm.ShowDialog(MainForm.mainInstance);
+                                      orderForm.Dispose();
+                                      LoadContactData();
+                                      RefreshDetailPanel();
+                                  };
+        // 
+        // isPrimaryCheck
+        // 
+        isPrimaryCheck.Location = new Point(403, 77);
+        isPrimaryCheck.Name = ResourceStrings.ResolveString(-1285527375);
+        isPrimaryCheck.Size = new Size(210, 24);
+        isPrimaryCheck.TabIndex = 7;
+        isPrimaryCheck.Text = ResourceStrings.ResolveString(-1285527406);
+        isPrimaryCheck.CheckedChanged += new System.EventHandler(this.ApplyShipToDifferentChanged);
+        // 
+        // personGroup
+        // 
+        personGroup.Controls.Add((System.Windows.Forms.Control) (exportButton));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (firstNameLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (firstNameTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (lastNameLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (lastNameTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (companyTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (titleTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (faxLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (mobileLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (urlLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (urlTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (zipLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (zipTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (stateTextBox));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (stateLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (countryLabel));
+        personGroup.Controls.Add((System.Windows.Forms.Control) (countryTextBox));
+        personGroup.Location = new Point(403, 107);
+        personGroup.Name = ResourceStrings.ResolveString(-1285354437);
+        personGroup.Size = new Size(348, 260);
+        personGroup.TabIndex = 8;
+        personGroup.TabStop = false;
+        personGroup.Text = ResourceStrings.ResolveString(-1285527440);
+        // 
+        // exportButton
+        // 
+        exportButton.Location = new Point(228, 134);
+        exportButton.Name = ResourceStrings.ResolveString(-1285527448);
+        exportButton.Size = new Size(96, 36);
+        exportButton.TabIndex = 125;
+        exportButton.Text = ResourceStrings.ResolveString(-1285527485);
+        exportButton.UseVisualStyleBackColor = true;
+        exportButton.Click += delegate
+                         {
+                             string text = typeNoteTextBox.Text + Environment.NewLine;
+                             text = text + urlTextBox.Text + Environment.NewLine;
+                             text += titleTextBox.Text;
+                             text += ResourceStrings.ResolveString(-1285528924);
+                             text += companyTextBox.Text;
+                             text += ResourceStrings.ResolveString(-1285531601);
+                             text = text + lastNameTextBox.Text + Environment.NewLine;
+                             text += firstNameTextBox.Text;
+                             Clipboard.SetData(DataFormats.Text, text);
+                         };
+        // 
+        // firstNameLabel
+        // 
+        firstNameLabel.Location = new Point(6, 16);
+        firstNameLabel.Name = ResourceStrings.ResolveString(-1285310644);
+        firstNameLabel.Size = new Size(74, 16);
+        firstNameLabel.TabIndex = 131;
+        firstNameLabel.Text = ResourceStrings.ResolveString(-1285353711);
+        firstNameLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // firstNameTextBox
+        // 
+        firstNameTextBox.Location = new Point(6, 134);
+        firstNameTextBox.Name = ResourceStrings.ResolveString(-1285527493);
+        firstNameTextBox.Size = new Size(150, 20);
+        firstNameTextBox.TabIndex = 4;
+        firstNameTextBox.TextChanged += new System.EventHandler(this.OnShippingCityLeave);
+        firstNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingCountry);
+        // 
+        // lastNameLabel
+        // 
+        lastNameLabel.Location = new Point(6, 115);
+        lastNameLabel.Name = ResourceStrings.ResolveString(-1285311410);
+        lastNameLabel.Size = new Size(144, 16);
+        lastNameLabel.TabIndex = 139;
+        lastNameLabel.Text = ResourceStrings.ResolveString(-1285353863);
+        lastNameLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // lastNameTextBox
+        // 
+        lastNameTextBox.Location = new Point(224, 92);
+        lastNameTextBox.Name = ResourceStrings.ResolveString(-1285527534);
+        lastNameTextBox.Size = new Size(100, 20);
+        lastNameTextBox.TabIndex = 3;
+        lastNameTextBox.TextChanged += (o, args) => SetViewMode();
+        lastNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingZip);
+        // 
+        // companyTextBox
+        // 
+        companyTextBox.Location = new Point(162, 92);
+        companyTextBox.Name = ResourceStrings.ResolveString(-1285527547);
+        companyTextBox.Size = new Size(56, 20);
+        companyTextBox.TabIndex = 2;
+        companyTextBox.TextChanged += new System.EventHandler(this.OnShippingStreetChanged);
+        companyTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingState);
+        // 
+        // titleTextBox
+        // 
+        titleTextBox.Location = new Point(6, 92);
+        titleTextBox.Name = ResourceStrings.ResolveString(-1285526530);
+        titleTextBox.Size = new Size(150, 20);
+        titleTextBox.TabIndex = 1;
+        titleTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneChanged);
+        titleTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetShippingCityColumn().MaxLength;
+
+                                  if (titleTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().ShippingCity = titleTextBox.Text;
+                                      }
+                              };
+        // 
+        // faxLabel
+        // 
+        faxLabel.Location = new Point(224, 73);
+        faxLabel.Name = ResourceStrings.ResolveString(-1285310639);
+        faxLabel.Size = new Size(80, 16);
+        faxLabel.TabIndex = 138;
+        faxLabel.Text = ResourceStrings.ResolveString(-1285353946);
+        faxLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // mobileLabel
+        // 
+        mobileLabel.Location = new Point(162, 73);
+        mobileLabel.Name = ResourceStrings.ResolveString(-1285311042);
+        mobileLabel.Size = new Size(56, 16);
+        mobileLabel.TabIndex = 137;
+        mobileLabel.Text = ResourceStrings.ResolveString(-1285353621);
+        mobileLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // urlLabel
+        // 
+        urlLabel.Location = new Point(6, 73);
+        urlLabel.Name = ResourceStrings.ResolveString(-1285311037);
+        urlLabel.Size = new Size(78, 16);
+        urlLabel.TabIndex = 135;
+        urlLabel.Text = ResourceStrings.ResolveString(-1285353748);
+        urlLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // urlTextBox
+        // 
+        urlTextBox.Location = new Point(6, 35);
+        urlTextBox.Multiline = true;
+        urlTextBox.Name = ResourceStrings.ResolveString(-1285526576);
+        urlTextBox.Size = new Size(318, 35);
+        urlTextBox.TabIndex = 0;
+        urlTextBox.TextChanged += new System.EventHandler(this.OnShippingCityChanged);
+        urlTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetShippingStreetColumn().MaxLength;
+
+                                  if (urlTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().ShippingStreet = urlTextBox.Text;
+                                      }
+                              };
+        // 
+        // zipLabel
+        // 
+        zipLabel.Location = new Point(218, 212);
+        zipLabel.Name = ResourceStrings.ResolveString(-1285309100);
+        zipLabel.Size = new Size(84, 16);
+        zipLabel.TabIndex = 129;
+        zipLabel.Text = ResourceStrings.ResolveString(-1285355179);
+        zipLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // zipTextBox
+        // 
+        zipTextBox.Location = new Point(217, 231);
+        zipTextBox.Name = ResourceStrings.ResolveString(-1285526584);
+        zipTextBox.Size = new Size(124, 20);
+        zipTextBox.TabIndex = 7;
+        zipTextBox.TextChanged += new System.EventHandler(this.OnShippingEmailLeave);
+        zipTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingEmail);
+        // 
+        // stateTextBox
+        // 
+        stateTextBox.Location = new Point(6, 231);
+        stateTextBox.Name = ResourceStrings.ResolveString(-1285526623);
+        stateTextBox.Size = new Size(204, 20);
+        stateTextBox.TabIndex = 6;
+        stateTextBox.TextChanged += (o, args) => SetViewMode();
+        stateTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetShippingPhoneColumn().MaxLength;
+
+                                  if (stateTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().ShippingPhone = stateTextBox.Text;
+                                      }
+                              };
+        // 
+        // stateLabel
+        // 
+        stateLabel.Location = new Point(7, 212);
+        stateLabel.Name = ResourceStrings.ResolveString(-1285309136);
+        stateLabel.Size = new Size(144, 16);
+        stateLabel.TabIndex = 128;
+        stateLabel.Text = ResourceStrings.ResolveString(-1285526626);
+        stateLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // countryLabel
+        // 
+        countryLabel.Location = new Point(6, 168);
+        countryLabel.Name = ResourceStrings.ResolveString(-1285309344);
+        countryLabel.Size = new Size(96, 16);
+        countryLabel.TabIndex = 127;
+        countryLabel.Text = ResourceStrings.ResolveString(-1285526643);
+        countryLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // countryTextBox
+        // 
+        countryTextBox.Location = new Point(6, 187);
+        countryTextBox.Name = ResourceStrings.ResolveString(-1285526681);
+        countryTextBox.Size = new Size(204, 20);
+        countryTextBox.TabIndex = 5;
+        countryTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneLeave);
+        countryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingName);
+        // 
+        // contactGroup
+        // 
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (closeButton));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (postalLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (postalTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (regionLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (regionTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (faxTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (mobileTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (birthdayLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (anniversaryLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (notesLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (notesTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (hoursLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (hoursTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (birthdayTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (dateLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (secondaryLabel));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (secondaryTextBox));
+        contactGroup.Location = new Point(9, 107);
+        contactGroup.Name = ResourceStrings.ResolveString(-1285355369);
+        contactGroup.Size = new Size(348, 260);
+        contactGroup.TabIndex = 6;
+        contactGroup.TabStop = false;
+        contactGroup.Text = ResourceStrings.ResolveString(-1285526695);
+        // 
+        // closeButton
+        // 
+        closeButton.Location = new Point(228, 134);
+        closeButton.Name = ResourceStrings.ResolveString(-1285526734);
+        closeButton.Size = new Size(96, 36);
+        closeButton.TabIndex = 124;
+        closeButton.Text = ResourceStrings.ResolveString(-1285527485);
+        closeButton.UseVisualStyleBackColor = true;
+        closeButton.Click += delegate
+                         {
+                             string text = typeNoteTextBox.Text + Environment.NewLine;
+                             text = text + notesTextBox.Text + Environment.NewLine;
+                             text += mobileTextBox.Text;
+                             text += ResourceStrings.ResolveString(-1285528924);
+                             text += faxTextBox.Text;
+                             text += ResourceStrings.ResolveString(-1285531601);
+                             text = text + regionTextBox.Text + Environment.NewLine;
+                             text += postalTextBox.Text;
+                             Clipboard.SetData(DataFormats.Text, text);
+                         };
+        // 
+        // postalLabel
+        // 
+        postalLabel.Location = new Point(6, 16);
+        postalLabel.Name = ResourceStrings.ResolveString(-1285354691);
+        postalLabel.Size = new Size(74, 16);
+        postalLabel.TabIndex = 115;
+        postalLabel.Text = ResourceStrings.ResolveString(-1285353711);
+        postalLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // postalTextBox
+        // 
+        postalTextBox.Location = new Point(6, 134);
+        postalTextBox.Name = ResourceStrings.ResolveString(-1285526746);
+        postalTextBox.Size = new Size(150, 20);
+        postalTextBox.TabIndex = 4;
+        postalTextBox.TextChanged += (o, args) =>
+                           {
+                               SetViewMode();
+                               CopyBillingToShippingFields();
+                           };
+        postalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingCountry);
+        // 
+        // regionLabel
+        // 
+        regionLabel.Location = new Point(6, 115);
+        regionLabel.Name = ResourceStrings.ResolveString(-1285354740);
+        regionLabel.Size = new Size(144, 16);
+        regionLabel.TabIndex = 123;
+        regionLabel.Text = ResourceStrings.ResolveString(-1285353863);
+        regionLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // regionTextBox
+        // 
+        regionTextBox.Location = new Point(224, 92);
+        regionTextBox.Name = ResourceStrings.ResolveString(-1285526754);
+        regionTextBox.Size = new Size(100, 20);
+        regionTextBox.TabIndex = 3;
+        regionTextBox.TextChanged += (o, args) =>
+                           {
+                               SetViewMode();
+                               CopyBillingToShippingFields();
+                           };
+        regionTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetBillingZipColumn().MaxLength;
+
+                                  if (regionTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().BillingZip = regionTextBox.Text;
+
+                                          if (!publisher.GetCurrentContact().ShipToDifferent)
+                                              {
+                                                  publisher.GetCurrentContact().ShippingZip = regionTextBox.Text;
+                                              }
+                                      }
+                              };
+        // 
+        // faxTextBox
+        // 
+        faxTextBox.Location = new Point(162, 92);
+        faxTextBox.Name = ResourceStrings.ResolveString(-1285526798);
+        faxTextBox.Size = new Size(56, 20);
+        faxTextBox.TabIndex = 2;
+        faxTextBox.TextChanged += new System.EventHandler(this.OnBillingStateChanged);
+        faxTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetBillingStateColumn().MaxLength;
+
+                                  if (faxTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().BillingState = faxTextBox.Text;
+                                      }
+                              };
+        // 
+        // mobileTextBox
+        // 
+        mobileTextBox.Location = new Point(6, 92);
+        mobileTextBox.Name = ResourceStrings.ResolveString(-1285526812);
+        mobileTextBox.Size = new Size(150, 20);
+        mobileTextBox.TabIndex = 1;
+        mobileTextBox.TextChanged += new System.EventHandler(this.OnBillingCityChanged);
+        mobileTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetBillingCityColumn().MaxLength;
+
+                                  if (mobileTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().BillingCity = mobileTextBox.Text;
+
+                                          if (!publisher.GetCurrentContact().ShipToDifferent)
+                                              {
+                                                  publisher.GetCurrentContact().ShippingCity = titleTextBox.Text;
+                                              }
+                                      }
+                              };
+        // 
+        // birthdayLabel
+        // 
+        birthdayLabel.Location = new Point(224, 73);
+        birthdayLabel.Name = ResourceStrings.ResolveString(-1285354889);
+        birthdayLabel.Size = new Size(80, 16);
+        birthdayLabel.TabIndex = 122;
+        birthdayLabel.Text = ResourceStrings.ResolveString(-1285353946);
+        birthdayLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // anniversaryLabel
+        // 
+        anniversaryLabel.Location = new Point(162, 73);
+        anniversaryLabel.Name = ResourceStrings.ResolveString(-1285354831);
+        anniversaryLabel.Size = new Size(56, 16);
+        anniversaryLabel.TabIndex = 121;
+        anniversaryLabel.Text = ResourceStrings.ResolveString(-1285353621);
+        anniversaryLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // notesLabel
+        // 
+        notesLabel.Location = new Point(6, 73);
+        notesLabel.Name = ResourceStrings.ResolveString(-1285354852);
+        notesLabel.Size = new Size(78, 16);
+        notesLabel.TabIndex = 119;
+        notesLabel.Text = ResourceStrings.ResolveString(-1285353748);
+        notesLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // notesTextBox
+        // 
+        notesTextBox.Location = new Point(6, 35);
+        notesTextBox.Multiline = true;
+        notesTextBox.Name = ResourceStrings.ResolveString(-1285526817);
+        notesTextBox.Size = new Size(318, 35);
+        notesTextBox.TabIndex = 0;
+        notesTextBox.TextChanged += new System.EventHandler(this.OnRefreshIfNotLoading);
+        notesTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingStreet);
+        // 
+        // hoursLabel
+        // 
+        hoursLabel.Location = new Point(218, 212);
+        hoursLabel.Name = ResourceStrings.ResolveString(-1285354563);
+        hoursLabel.Size = new Size(84, 16);
+        hoursLabel.TabIndex = 35;
+        hoursLabel.Text = ResourceStrings.ResolveString(-1285355179);
+        hoursLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // hoursTextBox
+        // 
+        hoursTextBox.Location = new Point(217, 231);
+        hoursTextBox.Name = ResourceStrings.ResolveString(-1285526864);
+        hoursTextBox.Size = new Size(124, 20);
+        hoursTextBox.TabIndex = 7;
+        hoursTextBox.TextChanged += new System.EventHandler(this.OnBillingNameChanged);
+        hoursTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingEmail);
+        // 
+        // birthdayTextBox
+        // 
+        birthdayTextBox.Location = new Point(6, 231);
+        birthdayTextBox.Name = ResourceStrings.ResolveString(-1285526870);
+        birthdayTextBox.Size = new Size(204, 20);
+        birthdayTextBox.TabIndex = 6;
+        birthdayTextBox.TextChanged += (o, args) =>
+                           {
+                               SetViewMode();
+                               CopyBillingToShippingFields();
+                           };
+        birthdayTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetBillingPhoneColumn().MaxLength;
+
+                                  if (birthdayTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().BillingPhone = birthdayTextBox.Text;
+
+                                          if (!publisher.GetCurrentContact().ShipToDifferent)
+                                              {
+                                                  publisher.GetCurrentContact().ShippingPhone = birthdayTextBox.Text;
+                                              }
+                                      }
+                              };
+        // 
+        // dateLabel
+        // 
+        dateLabel.Location = new Point(7, 212);
+        dateLabel.Name = ResourceStrings.ResolveString(-1285354503);
+        dateLabel.Size = new Size(144, 16);
+        dateLabel.TabIndex = 34;
+        dateLabel.Text = ResourceStrings.ResolveString(-1285526626);
+        dateLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // secondaryLabel
+        // 
+        secondaryLabel.Location = new Point(6, 168);
+        secondaryLabel.Name = ResourceStrings.ResolveString(-1285354951);
+        secondaryLabel.Size = new Size(96, 16);
+        secondaryLabel.TabIndex = 33;
+        secondaryLabel.Text = ResourceStrings.ResolveString(-1285526643);
+        secondaryLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // secondaryTextBox
+        // 
+        secondaryTextBox.Location = new Point(6, 187);
+        secondaryTextBox.Name = ResourceStrings.ResolveString(-1285526912);
+        secondaryTextBox.Size = new Size(204, 20);
+        secondaryTextBox.TabIndex = 5;
+        secondaryTextBox.TextChanged += new System.EventHandler(this.OnBillingZipChanged);
+        secondaryTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  int maxLength = dataSet.GetContactTable().GetBillingNameColumn().MaxLength;
+
+                                  if (secondaryTextBox.Text.Length > maxLength)
+                                      {
+                                          UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                  maxLength + ResourceStrings.ResolveString(-1285357151),
+                                                  e, this);
+                                          e.Cancel = true;
+                                      }
+                                  else
+                                      {
+                                          ContactModel publisher = GetCurrentContact();
+                                          publisher.GetCurrentContact().BillingName = secondaryTextBox.Text;
+
+                                          if (!publisher.GetCurrentContact().ShipToDifferent)
+                                              {
+                                                  publisher.GetCurrentContact().ShippingName = secondaryTextBox.Text;
+                                              }
+                                      }
+                              };
+        // 
+        // addressTab
+        // 
+        addressTab.Controls.Add((System.Windows.Forms.Control) (contactSearchTextBox));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (contactSearchLabel));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (addressGroup));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (productGroup));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (userFieldPanel));
+        addressTab.Location = new Point(4, 23);
+        addressTab.Name = ResourceStrings.ResolveString(-1285541977);
+        addressTab.Padding = new System.Windows.Forms.Padding(3);
+        addressTab.Size = new Size(762, 506);
+        addressTab.TabIndex = 1;
+        addressTab.Text = ResourceStrings.ResolveString(-1285526917);
+        addressTab.UseVisualStyleBackColor = true;
+        // 
+        // contactSearchTextBox
+        // 
+        contactSearchTextBox.Location = new Point(210, 26);
+        contactSearchTextBox.Name = ResourceStrings.ResolveString(-1285526959);
+        contactSearchTextBox.Size = new Size(354, 20);
+        contactSearchTextBox.TabIndex = 1;
+        contactSearchTextBox.TextChanged += new System.EventHandler(this.OnContactNameChanged);
+        contactSearchTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateContactName);
+        // 
+        // contactSearchLabel
+        // 
+        contactSearchLabel.Anchor =
+            ((((AnchorStyles.Top | AnchorStyles.Left)
+             | AnchorStyles.Right)));
+        contactSearchLabel.AutoSize = true;
+        contactSearchLabel.BackColor = Color.Transparent;
+        contactSearchLabel.Location = new Point(207, 7);
+        contactSearchLabel.Name = ResourceStrings.ResolveString(-1285310824);
+        contactSearchLabel.Size = new Size(38, 13);
+        contactSearchLabel.TabIndex = 0;
+        contactSearchLabel.Text = ResourceStrings.ResolveString(-1285356372);
+        // 
+        // userFieldPanel
+        // 
+        userFieldPanel.Controls.Add((System.Windows.Forms.Control) (userFieldToolStrip));
+        userFieldPanel.Controls.Add((System.Windows.Forms.Control) (linkGrid));
+        userFieldPanel.Dock = DockStyle.Left;
+        userFieldPanel.Location = new Point(3, 3);
+        userFieldPanel.Name = ResourceStrings.ResolveString(-1285313683);
+        userFieldPanel.Size = new Size(194, 500);
+        userFieldPanel.TabIndex = 111;
+        // 
+        // userFieldToolStrip
+        // 
+        userFieldToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+        userFieldToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
+                               {
+                                   removeRowButton,
+                                   addFieldButton
+                               });
+        userFieldToolStrip.Location = new Point(0, 0);
+        userFieldToolStrip.Name = ResourceStrings.ResolveString(-1285526990);
+        userFieldToolStrip.Size = new Size(194, 25);
+        userFieldToolStrip.TabIndex = 4;
+        userFieldToolStrip.Text = ResourceStrings.ResolveString(-1285526990);
+        // 
+        // removeRowButton
+        // 
+        removeRowButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        removeRowButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285527007))));
+        removeRowButton.ImageTransparentColor = Color.Magenta;
+        removeRowButton.Name = ResourceStrings.ResolveString(-1285527034);
+        removeRowButton.Size = new Size(23, 22);
+        removeRowButton.Text = ResourceStrings.ResolveString(-1285526133);
+        removeRowButton.Click += new System.EventHandler(this.AddContact);
+        // 
+        // addFieldButton
+        // 
+        addFieldButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        addFieldButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285523999))));
+        addFieldButton.ImageTransparentColor = Color.Magenta;
+        addFieldButton.Name = ResourceStrings.ResolveString(-1285524022);
+        addFieldButton.Size = new Size(23, 22);
+        addFieldButton.Text = ResourceStrings.ResolveString(-1285352153);
+        addFieldButton.Click += new System.EventHandler(this.DeleteContact);
+        // 
+        // linkGrid
+        // 
+        linkGrid.AllowUserToAddRows = false;
+        linkGrid.AllowUserToDeleteRows = false;
+        linkGrid.AllowUserToOrderColumns = true;
+        linkGrid.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+             | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right)));
+        linkGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        linkGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     contactNameColumn
+                                 });
+        linkGrid.Location = new Point(0, 23);
+        linkGrid.Name = ResourceStrings.ResolveString(-1285524055);
+        linkGrid.RowHeadersVisible = false;
+        linkGrid.Size = new Size(194, 477);
+        linkGrid.TabIndex = 5;
+        linkGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.ApplyContactNameEdit);
+        linkGrid.CurrentCellChanged += new System.EventHandler(this.OnContactSelectionChanged);
+        // 
+        // contactNameColumn
+        // 
+        contactNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        contactNameColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        contactNameColumn.Name = ResourceStrings.ResolveString(-1285524089);
+        // 
+        // photoTab
+        // 
+        photoTab.Controls.Add((System.Windows.Forms.Control) (publisherContactLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (publisherContactComboBox));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (resultsLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (paymentTermsComboBox));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsTextBox));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsCaptionLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsCombo));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalTextBox));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingCountryLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingStateCombo));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingStateLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (photoGroup));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (fieldNameLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (photoPathTextBox));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (fieldValueLabel));
+        photoTab.Controls.Add((System.Windows.Forms.Control) (fieldNameTextBox));
+        photoTab.ImageKey = ResourceStrings.ResolveString(-1285524128);
+        photoTab.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+        photoTab.Location = new Point(4, 23);
+        photoTab.Name = ResourceStrings.ResolveString(-1285542410);
+        photoTab.Size = new Size(762, 506);
+        photoTab.TabIndex = 2;
+        photoTab.Text = ResourceStrings.ResolveString(-1285528833);
+        photoTab.UseVisualStyleBackColor = true;
+        // 
+        // publisherContactLabel
+        // 
+        publisherContactLabel.Anchor =
+            ((((AnchorStyles.Top | AnchorStyles.Left)
+             | AnchorStyles.Right)));
+        publisherContactLabel.AutoSize = true;
+        publisherContactLabel.BackColor = Color.Transparent;
+        publisherContactLabel.Location = new Point(141, 53);
+        publisherContactLabel.Name = ResourceStrings.ResolveString(-1285347165);
+        publisherContactLabel.Size = new Size(53, 13);
+        publisherContactLabel.TabIndex = 23;
+        publisherContactLabel.Text = ResourceStrings.ResolveString(-1285524144);
+        // 
+        // publisherContactComboBox
+        // 
+        publisherContactComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        publisherContactComboBox.FormattingEnabled = true;
+        publisherContactComboBox.Location = new Point(144, 71);
+        publisherContactComboBox.Name = ResourceStrings.ResolveString(-1285543520);
+        publisherContactComboBox.Size = new Size(121, 21);
+        publisherContactComboBox.TabIndex = 24;
+        publisherContactComboBox.SelectedIndexChanged += (o, args) =>
+                                    {
+                                        if (IsUpdating)
+                                            {
+                                                return;
+                                            }
+                                        SetViewMode();
+
+                                        ContactModel publisher = GetCurrentContact();
+                                        publisher.GetCurrentContact().PublisherContactID =
+                                            contactsAdapter.GetContactAt(
+                                                ((System.Windows.Forms.ComboBox) o).SelectedIndex).ContactID;
+                                    };
+        // 
+        // resultsLabel
+        // 
+        resultsLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        resultsLabel.AutoSize = true;
+        resultsLabel.BackColor = Color.Transparent;
+        resultsLabel.Location = new Point(14, 53);
+        resultsLabel.Name = ResourceStrings.ResolveString(-1285343682);
+        resultsLabel.Size = new Size(120, 13);
+        resultsLabel.TabIndex = 21;
+        resultsLabel.Text = ResourceStrings.ResolveString(-1285524153);
+        // 
+        // paymentTermsComboBox
+        // 
+        paymentTermsComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        paymentTermsComboBox.FormattingEnabled = true;
+        paymentTermsComboBox.Location = new Point(17, 71);
+        paymentTermsComboBox.Name = ResourceStrings.ResolveString(-1285524190);
+        paymentTermsComboBox.Size = new Size(121, 21);
+        paymentTermsComboBox.TabIndex = 22;
+        paymentTermsComboBox.SelectedIndexChanged += (o, args) =>
+                                    {
+                                        if (IsUpdating)
+                                            {
+                                                return;
+                                            }
+                                        SetViewMode();
+                                        GetCurrentContact().GetCurrentContact().DefaultPaymentTerms =
+                                            dataSet.GetPaymentTermsTable().GetRowAt(paymentTermsComboBox.SelectedIndex).TermsID;
+                                    };
+        // 
+        // optionsTextBox
+        // 
+        optionsTextBox.Location = new Point(438, 74);
+        optionsTextBox.Name = ResourceStrings.ResolveString(-1285524204);
+        optionsTextBox.Size = new Size(96, 20);
+        optionsTextBox.TabIndex = 20;
+        optionsTextBox.TextAlign = HorizontalAlignment.Right;
+        optionsTextBox.TextChanged += new System.EventHandler(this.OnContactsRefresh);
+        optionsTextBox.Validating += (sender, e) =>
+                                     {
+                                         if (UiHelper.ValidateFieldLength(optionsTextBox.Text,
+                                                                          dataSet.GetContactTable().GetTaxIdColumn(), e))
+                                         {
+                                             GetCurrentContact().GetCurrentContact().TaxIDNum = optionsTextBox.Text;
+                                         }
+                                     };
+        // 
+        // optionsCaptionLabel
+        // 
+        optionsCaptionLabel.Anchor =
+            ((((AnchorStyles.Top | AnchorStyles.Left)
+             | AnchorStyles.Right)));
+        optionsCaptionLabel.AutoSize = true;
+        optionsCaptionLabel.BackColor = Color.Transparent;
+        optionsCaptionLabel.Location = new Point(435, 55);
+        optionsCaptionLabel.Name = ResourceStrings.ResolveString(-1285344851);
+        optionsCaptionLabel.Size = new Size(98, 13);
+        optionsCaptionLabel.TabIndex = 19;
+        optionsCaptionLabel.Text = ResourceStrings.ResolveString(-1285524219);
+        // 
+        // optionsLabel
+        // 
+        optionsLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        optionsLabel.AutoSize = true;
+        optionsLabel.BackColor = Color.Transparent;
+        optionsLabel.Location = new Point(296, 53);
+        optionsLabel.Name = ResourceStrings.ResolveString(-1285344900);
+        optionsLabel.Size = new Size(75, 13);
+        optionsLabel.TabIndex = 17;
+        optionsLabel.Text = ResourceStrings.ResolveString(-1285314635);
+        // 
+        // optionsCombo
+        // 
+        optionsCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        optionsCombo.FormattingEnabled = true;
+        optionsCombo.Location = new Point(299, 71);
+        optionsCombo.Name = ResourceStrings.ResolveString(-1285354305);
+        optionsCombo.Size = new Size(121, 21);
+        optionsCombo.TabIndex = 18;
+        optionsCombo.SelectedIndexChanged += (o, args) =>
+                                    {
+                                        if (IsUpdating)
+                                            {
+                                                return;
+                                            }
+                                        SetViewMode();
+                                        GetCurrentContact().GetCurrentContact().SalesChannelID =
+                                            dataSet.GetSalesChannelTable().GetRowAt(optionsCombo.SelectedIndex).SalesChannelID;
+                                    };
+        // 
+        // mailingPostalTextBox
+        // 
+        mailingPostalTextBox.Location = new Point(438, 25);
+        mailingPostalTextBox.Name = ResourceStrings.ResolveString(-1285524227);
+        mailingPostalTextBox.Size = new Size(96, 20);
+        mailingPostalTextBox.TabIndex = 16;
+        mailingPostalTextBox.TextAlign = HorizontalAlignment.Right;
+        mailingPostalTextBox.TextChanged += (o, args) => SetViewMode();
+        mailingPostalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCustomerDiscount);
+        // 
+        // mailingCountryLabel
+        // 
+        mailingCountryLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        mailingCountryLabel.AutoSize = true;
+        mailingCountryLabel.BackColor = Color.Transparent;
+        mailingCountryLabel.Location = new Point(296, 6);
+        mailingCountryLabel.Name = ResourceStrings.ResolveString(-1285323926);
+        mailingCountryLabel.Size = new Size(53, 13);
+        mailingCountryLabel.TabIndex = 13;
+        mailingCountryLabel.Text = ResourceStrings.ResolveString(-1285524261);
+        // 
+        // mailingStateCombo
+        // 
+        mailingStateCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        mailingStateCombo.FormattingEnabled = true;
+        mailingStateCombo.Location = new Point(299, 24);
+        mailingStateCombo.Name = ResourceStrings.ResolveString(-1285356952);
+        mailingStateCombo.Size = new Size(121, 21);
+        mailingStateCombo.TabIndex = 14;
+        mailingStateCombo.SelectedIndexChanged += (o, args) =>
+                                    {
+                                        if (IsUpdating)
+                                            {
+                                                return;
+                                            }
+                                        SetViewMode();
+                                        IsUpdating = true;
+                                        ContactModel publisher = GetCurrentContact();
+
+                                        SetViewMode();
+
+                                        if (mailingStateCombo.SelectedIndex == mailingStateCombo.Items.Count - 1)
+                                            {
+                                                TaxAreaForm taxareas = new TaxAreaForm();
+                                                taxareas.protectedTaxAreaId =
+                                                    publisher.GetCurrentContact().TaxAreaID;
+
+                                                UiHelper.BeginModal(taxareas);
+                                                taxareas.ShowDialog(this);
+                                                UiHelper.EndModal(taxareas);
+                                                if (!taxareas.isConfirmed)
+                                                    {
+                                                        dataSet.GetTaxAreaTable().ResetRows();
+                                                        dataSet.GetTaxAreaTable().Clear();
+                                                        Publishing.clsConnection.LoadTableInNewConnection(
+                                                            dataSet.GetTaxAreaTable());
+                                                        if (taxareas.newRow != null)
+                                                            {
+                                                                publisher.GetCurrentContact().TaxAreaID =
+                                                                    taxareas.newRow.TaxAreaID;
+                                                            }
+                                                        ReloadTaxAreas();
+                                                    }
+                                                SelectTaxArea(GetCurrentContact());
+                                            }
+                                        else if (!mailingStateCombo.DroppedDown)
+                                            {
+                                                ListItem t = (ListItem) mailingStateCombo.SelectedItem;
+                                                publisher.GetCurrentContact().TaxAreaID = Convert.ToInt32(t.Value);
+                                            }
+                                        IsUpdating = false;
+                                    };
+        // 
+        // mailingStateLabel
+        // 
+        mailingStateLabel.Anchor =
+            ((((AnchorStyles.Top | AnchorStyles.Left)
+             | AnchorStyles.Right)));
+        mailingStateLabel.AutoSize = true;
+        mailingStateLabel.BackColor = Color.Transparent;
+        mailingStateLabel.Location = new Point(435, 6);
+        mailingStateLabel.Name = ResourceStrings.ResolveString(-1285323974);
+        mailingStateLabel.Size = new Size(99, 13);
+        mailingStateLabel.TabIndex = 15;
+        mailingStateLabel.Text = ResourceStrings.ResolveString(-1285524278);
+        // 
+        // photoGroup
+        // 
+        photoGroup.Controls.Add((System.Windows.Forms.Control) (userFieldGrid));
+        photoGroup.Location = new Point(17, 96);
+        photoGroup.Name = ResourceStrings.ResolveString(-1285312150);
+        photoGroup.Size = new Size(737, 242);
+        photoGroup.TabIndex = 4;
+        photoGroup.TabStop = false;
+        photoGroup.Text = ResourceStrings.ResolveString(-1285524320);
+        // 
+        // userFieldGrid
+        // 
+        userFieldGrid.BackgroundColor = SystemColors.Control;
+        userFieldGrid.BorderStyle = BorderStyle.None;
+        userFieldGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        userFieldGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     fieldTypeColumn, fieldValueColumn
+                                 });
+        dataGridViewCellStyle10.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle10.BackColor = SystemColors.Window;
+        dataGridViewCellStyle10.Font =
+            new Font(ResourceStrings.ResolveString(-1285314012), 8.25F,
+                     FontStyle.Regular,
+                     GraphicsUnit.Point, 0);
+        dataGridViewCellStyle10.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle10.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle10.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle10.WrapMode = DataGridViewTriState.False;
+        userFieldGrid.DefaultCellStyle = dataGridViewCellStyle10;
+        userFieldGrid.Dock = DockStyle.Fill;
+        userFieldGrid.Location = new Point(3, 16);
+        userFieldGrid.Name = ResourceStrings.ResolveString(-1285524324);
+        userFieldGrid.Size = new Size(731, 223);
+        userFieldGrid.TabIndex = 0;
+        userFieldGrid.UserDeletingRow += OnUserFieldRowRemoving;
+        userFieldGrid.CellBeginEdit += (o, args) => SetViewMode();
+        userFieldGrid.CellValidating += (sender, e) =>
+                              {
+                                  if (!IsUpdating)
+                                      {
+                                          if (userFieldGrid.IsCurrentCellDirty)
+                                          {
+                                              switch (e.ColumnIndex)
+                                              {
+                                              case 0:
+                                                  break;
+                                              case 1:
+                                                  {
+                                                      string text = e.FormattedValue.ToString();
+                                                      int maxLength =
+                                                          dataSet.GetUserFieldTable().GetDescriptionColumn().MaxLength;
+
+                                                      if (text.Length > maxLength)
+                                                          {
+                                                              UiHelper.ShowValidationError(
+                                                                  ResourceStrings.ResolveString(-1285357094) +
+                                                                  maxLength + ResourceStrings.ResolveString(-1285357151), e,
+                                                                  this);
+                                                              e.Cancel = true;
+                                                          }
+                                                      else
+                                                          {
+                                                              Publishing.PublishingDataSet.solvoliaContactUserFieldsRow field =
+                                                                  (Publishing.PublishingDataSet.solvoliaContactUserFieldsRow)
+                                                                  userFieldGrid.Rows[e.RowIndex].Tag;
+                                                              field.Description = text;
+                                                          }
+                                                      break;
+                                                  }
+                                              }
+                                          }
+                                      }
+                              };
+        userFieldGrid.RowsAdded += (sender, e) =>
+                         {
+                             if (userFieldGrid.Rows[e.RowIndex].IsNewRow)
+                                 {
+                                     UiHelper.HighlightCell(userFieldGrid.Rows[e.RowIndex].Cells[1], true);
+                                 }
+                         };
+
+        userFieldGrid.CellEndEdit += delegate
+                               {
+                                   userFieldGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                                   if (fieldChooser != null)
+                                       {
+                                           fieldChooser.SelectedIndexChanged -= OnUserFieldSelectionChanged;
+                                           fieldChooser = null;
+                                       }
+                               };
+
+        userFieldGrid.CellClick += (sender, e) =>
+                         {
+                             if (e.ColumnIndex == 0)
+                                 {
+                                     userFieldGrid.EditMode = DataGridViewEditMode.EditOnEnter;
+                                 }
+                             else
+                                 {
+                                     userFieldGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                                 }
+                         };
+
+        userFieldGrid.EditingControlShowing += (sender, e) =>
+                                     {
+                                         if (userFieldGrid.CurrentCell.ColumnIndex == 0)
+                                         {
+                                             // Attach the event one time
+                                             fieldChooser = (System.Windows.Forms.ComboBox) e.Control;
+                                             fieldChooser.SelectedIndexChanged += OnUserFieldSelectionChanged;
+                                         }
+                                     };
+        // 
+        // fieldTypeColumn
+        // 
+        fieldTypeColumn.HeaderText = ResourceStrings.ResolveString(-1285524360);
+        fieldTypeColumn.Name = ResourceStrings.ResolveString(-1285524369);
+        fieldTypeColumn.Width = 120;
+        // 
+        // fieldValueColumn
+        // 
+        fieldValueColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        fieldValueColumn.FillWeight = 200F;
+        fieldValueColumn.HeaderText = ResourceStrings.ResolveString(-1285537571);
+        fieldValueColumn.Name = ResourceStrings.ResolveString(-1285348980);
+        // 
+        // fieldNameLabel
+        // 
+        fieldNameLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        fieldNameLabel.AutoSize = true;
+        fieldNameLabel.BackColor = Color.Transparent;
+        fieldNameLabel.Location = new Point(14, 6);
+        fieldNameLabel.Name = ResourceStrings.ResolveString(-1285324063);
+        fieldNameLabel.Size = new Size(27, 13);
+        fieldNameLabel.TabIndex = 0;
+        fieldNameLabel.Text = ResourceStrings.ResolveString(-1285524388);
+        // 
+        // photoPathTextBox
+        // 
+        photoPathTextBox.Location = new Point(144, 24);
+        photoPathTextBox.Name = ResourceStrings.ResolveString(-1285524408);
+        photoPathTextBox.Size = new Size(146, 20);
+        photoPathTextBox.TabIndex = 3;
+        photoPathTextBox.TextChanged += new System.EventHandler(this.OnTabRefresh);
+        photoPathTextBox.Validating += (sender, e) =>
+                              {
+                                  if (!IsUpdating)
+                                      {
+                                          int maxLength = dataSet.GetContactTable().GetSanColumn().MaxLength;
+
+                                          if (photoPathTextBox.Text.Length > maxLength)
+                                              {
+                                                  UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
+                                                          maxLength + ResourceStrings.ResolveString(-1285357151), e,
+                                                          this);
+                                                  e.Cancel = true;
+                                              }
+                                          else
+                                              {
+                                                  ContactModel publisher = GetCurrentContact();
+                                                  publisher.GetCurrentContact().SAN = photoPathTextBox.Text;
+                                              }
+                                      }
+                              };
+        // 
+        // fieldValueLabel
+        // 
+        fieldValueLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        fieldValueLabel.AutoSize = true;
+        fieldValueLabel.BackColor = Color.Transparent;
+        fieldValueLabel.Location = new Point(141, 6);
+        fieldValueLabel.Name = ResourceStrings.ResolveString(-1285311455);
+        fieldValueLabel.Size = new Size(32, 13);
+        fieldValueLabel.TabIndex = 2;
+        fieldValueLabel.Text = ResourceStrings.ResolveString(-1285524421);
+        // 
+        // fieldNameTextBox
+        // 
+        fieldNameTextBox.Location = new Point(17, 24);
+        fieldNameTextBox.Name = ResourceStrings.ResolveString(-1285524441);
+        fieldNameTextBox.Size = new Size(121, 20);
+        fieldNameTextBox.TabIndex = 1;
+        fieldNameTextBox.TextChanged += new System.EventHandler(this.OnGridRefresh);
+        fieldNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateSicCode);
+        // 
+        // historyTab
+        // 
+        historyTab.Controls.Add((System.Windows.Forms.Control) (refreshResultsButton));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyLabel));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyAmountTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historySearchTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyTotalLabel));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyDateLabel));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyAmountLabel));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (browseButton));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (optionsGroup));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (defaultNameTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (defaultNameLabel));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyNoteTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (isDefaultCheck));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (contactEditor));
+        historyTab.Location = new Point(4, 23);
+        historyTab.Name = ResourceStrings.ResolveString(-1285524462);
+        historyTab.Padding = new System.Windows.Forms.Padding(3);
+        historyTab.Size = new Size(762, 506);
+        historyTab.TabIndex = 3;
+        historyTab.Text = ResourceStrings.ResolveString(-1285524471);
+        historyTab.UseVisualStyleBackColor = true;
+        // 
+        // refreshResultsButton
+        // 
+        refreshResultsButton.Location = new Point(9, 36);
+        refreshResultsButton.Name = ResourceStrings.ResolveString(-1285523486);
+        refreshResultsButton.Size = new Size(75, 23);
+        refreshResultsButton.TabIndex = 35;
+        refreshResultsButton.Text = ResourceStrings.ResolveString(-1285352153);
+        refreshResultsButton.UseVisualStyleBackColor = true;
+        refreshResultsButton.Click += new System.EventHandler(this.DeleteRoyaltyPayment);
+        // 
+        // historyLabel
+        // 
+        historyLabel.Location = new Point(500, 36);
+        historyLabel.Name = ResourceStrings.ResolveString(-1285343971);
+        historyLabel.Size = new Size(87, 17);
+        historyLabel.TabIndex = 18;
+        historyLabel.Text = ResourceStrings.ResolveString(-1285523491);
+        // 
+        // historyAmountTextBox
+        // 
+        historyAmountTextBox.BackColor = SystemColors.Window;
+        historyAmountTextBox.BorderStyle = BorderStyle.None;
+        historyAmountTextBox.Location = new Point(403, 36);
+        historyAmountTextBox.Multiline = true;
+        historyAmountTextBox.Name = ResourceStrings.ResolveString(-1285311529);
+        historyAmountTextBox.ReadOnly = true;
+        historyAmountTextBox.Size = new Size(72, 17);
+        historyAmountTextBox.TabIndex = 1;
+        historyAmountTextBox.TabStop = false;
+        historyAmountTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        historyAmountTextBox.TextAlign = HorizontalAlignment.Right;
+        // 
+        // historySearchTextBox
+        // 
+        historySearchTextBox.BackColor = SystemColors.Window;
+        historySearchTextBox.BorderStyle = BorderStyle.None;
+        historySearchTextBox.Location = new Point(403, 11);
+        historySearchTextBox.Multiline = true;
+        historySearchTextBox.Name = ResourceStrings.ResolveString(-1285523536);
+        historySearchTextBox.ReadOnly = true;
+        historySearchTextBox.Size = new Size(72, 13);
+        historySearchTextBox.TabIndex = 0;
+        historySearchTextBox.TabStop = false;
+        historySearchTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        historySearchTextBox.TextAlign = HorizontalAlignment.Right;
+        // 
+        // historyTotalLabel
+        // 
+        historyTotalLabel.Location = new Point(500, 11);
+        historyTotalLabel.Name = ResourceStrings.ResolveString(-1285345850);
+        historyTotalLabel.Size = new Size(87, 13);
+        historyTotalLabel.TabIndex = 1;
+        historyTotalLabel.Text = ResourceStrings.ResolveString(-1285523546);
+        // 
+        // historyDateLabel
+        // 
+        historyDateLabel.Location = new Point(304, 11);
+        historyDateLabel.Name = ResourceStrings.ResolveString(-1285312498);
+        historyDateLabel.Size = new Size(52, 13);
+        historyDateLabel.TabIndex = 6;
+        historyDateLabel.Text = ResourceStrings.ResolveString(-1285311520);
+        // 
+        // historyAmountLabel
+        // 
+        historyAmountLabel.Location = new Point(304, 36);
+        historyAmountLabel.Name = ResourceStrings.ResolveString(-1285311539);
+        historyAmountLabel.Size = new Size(108, 17);
+        historyAmountLabel.TabIndex = 2;
+        historyAmountLabel.Text = ResourceStrings.ResolveString(-1285311579);
+        // 
+        // browseButton
+        // 
+        browseButton.Location = new Point(617, 108);
+        browseButton.Name = ResourceStrings.ResolveString(-1285523560);
+        browseButton.Size = new Size(75, 43);
+        browseButton.TabIndex = 21;
+        browseButton.Text = ResourceStrings.ResolveString(-1285523596);
+        browseButton.UseVisualStyleBackColor = true;
+        browseButton.Click += delegate
+                         {
+                             ContactModel publisher = GetCurrentContact();
+
+                             if (publisher.GetCurrentContact().RowState == DataRowState.Added)
+                             {
+                                 UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285528971));
+                             }
+                             else
+                             {
+                                 // Open our wizard
+                                 PaymentsForm wiz = new PaymentsForm();
+                                 wiz.selectedAuthorId = GetCurrentContact().GetContactId();
+                                 UiHelper.BeginModal(wiz);
+                                 wiz.ShowDialog(this);
+                                 UiHelper.EndModal(wiz);
+                                 // Refresh our publisher
+                                 publisher = new ContactModel(publisher.GetCurrentContact().ContactID);
+                                 contactsGrid.CurrentRow.Tag = publisher;
+                                 LoadCustomerPayments(publisher);
+                             }
+                         };
+        // 
+        // historyTextBox
+        // 
+        historyTextBox.BackColor = SystemColors.Window;
+        historyTextBox.BorderStyle = BorderStyle.None;
+        historyTextBox.Location = new Point(589, 36);
+        historyTextBox.Multiline = true;
+        historyTextBox.Name = ResourceStrings.ResolveString(-1285523604);
+        historyTextBox.ReadOnly = true;
+        historyTextBox.Size = new Size(103, 17);
+        historyTextBox.TabIndex = 3;
+        historyTextBox.TabStop = false;
+        historyTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        historyTextBox.TextAlign = HorizontalAlignment.Right;
+        // 
+        // optionsGroup
+        // 
+        optionsGroup.Controls.Add((System.Windows.Forms.Control) (historyGrid));
+        optionsGroup.Location = new Point(6, 60);
+        optionsGroup.Name = ResourceStrings.ResolveString(-1285523642);
+        optionsGroup.Size = new Size(584, 370);
+        optionsGroup.TabIndex = 20;
+        optionsGroup.TabStop = false;
+        optionsGroup.Text = ResourceStrings.ResolveString(-1285523658);
+        // 
+        // historyGrid
+        // 
+        historyGrid.AllowUserToAddRows = false;
+        historyGrid.AllowUserToDeleteRows = false;
+        historyGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        historyGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     statusColumn,
+                                     advanceColumn,
+                                     paymentTypeColumn,
+                                     paymentDateColumn,
+                                     fieldEditor,
+                                     amountColumn,
+                                     checkNumberColumn,
+                                     notesColumn2
+                                 });
+        historyGrid.Dock = DockStyle.Fill;
+        historyGrid.EditMode = DataGridViewEditMode.EditOnEnter;
+        historyGrid.Location = new Point(3, 16);
+        historyGrid.MultiSelect = false;
+        historyGrid.Name = ResourceStrings.ResolveString(-1285308307);
+        historyGrid.RowHeadersVisible = false;
+        historyGrid.Size = new Size(578, 351);
+        historyGrid.TabIndex = 1;
+        historyGrid.UserDeletingRow += (sender, e) =>
+                               {
+                                   Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow royalty =
+                                       (Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow) e.Row.Tag;
+
+                                   if (royalty != null)
+                                       {
+                                           if (royalty.RowState != DataRowState.Added)
+                                               {
+                                                   e.Cancel = true;
+                                                   UiHelper.ShowValidationError(
+                                                       ResourceStrings.ResolveString(-1285312811), e, this);
+                                               }
+                                           else
+                                               {
+                                                   SetViewMode();
+                                                   royalty.Delete();
+                                               }
+                                       }
+                               };
+        historyGrid.CellBeginEdit += PopulateProductList;
+        historyGrid.CellValidating += ValidateRoyaltyCell;
+        historyGrid.RowsAdded += InitializeNewRow;
+        historyGrid.CellEndEdit += delegate
+                               {
+                                   historyGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                                   if (paymentTypeEditor != null)
+                                       {
+                                           paymentTypeEditor.SelectedIndexChanged -= PaymentTypeDropDownClosed;
+                                           paymentTypeEditor = null;
+                                       }
+                               };
+
+        historyGrid.CellClick += (sender, e) =>
+                         {
+                             if (e.ColumnIndex >= 0 && e.RowIndex >= 0 &&
+                                 historyGrid[e.ColumnIndex, e.RowIndex] is DataGridViewComboBoxCell)
+                                 {
+                                     historyGrid.EditMode = DataGridViewEditMode.EditOnEnter;
+                                 }
+                             else
+                                 {
+                                     historyGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                                 }
+                         };
+
+        historyGrid.EditingControlShowing += (sender, e) =>
+                                     {
+                                         if (e.Control is System.Windows.Forms.ComboBox)
+                                             {
+                                                 paymentTypeEditor = (System.Windows.Forms.ComboBox) e.Control;
+                                                 paymentTypeEditor.SelectedIndexChanged += PaymentTypeDropDownClosed;
+                                             }
+                                     };
+        historyGrid.CurrentCellChanged += UpdateRoyaltyDeleteButton;
+        historyGrid.CellContentClick += RoyaltyGridCellClick;
+        // 
+        // statusColumn
+        // 
+        statusColumn.HeaderText = ResourceStrings.ResolveString(-1285352187);
+        statusColumn.Items.AddRange(new object[]
+                               {
+                                   ResourceStrings.ResolveString(-1285349816),
+                                   ResourceStrings.ResolveString(-1285339381)
+                               });
+        statusColumn.Name = ResourceStrings.ResolveString(-1285349835);
+        statusColumn.Width = 75;
+        // 
+        // advanceColumn
+        // 
+        advanceColumn.HeaderText = ResourceStrings.ResolveString(-1285382164);
+        advanceColumn.Name = ResourceStrings.ResolveString(-1285523672);
+        advanceColumn.Width = 60;
+        // 
+        // paymentTypeColumn
+        // 
+        paymentTypeColumn.HeaderText = ResourceStrings.ResolveString(-1285349869);
+        paymentTypeColumn.Name = ResourceStrings.ResolveString(-1285523707);
+        // 
+        // paymentDateColumn
+        // 
+        dataGridViewCellStyle11.Alignment = DataGridViewContentAlignment.MiddleRight;
+        paymentDateColumn.DefaultCellStyle = dataGridViewCellStyle11;
+        paymentDateColumn.HeaderText = ResourceStrings.ResolveString(-1285350943);
+        paymentDateColumn.Name = ResourceStrings.ResolveString(-1285350954);
+        // 
+        // fieldEditor
+        // 
+        fieldEditor.SetItemDisplays(null);
+        fieldEditor.SetItemValues(null);
+        fieldEditor.HeaderText = ResourceStrings.ResolveString(-1285314647);
+        fieldEditor.Name = ResourceStrings.ResolveString(-1285523733);
+        // 
+        // amountColumn
+        // 
+        dataGridViewCellStyle12.Alignment = DataGridViewContentAlignment.MiddleRight;
+        amountColumn.DefaultCellStyle = dataGridViewCellStyle12;
+        amountColumn.HeaderText = ResourceStrings.ResolveString(-1285350985);
+        amountColumn.Name = ResourceStrings.ResolveString(-1285351006);
+        // 
+        // checkNumberColumn
+        // 
+        checkNumberColumn.HeaderText = ResourceStrings.ResolveString(-1285351351);
+        checkNumberColumn.Name = ResourceStrings.ResolveString(-1285351362);
+        // 
+        // notesColumn2
+        // 
+        notesColumn2.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        notesColumn2.FillWeight = 400F;
+        notesColumn2.HeaderText = ResourceStrings.ResolveString(-1285351892);
+        notesColumn2.Name = ResourceStrings.ResolveString(-1285351393);
+        notesColumn2.Resizable = DataGridViewTriState.True;
+        notesColumn2.SortMode = DataGridViewColumnSortMode.Automatic;
+        // 
+        // defaultNameTextBox
+        // 
+        defaultNameTextBox.Location = new Point(185, 30);
+        defaultNameTextBox.Name = ResourceStrings.ResolveString(-1285523776);
+        defaultNameTextBox.Size = new Size(96, 20);
+        defaultNameTextBox.TabIndex = 18;
+        defaultNameTextBox.TextAlign = HorizontalAlignment.Right;
+        defaultNameTextBox.TextChanged += new System.EventHandler(this.OnPayPalRefresh);
+        defaultNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnRoyaltyThresholdValidating);
+        // 
+        // defaultNameLabel
+        // 
+        defaultNameLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        defaultNameLabel.AutoSize = true;
+        defaultNameLabel.BackColor = Color.Transparent;
+        defaultNameLabel.Location = new Point(182, 11);
+        defaultNameLabel.Name = ResourceStrings.ResolveString(-1285349952);
+        defaultNameLabel.Size = new Size(98, 13);
+        defaultNameLabel.TabIndex = 17;
+        defaultNameLabel.Text = ResourceStrings.ResolveString(-1285523787);
+        // 
+        // historyNoteTextBox
+        // 
+        historyNoteTextBox.BackColor = SystemColors.Window;
+        historyNoteTextBox.BorderStyle = BorderStyle.None;
+        historyNoteTextBox.Location = new Point(589, 11);
+        historyNoteTextBox.Multiline = true;
+        historyNoteTextBox.Name = ResourceStrings.ResolveString(-1285523795);
+        historyNoteTextBox.ReadOnly = true;
+        historyNoteTextBox.Size = new Size(103, 13);
+        historyNoteTextBox.TabIndex = 2;
+        historyNoteTextBox.TabStop = false;
+        historyNoteTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        historyNoteTextBox.TextAlign = HorizontalAlignment.Right;
+        // 
+        // isDefaultCheck
+        // 
+        isDefaultCheck.Location = new Point(9, 11);
+        isDefaultCheck.Name = ResourceStrings.ResolveString(-1285523834);
+        isDefaultCheck.Size = new Size(159, 24);
+        isDefaultCheck.TabIndex = 8;
+        isDefaultCheck.Text = ResourceStrings.ResolveString(-1285523847);
+        isDefaultCheck.CheckedChanged += (o, args) =>
+                              {
+                                  SetViewMode();
+                                  GetCurrentContact().GetCurrentContact().HoldPayments = isDefaultCheck.Checked;
+                              };
+        // 
+        // contactEditor
+        // 
+        contactEditor.AutoSize = true;
+        contactEditor.Location = new Point(596, 66);
+        contactEditor.Name = ResourceStrings.ResolveString(-1285312435);
+        contactEditor.SetReportId(17);
+        contactEditor.Size = new Size(107, 13);
+        contactEditor.TabIndex = 19;
+        contactEditor.TabStop = true;
+        contactEditor.Text = ResourceStrings.ResolveString(-1285523859);
+        hintTooltip.SetToolTip(contactEditor, ResourceStrings.ResolveString(-1285523894));
+        contactEditor.SetHoverText(ResourceStrings.ResolveString(-1285312374));
+        contactEditor.LinkClicked += NotesLinkClicked;
+        contactEditor.AddDataProvider(new TableProvider(o =>
+            {
+                Hashtable hashtable = new Hashtable();
+                hashtable.Add(PromptChoice.Author, GetCurrentContact().GetCurrentContact().CustomerNumber);
+                return hashtable;
+            }));
+        // 
+        // mailingTab
+        // 
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (countryCombo));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingNameTextBox));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingAddressTextBox));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (currencyLabel));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingAddressLabel));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingCityLabel));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalLabel));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingCityTextBox));
+        mailingTab.Location = new Point(4, 23);
+        mailingTab.Name = ResourceStrings.ResolveString(-1285523947);
+        mailingTab.Padding = new System.Windows.Forms.Padding(3);
+        mailingTab.Size = new Size(762, 506);
+        mailingTab.TabIndex = 4;
+        mailingTab.Text = ResourceStrings.ResolveString(-1285523963);
+        mailingTab.UseVisualStyleBackColor = true;
+        mailingTab.Click += new System.EventHandler(this.HandleNoOpC);
+        // 
+        // countryCombo
+        // 
+        countryCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        countryCombo.FormattingEnabled = true;
+        countryCombo.Location = new Point(146, 135);
+        countryCombo.Name = ResourceStrings.ResolveString(-1285525008);
+        countryCombo.Size = new Size(87, 21);
+        countryCombo.TabIndex = 27;
+        countryCombo.SelectedIndexChanged += (o, args) =>
+                                    {
+                                        if (IsUpdating)
+                                            {
+                                                return;
+                                            }
+                                        SetViewMode();
+                                        ContactModel publisher = GetCurrentContact();
+
+                                        publisher.PayPalDetails.ppCurrency =
+                                            countryCombo.Items[countryCombo.SelectedIndex].ToString();
+                                    };
+        // 
+        // mailingNameTextBox
+        // 
+        mailingNameTextBox.Location = new Point(146, 95);
+        mailingNameTextBox.Name = ResourceStrings.ResolveString(-1285525020);
+        mailingNameTextBox.Size = new Size(297, 20);
+        mailingNameTextBox.TabIndex = 25;
+        mailingNameTextBox.TextChanged += (o, args) =>
+                           {
+                               if (IsUpdating)
+                                   {
+                                       return;
+                                   }
+                               SetViewMode();
+                           };
+        mailingNameTextBox.Validating += (sender, e) =>
+                              {
+                                  if (IsUpdating)
+                                      {
+                                          return;
+                                      }
+                                  ContactModel publisher = GetCurrentContact();
+
+                                  if (UiHelper.ValidateFieldLength(sender,
+                                                                   dataSet.GetPayPalTable().GetSignatureColumn(), e))
+                                      {
+                                          publisher.PayPalDetails.ppSignature = ((TextBox) sender).Text;
+                                      }
+                              };
+        // 
+        // mailingAddressTextBox
+        // 
+        mailingAddressTextBox.Location = new Point(146, 55);
+        mailingAddressTextBox.Name = ResourceStrings.ResolveString(-1285525025);
+        mailingAddressTextBox.PasswordChar = '*';
+        mailingAddressTextBox.Size = new Size(297, 20);
+        mailingAddressTextBox.TabIndex = 23;
+        mailingAddressTextBox.TextChanged += (o, args) =>
+                           {
+                               if (IsUpdating)
+                                   {
+                                       return;
+                                   }
+                               SetViewMode();
+                           };
+        mailingAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnPayPalPasswordValidating);
+        // 
+        // currencyLabel
+        // 
+        currencyLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        currencyLabel.AutoSize = true;
+        currencyLabel.BackColor = Color.Transparent;
+        currencyLabel.Location = new Point(25, 138);
+        currencyLabel.Name = ResourceStrings.ResolveString(-1285345066);
+        currencyLabel.Size = new Size(52, 13);
+        currencyLabel.TabIndex = 26;
+        currencyLabel.Text = ResourceStrings.ResolveString(-1285525069);
+        currencyLabel.Click += new System.EventHandler(this.HandleNoOpF);
+        // 
+        // mailingAddressLabel
+        // 
+        mailingAddressLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        mailingAddressLabel.AutoSize = true;
+        mailingAddressLabel.BackColor = Color.Transparent;
+        mailingAddressLabel.Location = new Point(25, 98);
+        mailingAddressLabel.Name = ResourceStrings.ResolveString(-1285345100);
+        mailingAddressLabel.Size = new Size(55, 13);
+        mailingAddressLabel.TabIndex = 24;
+        mailingAddressLabel.Text = ResourceStrings.ResolveString(-1285525085);
+        mailingAddressLabel.Click += new System.EventHandler(this.HandleNoOpE);
+        // 
+        // mailingCityLabel
+        // 
+        mailingCityLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        mailingCityLabel.AutoSize = true;
+        mailingCityLabel.BackColor = Color.Transparent;
+        mailingCityLabel.Location = new Point(25, 58);
+        mailingCityLabel.Name = ResourceStrings.ResolveString(-1285345135);
+        mailingCityLabel.Size = new Size(76, 13);
+        mailingCityLabel.TabIndex = 22;
+        mailingCityLabel.Text = ResourceStrings.ResolveString(-1285525102);
+        mailingCityLabel.Click += new System.EventHandler(this.HandleNoOpD);
+        // 
+        // mailingPostalLabel
+        // 
+        mailingPostalLabel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right))));
+        mailingPostalLabel.AutoSize = true;
+        mailingPostalLabel.BackColor = Color.Transparent;
+        mailingPostalLabel.Location = new Point(25, 18);
+        mailingPostalLabel.Name = ResourceStrings.ResolveString(-1285345168);
+        mailingPostalLabel.Size = new Size(78, 13);
+        mailingPostalLabel.TabIndex = 20;
+        mailingPostalLabel.Text = ResourceStrings.ResolveString(-1285525114);
+        mailingPostalLabel.Click += new System.EventHandler(this.HandleNoOpB);
+        // 
+        // mailingCityTextBox
+        // 
+        mailingCityTextBox.Location = new Point(146, 15);
+        mailingCityTextBox.Name = ResourceStrings.ResolveString(-1285525126);
+        mailingCityTextBox.Size = new Size(297, 20);
+        mailingCityTextBox.TabIndex = 21;
+        mailingCityTextBox.TextChanged += (o, args) =>
+                           {
+                               if (IsUpdating)
+                                   {
+                                       return;
+                                   }
+                               SetViewMode();
+                           };
+        mailingCityTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnPayPalEmailValidating);
+        // 
+        // paymentsTab
+        // 
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (byOrderOption));
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (byInvoiceOption));
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (manualOption));
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (optionsGroup2));
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (ResultsGrid));
+        paymentsTab.Location = new Point(4, 23);
+        paymentsTab.Name = ResourceStrings.ResolveString(-1285525143);
+        paymentsTab.Padding = new System.Windows.Forms.Padding(3);
+        paymentsTab.Size = new Size(762, 506);
+        paymentsTab.TabIndex = 5;
+        paymentsTab.Text = ResourceStrings.ResolveString(-1285525153);
+        paymentsTab.UseVisualStyleBackColor = true;
+        // 
+        // byOrderOption
+        // 
+        byOrderOption.AutoSize = true;
+        byOrderOption.Location = new Point(9, 65);
+        byOrderOption.Name = ResourceStrings.ResolveString(-1285525200);
+        byOrderOption.Size = new Size(147, 17);
+        byOrderOption.TabIndex = 148;
+        byOrderOption.TabStop = true;
+        byOrderOption.Text = ResourceStrings.ResolveString(-1285525231);
+        byOrderOption.UseVisualStyleBackColor = true;
+        byOrderOption.Click += new System.EventHandler(this.PaymentModeChanged);
+        byOrderOption.CheckedChanged += new System.EventHandler(this.HandleNoOpI);
+        // 
+        // byInvoiceOption
+        // 
+        byInvoiceOption.AutoSize = true;
+        byInvoiceOption.Location = new Point(9, 38);
+        byInvoiceOption.Name = ResourceStrings.ResolveString(-1285525261);
+        byInvoiceOption.Size = new Size(130, 17);
+        byInvoiceOption.TabIndex = 147;
+        byInvoiceOption.TabStop = true;
+        byInvoiceOption.Text = ResourceStrings.ResolveString(-1285525267);
+        byInvoiceOption.UseVisualStyleBackColor = true;
+        byInvoiceOption.Click += new System.EventHandler(this.PaymentModeChanged);
+        // 
+        // manualOption
+        // 
+        manualOption.AutoSize = true;
+        manualOption.Location = new Point(9, 11);
+        manualOption.Name = ResourceStrings.ResolveString(-1285525301);
+        manualOption.Size = new Size(90, 17);
+        manualOption.TabIndex = 146;
+        manualOption.TabStop = true;
+        manualOption.Text = ResourceStrings.ResolveString(-1285525316);
+        manualOption.UseVisualStyleBackColor = true;
+        manualOption.Click += new System.EventHandler(this.PaymentModeChanged);
+        // 
+        // optionsGroup2
+        // 
+        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (reportLink));
+        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (paymentTypeList));
+        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (amountBox));
+        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (reportButton));
+        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (reportLabel));
+        optionsGroup2.Location = new Point(286, 11);
+        optionsGroup2.Name = ResourceStrings.ResolveString(-1285354485);
+        optionsGroup2.Size = new Size(314, 82);
+        optionsGroup2.TabIndex = 145;
+        optionsGroup2.TabStop = false;
+        optionsGroup2.Text = ResourceStrings.ResolveString(-1285525360);
+        optionsGroup2.Enter += new System.EventHandler(this.HandleNoOpH);
+        // 
+        // reportLink
+        // 
+        reportLink.AutoSize = true;
+        reportLink.Location = new Point(37, 58);
+        reportLink.Name = ResourceStrings.ResolveString(-1285343563);
+        reportLink.Size = new Size(51, 13);
+        reportLink.TabIndex = 62;
+        reportLink.TabStop = true;
+        reportLink.Text = ResourceStrings.ResolveString(-1285343574);
+        reportLink.TextAlign = ContentAlignment.MiddleLeft;
+        reportLink.LinkClicked += delegate
+                               {
+                                   ContactModel publisher = GetCurrentContact();
+                                   // open edit window
+                                   PaymentEditForm dr = new PaymentEditForm();
+                                   dr.PaymentRow = defaultPayment;
+                                   UiHelper.BeginModal(dr);
+                                   dr.ShowDialog(this);
+                                   UiHelper.EndModal(dr);
+                                   bool dialogResult = dr.Accepted;
+
+                                   if (!dialogResult)
+                                       {
+                                           defaultPayment = dr.PaymentRow;
+                                           publisher.DataSet.GetPaymentTable().BeginLoadData();
+                                           int paymentID, orderID, invoiceID;
+                                           double amount;
+                                           foreach (DataGridViewRow row in ResultsGrid.Rows)
+                                           {
+                                               Publishing.PublishingDataSet.solvoliaPaymentRow p =
+                                                   GetLastPayment(((object[]) row.Tag)[1]);
+                                               paymentID = p.PaymentID;
+                                               orderID = p.OrderID;
+                                               invoiceID = p.InvoiceID;
+                                               amount = p.Amount;
+
+                                               p.ItemArray = defaultPayment.ItemArray;
+                                               p.Amount = amount;
+                                               p.PaymentID = paymentID;
+                                               p.OrderID = orderID;
+                                               p.InvoiceID = invoiceID;
+                                               p.Status = 2;
+                                           }
+                                           foreach (ListItem type in paymentTypeList.Items)
+                                           {
+                                               if (defaultPayment.PaymentTypeID == (int) type.Value)
+                                               {
+                                                   paymentTypeList.SelectedItem = type;
+                                                   break;
+                                               }
+                                           }
+                                           publisher.DataSet.GetPaymentTable().EndLoadData();
+                                       }
+                                   dr.Dispose();
+                               };
+        // 
+        // paymentTypeList
+        // 
+        paymentTypeList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        paymentTypeList.FormattingEnabled = true;
+        paymentTypeList.Location = new Point(94, 20);
+        paymentTypeList.Name = ResourceStrings.ResolveString(-1285525375);
+        paymentTypeList.Size = new Size(105, 21);
+        paymentTypeList.TabIndex = 61;
+        paymentTypeList.SelectedIndexChanged += (o, e) =>
+                                    {
+                                        if (!IsUpdating)
+                                            {
+                                                int paymentType = (int) ((ListItem) paymentTypeList.SelectedItem).Value;
+                                                defaultPayment.PaymentTypeID = paymentType;
+                                            }
+                                    };
+        // 
+        // amountBox
+        // 
+        amountBox.Location = new Point(94, 55);
+        amountBox.Name = ResourceStrings.ResolveString(-1285345004);
+        amountBox.Size = new Size(105, 20);
+        amountBox.TabIndex = 63;
+        amountBox.Text = ResourceStrings.ResolveString(-1285312506);
+        amountBox.TextAlign = HorizontalAlignment.Right;
+        amountBox.TextChanged += new System.EventHandler(this.UpdateSaveButton);
+        amountBox.Validating += (sender, e) =>
+                              {
+                                  double amount;
+
+                                  string paymentText =
+                                      (amountBox.Text.Length == 0
+                                           ? ResourceStrings.ResolveString(-1285312506)
+                                           : amountBox.Text);
+
+                                  if (!UiHelper.IsNumeric(paymentText))
+                                      {
+                                          UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285313539));
+                                          reportButton.Enabled = false;
+                                          e.Cancel = true;
+                                          return;
+                                      }
+
+                                  if (amountBox.Text.Length == 0)
+                                      {
+                                          amount = 0.00;
+                                      }
+                                  else
+                                      {
+                                          amount = UiHelper.ParseAmount(amountBox.Text);
+                                      }
+
+                                  double remaining = GetTotalPaid();
+
+                                  if ((amount > 0 && amount < remaining) ||
+                                      (amount < 0 && amount > remaining))
+                                  {
+                                      UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285528701));
+                                      reportButton.Enabled = false;
+                                      e.Cancel = true;
+                                  }
+
+                                  amountBox.Text = UiHelper.FormatMoney(amount, true);
+                              };
+        // 
+        // reportButton
+        // 
+        reportButton.Location = new Point(223, 23);
+        reportButton.Name = ResourceStrings.ResolveString(-1285525383);
+        reportButton.Size = new Size(74, 50);
+        reportButton.TabIndex = 2;
+        reportButton.Text = ResourceStrings.ResolveString(-1285525418);
+        reportButton.UseVisualStyleBackColor = true;
+        reportButton.Click += delegate
+                         {
+                             // Get the amount to move
+                             double amountToDistribute = UiHelper.ParseAmount(amountBox.Text);
+
+                             SetViewMode();
+
+                             // get total amount on invoices and subtract it from the to distribute amount
+                             double totalOnInvoices = GetTotalPaid();
+                             amountToDistribute -= totalOnInvoices;
+
+                             if (amountToDistribute != 0.00)
+                                 {
+                                     foreach (DataGridViewRow row in ResultsGrid.Rows)
+                                     {
+                                         int rowIndex = row.Index;
+                                         if (!row.Tag.Equals((int) -1))
+                                         {
+                                             object[] vals = (object[]) row.Tag;
+
+                                             Publishing.PublishingDataSet.solvoliaInvoiceRow i =
+                                                 (Publishing.PublishingDataSet.solvoliaInvoiceRow) vals[0];
+
+                                             Publishing.PublishingDataSet.solvoliaPaymentRow p = GetLastPayment(vals[1]);
+
+                                             // Check if it's last row
+                                             bool lastRow = false;
+                                             if (row.Index == ResultsGrid.Rows.Count - 1)
+                                             {
+                                                 lastRow = true;
+                                             }
+                                             else if (row.Index == ResultsGrid.Rows.Count - 2)
+                                             {
+                                                 lastRow = ResultsGrid.Rows[rowIndex + 1].Tag.Equals((int) -1);
+                                             }
+
+                                             DataGridViewCell oAmount = ResultsGrid[reportDateColumn.Index, rowIndex];
+                                             double invoiceAmount = UiHelper.ParseAmount(oAmount.Value.ToString());
+
+                                             DataGridViewCell oApplied = ResultsGrid[paymentAmountColumn.Index, rowIndex];
+                                             double apply = UiHelper.ParseAmount(oApplied.Value.ToString());
+
+                                             double remaining = invoiceAmount - apply;
+
+                                             if (invoiceAmount > 0 && remaining > 0 || (invoiceAmount < 0 && remaining < 0) || (lastRow && amountToDistribute != 0.00))
+                                             {
+                                                 // Check if it is a negative invoice, in that case amountToDistribute should be negative also
+                                                 double amountToMove;
+
+                                                 if (invoiceAmount < 0)
+                                                 {
+                                                     // Move everything if it's the last row or if it fits into the remaining column
+                                                     if (lastRow || amountToDistribute >= remaining)
+                                                     {
+                                                         amountToMove = amountToDistribute;
+                                                     }
+                                                     else
+                                                     {
+                                                         amountToMove = remaining;
+                                                     }
+                                                 }
+
+                                                 else
+                                                 {
+                                                     // Move everything if it's the last row or if it fits into the remaining column
+                                                     if (lastRow || amountToDistribute <= remaining)
+                                                     {
+                                                         amountToMove = amountToDistribute;
+                                                     }
+                                                     else
+                                                     {
+                                                         amountToMove = remaining;
+                                                     }
+                                                 }
+                                                 // Set new amount that has been distributed so far
+                                                 amountToDistribute = amountToDistribute - amountToMove;
+
+                                                 // Move the money into our applied column
+                                                 oApplied.Value = UiHelper.FormatAmount(apply + amountToMove, true);
+
+                                                 // Set the amount applied to current order/invoice
+                                                 p.Amount = apply + amountToMove;
+
+                                                 // Recalc the entire datagridview
+                                                 List<Publishing.PublishingDataSet.solvoliaInvoiceRow> oInvoices =
+                                                     new List<Publishing.PublishingDataSet.solvoliaInvoiceRow>();
+                                                 oInvoices.Add(i);
+
+                                                 var oPayments = (List<Publishing.PublishingDataSet.solvoliaPaymentRow>) vals[1];
+                                                 PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrderTable().FindByOrderID(i.OrderID), oInvoices, oPayments, dataSet.GetAllocationTable(), ReturnOrder.LoadReturns(i.OrderID));
+                                                 RefreshInvoiceRow(oApplied.RowIndex, GetCurrentContact(), this);
+                                             }
+                                         }
+                                     }
+                                 }
+                         };
+        // 
+        // reportLabel
+        // 
+        reportLabel.AutoSize = true;
+        reportLabel.Location = new Point(10, 23);
+        reportLabel.Name = ResourceStrings.ResolveString(-1285343789);
+        reportLabel.Size = new Size(78, 13);
+        reportLabel.TabIndex = 60;
+        reportLabel.Text = ResourceStrings.ResolveString(-1285345088);
+        reportLabel.TextAlign = ContentAlignment.MiddleLeft;
+        // 
+        // ResultsGrid
+        // 
+        ResultsGrid.AllowUserToAddRows = false;
+        ResultsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        ResultsGrid.Columns.AddRange(new DataGridViewColumn[]
+                                 {
+                                     invoiceNumberColumn,
+                                     dueDateColumn,
+                                     reportDateColumn,
+                                     paymentAmountColumn,
+                                     balanceColumn
+                                 });
+        ResultsGrid.Location = new Point(15, 116);
+        ResultsGrid.Name = ResourceStrings.ResolveString(-1285525435);
+        ResultsGrid.RowHeadersVisible = false;
+        ResultsGrid.SelectionMode = DataGridViewSelectionMode.CellSelect;
+        ResultsGrid.Size = new Size(673, 349);
+        ResultsGrid.TabIndex = 0;
+        ResultsGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.ValidateInvoicePayment);
+        ResultsGrid.Paint += (sender, e) =>
+                     {
+                         if (!DesignMode && ResultsGrid.Rows.Count > 0)
+                             {
+                                 // Check if linked rows or if is paypal and only completed transactions
+                                 if (byInvoiceOption.Checked || byOrderOption.Checked)
+                                     {
+                                         // Get height of all rows
+                                         int totalHeight = 0;
+
+                                         foreach (DataGridViewRow row in ResultsGrid.Rows)
+                                             {
+                                                 totalHeight += row.Visible ? row.Height : 0;
+                                             }
+
+                                         // See if we have any visible rows
+                                         if (totalHeight == 0)
+                                             {
+                                                 Graphics ss = e.Graphics;
+
+                                                 string text;
+
+                                                 // Display a string noting that there are no payment options
+                                                 if (byInvoiceOption.Checked)
+                                                 {
+                                                     text = ResourceStrings.ResolveString(-1285529051);
+                                                 }
+                                                 else
+                                                 {
+                                                     text = ResourceStrings.ResolveString(-1285526020);
+                                                 }
+
+                                                 Font font = new Font(ResourceStrings.ResolveString(-1285329874), 20);
+
+                                                 // Get size of message
+                                                 SizeF size = ss.MeasureString(text, font);
+
+                                                 // Get our y point
+                                                 float y = ResultsGrid.ColumnHeadersHeight + (float) Math.Max(0, (ResultsGrid.Height - size.Height - ResultsGrid.ColumnHeadersHeight) / 2);
+
+                                                 // Get our x point
+                                                 float x = (ResultsGrid.Width - size.Width) / 2;
+
+                                                 PointF point = new PointF(x, y);
+
+                                                 ss.DrawString(text, font, Brushes.White, point);
+                                             }
+                                     }
+                             }
+                     };
+        // 
+        // invoiceNumberColumn
+        // 
+        invoiceNumberColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        invoiceNumberColumn.FillWeight = 20F;
+        invoiceNumberColumn.HeaderText = ResourceStrings.ResolveString(-1285350008);
+        invoiceNumberColumn.Name = ResourceStrings.ResolveString(-1285525447);
+        // 
+        // dueDateColumn
+        // 
+        dueDateColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dueDateColumn.FillWeight = 20F;
+        dueDateColumn.HeaderText = ResourceStrings.ResolveString(-1285350197);
+        dueDateColumn.Name = ResourceStrings.ResolveString(-1285525484);
+        // 
+        // reportDateColumn
+        // 
+        reportDateColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        reportDateColumn.FillWeight = 20F;
+        reportDateColumn.HeaderText = ResourceStrings.ResolveString(-1285387151);
+        reportDateColumn.Name = ResourceStrings.ResolveString(-1285524495);
+        // 
+        // paymentAmountColumn
+        // 
+        paymentAmountColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        paymentAmountColumn.FillWeight = 20F;
+        paymentAmountColumn.HeaderText = ResourceStrings.ResolveString(-1285524498);
+        paymentAmountColumn.Name = ResourceStrings.ResolveString(-1285524544);
+        // 
+        // balanceColumn
+        // 
+        balanceColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        balanceColumn.FillWeight = 20F;
+        balanceColumn.HeaderText = ResourceStrings.ResolveString(-1285524546);
+        balanceColumn.Name = ResourceStrings.ResolveString(-1285524591);
+        // 
+        // pickerImages
+        // 
+        pickerImages.ImageStream = ((System.Windows.Forms.ImageListStreamer) (resources.GetObject(ResourceStrings.ResolveString(-1285524624))));
+        pickerImages.TransparentColor = Color.Transparent;
+        pickerImages.Images.SetKeyName(0, ResourceStrings.ResolveString(-1285524128));
+        // 
+        // contactPhoto
+        // 
+        contactPhoto.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+        contactPhoto.BorderStyle = BorderStyle.FixedSingle;
+        contactPhoto.Location = new Point(742, 162);
+        contactPhoto.Name = ResourceStrings.ResolveString(-1285541571);
+        contactPhoto.Size = new Size(75, 75);
+        contactPhoto.TabIndex = 109;
+        contactPhoto.TabStop = false;
+        hintTooltip.SetToolTip(contactPhoto, ResourceStrings.ResolveString(-1285524655));
+        contactPhoto.Click += new System.EventHandler(this.HandleNoOpA);
+        contactPhoto.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.OnImageMouseClick);
+        // 
+        // formPanel
+        // 
+        formPanel.Anchor =
+            (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+             | System.Windows.Forms.AnchorStyles.Left)
+             | System.Windows.Forms.AnchorStyles.Right)));
+        formPanel.AutoScroll = true;
+        formPanel.AutoScrollMinSize = new Size(770, 533);
+        formPanel.Controls.Add((System.Windows.Forms.Control) (detailTabs));
+        formPanel.Location = new Point(0, 1);
+        formPanel.Name = ResourceStrings.ResolveString(-1285310244);
+        formPanel.Size = new Size(733, 539);
+        formPanel.TabIndex = 114;
+        // 
+        // placeholderPanel
+        // 
+        placeholderPanel.Controls.Add((System.Windows.Forms.Control) (statusNotifier));
+        placeholderPanel.Location = new Point(878, 123);
+        placeholderPanel.Name = ResourceStrings.ResolveString(-1285524688);
+        placeholderPanel.Size = new Size(253, 29);
+        placeholderPanel.TabIndex = 115;
+        // 
+        // statusNotifier
+        // 
+        statusNotifier.Dock = DockStyle.Fill;
+        statusNotifier.Location = new Point(0, 0);
+        statusNotifier.Name = ResourceStrings.ResolveString(-1285311622);
+        statusNotifier.Size = new Size(253, 29);
+        statusNotifier.TabIndex = 0;
+        // 
+        // historyRefreshButton
+        // 
+        historyRefreshButton.Anchor = ((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
+                        )));
+        historyRefreshButton.CausesValidation = false;
+        historyRefreshButton.Location = new Point(742, 79);
+        historyRefreshButton.Name = ResourceStrings.ResolveString(-1285310215);
+        historyRefreshButton.Size = new Size(75, 38);
+        historyRefreshButton.TabIndex = 140;
+        historyRefreshButton.Text = ResourceStrings.ResolveString(-1285310230);
+        historyRefreshButton.UseVisualStyleBackColor = true;
+        historyRefreshButton.Click += new System.EventHandler(this.OnRemoveContactRow);
+        // 
+        // dockingManager
+        // 
+        dockingManager.ActiveCaptionFont =
+            new Font(ResourceStrings.ResolveString(-1285310276), 12F,
+                     FontStyle.Regular,
+                     GraphicsUnit.World);
+        dockingManager.DockLayoutStream = (System.IO.MemoryStream) (resources.GetObject(
+                                                              ResourceStrings.ResolveString(-1285310291)));
+        dockingManager.HostControl = this;
+        dockingManager.InActiveCaptionFont =
+            new Font(ResourceStrings.ResolveString(-1285310276), 12F,
+                     FontStyle.Regular,
+                     GraphicsUnit.World);
+        dockingManager.PersistState = true;
+        dockingManager.ShowCaption = false;
+        dockingManager.SetDockLabel(searchPanel, ResourceStrings.ResolveString(-1285545633));
+        // 
+        // dockingPanel
+        // 
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (summaryLink));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (formPanel));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (secondaryEditor));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (placeholderPanel));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (selectButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (historyRefreshButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (okButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (printButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (contactPhoto));
+        dockingPanel.Location = new Point(191, 25);
+        dockingPanel.Name = ResourceStrings.ResolveString(-1285310346);
+        dockingPanel.Size = new Size(829, 545);
+        dockingPanel.SizeToFit = true;
+        dockingPanel.TabIndex = 144;
+        // 
+        // summaryLink
+        // 
+        summaryLink.Anchor =
+            ((((AnchorStyles.Top | AnchorStyles.Right)
+             | AnchorStyles.Right)));
+        summaryLink.AutoSize = true;
+        summaryLink.Location = new Point(740, 277);
+        summaryLink.Name = ResourceStrings.ResolveString(-1285310356);
+        summaryLink.Size = new Size(66, 13);
+        summaryLink.TabIndex = 142;
+        summaryLink.TabStop = true;
+        summaryLink.Text = ResourceStrings.ResolveString(-1285310393);
+        summaryLink.LinkClicked += OnEditContactLinkClicked;
+        // 
+        // secondaryEditor
+        // 
+        secondaryEditor.Anchor =
+            ((((AnchorStyles.Top | AnchorStyles.Right)
+             | AnchorStyles.Right)));
+        secondaryEditor.AutoSize = true;
+        secondaryEditor.Location = new Point(754, 249);
+        secondaryEditor.Name = ResourceStrings.ResolveString(-1285312348);
+        secondaryEditor.SetReportId(5);
+        secondaryEditor.Size = new Size(52, 13);
+        secondaryEditor.TabIndex = 141;
+        secondaryEditor.TabStop = true;
+        secondaryEditor.Text = ResourceStrings.ResolveString(-1285312359);
+        secondaryEditor.SetHoverText(ResourceStrings.ResolveString(-1285312374));
+        secondaryEditor.AddDataProvider(new TableProvider(BuildContactLookup));
+        // 
+        // roleColumn
+        // 
+        roleColumn.HeaderText = ResourceStrings.ResolveString(-1285524360);
+        roleColumn.Name = ResourceStrings.ResolveString(-1285307095);
+        roleColumn.Resizable = DataGridViewTriState.True;
+        roleColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+        roleColumn.Width = 150;
+        // 
+        // quantityColumn
+        // 
+        quantityColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        quantityColumn.Name = ResourceStrings.ResolveString(-1285310411);
+        quantityColumn.Width = 400;
+        // 
+        // productNameColumn
+        // 
+        productNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        productNameColumn.HeaderText = ResourceStrings.ResolveString(-1285524694);
+        productNameColumn.Name = ResourceStrings.ResolveString(-1285310452);
+        // 
+        // codeColumn
+        // 
+        codeColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        codeColumn.HeaderText = ResourceStrings.ResolveString(-1285314682);
+        codeColumn.Name = ResourceStrings.ResolveString(-1285309485);
+        // 
+        // notesColumn
+        // 
+        notesColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        notesColumn.FillWeight = 200F;
+        notesColumn.HeaderText = ResourceStrings.ResolveString(-1285355507);
+        notesColumn.Name = ResourceStrings.ResolveString(-1285309518);
+        notesColumn.Width = 91;
+        // 
+        // addressIdColumn
+        // 
+        addressIdColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        addressIdColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        addressIdColumn.Name = ResourceStrings.ResolveString(-1285309584);
+        // 
+        // addressLineColumn
+        // 
+        addressLineColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        addressLineColumn.FillWeight = 200F;
+        addressLineColumn.HeaderText = ResourceStrings.ResolveString(-1285537571);
+        addressLineColumn.Name = ResourceStrings.ResolveString(-1285309609);
+        addressLineColumn.Width = 150;
+        // 
+        // addressCityColumn
+        // 
+        dataGridViewCellStyle13.Alignment = DataGridViewContentAlignment.MiddleRight;
+        addressCityColumn.DefaultCellStyle = dataGridViewCellStyle13;
+        addressCityColumn.HeaderText = ResourceStrings.ResolveString(-1285350943);
+        addressCityColumn.Name = ResourceStrings.ResolveString(-1285309642);
+        // 
+        // addressPostalColumn
+        // 
+        dataGridViewCellStyle14.Alignment = DataGridViewContentAlignment.MiddleRight;
+        addressPostalColumn.DefaultCellStyle = dataGridViewCellStyle14;
+        addressPostalColumn.HeaderText = ResourceStrings.ResolveString(-1285350985);
+        addressPostalColumn.Name = ResourceStrings.ResolveString(-1285309675);
+        addressPostalColumn.Width = 150;
+        // 
+        // addressCountryColumn
+        // 
+        addressCountryColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        addressCountryColumn.HeaderText = ResourceStrings.ResolveString(-1285351351);
+        addressCountryColumn.Name = ResourceStrings.ResolveString(-1285309708);
+        // 
+        // addressTypeColumn
+        // 
+        addressTypeColumn.HeaderText = ResourceStrings.ResolveString(-1285524360);
+        addressTypeColumn.Name = ResourceStrings.ResolveString(-1285341828);
+        addressTypeColumn.Width = 120;
+        // 
+        // addressNoteColumn
+        // 
+        addressNoteColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dataGridViewCellStyle15.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        addressNoteColumn.DefaultCellStyle = dataGridViewCellStyle15;
+        addressNoteColumn.FillWeight = 20F;
+        addressNoteColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        addressNoteColumn.MinimumWidth = 75;
+        addressNoteColumn.Name = ResourceStrings.ResolveString(-1285309734);
+        addressNoteColumn.ReadOnly = true;
+        // 
+        // addressStateColumn
+        // 
+        addressStateColumn.HeaderText = ResourceStrings.ResolveString(-1285349869);
+        addressStateColumn.Name = ResourceStrings.ResolveString(-1285341895);
+        addressStateColumn.Width = 75;
+        // 
+        // viewColumn
+        // 
+        viewColumn.HeaderText = ResourceStrings.ResolveString(-1285349869);
+        viewColumn.Name = ResourceStrings.ResolveString(-1285341921);
+        // 
+        // reportOwnerColumn
+        // 
+        reportOwnerColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dataGridViewCellStyle16.Alignment = DataGridViewContentAlignment.MiddleRight;
+        reportOwnerColumn.DefaultCellStyle = dataGridViewCellStyle16;
+        reportOwnerColumn.FillWeight = 20F;
+        reportOwnerColumn.HeaderText = ResourceStrings.ResolveString(-1285350197);
+        reportOwnerColumn.Name = ResourceStrings.ResolveString(-1285309768);
+        // 
+        // reportNoteColumn
+        // 
+        reportNoteColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dataGridViewCellStyle17.Alignment = DataGridViewContentAlignment.MiddleRight;
+        reportNoteColumn.DefaultCellStyle = dataGridViewCellStyle17;
+        reportNoteColumn.FillWeight = 20F;
+        reportNoteColumn.HeaderText = ResourceStrings.ResolveString(-1285387151);
+        reportNoteColumn.Name = ResourceStrings.ResolveString(-1285309794);
+        // 
+        // reportPathColumn
+        // 
+        reportPathColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        reportPathColumn.FillWeight = 20F;
+        reportPathColumn.HeaderText = ResourceStrings.ResolveString(-1285524498);
+        reportPathColumn.Name = ResourceStrings.ResolveString(-1285309828);
+        // 
+        // reportCountColumn
+        // 
+        reportCountColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        reportCountColumn.FillWeight = 20F;
+        reportCountColumn.HeaderText = ResourceStrings.ResolveString(-1285524546);
+        reportCountColumn.Name = ResourceStrings.ResolveString(-1285309886);
+        // 
+        // reportSizeColumn
+        // 
+        reportSizeColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dataGridViewCellStyle18.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        reportSizeColumn.DefaultCellStyle = dataGridViewCellStyle18;
+        reportSizeColumn.FillWeight = 20F;
+        reportSizeColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        reportSizeColumn.MinimumWidth = 75;
+        reportSizeColumn.Name = ResourceStrings.ResolveString(-1285309920);
+        reportSizeColumn.ReadOnly = true;
+        // 
+        // summaryIdColumn
+        // 
+        summaryIdColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        summaryIdColumn.FillWeight = 20F;
+        summaryIdColumn.HeaderText = ResourceStrings.ResolveString(-1285387151);
+        summaryIdColumn.Name = ResourceStrings.ResolveString(-1285309946);
+        // 
+        // summaryNameColumn
+        // 
+        summaryNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        summaryNameColumn.FillWeight = 20F;
+        summaryNameColumn.HeaderText = ResourceStrings.ResolveString(-1285524498);
+        summaryNameColumn.Name = ResourceStrings.ResolveString(-1285306908);
+        // 
+        // summaryValueColumn
+        // 
+        summaryValueColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        summaryValueColumn.FillWeight = 20F;
+        summaryValueColumn.HeaderText = ResourceStrings.ResolveString(-1285524546);
+        summaryValueColumn.Name = ResourceStrings.ResolveString(-1285306934);
+        // 
+        // summaryNoteColumn
+        // 
+        summaryNoteColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        dataGridViewCellStyle19.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        summaryNoteColumn.DefaultCellStyle = dataGridViewCellStyle19;
+        summaryNoteColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        summaryNoteColumn.MinimumWidth = 75;
+        summaryNoteColumn.Name = ResourceStrings.ResolveString(-1285306968);
+        summaryNoteColumn.ReadOnly = true;
+        // 
+        // summaryBuilder
+        // 
+        summaryBuilder.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        summaryBuilder.HeaderText = string.Empty;
+        summaryBuilder.SetDefaultText(ResourceStrings.ResolveString(-1285524712));
+        summaryBuilder.MinimumWidth = 60;
+        summaryBuilder.Name = ResourceStrings.ResolveString(-1285524723);
+        summaryBuilder.Width = 60;
+        // 
+        // treeColumn
+        // 
+        treeColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        treeColumn.DefaultNodeImage = null;
+        treeColumn.HeaderText = string.Empty;
+        treeColumn.MinimumWidth = 250;
+        treeColumn.Name = ResourceStrings.ResolveString(-1285307143);
+        treeColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+        treeColumn.Width = 250;
+        // 
+        // nameColumn
+        // 
+        nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        nameColumn.HeaderText = ResourceStrings.ResolveString(-1285307157);
+        nameColumn.Name = ResourceStrings.ResolveString(-1285307157);
+        nameColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+        // 
+        // ContactEditForm
+        // 
+        AutoScaleDimensions = new SizeF(6F, 13F);
+        AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        ClientSize = new Size(1020, 570);
+        Controls.Add((System.Windows.Forms.Control) (dockingPanel));
+        Controls.Add((System.Windows.Forms.Control) (searchToolStrip));
+        Icon = ((System.Drawing.Icon) (resources.GetObject(ResourceStrings.ResolveString(-1285324672))));
+        KeyPreview = true;
+        MinimumSize = new Size(400, 110);
+        Name = ResourceStrings.ResolveString(-1285524762);
+        ShowInTaskbar = false;
+        Text = ResourceStrings.ResolveString(-1285524780);
+        WindowState = System.Windows.Forms.FormWindowState.Maximized;
+        Load += new System.EventHandler(this.OnFormLoad);
+        Shown += new System.EventHandler(this.HandleFormShown);
+        KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownShortcuts);
+        FormClosing += (sender, e) => { };
+        mainToolStrip.ResumeLayout(false);
+        mainToolStrip.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (addressTabControl)).EndInit();
+        ((System.Windows.Forms.Control) (addressTabControl)).ResumeLayout(false);
+        ((System.Windows.Forms.Control) (detailsTab)).ResumeLayout(false);
+        detailPanel.ResumeLayout(false);
+        detailPanel.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (productGrid)).EndInit();
+        productGroup.ResumeLayout(false);
+        addressGroup.ResumeLayout(false);
+        searchPanel.ResumeLayout(false);
+        searchPanel.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (contactsGrid)).EndInit();
+        searchToolStrip.ResumeLayout(false);
+        searchToolStrip.PerformLayout();
+        detailTabs.ResumeLayout(false);
+        generalTab.ResumeLayout(false);
+        generalTab.PerformLayout();
+        resultTabs.ResumeLayout(false);
+        resultsTab.ResumeLayout(false);
+        resultsTab.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (addressGrid)).EndInit();
+        logTab.ResumeLayout(false);
+        logTab.PerformLayout();
+        summaryTab.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize) (summaryGrid)).EndInit();
+        personGroup.ResumeLayout(false);
+        personGroup.PerformLayout();
+        contactGroup.ResumeLayout(false);
+        contactGroup.PerformLayout();
+        addressTab.ResumeLayout(false);
+        addressTab.PerformLayout();
+        userFieldPanel.ResumeLayout(false);
+        userFieldPanel.PerformLayout();
+        userFieldToolStrip.ResumeLayout(false);
+        userFieldToolStrip.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (linkGrid)).EndInit();
+        photoTab.ResumeLayout(false);
+        photoTab.PerformLayout();
+        photoGroup.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize) (userFieldGrid)).EndInit();
+        historyTab.ResumeLayout(false);
+        historyTab.PerformLayout();
+        optionsGroup.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize) (historyGrid)).EndInit();
+        mailingTab.ResumeLayout(false);
+        mailingTab.PerformLayout();
+        paymentsTab.ResumeLayout(false);
+        paymentsTab.PerformLayout();
+        optionsGroup2.ResumeLayout(false);
+        optionsGroup2.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (ResultsGrid)).EndInit();
+        ((System.ComponentModel.ISupportInitialize) (contactPhoto)).EndInit();
+        formPanel.ResumeLayout(false);
+        placeholderPanel.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize) (dockingManager)).EndInit();
+        dockingPanel.ResumeLayout(false);
+        dockingPanel.PerformLayout();
+        ResumeLayout(false);
+        PerformLayout();
+    }
+}

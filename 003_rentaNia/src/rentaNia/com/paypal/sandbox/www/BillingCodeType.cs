@@ -1,0 +1,19 @@
+namespace rentaNia.com.paypal.sandbox.www {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
+    [System.SerializableAttribute()]
+    public enum BillingCodeType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        MerchantInitiatedBilling,
+        
+        /// <remarks/>
+        RecurringPayments,
+    }
+}
