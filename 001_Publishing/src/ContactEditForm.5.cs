@@ -384,9 +384,9 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         ContactDialog dialog = new ContactDialog();
         // The row is captured so that the ID label can be refreshed from the same row after the
         // dialog closes.
-        dialog.hud = (contactRow = GetCurrentContact().GetCurrentContact()).Name;
-        dialog.huf = contactRow.ContactID;
-        dialog.hwu(2);
+        dialog.ItemTitle = (contactRow = GetCurrentContact().GetCurrentContact()).Name;
+        dialog.ItemId = contactRow.ContactID;
+        dialog.SetMode(2);
         dialog.ShowDialog(this);
         dialog.Dispose();
         UpdateContactIdLabel(contactRow);

@@ -161,7 +161,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (ai471.Index == j)
 			{
-				pRow = (PublishingDataSet.solvoliaProductInfoRow) ai471.GetSelectedRow();
+				pRow = (PublishingDataSet.solvoliaProductInfoRow) ai471.GetSelectedValue();
 
 				if (pRow != null)
 				{
@@ -239,7 +239,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (ai472.Index == j)
 			{
-				pRow = (PublishingDataSet.solvoliaProductInfoRow) ai472.GetSelectedRow();
+				pRow = (PublishingDataSet.solvoliaProductInfoRow) ai472.GetSelectedValue();
 
 				// This product column blocks the change also when return lines exist, which the
 				// other two product columns do not check.
@@ -313,7 +313,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (ai473.Index == j)
 			{
-				DataRow SelectedRow = (DataRow) ai473.GetSelectedRow();
+				DataRow SelectedRow = (DataRow) ai473.GetSelectedValue();
 				int iID;
 				if (SelectedRow != null)
 				{

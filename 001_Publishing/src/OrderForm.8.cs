@@ -819,7 +819,7 @@ public sealed partial class OrderForm : Form
                 item = this.AddOrderItem(rowIndex);
                 gridFreq.Rows[rowIndex].Tag = item;
             }
-            vdRows = (Publishing.PublishingDataSet.solvoliaProductInfoRow)ai460.GetSelectedRow();
+            vdRows = (Publishing.PublishingDataSet.solvoliaProductInfoRow)ai460.GetSelectedValue();
             if (vdRows != null && item.ProductID != vdRows.ProductID)
             {
                 this.BeginEdit();

@@ -183,9 +183,9 @@ public sealed partial class OrderForm : Form
 		orderRow = GetCurrentOrder();
 
 		editOrderReferenceGroup = new ContactDialog();
-		editOrderReferenceGroup.SetReferenceGroupLevelID(3);
-		editOrderReferenceGroup.ReferenceGroupNumber = orderRow.OrderNumber;
-		editOrderReferenceGroup.LevelID = orderRow.OrderID;
+		editOrderReferenceGroup.SetMode(3);
+		editOrderReferenceGroup.ItemTitle = orderRow.OrderNumber;
+		editOrderReferenceGroup.ItemId = orderRow.OrderID;
 		editOrderReferenceGroup.ShowDialog(this);
 		editOrderReferenceGroup.Dispose();
 

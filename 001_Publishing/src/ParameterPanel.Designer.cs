@@ -122,7 +122,7 @@ internal sealed class ParameterPanel : UserControl
 						txt.Top = 1;
 						txt.Height = p1.Height;
 						txt.Width = p1.Width;
-						txt.Text = r1.Override;
+						txt.Text = r1.Value;
 						txt.Tag = r1;
 						r1.Extra = r1.Value;
 						if (r1.Category.Equals(ResourceStrings.ResolveString(-1285187910)))

@@ -383,7 +383,7 @@ public sealed partial class ProductEditorForm : Form
 
                 if (contactsGrid.CurrentCell.ColumnIndex == mediaCodeColumn.Index)
                 {
-                    drProductContact.ONIXRoleCode = OnixCodes.RoleCodes.Values[SelectedIndex].CodeValue;
+                    drProductContact.ONIXRoleCode = OnixCodes.ByCodeList17.Values[SelectedIndex].CodeValue;
                 }
                 else
                     drProductContact.ContactID = productData.GetContactsTable().GetContactsRow(SelectedIndex).ContactID;

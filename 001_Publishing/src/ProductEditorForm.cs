@@ -343,8 +343,8 @@ public sealed partial class ProductEditorForm : Form
             }
         }
         cell = (DataGridViewComboBoxCell)contactsGrid[1, rowIndex];
-        if (productContact.ONIXRoleCode.Length > 0 && OnixCodes.Codes.ContainsKey(productContact.ONIXRoleCode)) {
-            cell.Value = OnixCodes.Codes[productContact.ONIXRoleCode].CodeDescription;
+        if (productContact.ONIXRoleCode.Length > 0 && OnixCodes.ByCodeList17.ContainsKey(productContact.ONIXRoleCode)) {
+            cell.Value = OnixCodes.ByCodeList17[productContact.ONIXRoleCode].CodeDescription;
         }
         else {
             cell.Value = string.Empty;

@@ -1537,9 +1537,9 @@ public sealed class RoyaltyForm : Form {
 
         ContactDialog dialog = new ContactDialog();
         PublishingDataSet.solvoliaRoyaltyRow royalty = GetSelectedItem().Royalty;
-        dialog.hwu( 6);
-        dialog.hud = royalty.Description;
-        dialog.huf = royalty.RoyaltyID;
+        dialog.SetMode( 6);
+        dialog.ItemTitle = royalty.Description;
+        dialog.ItemId = royalty.RoyaltyID;
         dialog.ShowDialog( this);
         dialog.Dispose();
         ShowAssociatedBookCount( royalty);

@@ -25,11 +25,11 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
 		u=RegistryHelper.GetRegistryValue(ResourceStrings.ResolveString(-1285323370));
 		if (u!=null) ur=(int)u;	else RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285323370),0);
 
-		// 1 and 2 map to ja and nee; any other stored number, including 0, selects neu.
+		// 1 and 2 map to Automatic and nee; any other stored number, including 0, selects Prompt.
 		switch (ur) {
-			case 1 : Frequency=UpdateFrequency.ja; break;
+			case 1 : Frequency=UpdateFrequency.Automatic; break;
 			case 2 : Frequency=UpdateFrequency.nee; break;
-			default : Frequency=UpdateFrequency.neu; break;
+			default : Frequency=UpdateFrequency.Prompt; break;
 		}
 
 
@@ -113,8 +113,8 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
 
   #endregion
   bool IsCheckDue(){
-		// Only neu and ja allow automatic checks; nee never checks unless forced.
-		if (Frequency==UpdateFrequency.neu || Frequency==UpdateFrequency.ja) {
+		// Only Prompt and Automatic allow automatic checks; nee never checks unless forced.
+		if (Frequency==UpdateFrequency.Prompt || Frequency==UpdateFrequency.Automatic) {
 			object su=RegistryHelper.GetRegistryValue(ResourceStrings.ResolveString(-1285323498));
 			// A missing or string-typed timestamp counts as never checked, so the check is due.
 			if (su==null || su is string) su=DateTime.MinValue.ToOADate(); 
@@ -191,7 +191,7 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
 				     // stored-version value.
 				     object o=RegistryHelper.GetRegistryValue(ResourceStrings.ResolveString(-1285323651));
 				     RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285323405),o);
-				     RaiseStatus(this,MessageKind.VersionStored,string.Empty);
+				     RaiseStatus(this,MessageKind.Downloaded,string.Empty);
 				}
 				wc.Dispose();
     	});
@@ -241,7 +241,7 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
 	  		}
 		    String[] ss=s.Split(new char[] {'.'});
 		    if (ss.Length!=4) {
-		     	RaiseStatus(this,MessageKind.InvalidResponse,ResourceStrings.ResolveString(-1285323709));
+		     	RaiseStatus(this,MessageKind.Failed,ResourceStrings.ResolveString(-1285323709));
 		    }
 		    else {
 				RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285323651),s);
@@ -252,7 +252,7 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
 					// new Version(s) throws on non-numeric parts even when there are four; that
 					// case is shown as a message.
 					if (CurrentVersion<new Version(s)) {
-						 RaiseStatus(this,MessageKind.NewVersion,string.Empty);
+						 RaiseStatus(this,MessageKind.UpdateAvailable,string.Empty);
 					}
 					else {
 						 RaiseStatus(this,MessageKind.UpToDate,string.Empty);

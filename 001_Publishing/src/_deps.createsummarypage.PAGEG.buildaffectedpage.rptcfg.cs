@@ -22,7 +22,7 @@ public sealed class RowCollection : System.Collections.Generic.IList<DataRecord>
         item.acf = this.owner.acf;
         // This state is captured before the add. If the call returns false and adp() is true
         // afterwards, the owner's row is redrawn once.
-        bool flag = this.owner.__n6bffedab8f78814b6ca33e25();
+        bool flag = this.owner.adp();
         item.ach = this;
         this.items.Add(item);
         this.owner.__nb35e4d6cf505025f026fb745(item);

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Xml;
 using EasyData;
-using Korzh.EasyQuery.Db;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.Threading;

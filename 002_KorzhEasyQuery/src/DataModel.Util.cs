@@ -1,5 +1,4 @@
 using EasyData;
-using EasyData.Definition;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Korzh.EasyQuery

@@ -102,7 +102,7 @@ namespace Korzh.EasyQuery
                         }
                         else if (Utils.TextEq(reader.Name, oldSubEntityNodeName))
                         {
-                            EasyData.Entity domainNode = entity.Model.CreateEntity(null);
+                            Entity domainNode = entity.Model.CreateEntity(null);
                             entity.SubEntities.Add(domainNode);
                             // Recursion reads the nested entity up to its own end tag.
                             LoadFromReader(domainNode, reader);

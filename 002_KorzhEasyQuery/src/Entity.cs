@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using EasyData;
-using EasyData.Definition;
 using System.Threading.Tasks;
 using System.Threading;
 

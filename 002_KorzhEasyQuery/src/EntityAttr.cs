@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using EasyData;
-using EasyData.Definition;
 using System.Threading.Tasks;
 using System.Threading;
 

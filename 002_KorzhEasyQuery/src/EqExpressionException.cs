@@ -1,6 +1,5 @@
 using EasyData;
 using System;
-using Korzh.EasyQuery.Db;
 using Newtonsoft.Json;
 
 namespace Korzh.EasyQuery {

@@ -844,7 +844,7 @@ namespace Korzh.EasyQuery {
       }
       set {
         _name = value;
-        OnQueryChanged(new QueryChangedEventArgs(QueryChangePart.Props));
+        OnQueryChanged(new QueryChangedEventArgs(QueryChangePart.Props, ChangeType.Update));
       }
     }
 
@@ -869,7 +869,7 @@ namespace Korzh.EasyQuery {
       }
       set {
         _description = value;
-        OnQueryChanged(new QueryChangedEventArgs(QueryChangePart.Props));
+        OnQueryChanged(new QueryChangedEventArgs(QueryChangePart.Props, ChangeType.Update));
       }
     }
 

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Threading;
 using Newtonsoft.Json;
 using EasyData;
-using Korzh.EasyQuery.Internal;
 
 namespace Korzh.EasyQuery
 {

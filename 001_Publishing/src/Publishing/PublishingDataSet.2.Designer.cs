@@ -240,426 +240,426 @@ namespace Publishing {
         ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitTables(bool initTable) {
-            this.kmw = ((AccountsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326655)]));
+            this.tableAccounts = ((AccountsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326655)]));
             if ((initTable != false)) {
-                if ((this.kmw != null)) {
-                    this.kmw.mzi();
+                if ((this.tableAccounts != null)) {
+                    this.tableAccounts.BindColumns();
                 }
             }
-            this.kmx = ((ONIXCodeListTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326734)]));
+            this.tableONIXCodeList = ((ONIXCodeListTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326734)]));
             if ((initTable != false)) {
-                if ((this.kmx != null)) {
-                    this.kmx.nhm();
+                if ((this.tableONIXCodeList != null)) {
+                    this.tableONIXCodeList.InitVars();
                 }
             }
-            this.kmy = ((AttachmentsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326848)]));
+            this.tableAttachments = ((AttachmentsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326848)]));
             if ((initTable != false)) {
-                if ((this.kmy != null)) {
-                    this.kmy.InitAttachmentColumns();
+                if ((this.tableAttachments != null)) {
+                    this.tableAttachments.InitAttachmentColumns();
                 }
             }
-            this.kmz = ((CommunicationHistoryDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285325951)]));
+            this.tableCommunicationHistory = ((CommunicationHistoryDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285325951)]));
             if ((initTable != false)) {
-                if ((this.kmz != null)) {
-                    this.kmz.odn();
+                if ((this.tableCommunicationHistory != null)) {
+                    this.tableCommunicationHistory.InitVars();
                 }
             }
-            this.kna = ((CommunicationTypesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326078)]));
+            this.tableCommunicationTypes = ((CommunicationTypesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326078)]));
             if ((initTable != false)) {
-                if ((this.kna != null)) {
-                    this.kna.nyz();
+                if ((this.tableCommunicationTypes != null)) {
+                    this.tableCommunicationTypes.InitVars();
                 }
             }
-            this.knb = ((ContactAddressesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326132)]));
+            this.tableContactAddresses = ((ContactAddressesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326132)]));
             if ((initTable != false)) {
-                if ((this.knb != null)) {
-                    this.knb.ojf();
+                if ((this.tableContactAddresses != null)) {
+                    this.tableContactAddresses.InitVars();
                 }
             }
-            this.knc = ((ContactNamesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326253)]));
+            this.tableContactNames = ((ContactNamesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326253)]));
             if ((initTable != false)) {
-                if ((this.knc != null)) {
-                    this.knc.mjo();
+                if ((this.tableContactNames != null)) {
+                    this.tableContactNames.InitVars();
                 }
             }
-            this.knd = ((ContactPhonesEmailsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326298)]));
+            this.tableContactPhonesEmails = ((ContactPhonesEmailsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285326298)]));
             if ((initTable != false)) {
-                if ((this.knd != null)) {
-                    this.knd.ljn();
+                if ((this.tableContactPhonesEmails != null)) {
+                    this.tableContactPhonesEmails.InitVars();
                 }
             }
-            this.kne = ((ContactTypeDescriptionsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388849)]));
+            this.tableContactTypeDescriptions = ((ContactTypeDescriptionsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388849)]));
             if ((initTable != false)) {
-                if ((this.kne != null)) {
-                    this.kne.ndw();
+                if ((this.tableContactTypeDescriptions != null)) {
+                    this.tableContactTypeDescriptions.InitVars();
                 }
             }
-            this.knf = ((ContactTypesColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389008)]));
+            this.tableContactTypes = ((ContactTypesColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389008)]));
             if ((initTable != false)) {
-                if ((this.knf != null)) {
-                    this.knf.InitVars();
+                if ((this.tableContactTypes != null)) {
+                    this.tableContactTypes.InitVars();
                 }
             }
-            this.kng = ((ContactUserFieldDescriptionsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389058)]));
+            this.tableContactUserFieldDescriptions = ((ContactUserFieldDescriptionsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389058)]));
             if ((initTable != false)) {
-                if ((this.kng != null)) {
-                    this.kng.moy();
+                if ((this.tableContactUserFieldDescriptions != null)) {
+                    this.tableContactUserFieldDescriptions.InitVars();
                 }
             }
-            this.knh = ((ContactUserFieldsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389181)]));
+            this.tableContactUserFields = ((ContactUserFieldsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389181)]));
             if ((initTable != false)) {
-                if ((this.knh != null)) {
-                    this.knh.InitVars();
+                if ((this.tableContactUserFields != null)) {
+                    this.tableContactUserFields.InitVars();
                 }
             }
-            this.kni = ((ImagesColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389262)]));
+            this.tableImages = ((ImagesColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285389262)]));
             if ((initTable != false)) {
-                if ((this.kni != null)) {
-                    this.kni.pab();
+                if ((this.tableImages != null)) {
+                    this.tableImages.InitVars();
                 }
             }
-            this.knj = ((InventoryChangesColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388333)]));
+            this.tableInventoryChanges = ((InventoryChangesColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388333)]));
             if ((initTable != false)) {
-                if ((this.knj != null)) {
-                    this.knj.mic();
+                if ((this.tableInventoryChanges != null)) {
+                    this.tableInventoryChanges.InitVars();
                 }
             }
-            this.knk = ((InventoryCostDetailColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388591)]));
+            this.tableInventoryCostDetail = ((InventoryCostDetailColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388591)]));
             if ((initTable != false)) {
-                if ((this.knk != null)) {
-                    this.knk.InitVars();
+                if ((this.tableInventoryCostDetail != null)) {
+                    this.tableInventoryCostDetail.InitVars();
                 }
             }
-            this.knl = ((InventoryCostsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388698)]));
+            this.tableInventoryCosts = ((InventoryCostsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388698)]));
             if ((initTable != false)) {
-                if ((this.knl != null)) {
-                    this.knl.mnw();
+                if ((this.tableInventoryCosts != null)) {
+                    this.tableInventoryCosts.InitVars();
                 }
             }
-            this.knm = ((InventoryValuesTable)(base.Tables[global::ResourceStrings.ResolveString(-1285388739)]));
+            this.tableInventoryValues = ((InventoryValuesTable)(base.Tables[global::ResourceStrings.ResolveString(-1285388739)]));
             if ((initTable != false)) {
-                if ((this.knm != null)) {
-                    this.knm.mwm();
+                if ((this.tableInventoryValues != null)) {
+                    this.tableInventoryValues.InitializeColumnRefs();
                 }
             }
-            this.knn = ((InvoiceTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389990)]));
+            this.tableInvoice = ((InvoiceTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389990)]));
             if ((initTable != false)) {
-                if ((this.knn != null)) {
-                    this.knn.muw();
+                if ((this.tableInvoice != null)) {
+                    this.tableInvoice.InitializeColumnRefs();
                 }
             }
-            this.kno = ((InvoiceItemsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285390269)]));
+            this.tableInvoiceItems = ((InvoiceItemsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285390269)]));
             if ((initTable != false)) {
-                if ((this.kno != null)) {
-                    this.kno.InitVars();
+                if ((this.tableInvoiceItems != null)) {
+                    this.tableInvoiceItems.InitVars();
                 }
             }
-            this.knp = ((IsbnTable)(base.Tables[global::ResourceStrings.ResolveString(-1285390327)]));
+            this.tableIsbn = ((IsbnTable)(base.Tables[global::ResourceStrings.ResolveString(-1285390327)]));
             if ((initTable != false)) {
-                if ((this.knp != null)) {
-                    this.knp.nnk();
+                if ((this.tableIsbn != null)) {
+                    this.tableIsbn.InitVars();
                 }
             }
-            this.knq = ((LinkParametersTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389332)]));
+            this.tableLinkParameters = ((LinkParametersTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389332)]));
             if ((initTable != false)) {
-                if ((this.knq != null)) {
-                    this.knq.nmk();
+                if ((this.tableLinkParameters != null)) {
+                    this.tableLinkParameters.InitVars();
                 }
             }
-            this.knr = ((LinkReportsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389485)]));
+            this.tableLinkReports = ((LinkReportsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389485)]));
             if ((initTable != false)) {
-                if ((this.knr != null)) {
-                    this.knr.onz();
+                if ((this.tableLinkReports != null)) {
+                    this.tableLinkReports.InitVars();
                 }
             }
-            this.kns = ((LocksDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389545)]));
+            this.tableLocks = ((LocksDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389545)]));
             if ((initTable != false)) {
-                if ((this.kns != null)) {
-                    this.kns.ovx();
+                if ((this.tableLocks != null)) {
+                    this.tableLocks.InitVars();
                 }
             }
-            this.knt = ((OrderItemsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389617)]));
+            this.tableOrderItems = ((OrderItemsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285389617)]));
             if ((initTable != false)) {
-                if ((this.knt != null)) {
-                    this.knt.ouw();
+                if ((this.tableOrderItems != null)) {
+                    this.tableOrderItems.InitVars();
                 }
             }
-            this.knu = ((OrderTypeDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386792)]));
+            this.tableOrderType = ((OrderTypeDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386792)]));
             if ((initTable != false)) {
-                if ((this.knu != null)) {
-                    this.knu.BindColumns();
+                if ((this.tableOrderType != null)) {
+                    this.tableOrderType.InitVars();
                 }
             }
-            this.knv = ((PayableDetailDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386855)]));
+            this.tablePayableDetail = ((PayableDetailDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386855)]));
             if ((initTable != false)) {
-                if ((this.knv != null)) {
-                    this.knv.mla();
+                if ((this.tablePayableDetail != null)) {
+                    this.tablePayableDetail.InitVars();
                 }
             }
-            this.knw = ((PayablePaymentsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386966)]));
+            this.tablePayablePayments = ((PayablePaymentsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386966)]));
             if ((initTable != false)) {
-                if ((this.knw != null)) {
-                    this.knw.mer();
+                if ((this.tablePayablePayments != null)) {
+                    this.tablePayablePayments.InitVars();
                 }
             }
-            this.knx = ((PayablesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387119)]));
+            this.tablePayables = ((PayablesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387119)]));
             if ((initTable != false)) {
-                if ((this.knx != null)) {
-                    this.knx.oep();
+                if ((this.tablePayables != null)) {
+                    this.tablePayables.InitVars();
                 }
             }
-            this.kny = ((PaymentDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387176)]));
+            this.tablePayment = ((PaymentDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387176)]));
             if ((initTable != false)) {
-                if ((this.kny != null)) {
-                    this.kny.mbl();
+                if ((this.tablePayment != null)) {
+                    this.tablePayment.InitColumnReferences();
                 }
             }
-            this.knz = ((PaymentTermsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386353)]));
+            this.tablePaymentTerms = ((PaymentTermsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386353)]));
             if ((initTable != false)) {
-                if ((this.knz != null)) {
-                    this.knz.nfb();
+                if ((this.tablePaymentTerms != null)) {
+                    this.tablePaymentTerms.InitVars();
                 }
             }
-            this.koa = ((PaymentTypesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386447)]));
+            this.tablePaymentTypes = ((PaymentTypesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386447)]));
             if ((initTable != false)) {
-                if ((this.koa != null)) {
-                    this.koa.mqk();
+                if ((this.tablePaymentTypes != null)) {
+                    this.tablePaymentTypes.InitVars();
                 }
             }
-            this.kob = ((PayPalDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386520)]));
+            this.tablePayPal = ((PayPalDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386520)]));
             if ((initTable != false)) {
-                if ((this.kob != null)) {
-                    this.kob.oan();
+                if ((this.tablePayPal != null)) {
+                    this.tablePayPal.InitVars();
                 }
             }
-            this.koc = ((ProductCodesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386654)]));
+            this.tableProductCodes = ((ProductCodesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386654)]));
             if ((initTable != false)) {
-                if ((this.koc != null)) {
-                    this.koc.ntn();
+                if ((this.tableProductCodes != null)) {
+                    this.tableProductCodes.InitVars();
                 }
             }
-            this.kod = ((ProductCodeValuesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386711)]));
+            this.tableProductCodeValues = ((ProductCodeValuesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285386711)]));
             if ((initTable != false)) {
-                if ((this.kod != null)) {
-                    this.kod.lyz();
+                if ((this.tableProductCodeValues != null)) {
+                    this.tableProductCodeValues.InitVars();
                 }
             }
-            this.koe = ((ProductComponentsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387798)]));
+            this.tableProductComponents = ((ProductComponentsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387798)]));
             if ((initTable != false)) {
-                if ((this.koe != null)) {
-                    this.koe.ngl();
+                if ((this.tableProductComponents != null)) {
+                    this.tableProductComponents.InitVars();
                 }
             }
-            this.kof = ((ProductContactDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387879)]));
+            this.tableProductContact = ((ProductContactDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387879)]));
             if ((initTable != false)) {
-                if ((this.kof != null)) {
-                    this.kof.InitVars();
+                if ((this.tableProductContact != null)) {
+                    this.tableProductContact.InitVars();
                 }
             }
-            this.kog = ((ProductTypesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387970)]));
+            this.tableProductTypes = ((ProductTypesDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387970)]));
             if ((initTable != false)) {
-                if ((this.kog != null)) {
-                    this.kog.InitVars();
+                if ((this.tableProductTypes != null)) {
+                    this.tableProductTypes.InitVars();
                 }
             }
-            this.koh = ((ReportQueryColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388059)]));
+            this.tableReportQuery = ((ReportQueryColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388059)]));
             if ((initTable != false)) {
-                if ((this.koh != null)) {
-                    this.koh.nvz();
+                if ((this.tableReportQuery != null)) {
+                    this.tableReportQuery.InitVars();
                 }
             }
-            this.koi = ((ReturnItemsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388205)]));
+            this.tableReturnItems = ((ReturnItemsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285388205)]));
             if ((initTable != false)) {
-                if ((this.koi != null)) {
-                    this.koi.InitVars();
+                if ((this.tableReturnItems != null)) {
+                    this.tableReturnItems.InitVars();
                 }
             }
-            this.koj = ((ReturnItemsToInvoiceItemsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285387373)]));
+            this.tableReturnItemsToInvoiceItems = ((ReturnItemsToInvoiceItemsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285387373)]));
             if ((initTable != false)) {
-                if ((this.koj != null)) {
-                    this.koj.InitReturnItemColumns();
+                if ((this.tableReturnItemsToInvoiceItems != null)) {
+                    this.tableReturnItemsToInvoiceItems.InitReturnItemColumns();
                 }
             }
-            this.kok = ((ReturnsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285387466)]));
+            this.tableReturns = ((ReturnsColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285387466)]));
             if ((initTable != false)) {
-                if ((this.kok != null)) {
-                    this.kok.nxz();
+                if ((this.tableReturns != null)) {
+                    this.tableReturns.InitVars();
                 }
             }
-            this.kol = ((RoyaltyBreakPointsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387688)]));
+            this.tableRoyaltyBreakPoints = ((RoyaltyBreakPointsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285387688)]));
             if ((initTable != false)) {
-                if ((this.kol != null)) {
-                    this.kol.llf();
+                if ((this.tableRoyaltyBreakPoints != null)) {
+                    this.tableRoyaltyBreakPoints.InitVars();
                 }
             }
-            this.kom = ((SalesChannelRoyaltyTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384845)]));
+            this.tableSalesChannelRoyalty = ((SalesChannelRoyaltyTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384845)]));
             if ((initTable != false)) {
-                if ((this.kom != null)) {
-                    this.kom.omp();
+                if ((this.tableSalesChannelRoyalty != null)) {
+                    this.tableSalesChannelRoyalty.InitVars();
                 }
             }
-            this.kon = ((SalesChannelsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384936)]));
+            this.tableSalesChannels = ((SalesChannelsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384936)]));
             if ((initTable != false)) {
-                if ((this.kon != null)) {
-                    this.kon.okh();
+                if ((this.tableSalesChannels != null)) {
+                    this.tableSalesChannels.InitVars();
                 }
             }
-            this.koo = ((ShippingDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385007)]));
+            this.tableShipping = ((ShippingDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385007)]));
             if ((initTable != false)) {
-                if ((this.koo != null)) {
-                    this.koo.msm();
+                if ((this.tableShipping != null)) {
+                    this.tableShipping.InitVars();
                 }
             }
-            this.kop = ((ShippingItemsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385129)]));
+            this.tableShippingItems = ((ShippingItemsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385129)]));
             if ((initTable != false)) {
-                if ((this.kop != null)) {
-                    this.kop.mmu();
+                if ((this.tableShippingItems != null)) {
+                    this.tableShippingItems.InitVars();
                 }
             }
-            this.koq = ((ShippingMethodDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385210)]));
+            this.tableShippingMethod = ((ShippingMethodDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385210)]));
             if ((initTable != false)) {
-                if ((this.koq != null)) {
-                    this.koq.laa();
+                if ((this.tableShippingMethod != null)) {
+                    this.tableShippingMethod.InitVars();
                 }
             }
-            this.kor = ((SysVerDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384245)]));
+            this.tableSysVer = ((SysVerDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384245)]));
             if ((initTable != false)) {
-                if ((this.kor != null)) {
-                    this.kor.ogf();
+                if ((this.tableSysVer != null)) {
+                    this.tableSysVer.InitVars();
                 }
             }
-            this.kos = ((TaxAreaDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384477)]));
+            this.tableTaxArea = ((TaxAreaDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384477)]));
             if ((initTable != false)) {
-                if ((this.kos != null)) {
-                    this.kos.nsl();
+                if ((this.tableTaxArea != null)) {
+                    this.tableTaxArea.InitializeColumns();
                 }
             }
-            this.kot = ((WarehouseInventoryDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384534)]));
+            this.tableWarehouseInventory = ((WarehouseInventoryDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384534)]));
             if ((initTable != false)) {
-                if ((this.kot != null)) {
-                    this.kot.oll();
+                if ((this.tableWarehouseInventory != null)) {
+                    this.tableWarehouseInventory.InitVars();
                 }
             }
-            this.kou = ((WarehouseListTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384634)]));
+            this.tableWarehouseList = ((WarehouseListTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384634)]));
             if ((initTable != false)) {
-                if ((this.kou != null)) {
-                    this.kou.lcc();
+                if ((this.tableWarehouseList != null)) {
+                    this.tableWarehouseList.InitVars();
                 }
             }
-            this.kov = ((MechanicalRoyaltiesTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385753)]));
+            this.tableMechanicalRoyalties = ((MechanicalRoyaltiesTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385753)]));
             if ((initTable != false)) {
-                if ((this.kov != null)) {
-                    this.kov.noq();
+                if ((this.tableMechanicalRoyalties != null)) {
+                    this.tableMechanicalRoyalties.InitVars();
                 }
             }
-            this.kow = ((ONIXCodeTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385872)]));
+            this.tableONIXCode = ((ONIXCodeTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385872)]));
             if ((initTable != false)) {
-                if ((this.kow != null)) {
-                    this.kow.mfw();
+                if ((this.tableONIXCode != null)) {
+                    this.tableONIXCode.InitVars();
                 }
             }
-            this.kox = ((ContactsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385967)]));
+            this.tableContacts = ((ContactsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385967)]));
             if ((initTable != false)) {
-                if ((this.kox != null)) {
-                    this.kox.BindColumns();
+                if ((this.tableContacts != null)) {
+                    this.tableContacts.InitVars();
                 }
             }
-            this.koy = ((ProductInfoDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385496)]));
+            this.tableProductInfo = ((ProductInfoDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285385496)]));
             if ((initTable != false)) {
-                if ((this.koy != null)) {
-                    this.koy.nlg();
+                if ((this.tableProductInfo != null)) {
+                    this.tableProductInfo.InitVars();
                 }
             }
-            this.koz = ((OrderCommissionDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382966)]));
+            this.tableOrderCommission = ((OrderCommissionDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382966)]));
             if ((initTable != false)) {
-                if ((this.koz != null)) {
-                    this.koz.lxr();
+                if ((this.tableOrderCommission != null)) {
+                    this.tableOrderCommission.InitVars();
                 }
             }
-            this.kpa = ((AuthorProductBalanceDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383118)]));
+            this.tableAuthorProductBalance = ((AuthorProductBalanceDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383118)]));
             if ((initTable != false)) {
-                if ((this.kpa != null)) {
-                    this.kpa.ohr();
+                if ((this.tableAuthorProductBalance != null)) {
+                    this.tableAuthorProductBalance.InitVars();
                 }
             }
-            this.kpb = ((PaymentsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382155)]));
+            this.tablePayments = ((PaymentsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382155)]));
             if ((initTable != false)) {
-                if ((this.kpb != null)) {
-                    this.kpb.myc();
+                if ((this.tablePayments != null)) {
+                    this.tablePayments.BindColumns();
                 }
             }
-            this.kpc = ((RoyaltyAccruedTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382212)]));
+            this.tableRoyaltyAccrued = ((RoyaltyAccruedTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382212)]));
             if ((initTable != false)) {
-                if ((this.kpc != null)) {
-                    this.kpc.nco();
+                if ((this.tableRoyaltyAccrued != null)) {
+                    this.tableRoyaltyAccrued.InitVars();
                 }
             }
-            this.kpd = ((ProductsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382515)]));
+            this.tableProducts = ((ProductsTable)(base.Tables[global::ResourceStrings.ResolveString(-1285382515)]));
             if ((initTable != false)) {
-                if ((this.kpd != null)) {
-                    this.kpd.obz();
+                if ((this.tableProducts != null)) {
+                    this.tableProducts.InitVars();
                 }
             }
-            this.kpe = ((PublisherInfoColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285382596)]));
+            this.tablePublisherInfo = ((PublisherInfoColumns)(base.Tables[global::ResourceStrings.ResolveString(-1285382596)]));
             if ((initTable != false)) {
-                if ((this.kpe != null)) {
-                    this.kpe.nqz();
+                if ((this.tablePublisherInfo != null)) {
+                    this.tablePublisherInfo.InitializeColumns();
                 }
             }
-            this.kpf = ((RoyaltyTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384114)]));
+            this.tableRoyalty = ((RoyaltyTable)(base.Tables[global::ResourceStrings.ResolveString(-1285384114)]));
             if ((initTable != false)) {
-                if ((this.kpf != null)) {
-                    this.kpf.oyv();
+                if ((this.tableRoyalty != null)) {
+                    this.tableRoyalty.InitVars();
                 }
             }
-            this.kpg = ((ProductSubjectsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383504)]));
+            this.tableProductSubjects = ((ProductSubjectsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383504)]));
             if ((initTable != false)) {
-                if ((this.kpg != null)) {
-                    this.kpg.mcx();
+                if ((this.tableProductSubjects != null)) {
+                    this.tableProductSubjects.InitColumnReferences();
                 }
             }
-            this.kph = ((SubjectsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383555)]));
+            this.tableSubjects = ((SubjectsDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383555)]));
             if ((initTable != false)) {
-                if ((this.kph != null)) {
-                    this.kph.nut();
+                if ((this.tableSubjects != null)) {
+                    this.tableSubjects.InitVars();
                 }
             }
-            this.kpi = ((OrderDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383608)]));
+            this.tableOrder = ((OrderDataTable)(base.Tables[global::ResourceStrings.ResolveString(-1285383608)]));
             if ((initTable != false)) {
-                if ((this.kpi != null)) {
-                    this.kpi.lhx();
+                if ((this.tableOrder != null)) {
+                    this.tableOrder.InitVars();
                 }
             }
-            this.kpj = this.ktc()[global::ResourceStrings.ResolveString(-1285378910)];
-            this.kpk = this.ktc()[global::ResourceStrings.ResolveString(-1285378223)];
-            this.kpl = this.ktc()[global::ResourceStrings.ResolveString(-1285379119)];
-            this.kpm = this.ktc()[global::ResourceStrings.ResolveString(-1285379531)];
-            this.kpn = this.ktc()[global::ResourceStrings.ResolveString(-1285377423)];
-            this.kpo = this.ktc()[global::ResourceStrings.ResolveString(-1285375480)];
-            this.kpp = this.ktc()[global::ResourceStrings.ResolveString(-1285372473)];
-            this.kpq = this.ktc()[global::ResourceStrings.ResolveString(-1285372021)];
-            this.kpr = this.ktc()[global::ResourceStrings.ResolveString(-1285371395)];
-            this.kps = this.ktc()[global::ResourceStrings.ResolveString(-1285369574)];
-            this.kpt = this.ktc()[global::ResourceStrings.ResolveString(-1285360986)];
-            this.kpu = this.ktc()[global::ResourceStrings.ResolveString(-1285378935)];
-            this.kpv = this.ktc()[global::ResourceStrings.ResolveString(-1285378190)];
-            this.kpw = this.ktc()[global::ResourceStrings.ResolveString(-1285379302)];
-            this.kpx = this.ktc()[global::ResourceStrings.ResolveString(-1285376763)];
-            this.kpy = this.ktc()[global::ResourceStrings.ResolveString(-1285367309)];
-            this.kpz = this.ktc()[global::ResourceStrings.ResolveString(-1285376036)];
-            this.kqa = this.ktc()[global::ResourceStrings.ResolveString(-1285360695)];
-            this.kqb = this.ktc()[global::ResourceStrings.ResolveString(-1285371427)];
-            this.kqc = this.ktc()[global::ResourceStrings.ResolveString(-1285367344)];
-            this.kqd = this.ktc()[global::ResourceStrings.ResolveString(-1285361038)];
-            this.kqe = this.ktc()[global::ResourceStrings.ResolveString(-1285422869)];
-            this.kqf = this.ktc()[global::ResourceStrings.ResolveString(-1285368833)];
-            this.kqg = this.ktc()[global::ResourceStrings.ResolveString(-1285361829)];
-            this.kqh = this.ktc()[global::ResourceStrings.ResolveString(-1285422903)];
-            this.kqi = this.ktc()[global::ResourceStrings.ResolveString(-1285420416)];
-            this.kqj = this.ktc()[global::ResourceStrings.ResolveString(-1285372440)];
-            this.kqk = this.ktc()[global::ResourceStrings.ResolveString(-1285371485)];
-            this.kql = this.ktc()[global::ResourceStrings.ResolveString(-1285369606)];
-            this.kqm = this.ktc()[global::ResourceStrings.ResolveString(-1285363074)];
+            this.relationContactNamesContactAddresses = this.GetRelations()[global::ResourceStrings.ResolveString(-1285378910)];
+            this.relationContactNamesContactPhonesEmails = this.GetRelations()[global::ResourceStrings.ResolveString(-1285378223)];
+            this.relationContactTypeDescriptionsContactTypes = this.GetRelations()[global::ResourceStrings.ResolveString(-1285379119)];
+            this.relationContactUserFieldDescriptionsContactUserFields = this.GetRelations()[global::ResourceStrings.ResolveString(-1285379531)];
+            this.relationInventoryCostsInventoryCostDetail = this.GetRelations()[global::ResourceStrings.ResolveString(-1285377423)];
+            this.relationPaymentTermsInvoice = this.GetRelations()[global::ResourceStrings.ResolveString(-1285375480)];
+            this.relationInvoiceInvoiceItems = this.GetRelations()[global::ResourceStrings.ResolveString(-1285372473)];
+            this.relationOrderItemsInvoiceItems = this.GetRelations()[global::ResourceStrings.ResolveString(-1285372021)];
+            this.relationOrderTypeOrderItems = this.GetRelations()[global::ResourceStrings.ResolveString(-1285371395)];
+            this.relationPaymentTypesPayment = this.GetRelations()[global::ResourceStrings.ResolveString(-1285369574)];
+            this.relationWarehouseListWarehouseInventory = this.GetRelations()[global::ResourceStrings.ResolveString(-1285360986)];
+            this.relationContactsContactAddresses = this.GetRelations()[global::ResourceStrings.ResolveString(-1285378935)];
+            this.relationContactsContactNames = this.GetRelations()[global::ResourceStrings.ResolveString(-1285378190)];
+            this.relationContactsContactTypes = this.GetRelations()[global::ResourceStrings.ResolveString(-1285379302)];
+            this.relationContactsContactUserFields = this.GetRelations()[global::ResourceStrings.ResolveString(-1285376763)];
+            this.relationContactsProductContact = this.GetRelations()[global::ResourceStrings.ResolveString(-1285367309)];
+            this.relationImagesContacts = this.GetRelations()[global::ResourceStrings.ResolveString(-1285376036)];
+            this.relationTaxAreaContacts = this.GetRelations()[global::ResourceStrings.ResolveString(-1285360695)];
+            this.relationProductInfoOrderItems = this.GetRelations()[global::ResourceStrings.ResolveString(-1285371427)];
+            this.relationProductInfoProductContact = this.GetRelations()[global::ResourceStrings.ResolveString(-1285367344)];
+            this.relationProductInfoWarehouseInventory = this.GetRelations()[global::ResourceStrings.ResolveString(-1285361038)];
+            this.relationContactsPublisherInfo = this.GetRelations()[global::ResourceStrings.ResolveString(-1285422869)];
+            this.relationPaymentTermsPublisherInfo = this.GetRelations()[global::ResourceStrings.ResolveString(-1285368833)];
+            this.relationRoyaltyRoyaltyBreakPoints = this.GetRelations()[global::ResourceStrings.ResolveString(-1285361829)];
+            this.relationContactsRoyalty = this.GetRelations()[global::ResourceStrings.ResolveString(-1285422903)];
+            this.relationProductInfoRoyalty = this.GetRelations()[global::ResourceStrings.ResolveString(-1285420416)];
+            this.relationOrderInvoice = this.GetRelations()[global::ResourceStrings.ResolveString(-1285372440)];
+            this.relationOrderOrderItems = this.GetRelations()[global::ResourceStrings.ResolveString(-1285371485)];
+            this.relationOrderPayment = this.GetRelations()[global::ResourceStrings.ResolveString(-1285369606)];
+            this.relationOrderShipping = this.GetRelations()[global::ResourceStrings.ResolveString(-1285363074)];
         }
     }
 }

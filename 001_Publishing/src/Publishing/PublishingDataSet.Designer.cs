@@ -141,73 +141,73 @@ namespace Publishing {
         
         private OrderDataTable tableOrder;
         
-        private global::System.Data.DataRelation relation01;
+        private global::System.Data.DataRelation relationContactNamesContactAddresses;
         
-        private global::System.Data.DataRelation relation02;
+        private global::System.Data.DataRelation relationContactNamesContactPhonesEmails;
         
-        private global::System.Data.DataRelation relation03;
+        private global::System.Data.DataRelation relationContactTypeDescriptionsContactTypes;
         
-        private global::System.Data.DataRelation relation04;
+        private global::System.Data.DataRelation relationContactUserFieldDescriptionsContactUserFields;
         
-        private global::System.Data.DataRelation relation05;
+        private global::System.Data.DataRelation relationInventoryCostsInventoryCostDetail;
         
-        private global::System.Data.DataRelation relation06;
+        private global::System.Data.DataRelation relationPaymentTermsInvoice;
         
-        private global::System.Data.DataRelation relation07;
+        private global::System.Data.DataRelation relationInvoiceInvoiceItems;
         
-        private global::System.Data.DataRelation relation08;
+        private global::System.Data.DataRelation relationOrderItemsInvoiceItems;
         
-        private global::System.Data.DataRelation relation09;
+        private global::System.Data.DataRelation relationOrderTypeOrderItems;
         
-        private global::System.Data.DataRelation relation10;
+        private global::System.Data.DataRelation relationPaymentTypesPayment;
         
-        private global::System.Data.DataRelation relation11;
+        private global::System.Data.DataRelation relationWarehouseListWarehouseInventory;
         
-        private global::System.Data.DataRelation relation12;
+        private global::System.Data.DataRelation relationContactsContactAddresses;
         
-        private global::System.Data.DataRelation relation13;
+        private global::System.Data.DataRelation relationContactsContactNames;
         
-        private global::System.Data.DataRelation relation14;
+        private global::System.Data.DataRelation relationContactsContactTypes;
         
-        private global::System.Data.DataRelation relation15;
+        private global::System.Data.DataRelation relationContactsContactUserFields;
         
-        private global::System.Data.DataRelation relation16;
+        private global::System.Data.DataRelation relationContactsProductContact;
         
-        private global::System.Data.DataRelation relation17;
+        private global::System.Data.DataRelation relationImagesContacts;
         
-        private global::System.Data.DataRelation relation18;
+        private global::System.Data.DataRelation relationTaxAreaContacts;
         
-        private global::System.Data.DataRelation relation19;
+        private global::System.Data.DataRelation relationProductInfoOrderItems;
         
-        private global::System.Data.DataRelation relation20;
+        private global::System.Data.DataRelation relationProductInfoProductContact;
         
-        private global::System.Data.DataRelation relation21;
+        private global::System.Data.DataRelation relationProductInfoWarehouseInventory;
         
-        private global::System.Data.DataRelation relation22;
+        private global::System.Data.DataRelation relationContactsPublisherInfo;
         
-        private global::System.Data.DataRelation relation23;
+        private global::System.Data.DataRelation relationPaymentTermsPublisherInfo;
         
-        private global::System.Data.DataRelation relation24;
+        private global::System.Data.DataRelation relationRoyaltyRoyaltyBreakPoints;
         
-        private global::System.Data.DataRelation relation25;
+        private global::System.Data.DataRelation relationContactsRoyalty;
         
-        private global::System.Data.DataRelation relation26;
+        private global::System.Data.DataRelation relationProductInfoRoyalty;
         
-        private global::System.Data.DataRelation relation27;
+        private global::System.Data.DataRelation relationOrderInvoice;
         
-        private global::System.Data.DataRelation relation28;
+        private global::System.Data.DataRelation relationOrderOrderItems;
         
-        private global::System.Data.DataRelation relation29;
+        private global::System.Data.DataRelation relationOrderPayment;
         
-        private global::System.Data.DataRelation relation30;
+        private global::System.Data.DataRelation relationOrderShipping;
         
         private global::System.Data.SchemaSerializationMode schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public PublishingDataSet() {
             this.BeginInit();
-            this.InitSchema();
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.InitClassElements();
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.OnTablesCollectionChanged);
             this.Tables.CollectionChanged += schemaChangedHandler1;
             this.Relations.CollectionChanged += schemaChangedHandler1;
             this.EndInit();
@@ -218,7 +218,7 @@ namespace Publishing {
                 base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
                 this.InitTables(false);
-                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.OnTablesCollectionChanged);
                 this.GetTables().CollectionChanged += schemaChangedHandler1;
                 this.GetRelations().CollectionChanged += schemaChangedHandler1;
                 return;
@@ -435,7 +435,7 @@ namespace Publishing {
                 this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
             }
             this.GetSerializationData(info, context);
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler2 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler2 = new System.ComponentModel.CollectionChangeEventHandler(this.OnTablesCollectionChanged);
             this.Tables.CollectionChanged += schemaChangedHandler2;
             this.GetRelations().CollectionChanged += schemaChangedHandler2;
         }
@@ -723,7 +723,7 @@ namespace Publishing {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         protected override void InitializeDerivedDataSet() {
             this.BeginInit();
-            this.InitSchema();
+            this.InitClassElements();
             this.EndInit();
         }
         

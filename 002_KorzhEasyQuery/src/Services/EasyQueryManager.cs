@@ -10,7 +10,6 @@ using System.Dynamic;
 using System.Data;
 using EasyData;
 using EasyData.Export;
-using Korzh.EasyQuery.Linq;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

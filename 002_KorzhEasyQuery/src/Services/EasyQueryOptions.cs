@@ -1,5 +1,4 @@
 using EasyData.Export;
-using EasyData.Services;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using PayPal = rentaNia.com.paypal.www;
+using PayPal = rentaNia.com.paypal.sandbox.www;
 
 namespace Publishing
 {

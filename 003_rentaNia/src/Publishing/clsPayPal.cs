@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using PayPal = rentaNia.com.paypal.www;
+using PayPal = rentaNia.com.paypal.sandbox.www;
 
 namespace Publishing
 {
@@ -11,10 +11,10 @@ namespace Publishing
     public class clsPayPal
     {
         /// <summary>
-        /// GetBalance and MassPay both assign this to the binding's Url, so the web service URL
-        /// setting in the settings class does not apply to these calls.
+        /// GetBalance and MassPay both assign this to the binding's Url. It is the PayPalApiUrl
+        /// setting, so a run can point these calls at another endpoint.
         /// </summary>
-        static string apiurl = "https://api-3t.paypal.com/2.0/" ;
+        static string apiurl = global::rentaNia.Properties.Settings.Default.PayPalApiUrl;
 
         /// <summary>
         /// Get PayPal balance

@@ -32,5 +32,14 @@ namespace rentaNia.Properties {
                 return ((string)(this["rentaNia_com_paypal_www_PayPalAPIInterfaceService"]));
             }
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api-3t.paypal.com/2.0/")]
+        public string PayPalApiUrl {
+            get {
+                return ((string)(this["PayPalApiUrl"]));
+            }
+        }
     }
 }

@@ -1,0 +1,22 @@
+namespace rentaNia.com.paypal.sandbox.www {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:api:PayPalAPI")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
+    [System.SerializableAttribute()]
+    public partial class GetBalanceResponseType : AbstractResponseType {
+        
+        private BasicAmountType balanceField;
+        
+        /// <remarks/>
+        public BasicAmountType Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+            }
+        }
+    }
+}
