@@ -4,10 +4,17 @@ using Publishing;
 using Xunit;
 using PayPal = rentaNia.com.paypal.sandbox.www;
 
-// clsPayPal against the PayPal stand-in, which the test configuration's PayPalApiUrl points at.
+// clsPayPal against the PayPal stand-in, which the program's PayPalApiUrl setting is pointed at.
 public class PayPalTests
 {
     const int Port = 18089;
+
+    static PayPalTests()
+    {
+        var settings = typeof(clsPayPal).Assembly.GetType("rentaNia.Properties.Settings");
+        var instance = (System.Configuration.SettingsBase)settings.GetProperty("Default").GetValue(null);
+        instance["PayPalApiUrl"] = "http://127.0.0.1:" + Port + "/2.0/";
+    }
 
     static int MassPay(List<string> emails, List<string> amounts, out string error)
     {
