@@ -41,7 +41,7 @@ namespace Korzh.EasyQuery
         /// Updates the format in place when the name already exists for the type, so a name never
         /// appears twice in one list through this method.
         /// </summary>
-        public DisplayFormatDescriptor AddOrUpdate(DataType type, string name, string format)
+        public DisplayFormatDescriptor AddOrUpdate(DataType type, string name, string format, bool isDefault = false)
         {
             if (TryGetFormat(type, name, out var desc))
             {
@@ -59,6 +59,7 @@ namespace Korzh.EasyQuery
                     _dict.Add(type, new List<DisplayFormatDescriptor>() { desc });
                 }
             }
+            desc.IsDefault = isDefault;
             return desc;
         }
 

@@ -263,7 +263,8 @@ namespace Korzh.EasyQuery
 
                             int? type;
                             // ReadAsInt32Async returns null at EndArray, which ends the loop. The
-                            // types are added to whatever list is already present.
+                            // types read replace the list already present.
+                            AppliedTypes.Clear();
                             while ((type = await reader.ReadAsInt32Async(ct).ConfigureAwait(false)) != null)
                             {
                                 AppliedTypes.Add((DataType)type.Value);

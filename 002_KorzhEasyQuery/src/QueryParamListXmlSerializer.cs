@@ -1,5 +1,6 @@
 using System.Dynamic;
 using System.Xml;
+using EasyData;
 
 namespace Korzh.EasyQuery
 {
