@@ -35,7 +35,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
         new FormBinder(this);
         this.accountsData = new Publishing.PublishingDataSet();
         // The table must be loaded here, before the Load handler copies its rows into the grid.
-        Publishing.clsConnection.LoadTable(this.accountsData.GetAccountsTable());
+        Publishing.clsConnection.LoadTable(this.accountsData.GetAccounts());
         // This checks a row when focus leaves it and copies the grid values into its data row.
         this.accountsGridView.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.
           AccountsGridView_RowValidating);
@@ -194,7 +194,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
         this.Text = "Account Postion";
         this.Load += new System.EventHandler(delegate (object sender, System.EventArgs e)
         {
-            var accountsTable = this.accountsData.GetAccountsTable();
+            var accountsTable = this.accountsData.GetAccounts();
             for (int i = 0; i < accountsTable.Rows.Count; i++)
             {
                 Publishing.PublishingDataSet.solvoliaAccountsRow accountsRow = accountsTable.GetRow(i);
@@ -309,7 +309,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
         Publishing.clsConnection.SetTransaction(Publishing.clsConnection.GetConnection().BeginTransaction());
         try
         {
-            Publishing.clsConnection.SaveTable(this.accountsData.GetAccountsTable(), this.accountsData.GetAccountsTable().GetAccountIDColumn());
+            Publishing.clsConnection.SaveTable(this.accountsData.GetAccounts(), this.accountsData.GetAccounts().GetAccountIDColumn());
             flag = true;
         }
         catch (System.Exception value)
@@ -339,10 +339,10 @@ public sealed class AccountsForm : System.Windows.Forms.Form
     /// </summary>
     private Publishing.PublishingDataSet.solvoliaAccountsRow CreateAccountsRow(int rowIndex)
     {
-        Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow = this.accountsData.GetAccountsTable().NewAccountsRow();
+        Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow = this.accountsData.GetAccounts().NewAccountsRow();
         solvoliaAccountsRow.Description = string.Empty;
         solvoliaAccountsRow.AccountCode = string.Empty;
-        this.accountsData.GetAccountsTable().Rows.Add(solvoliaAccountsRow);
+        this.accountsData.GetAccounts().Rows.Add(solvoliaAccountsRow);
         this.accountsGridView.Rows[rowIndex].Tag = solvoliaAccountsRow;
         this.addedRow = solvoliaAccountsRow;
         return solvoliaAccountsRow;
@@ -362,7 +362,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
             {
                 // Checks run on the trimmed text, so a value of only blanks counts as empty.
                 string text = e.FormattedValue.ToString().Trim();
-                int maxLength = this.accountsData.GetAccountsTable().GetDescriptionColumn().MaxLength;
+                int maxLength = this.accountsData.GetAccounts().GetDescriptionColumn().MaxLength;
                 if (text.Length > maxLength)
                 {
                     e.Cancel = true;
@@ -376,7 +376,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
                     return;
                 }
                 // The comparison ignores case. The row being edited and deleted rows are excluded.
-                foreach (Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow2 in this.accountsData.GetAccountsTable())
+                foreach (Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow2 in this.accountsData.GetAccounts())
                 {
                     if (!UiHelper.IsDeleted(solvoliaAccountsRow2) && solvoliaAccountsRow2.AccountID != solvoliaAccountsRow.AccountID && string.Compare(solvoliaAccountsRow2.Description, text, true) == 0)
                     {

@@ -39,7 +39,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
         // only.
         string query = "select count(*) from Communications " + "where CommunicationTypeID = " + row.TypeID.ToString();
         object result = DatabaseHelper.ExecuteScalarOrNull(query);
-        if (UiHelper.jif(result))
+        if (UiHelper.IsNullOrEmpty(result))
         {
             return false;
         }
@@ -67,7 +67,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
             else
             {
                 string message = "This type can't be deleted";
-                UiHelper.jga(message);
+                UiHelper.ShowWarning(message);
                 e.Cancel = true;
             }
         }
@@ -118,12 +118,12 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
         clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
         try
         {
-            clsConnection.SaveTable(this.commTypesData.kqs(), this.commTypesData.kqs().nyk());
+            clsConnection.SaveTable(this.commTypesData.GetCommunicationTypes(), this.commTypesData.GetCommunicationTypes().nyk());
             saved = true;
         }
         catch (Exception ex)
         {
-            UiHelper.jfy(ex.Message.ToString());
+            UiHelper.ShowError(ex.Message.ToString());
         }
         finally
         {
@@ -195,16 +195,16 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
     private void main_Load(object sender, EventArgs e)
     {
         int index;
-        for (int i = 0; i < this.commTypesData.kqs().Rows.Count; i++)
+        for (int i = 0; i < this.commTypesData.GetCommunicationTypes().Rows.Count; i++)
         {
             // Deleted rows are skipped because reading Description from a deleted DataRow throws.
-            if (commTypesData.kqs().nyn(i).RowState != DataRowState.Deleted)
+            if (commTypesData.GetCommunicationTypes().nyn(i).RowState != DataRowState.Deleted)
             {
                 index = this.dgvTypes.Rows.Add();
-                this.dgvTypes[0, index].Value = commTypesData.kqs().nyn(i).Description;
+                this.dgvTypes[0, index].Value = commTypesData.GetCommunicationTypes().nyn(i).Description;
                 // The tag links each grid row to its table row; the other handlers rely on it to
                 // find the row.
-                this.dgvTypes.Rows[index].Tag = commTypesData.kqs().nyn(i);
+                this.dgvTypes.Rows[index].Tag = commTypesData.GetCommunicationTypes().nyn(i);
             }
         }
     }
@@ -221,7 +221,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
         this.InitializeComponent();
         new FormBinder(this);
         this.commTypesData = new PublishingDataSet();
-        clsConnection.LoadTable(this.commTypesData.kqs());
+        clsConnection.LoadTable(this.commTypesData.GetCommunicationTypes());
         // These handlers are also attached in InitializeComponent, so each event fires them twice.
         this.dgvTypes.RowValidated += new DataGridViewCellEventHandler(this.OnRowValidated);
         this.dgvTypes.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.OnUserDeletingRow);
@@ -290,7 +290,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
                     string value = e.FormattedValue.ToString().Trim();
                     /// ignore wrong data type
                     /// 
-                    if (!UiHelper.jhb(e, this.commTypesData.kqs().nyl(), new CancelEventArgs()))
+                    if (!UiHelper.ValidateLength(e, this.commTypesData.GetCommunicationTypes().nyl(), new CancelEventArgs()))
                     {
                         return;
                     }
@@ -299,18 +299,18 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
                     if (value.Length == 0)
                     {
                         e.Cancel = true;
-                        UiHelper.jfy("The description can't be empty");
+                        UiHelper.ShowError("The description can't be empty");
                         return;
                     }
                     /// search for this name and check for duplicate
                     /// 
-                    foreach (PublishingDataSet.solvoliaCommunicationTypesRow idrow in this.commTypesData.kqs())
+                    foreach (PublishingDataSet.solvoliaCommunicationTypesRow idrow in this.commTypesData.GetCommunicationTypes())
                     {
-                        if (!UiHelper.jhn(idrow))
+                        if (!UiHelper.IsRowDeleted(idrow))
                         {
                             if ((idrow.TypeID != row.TypeID) && (String.Compare(idrow.Description, value, true) == 0))
                             {
-                                UiHelper.jfy("This type already exist");
+                                UiHelper.ShowError("This type already exist");
                                 e.Cancel = true;
                                 return;
                             }
@@ -322,7 +322,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
                     {
                         /// ask for confirmation and cancel if refused
                         /// 
-                        System.Windows.Forms.DialogResult answer = UiHelper.jge("The item is reffered by another table. If accepted you should take an order", MessageBoxButtons.OKCancel);
+                        System.Windows.Forms.DialogResult answer = UiHelper.ShowQuestion("The item is reffered by another table. If accepted you should take an order", MessageBoxButtons.OKCancel);
                         if (answer == DialogResult.Cancel)
                         {
                             e.Cancel = true;
@@ -414,10 +414,10 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
     /// </summary>
     private PublishingDataSet.solvoliaCommunicationTypesRow CreateTypeRow(int rowIndex)
     {
-        PublishingDataSet.solvoliaCommunicationTypesRow row = this.commTypesData.kqs().nzb();
+        PublishingDataSet.solvoliaCommunicationTypesRow row = this.commTypesData.GetCommunicationTypes().nzb();
         // Description starts empty so the following validation sees the edited text as a change.
         row.Description = String.Empty;
-        this.commTypesData.kqs().Rows.Add(row);
+        this.commTypesData.GetCommunicationTypes().Rows.Add(row);
         this.dgvTypes.Rows[rowIndex].Tag = row;
         // The last created row is remembered so a delete before validation removes it from the
         // table as well.

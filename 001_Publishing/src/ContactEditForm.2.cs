@@ -24,15 +24,15 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 			bool addBillingNames = (this.ViewFilterCombo.SelectedIndex == 1);
 
 			string command = ResourceStrings.ResolveString(-1285534032);
-			clsConnection.FillTableFromQuery(this.dataSet.SettingsTable(), command);
+			clsConnection.FillTableFromQuery(this.dataSet.GetPublisherInfo(), command);
 			clsConnection.LoadTable(this.dataSet.CustomerDiscountsTable());
-			clsConnection.LoadTable(this.dataSet.PaymentTermsTable());
+			clsConnection.LoadTable(this.dataSet.GetPaymentTerms());
 			command = ResourceStrings.ResolveString(-1285534053);
-			clsConnection.FillTableFromQuery(this.dataSet.UserFieldDescriptionsTable(), command);
+			clsConnection.FillTableFromQuery(this.dataSet.GetContactUserFieldDescriptions(), command);
 			command = ResourceStrings.ResolveString(-1285336221);
-			clsConnection.FillTableFromQuery(this.dataSet.ContactTypeDescriptionsTable(), command);
-			clsConnection.LoadTable(this.dataSet.ContactNamesTable());
-			clsConnection.LoadTable(this.dataSet.SalesChannelsTable());
+			clsConnection.FillTableFromQuery(this.dataSet.GetContactTypeDescriptions(), command);
+			clsConnection.LoadTable(this.dataSet.GetContactNames());
+			clsConnection.LoadTable(this.dataSet.GetSalesChannels());
 
 			filterItem = (ListItem)this.searchFilterCombo.SelectedItem;
 			int tp;
@@ -45,8 +45,8 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 			contactsOnly = (tp == -2);
 			if (bID)
 			{
-				command = ResourceStrings.ResolveString(-1285534097) + this.dataSet.SettingsTable().GetRow(0).ContactID.ToString();
-				clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), command);
+				command = ResourceStrings.ResolveString(-1285534097) + this.dataSet.GetPublisherInfo().GetPublisherInfoRow(0).ContactID.ToString();
+				clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), command);
 
 			}
 			else if (this.searchTextBox.Text.Length == 0)
@@ -55,7 +55,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 					command = ResourceStrings.ResolveString(-1285534148) + tp.ToString() + ResourceStrings.ResolveString(-1285341036);
 				else
 					command = ResourceStrings.ResolveString(-1285535364);
-				clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), command);
+				clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), command);
 			}
 			else //filter is being applied
 			{
@@ -75,7 +75,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -20:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -86,7 +86,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -30:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -97,7 +97,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -40:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -108,7 +108,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -50:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -119,7 +119,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -60:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -130,7 +130,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -70:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -141,7 +141,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -80:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -152,7 +152,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -90:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -164,7 +164,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -100:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -175,7 +175,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -110:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -186,7 +186,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -120:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -197,7 +197,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -130:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -208,7 +208,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					default:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
@@ -219,7 +219,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 							filterCommand += ResourceStrings.ResolveString(-1285550214);
 							filterCommand += UiHelper.BuildFilterClause(ResourceStrings.ResolveString(-1285532629), tp.ToString(), addBillingNames);
 						}
-						clsConnection.FillTableFromQuery(this.dataSet.ContactSearchTable(), filterCommand);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 				}
 			}
@@ -243,7 +243,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 
 			this.typeCheckList.Items.Clear();
-			foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow ContactTypeDescriptionsRow in this.dataSet.ContactTypeDescriptionsTable())
+			foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow ContactTypeDescriptionsRow in this.dataSet.GetContactTypeDescriptions())
 			{
 				this.typeCheckList.Items.Add(new ListItem(ContactTypeDescriptionsRow.Type, ContactTypeDescriptionsRow.Description.Replace(ResourceStrings.ResolveString(-1285316970), string.Empty)));
 			}
@@ -265,7 +265,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		{
 			this.fieldChooser.Items.Clear();
 		}
-		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDesc in this.dataSet.UserFieldDescriptionsTable())
+		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDesc in this.dataSet.GetContactUserFieldDescriptions())
 		{
 			if (fieldDesc.RowState != DataRowState.Deleted)
 			{
@@ -308,7 +308,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		this.searchFilterCombo.Items.Add(new ListItem(-120, ResourceStrings.ResolveString(-1285385283)));
 		this.searchFilterCombo.Items.Add(new ListItem(-130, ResourceStrings.ResolveString(-1285351892)));
 
-		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow userFieldDescription in this.dataSet.UserFieldDescriptionsTable())
+		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow userFieldDescription in this.dataSet.GetContactUserFieldDescriptions())
 		{
 			this.searchFilterCombo.Items.Add(new ListItem(userFieldDescription.FieldID, userFieldDescription.Description));
 		}
@@ -504,7 +504,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		PublishingDataSet.solvoliaContactAddressesRow solvoliaContactAddressesRow1 = (PublishingDataSet.solvoliaContactAddressesRow) this.addressTabControl.SelectedTab.Tag;
 		if (solvoliaContactAddressesRow1 == null && createIfNeeded)
 		{
-			ContactName contactName = this.GetSelectedLinkedItem();
+			ContactModel.ContactName contactName = this.GetSelectedLinkedItem();
 			solvoliaContactAddressesRow1 = contactName.AddAddress(this.addressTabControl.SelectedTab.Text);
 			solvoliaContactAddressesRow1.ContactNameID = contactName.GetNameRow().ContactNameID;
 			this.addressTabControl.SelectedTab.Tag = solvoliaContactAddressesRow1;
@@ -517,7 +517,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (!this.IsUpdating)
 		{
-			int i = this.dataSet.ContactAddressesTable().CityColumn().MaxLength;
+			int i = this.dataSet.GetContactAddresses().GetCityColumn().MaxLength;
 			if (emailTextBox.Text.Length > i)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
@@ -530,7 +530,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (!this.IsUpdating)
 		{
-			int i = this.dataSet.ContactAddressesTable().CountryColumn().MaxLength;
+			int i = this.dataSet.GetContactAddresses().GetCountryColumn().MaxLength;
 			if (cityTextBox.Text.Length > i)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
@@ -568,7 +568,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (!this.IsUpdating)
 		{
-			int i = this.dataSet.ContactSearchTable().TextColumn2().MaxLength;
+			int i = this.dataSet.GetContacts().TextColumn2().MaxLength;
 			if (customerNumberTextBox.Text.Length > i)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
@@ -723,7 +723,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 			}
 
 			newContact.GetCurrentContact().CustomerNumber = DatabaseHelper.GetNextNumber(0, false);
-			this.dataSet.SettingsTable().GetRow(0).CustomerNumberPrefix = newContact.GetCurrentContact().CustomerNumber;
+			this.dataSet.GetPublisherInfo().GetPublisherInfoRow(0).CustomerNumberPrefix = newContact.GetCurrentContact().CustomerNumber;
 
 			if (this.ContactTypeRow.Type != -2)
 			{
@@ -744,7 +744,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void SetViewMode()
 	{
-		if (this.IsUpdating == false && this.contactDetailsPanel.Enabled)
+		if (this.IsUpdating == false && this.formPanel.Enabled)
 		{
 			this.contactEditor.Enabled = false;
 			this.browseButton.Enabled = false;
@@ -760,7 +760,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void SetEditMode()
 	{
-		this.contactDetailsPanel.Focus();
+		this.formPanel.Focus();
 		this.okButton.Enabled = false;
 		this.historyRefreshButton.Enabled = false;
 		this.contactsGrid.Enabled = true;
@@ -812,7 +812,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 			PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow)this.productGrid.Rows[e.RowIndex].Tag;
 			if( solvoliaContactPhonesEmailsRow2 == null )
 			{
-				ContactName contactName = this.GetSelectedLinkedItem();
+				ContactModel.ContactName contactName = this.GetSelectedLinkedItem();
 				solvoliaContactPhonesEmailsRow2 = contactName.AddPhoneEmail(string.Empty, string.Empty, string.Empty);
 				solvoliaContactPhonesEmailsRow2.ContactNameID = contactName.GetNameRow().ContactNameID;
 				this.productGrid.Rows[e.RowIndex].Tag = solvoliaContactPhonesEmailsRow2;
@@ -822,7 +822,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				case 0:
 					//Here is Description value validation
 					//------------------------------------
-					i = this.dataSet.ContactPhonesEmailsTable().DescriptionColumn().MaxLength;
+					i = this.dataSet.GetContactPhonesEmails().DescriptionColumn().MaxLength;
 					if (e.FormattedValue.ToString().Length > i)
 					{
 						//This ensures the focus remains in this cell.
@@ -838,7 +838,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				case 1:
 					//Here is Phone value validation
 					//------------------------------
-					i = this.dataSet.ContactPhonesEmailsTable().PhoneColumn().MaxLength;
+					i = this.dataSet.GetContactPhonesEmails().PhoneColumn().MaxLength;
 					if (e.FormattedValue.ToString().Length > i)
 					{
 						//This ensures the focus remains in this cell.
@@ -854,7 +854,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				case 2:
 					//Here is Email value validation
 					//------------------------------
-					i = this.dataSet.ContactPhonesEmailsTable().EmailColumn().MaxLength;
+					i = this.dataSet.GetContactPhonesEmails().EmailColumn().MaxLength;
 					if (e.FormattedValue.ToString().Length > i)
 					{
 						//This ensures the focus remains in this cell.
@@ -874,7 +874,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (e.RowIndex > this.productGrid.Rows.Count)
 		{
-			ContactName contactName = this.GetSelectedLinkedItem();
+			ContactModel.ContactName contactName = this.GetSelectedLinkedItem();
 			if (contactName != null)
 			{
 				PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow) this.productGrid.Rows[e.RowIndex].Tag;
@@ -1030,7 +1030,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	private void LoadPaymentTerms()
 	{
 		this.paymentTermsComboBox.Items.Clear();
-		foreach (PublishingDataSet.solvoliaPaymentTermsRow paymentTermsRow in this.dataSet.PaymentTermsTable())
+		foreach (PublishingDataSet.solvoliaPaymentTermsRow paymentTermsRow in this.dataSet.GetPaymentTerms())
 		{
 			this.paymentTermsComboBox.Items.Add(paymentTermsRow.Description);
 		}
@@ -1039,7 +1039,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	private void LoadSalesChannels()
 	{
 		this.optionsCombo.Items.Clear();
-		foreach (PublishingDataSet.solvoliaSalesChannelsRow salesChannelsRow in this.dataSet.SalesChannelsTable())
+		foreach (PublishingDataSet.solvoliaSalesChannelsRow salesChannelsRow in this.dataSet.GetSalesChannels())
 		{
 			this.optionsCombo.Items.Add(salesChannelsRow.Description);
 		}

@@ -11,12 +11,12 @@ internal sealed partial class ContactEditForm : Form
 
 	private void ReloadTaxAreas()
 	{
-		dataSet.GetTaxAreas().Clear();
+		dataSet.GetTaxArea().Clear();
 		string sql=ResourceStrings.ResolveString(-1285532835);
-		Publishing.clsConnection.FillTableFromQuery(dataSet.GetTaxAreas(),sql);
+		Publishing.clsConnection.FillTableFromQuery(dataSet.GetTaxArea(),sql);
 
 		mailingStateCombo.Items.Clear();
-		foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow in dataSet.GetTaxAreas())
+		foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow in dataSet.GetTaxArea())
 		{
 			mailingStateCombo.Items.Add(new ListItem(taxAreaRow.TaxAreaID,taxAreaRow.TaxArea));
 		}
@@ -646,7 +646,7 @@ internal sealed partial class ContactEditForm : Form
 			// The dialog edits a copy in a separate table; the grid's row is overwritten only when
 			// the dialog reports no pending changes.
 			Publishing.PublishingDataSet.CommunicationHistoryDataTable dt=new Publishing.PublishingDataSet.CommunicationHistoryDataTable();
-			entryForm.HistoryRow=dt.NewdbkCommunicationHistoryRow();
+			entryForm.HistoryRow=dt.NewCommunicationHistoryRow();
 			entryForm.HistoryRow.ItemArray=row.ItemArray;
 
 			UiHelper.FormSetup(entryForm);
@@ -868,7 +868,7 @@ internal sealed partial class ContactEditForm : Form
 				return;
 			}
 
-			int maxLength=dataSet.GetContactNameTable().GetNameColumn().MaxLength;
+			int maxLength=dataSet.GetContactNames().GetNameColumn().MaxLength;
 			if(contactSearchTextBox.Text.Length > maxLength)
 			{
 				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -1085,7 +1085,7 @@ internal sealed partial class ContactEditForm : Form
 			}
 
 			int row;
-			foreach(Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow payment in cp.DataSet.GetRoyaltyPayments())
+			foreach(Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow payment in cp.DataSet.GetPayments())
 			{
 				row=historyGrid.Rows.Add();
 				historyGrid.Rows[row].Tag=payment;
@@ -1108,7 +1108,7 @@ internal sealed partial class ContactEditForm : Form
 	private void UpdateRoyaltyDeleteButton(object sender,EventArgs e)
 	{
 		// With deletions turned off, the delete button stays off whatever row is selected.
-		bool allowDeletions=dataSet.GetSettings().GetEntryByPrimaryKey(0).AllowDeletions;
+		bool allowDeletions=dataSet.GetPublisherInfo().FindByPublisherId(0).AllowDeletions;
 		if(!allowDeletions)
 		{
 			refreshResultsButton.Enabled=false;
@@ -1152,7 +1152,7 @@ internal sealed partial class ContactEditForm : Form
 		try
 		{
 			IsUpdating=true;
-			bool readOnly=!dataSet.GetSettings().GetEntryByPrimaryKey(0).AllowDeletions;
+			bool readOnly=!dataSet.GetPublisherInfo().FindByPublisherId(0).AllowDeletions;
 
 			// Statuses up to 2 show as the first status item and all others as the second.
 			int status=((r.Status <= 2) ? 0:1);
@@ -1163,7 +1163,7 @@ internal sealed partial class ContactEditForm : Form
 			historyGrid[advanceColumn.Index,row].Value=r.Advance;
 			UiHelper.SetCellProperties(historyGrid[advanceColumn.Index,row],readOnly);
 
-			historyGrid[paymentTypeColumn.Index,row].Value=dataSet.GetPaymentTypes().GetEntryByPrimaryKey(r.PaymentTypeID).Description;
+			historyGrid[paymentTypeColumn.Index,row].Value=dataSet.GetPaymentTypes().FindByPaymentTypeID(r.PaymentTypeID).Description;
 			UiHelper.SetCellProperties(historyGrid[paymentTypeColumn.Index,row],readOnly);
 
 			if(r.ProductID == -1)
@@ -1171,7 +1171,7 @@ internal sealed partial class ContactEditForm : Form
 				historyGrid[fieldEditor.Index,row].Value=fieldEditor.Items[0];
 			}else
 			{
-				historyGrid[fieldEditor.Index,row].Value=dataSet.GetProductInfo().GetEntryByPrimaryKey(r.ProductID).Title;
+				historyGrid[fieldEditor.Index,row].Value=dataSet.GetProductInfo().FindById(r.ProductID).Title;
 			}
 
 			UiHelper.SetCellProperties(historyGrid[fieldEditor.Index,row],readOnly);
@@ -1183,7 +1183,7 @@ internal sealed partial class ContactEditForm : Form
 
 			// The check number appears only for payment type 1 and only when it is positive; for
 			// other types the cell is blank and read-only.
-			bool checkType=dataSet.GetPaymentTypes().GetEntryByPrimaryKey(r.PaymentTypeID).Type == 1;
+			bool checkType=dataSet.GetPaymentTypes().FindByPaymentTypeID(r.PaymentTypeID).Type == 1;
 			if(checkType)
 			{
 				historyGrid[checkNumberColumn.Index,row].Value=(r.CheckNum > 0) ? r.CheckNum.ToString():string.Empty;

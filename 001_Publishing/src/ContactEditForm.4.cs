@@ -63,9 +63,9 @@ internal sealed partial class ContactEditForm : Form
     private void PopulateProductList(object sender, DataGridViewCellCancelEventArgs e)
     {
         if(e.ColumnIndex == fieldEditor.Index)
-        {   List<sI> items = new List<sI>(dataSet.GetProductInfoTable().GetRowCount());
-            List<sI> tags = new List<sI>(dataSet.GetProductInfoTable().GetRowCount());
-            foreach(PublishingDataSet.solvoliaProductInfoRow product in dataSet.GetProductInfoTable())
+        {   List<sI> items = new List<sI>(dataSet.GetProductInfo().Rows.Count);
+            List<sI> tags = new List<sI>(dataSet.GetProductInfo().Rows.Count);
+            foreach(PublishingDataSet.solvoliaProductInfoRow product in dataSet.GetProductInfo())
             {   items.Add(product.Title);
                 tags.Add(product);
             }
@@ -111,7 +111,7 @@ internal sealed partial class ContactEditForm : Form
         else if(columnIndex == paymentTypeColumn.Index)
         {   i = paymentTypeColumn.Items.IndexOf(stringValue);
             if(i >= 0)
-            {   payment.PaymentTypeID = dataSet.GetPaymentTypesTable().GetRow(i).PaymentTypeID;
+            {   payment.PaymentTypeID = dataSet.GetPaymentTypes().GetRowAt(i).PaymentTypeID;
             }
             else
             {   payment.PaymentTypeID = -1;
@@ -178,9 +178,9 @@ internal sealed partial class ContactEditForm : Form
     }
 
     private void RefreshPaymentTypes()
-    {   List<sI> lst = new List<sI>(dataSet.GetPaymentTypesTable().GetRowCount());
+    {   List<sI> lst = new List<sI>(dataSet.GetPaymentTypes().Rows.Count);
         paymentTypeList.Items.Clear();
-        foreach(PublishingDataSet.solvoliaPaymentTypesRow row in dataSet.GetPaymentTypesTable())
+        foreach(PublishingDataSet.solvoliaPaymentTypesRow row in dataSet.GetPaymentTypes())
         {   paymentTypeList.Items.Add(new ListItem(row.PaymentTypeID,row.Description));
             lst.Add(row.Description);
         }
@@ -207,8 +207,8 @@ internal sealed partial class ContactEditForm : Form
                     mm.ShowDialog(this);
                     UiHelper.RestoreDialog(mm);
                     if(!mm.discardChanges)
-                    {   dataSet.GetPaymentTypesTable().Rows.Clear();
-                        clsConnection.LoadTable(dataSet.GetPaymentTypesTable());
+                    {   dataSet.GetPaymentTypes().Rows.Clear();
+                        clsConnection.LoadTable(dataSet.GetPaymentTypes());
                         RefreshPaymentTypes();
                     }
                     if(mm.selectedPaymentType != null)
@@ -218,7 +218,7 @@ internal sealed partial class ContactEditForm : Form
                     {   paymentTypeEditor.SelectedIndex = -1;
                     }
                     else
-                    {   su description = dataSet.GetPaymentTypesTable().FindByPaymentTypeID(payment.PaymentTypeID).Description;
+                    {   su description = dataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID).Description;
                         paymentTypeEditor.SelectedItem = description;
                     }
                     mm.Dispose();
@@ -329,7 +329,7 @@ internal sealed partial class ContactEditForm : Form
 
     private static object[] BuildInvoiceRowData(PublishingDataSet.solvoliaInvoiceRow invoice, ContactModel order)
     {   List<PublishingDataSet.solvoliaPaymentRow> payments = new List<PublishingDataSet.solvoliaPaymentRow>();
-        foreach(PublishingDataSet.solvoliaPaymentRow payment in order.DataSet.GetPaymentTable())
+        foreach(PublishingDataSet.solvoliaPaymentRow payment in order.DataSet.GetPayment())
         {   if(invoice.InvoiceID == payment.InvoiceID)
             {   payments.Add(payment);
             }
@@ -364,7 +364,7 @@ internal sealed partial class ContactEditForm : Form
                     pv1.PaymentTypeID = typeID;
                     if(t == 0)
                     {   if(!orders.ContainsKey(inv1.OrderID))
-                        {   orders.Add(inv1.OrderID,order.DataSet.GetOrderTable().FindByOrderID(inv1.OrderID));
+                        {   orders.Add(inv1.OrderID,order.DataSet.GetOrder().FindById(inv1.OrderID));
                         }
                         allInvoices.Add(inv1);
                     }
@@ -411,7 +411,7 @@ internal sealed partial class ContactEditForm : Form
             // Allocation runs once per distinct order, but each call receives the full invoice and
             // payment lists for this contact.
             foreach(int i in orders.Keys)
-            {   PaymentAllocator.AllocatePayments(orders[i],allInvoices,allPayments,order.DataSet.GetPaymentTypesTable(),ReturnOrder.LoadReturns(orders[i].OrderID));
+            {   PaymentAllocator.AllocatePayments(orders[i],allInvoices,allPayments,order.DataSet.GetPaymentTypes(),ReturnOrder.LoadReturns(orders[i].OrderID));
             }
             // Rows whose pending payment ended at exactly zero are hidden instead of removed, so
             // row indexes and tags stay aligned with the lists built above.
@@ -561,14 +561,14 @@ internal sealed partial class ContactEditForm : Form
             // Only a positive id is loaded; the invoice, its order and its payments are pulled
             // into the shared data set before the grid row is built.
             if(invoiceID > 0)
-            {   clsConnection.FillTableFromQuery(order.DataSet.GetInvoiceTable(),ResourceStrings.ResolveString(-1285529555) + invoiceID.ToString());
-                PublishingDataSet.solvoliaInvoiceRow inv = order.DataSet.GetInvoiceTable().FindByInvoiceID(invoiceID);
+            {   clsConnection.FillTableFromQuery(order.DataSet.GetInvoice(),ResourceStrings.ResolveString(-1285529555) + invoiceID.ToString());
+                PublishingDataSet.solvoliaInvoiceRow inv = order.DataSet.GetInvoice().FindById(invoiceID);
                 allInvoices.Add(inv);
-                clsConnection.FillTableFromQuery(order.DataSet.GetOrderTable(),ResourceStrings.ResolveString(-1285528605) + inv.OrderID.ToString());
+                clsConnection.FillTableFromQuery(order.DataSet.GetOrder(),ResourceStrings.ResolveString(-1285528605) + inv.OrderID.ToString());
                 if(!orders.ContainsKey(inv.OrderID))
-                {   orders.Add(inv.OrderID,order.DataSet.GetOrderTable().FindByOrderID(inv.OrderID));
+                {   orders.Add(inv.OrderID,order.DataSet.GetOrder().FindById(inv.OrderID));
                 }
-                clsConnection.FillTableFromQuery(order.DataSet.GetPaymentTable(),ResourceStrings.ResolveString(-1285528627) + invoiceID.ToString());
+                clsConnection.FillTableFromQuery(order.DataSet.GetPayment(),ResourceStrings.ResolveString(-1285528627) + invoiceID.ToString());
                 newRow = new DataGridViewRow();
                 newRow.CreateCells(payWindow.ResultsGrid);
                 rows.Add(newRow);
@@ -580,11 +580,11 @@ internal sealed partial class ContactEditForm : Form
                 newRow.Tag = tags;
             }
         }
-        foreach(PublishingDataSet.solvoliaPaymentRow pv in order.DataSet.GetPaymentTable())
+        foreach(PublishingDataSet.solvoliaPaymentRow pv in order.DataSet.GetPayment())
         {   allPayments.Add(pv);
         }
         foreach(int i in orders.Keys)
-        {   PaymentAllocator.AllocatePayments(orders[i],allInvoices,allPayments,payWindow.dataSet.GetPaymentTypesTable(),ReturnOrder.LoadReturns(orders[i].OrderID));
+        {   PaymentAllocator.AllocatePayments(orders[i],allInvoices,allPayments,payWindow.dataSet.GetPaymentTypes(),ReturnOrder.LoadReturns(orders[i].OrderID));
         }
         // Sorting happens while the grid is still empty, so it has no effect on the rows added on
         // the next line.
@@ -672,14 +672,14 @@ internal sealed partial class ContactEditForm : Form
                 List<PublishingDataSet.solvoliaInvoiceRow> invoices = new List<PublishingDataSet.solvoliaInvoiceRow>();
                 invoices.Add(invoice);
                 List<PublishingDataSet.solvoliaPaymentRow> payments = (List<PublishingDataSet.solvoliaPaymentRow>)tags[1];
-                PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrderTable().FindByOrderID(invoice.OrderID),invoices,payments,dataSet.GetPaymentTypesTable(),ReturnOrder.LoadReturns(invoice.OrderID));
+                PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrder().FindById(invoice.OrderID),invoices,payments,dataSet.GetPaymentTypes(),ReturnOrder.LoadReturns(invoice.OrderID));
                 RefreshInvoiceRow(e.RowIndex,GetCurrentContact(),this);
             }
         }
     }
 
     private static PublishingDataSet.solvoliaPaymentRow CreatePaymentRow(PublishingDataSet.solvoliaInvoiceRow invoice, bool newPayment, PublishingDataSet data)
-    {   PublishingDataSet.solvoliaPaymentRow result = data.GetPaymentTable().NewdbkPaymentRow();
+    {   PublishingDataSet.solvoliaPaymentRow result = data.GetPayment().NewPaymentRow();
         if(!newPayment)
         {   int i = result.PaymentID;
             // The shared default payment is created lazily on first use.
@@ -693,7 +693,7 @@ internal sealed partial class ContactEditForm : Form
             result.OrderID = invoice.OrderID;
             result.InvoiceID = invoice.InvoiceID;
             result.Status = 2;
-            data.GetPaymentTable().Rows.Add(result);
+            data.GetPayment().Rows.Add(result);
         }
         else
         {   OrderForm.ResetPayment(result);
@@ -707,9 +707,9 @@ internal sealed partial class ContactEditForm : Form
             ContactModel order = GetCurrentContact();
             // Switching mode clears orders, payments and invoices and drops the cached lists so
             // each mode rebuilds from the source.
-            order.DataSet.GetOrderTable().Rows.Clear();
-            order.DataSet.GetPaymentTable().Rows.Clear();
-            order.DataSet.GetInvoiceTable().Rows.Clear();
+            order.DataSet.GetOrder().Rows.Clear();
+            order.DataSet.GetPayment().Rows.Clear();
+            order.DataSet.GetInvoice().Rows.Clear();
             order.SetInvoices(null);
             order.SetPayments(null);
             optionsGroup2.Visible = manualOption.Checked;
@@ -749,7 +749,7 @@ internal sealed partial class ContactEditForm : Form
         cell = payWindow.ResultsGrid[payWindow.reportDateColumn.Index,rowIndex];
         // The invoice amount shows the original value, not edits made during allocation; this
         // throws if the row has no original version.
-        double invoiceAmount = Convert.ToDouble(invoice[order.DataSet.GetInvoiceTable().GetInvoiceAmountColumn(),DataRowVersion.Original]);
+        double invoiceAmount = Convert.ToDouble(invoice[order.DataSet.GetInvoice().GetInvoiceAmountColumn(),DataRowVersion.Original]);
         cell.Value = UiHelper.FormatAmount(invoiceAmount,true);
         UiHelper.SetCellReadOnly(cell,true);
         cell = payWindow.ResultsGrid[payWindow.paymentAmountColumn.Index,rowIndex];

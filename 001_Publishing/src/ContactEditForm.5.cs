@@ -34,8 +34,8 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         fieldNameTextBox.Text = contact.GetCurrentContact().SicCode;
         // A negative ID means no sales channel, so the combo gets an empty string instead of a
         // lookup that would have no row to find.
-        optionsCombo.SelectedItem = (object)(contact.GetCurrentContact().SalesChannelID >= 0 ? dataSet.ksf().okg(contact.GetCurrentContact().SalesChannelID).Description : string.Empty);
-        paymentTermsComboBox.SelectedItem = (object)(contact.GetCurrentContact().DefaultPaymentTerms >= 0 ? dataSet.krr().nfa(contact.GetCurrentContact().DefaultPaymentTerms).Description : string.Empty);
+        optionsCombo.SelectedItem = (object)(contact.GetCurrentContact().SalesChannelID >= 0 ? dataSet.GetSalesChannels().FindBySalesChannelID(contact.GetCurrentContact().SalesChannelID).Description : string.Empty);
+        paymentTermsComboBox.SelectedItem = (object)(contact.GetCurrentContact().DefaultPaymentTerms >= 0 ? dataSet.GetPaymentTerms().FindByTermsID(contact.GetCurrentContact().DefaultPaymentTerms).Description : string.Empty);
         bool isPublisher = contact.HasPublisherType();
         publisherContactComboBox.Visible = isPublisher;
         publisherContactLabel.Visible = isPublisher;
@@ -47,7 +47,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         userFieldGrid.Rows.Clear();
         foreach (PublishingDataSet.solvoliaContactUserFieldsRow userField in contact.GetUserFields())
         {
-            PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDescription = dataSet.kqy().mox(userField.FieldID);
+            PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDescription = dataSet.GetContactUserFieldDescriptions().mox(userField.FieldID);
             int rowIndex = userFieldGrid.Rows.Add();
             userFieldGrid.Rows[rowIndex].Tag = (object)userField;
             userFieldGrid[0, rowIndex].Value = (object)fieldDescription.Description;
@@ -71,12 +71,12 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         // back into the contact.
         if (!IsUpdating)
         {
-            int maxLength = dataSet.ksp().TextColumn20().MaxLength;
+            int maxLength = dataSet.GetContacts().TextColumn20().MaxLength;
             if (fieldNameTextBox.Text.Length > maxLength)
             {
                 // With a limit of 20, a 21-character entry is rejected and focus stays in the box
                 // because Cancel is set.
-                UiHelper.jfz("SIC Code entries may be no longer than " + maxLength.ToString() + " characters.", e, this);
+                UiHelper.ShowValidationError("SIC Code entries may be no longer than " + maxLength.ToString() + " characters.", e, this);
                 e.Cancel = true;
             }
             else
@@ -118,11 +118,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                             picker.bgv.Add(usedFieldId);
                         }
                     }
-                    UiHelper.jfs(picker);
+                    UiHelper.BeginDialog(picker);
                     
                     picker.ShowDialog(this);
 
-                    UiHelper.jfx(picker);
+                    UiHelper.EndDialog(picker);
                     int rowIndex = userFieldGrid.CurrentCell.RowIndex;
                     {
                         System.Windows.Forms.DataGridViewRow currentRow = userFieldGrid.Rows[rowIndex];
@@ -130,7 +130,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                         {
                             // The description table is refilled before the chosen ID is read, so a
                             // field just added in the picker is known to the lookup.
-                            clsConnection.FillTableFromQuery(dataSet.kqy(), "Adding Record to ");
+                            clsConnection.FillTableFromQuery(dataSet.GetContactUserFieldDescriptions(), "Adding Record to ");
                             fieldId = picker.bgs.FieldID;
                             if (userField == null)
                             {
@@ -156,11 +156,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                         // only if a field is set.
                         if (!picker.bgr)
                         {
-                            dataSet.kqy().Rows.Clear();
-                            clsConnection.LoadTable(dataSet.kqy());
+                            dataSet.GetContactUserFieldDescriptions().Rows.Clear();
+                            clsConnection.LoadTable(dataSet.GetContactUserFieldDescriptions());
                             if (fieldId >= 0)
                             {
-                                UiHelper.jhz(this.userFieldGrid[1, userFieldGrid.CurrentCell.RowIndex], false);
+                                UiHelper.SetCellReadOnly(this.userFieldGrid[1, userFieldGrid.CurrentCell.RowIndex], false);
                             }
                         }
                         // The chooser list is rebuilt so that it reflects any added fields, with
@@ -176,7 +176,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                         userField = AddUserFieldRow(userFieldGrid.CurrentCell.RowIndex);
                     }
                     userField.FieldID = UserFieldRows[fieldChooser.SelectedIndex].FieldID;
-                    UiHelper.jhz(this.userFieldGrid[1, userFieldGrid.CurrentCell.RowIndex], false);
+                    UiHelper.SetCellReadOnly(this.userFieldGrid[1, userFieldGrid.CurrentCell.RowIndex], false);
                 }
             }
             // The flag is cleared on every path through the guarded block, but not if an exception
@@ -249,7 +249,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
     {
         // Only the contact matching the first row of that table is treated as the account owner.
         // Password, signature and currency are shown only for that contact.
-        bool isSelf = (contact.GetContactId() == dataSet.ksw().nqn(0).ContactID);
+        bool isSelf = (contact.GetContactId() == dataSet.GetPublisherInfo().GetPublisherInfoRow(0).ContactID);
         mailingAddressTextBox.Visible = isSelf; //Password Entry Textbox
         mailingNameTextBox.Visible = isSelf; //Signature Line Textbox
         countryCombo.Visible = isSelf;
@@ -299,7 +299,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         }
         ContactModel contact = GetCurrentContact();
         string email = ((System.Windows.Forms.TextBox)sender).Text.Trim();
-        if (UiHelper.jhb(sender, dataSet.krt().nzw(), e))
+        if (UiHelper.ValidateLength(sender, dataSet.GetPayPal().ppEmailColumn, e))
         {
             // A blank, trimmed email removes the PayPal details entirely; a non-blank one creates
             // them on first use.
@@ -323,7 +323,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
             return;
         }
         ContactModel contact = GetCurrentContact();
-        if (UiHelper.jhb(sender, dataSet.krt().nzx(), e))
+        if (UiHelper.ValidateLength(sender, dataSet.GetPayPal().ppPasswordColumn, e))
         {
             // This assumes PayPal details already exist; they are created only when an email is
             // entered.
@@ -338,9 +338,9 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
     private void OnRoyaltyThresholdValidating(object sender, System.ComponentModel.CancelEventArgs e)
     {
-        if (UiHelper.jhb(this.defaultNameTextBox.Text, dataSet.ksp().DoubleColumn3(), e))
+        if (UiHelper.ValidateLength(this.defaultNameTextBox.Text, dataSet.GetContacts().DoubleColumn3(), e))
         {
-            GetCurrentContact().GetCurrentContact().RoyaltyPayThreshold = UiHelper.jhg(defaultNameTextBox.Text);
+            GetCurrentContact().GetCurrentContact().RoyaltyPayThreshold = UiHelper.ToDouble(defaultNameTextBox.Text);
         }
     }
 

@@ -568,7 +568,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetAddressTable().GetStateColumn().MaxLength;
+                                  int maxLength = dataSet.GetContactAddresses().GetStateColumn().MaxLength;
 
                                   if (addressStateTextBox.Text.Length > maxLength)
                                       {
@@ -618,7 +618,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetAddressTable().GetStreetColumn().MaxLength;
+                                  int maxLength = dataSet.GetContactAddresses().GetStreetColumn().MaxLength;
 
                                   if (phoneTextBox.Text.Length > maxLength)
                                       {
@@ -644,7 +644,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetAddressTable().GetZipColumn().MaxLength;
+                                  int maxLength = dataSet.GetContactAddresses().GetZipColumn().MaxLength;
 
                                   if (addressTextBox.Text.Length > maxLength)
                                       {
@@ -736,7 +736,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetNameColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetNameColumn().MaxLength;
 
                                   if (typeNoteTextBox.Text.Length > maxLength)
                                       {
@@ -1563,7 +1563,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetShippingCityColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetShippingCityColumn().MaxLength;
 
                                   if (titleTextBox.Text.Length > maxLength)
                                       {
@@ -1620,7 +1620,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetShippingStreetColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetShippingStreetColumn().MaxLength;
 
                                   if (urlTextBox.Text.Length > maxLength)
                                       {
@@ -1667,7 +1667,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetShippingPhoneColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetShippingPhoneColumn().MaxLength;
 
                                   if (stateTextBox.Text.Length > maxLength)
                                       {
@@ -1805,7 +1805,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetBillingZipColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetBillingZipColumn().MaxLength;
 
                                   if (regionTextBox.Text.Length > maxLength)
                                       {
@@ -1839,7 +1839,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetBillingStateColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetBillingStateColumn().MaxLength;
 
                                   if (faxTextBox.Text.Length > maxLength)
                                       {
@@ -1868,7 +1868,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetBillingCityColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetBillingCityColumn().MaxLength;
 
                                   if (mobileTextBox.Text.Length > maxLength)
                                       {
@@ -1961,7 +1961,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetBillingPhoneColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetBillingPhoneColumn().MaxLength;
 
                                   if (birthdayTextBox.Text.Length > maxLength)
                                       {
@@ -2013,7 +2013,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactTable().GetBillingNameColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().GetBillingNameColumn().MaxLength;
 
                                   if (secondaryTextBox.Text.Length > maxLength)
                                       {
@@ -2202,7 +2202,7 @@ internal sealed partial class ContactEditForm
 
                                         ContactModel publisher = GetCurrentContact();
                                         publisher.GetCurrentContact().PublisherContactID =
-                                            contactsAdapter.GetContactAt(
+                                            contactsAdapter.GetContactsRow(
                                                 ((System.Windows.Forms.ComboBox) o).SelectedIndex).ContactID;
                                     };
         // 
@@ -2235,7 +2235,7 @@ internal sealed partial class ContactEditForm
                                             }
                                         SetViewMode();
                                         GetCurrentContact().GetCurrentContact().DefaultPaymentTerms =
-                                            dataSet.GetPaymentTermsTable().GetRowAt(paymentTermsComboBox.SelectedIndex).TermsID;
+                                            dataSet.GetPaymentTerms().GetPaymentTermsRow(paymentTermsComboBox.SelectedIndex).TermsID;
                                     };
         // 
         // optionsTextBox
@@ -2249,7 +2249,7 @@ internal sealed partial class ContactEditForm
         optionsTextBox.Validating += (sender, e) =>
                                      {
                                          if (UiHelper.ValidateFieldLength(optionsTextBox.Text,
-                                                                          dataSet.GetContactTable().GetTaxIdColumn(), e))
+                                                                          dataSet.GetContacts().GetTaxIdColumn(), e))
                                          {
                                              GetCurrentContact().GetCurrentContact().TaxIDNum = optionsTextBox.Text;
                                          }
@@ -2297,7 +2297,7 @@ internal sealed partial class ContactEditForm
                                             }
                                         SetViewMode();
                                         GetCurrentContact().GetCurrentContact().SalesChannelID =
-                                            dataSet.GetSalesChannelTable().GetRowAt(optionsCombo.SelectedIndex).SalesChannelID;
+                                            dataSet.GetSalesChannels().GetRowAt(optionsCombo.SelectedIndex).SalesChannelID;
                                     };
         // 
         // mailingPostalTextBox
@@ -2354,10 +2354,10 @@ internal sealed partial class ContactEditForm
                                                 UiHelper.EndModal(taxareas);
                                                 if (!taxareas.isConfirmed)
                                                     {
-                                                        dataSet.GetTaxAreaTable().ResetRows();
-                                                        dataSet.GetTaxAreaTable().Clear();
+                                                        dataSet.GetTaxArea().RejectChanges();
+                                                        dataSet.GetTaxArea().Clear();
                                                         Publishing.clsConnection.LoadTableInNewConnection(
-                                                            dataSet.GetTaxAreaTable());
+                                                            dataSet.GetTaxArea());
                                                         if (taxareas.newRow != null)
                                                             {
                                                                 publisher.GetCurrentContact().TaxAreaID =
@@ -2439,7 +2439,7 @@ internal sealed partial class ContactEditForm
                                                   {
                                                       string text = e.FormattedValue.ToString();
                                                       int maxLength =
-                                                          dataSet.GetUserFieldTable().GetDescriptionColumn().MaxLength;
+                                                          dataSet.GetContactUserFields().GetDescriptionColumn().MaxLength;
 
                                                       if (text.Length > maxLength)
                                                           {
@@ -2539,7 +2539,7 @@ internal sealed partial class ContactEditForm
                               {
                                   if (!IsUpdating)
                                       {
-                                          int maxLength = dataSet.GetContactTable().GetSanColumn().MaxLength;
+                                          int maxLength = dataSet.GetContacts().GetSanColumn().MaxLength;
 
                                           if (photoPathTextBox.Text.Length > maxLength)
                                               {
@@ -2999,7 +2999,7 @@ internal sealed partial class ContactEditForm
                                   ContactModel publisher = GetCurrentContact();
 
                                   if (UiHelper.ValidateFieldLength(sender,
-                                                                   dataSet.GetPayPalTable().GetSignatureColumn(), e))
+                                                                   dataSet.GetPayPal().ppSignatureColumn, e))
                                       {
                                           publisher.PayPalDetails.ppSignature = ((TextBox) sender).Text;
                                       }
@@ -3185,7 +3185,7 @@ internal sealed partial class ContactEditForm
                                    if (!dialogResult)
                                        {
                                            defaultPayment = dr.PaymentRow;
-                                           publisher.DataSet.GetPaymentTable().BeginLoadData();
+                                           publisher.DataSet.GetPayment().BeginLoadData();
                                            int paymentID, orderID, invoiceID;
                                            double amount;
                                            foreach (DataGridViewRow row in ResultsGrid.Rows)
@@ -3212,7 +3212,7 @@ internal sealed partial class ContactEditForm
                                                    break;
                                                }
                                            }
-                                           publisher.DataSet.GetPaymentTable().EndLoadData();
+                                           publisher.DataSet.GetPayment().EndLoadData();
                                        }
                                    dr.Dispose();
                                };
@@ -3379,7 +3379,7 @@ internal sealed partial class ContactEditForm
                                                  oInvoices.Add(i);
 
                                                  var oPayments = (List<Publishing.PublishingDataSet.solvoliaPaymentRow>) vals[1];
-                                                 PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrderTable().FindByOrderID(i.OrderID), oInvoices, oPayments, dataSet.GetAllocationTable(), ReturnOrder.LoadReturns(i.OrderID));
+                                                 PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrder().FindById(i.OrderID), oInvoices, oPayments, dataSet.GetAllocationTable(), ReturnOrder.LoadReturns(i.OrderID));
                                                  RefreshInvoiceRow(oApplied.RowIndex, GetCurrentContact(), this);
                                              }
                                          }

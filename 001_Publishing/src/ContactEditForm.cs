@@ -63,6 +63,8 @@ internal sealed partial class ContactEditForm : Form
 
 	private Button okButton;
 
+	private Button selectButton;
+
 	private ImageList iconImages;
 
 	private AdvancedDataGridView.TreeGridColumn treeColumn;
@@ -79,7 +81,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn notesColumn;
 
-	private TabControlAdv mainTabControl;
+	private TabControlAdv addressTabControl;
 
 	private TabPageAdv detailsTab;
 
@@ -93,7 +95,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label addressLabel;
 
-	private TextBox nameTextBox;
+	private TextBox addressStateTextBox;
 
 	private Label cityLabel;
 
@@ -123,7 +125,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private GroupBox productGroup;
 
-	private GroupBox linkGroup;
+	private GroupBox addressGroup;
 
 	private LinkLabel addProductLink;
 
@@ -301,7 +303,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private TextBox historyNoteTextBox;
 
-	private Label historyNoteLabel;
+	private Label historyAmountLabel;
 
 	private Label historyTotalLabel;
 
@@ -783,7 +785,7 @@ internal sealed partial class ContactEditForm : Form
 		IsUpdating = true;
 		contactsGrid.SuspendLayout();
 		contactsGrid.Rows.Clear();
-		foreach (Publishing.PublishingDataSet.solvoliaContactsRow item in dataSet.ksp())
+		foreach (Publishing.PublishingDataSet.solvoliaContactsRow item in dataSet.GetContacts())
 		{
 			if (item.RowState != DataRowState.Deleted && item.RowState != DataRowState.Detached)
 			{
@@ -992,7 +994,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			if (blockedId == contact.GetContactId())
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285537279));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285537279));
 				return true;
 			}
 		}
@@ -1011,25 +1013,25 @@ internal sealed partial class ContactEditForm : Form
 		{
 			if (blockedId == contact.GetContactId())
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285534267) + BlockedProductMessage);
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285534267) + BlockedProductMessage);
 				return true;
 			}
 		}
 		// The shared table is cleared first so links from an earlier check are not counted against
 		// this contact.
-		dataSet.krx().Rows.Clear();
+		dataSet.GetProductContact().Rows.Clear();
 		string value = ResourceStrings.ResolveString(-1285534312) + contact.GetContactId();
-		clsConnection.FillTableFromQuery(dataSet.krx(), value);
-		if (dataSet.krx().Rows.Count > 0)
+		clsConnection.FillTableFromQuery(dataSet.GetProductContact(), value);
+		if (dataSet.GetProductContact().Rows.Count > 0)
 		{
 			string text = ResourceStrings.ResolveString(-1285534377);
-			foreach (Publishing.PublishingDataSet.solvoliaProductContactRow productContact in dataSet.krx())
+			foreach (Publishing.PublishingDataSet.solvoliaProductContactRow productContact in dataSet.GetProductContact())
 			{
 				value = ResourceStrings.ResolveString(-1285315051) + productContact.ProductID;
 				text += DatabaseHelper.ExecuteScalarOrDefault(value, string.Empty).ToString();
-				text = ((!(productContact.ProductContactID == dataSet.krx().llx(dataSet.krx().llw() - 1).ProductContactID)) ? (text + ResourceStrings.ResolveString(-1285315896)) : (text + ResourceStrings.ResolveString(-1285331270)));
+				text = ((!(productContact.ProductContactID == dataSet.GetProductContact().GetRowAt(dataSet.GetProductContact().Rows.Count - 1).ProductContactID)) ? (text + ResourceStrings.ResolveString(-1285315896)) : (text + ResourceStrings.ResolveString(-1285331270)));
 			}
-			UiHelper.jfy(text);
+			UiHelper.ShowError(text);
 			result = true;
 		}
 		return result;
@@ -1052,7 +1054,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 		if (contact.IsAuthorContact())
 		{
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285534461));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285534461));
 			return;
 		}
 		if (CheckLinkedProducts(contact))
@@ -1065,14 +1067,14 @@ internal sealed partial class ContactEditForm : Form
 		// rows; the default of -1 matches no stored contact.
 		if (dataRowCollection.Count > 0 || ExcludedContactId == contact.GetContactId())
 		{
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285534532));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285534532));
 			return;
 		}
 		value = ResourceStrings.ResolveString(-1285534594) + contact.GetCurrentContact().ContactID;
 		int num = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(value, -1));
 		if (num > 0)
 		{
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285534664));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285534664));
 			return;
 		}
 		if (CheckBlockedByDelete(contact))
@@ -1083,10 +1085,10 @@ internal sealed partial class ContactEditForm : Form
 		string text = DatabaseHelper.ExecuteScalarOrDefault(value, string.Empty).ToString();
 		if (text.Length > 0)
 		{
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285533919) + text);
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285533919) + text);
 			return;
 		}
-		DialogResult dialogResult = UiHelper.jge(ResourceStrings.ResolveString(-1285533981) + contact.GetName() + ResourceStrings.ResolveString(-1285312629), MessageBoxButtons.YesNo);
+		DialogResult dialogResult = UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285533981) + contact.GetName() + ResourceStrings.ResolveString(-1285312629), MessageBoxButtons.YesNo);
 		if (dialogResult == DialogResult.Yes)
 		{
 			// Tag is either int or ContactModel; any other value makes this cast throw.
@@ -1121,13 +1123,13 @@ internal sealed partial class ContactEditForm : Form
 	private void UpdateContactCount()
 	{
 		// A count of exactly one uses a separate text instead of the number plus suffix.
-		if (dataSet.ksp().RowCount() == 1)
+		if (dataSet.GetContacts().RowCount() == 1)
 		{
 			contactCountLabel.Text = ResourceStrings.ResolveString(-1285339511);
 		}
 		else
 		{
-			contactCountLabel.Text = dataSet.ksp().RowCount() + ResourceStrings.ResolveString(-1285339524);
+			contactCountLabel.Text = dataSet.GetContacts().RowCount() + ResourceStrings.ResolveString(-1285339524);
 		}
 	}
 }

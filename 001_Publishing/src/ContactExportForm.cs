@@ -275,8 +275,8 @@ internal sealed class ContactExportForm : Form
         dtrAddress.ContactNameID = contactName.GetNameRow().ContactNameID;
         dtrAddress.SortOrder = iSortOrderAdd++;
 
-        dtrAddress.City = UiHelper.NotNull(City, tblAddress.CityColumn());
-        dtrAddress.Country = UiHelper.NotNull(Country, tblAddress.CountryColumn());
+        dtrAddress.City = UiHelper.NotNull(City, tblAddress.GetCityColumn());
+        dtrAddress.Country = UiHelper.NotNull(Country, tblAddress.GetCountryColumn());
         dtrAddress.State = UiHelper.NotNull(State, tblAddress.StateColumn());
         dtrAddress.Street = UiHelper.NotNull(Street, tblAddress.StreetColumn());
         dtrAddress.Zip = UiHelper.NotNull(ZIP, tblAddress.ZipColumn());
@@ -295,7 +295,7 @@ internal sealed class ContactExportForm : Form
 
                 {
                     ContactModel pe = new ContactModel(-1);
-                    PublishingDataSet.ContactsTable contacts = pe.DataSet.GetContactsTable();
+                    PublishingDataSet.ContactsTable contacts = pe.DataSet.GetContacts();
 
                     // The full name is set first; a business mailing address with a company name
                     // replaces it below, moving the person's name to BillingName.

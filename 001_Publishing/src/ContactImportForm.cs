@@ -53,8 +53,8 @@ public sealed class ContactImportForm : Form
 		PublishingDataSet ds = new PublishingDataSet();
 		DataTable ctl = null;//control table (fieldID/value pairs) for the user fields added to every imported contact record
 
-		clsConnection.LoadTable(ds.ksp());
-		nextContactID = ds.ksp().lrb().ContactID;
+		clsConnection.LoadTable(ds.GetContacts());
+		nextContactID = ds.GetContacts().lrb().ContactID;
 
 		int recordsAdded = 0;//# of records added
 
@@ -62,7 +62,7 @@ public sealed class ContactImportForm : Form
 
 		if (fileName.Length == 0)
 		{
-			UiHelper.jfy("Error: no file specified");
+			UiHelper.ShowError("Error: no file specified");
 			txtFileName.Focus();
 			return;
 		}
@@ -71,7 +71,7 @@ public sealed class ContactImportForm : Form
 		{
 			if (lstContactTypes.CheckedItems.Count == 0)
 			{
-				UiHelper.jfy("Error: no record types selected");
+				UiHelper.ShowError("Error: no record types selected");
 				lstContactTypes.Focus();
 				return;
 			}
@@ -155,10 +155,10 @@ public sealed class ContactImportForm : Form
 							{
 								name += csv[lastNamePartColumn];
 							}
-							name = UiHelper.jhe(name.Trim(), ds.ksp().lpf());
+							name = UiHelper.FitToColumn(name.Trim(), ds.GetContacts().lpf());
 							if (headers.Contains(billingNameColumn))
 							{
-								billingName = UiHelper.jhe(csv[billingNameColumn], ds.ksp().lph());
+								billingName = UiHelper.FitToColumn(csv[billingNameColumn], ds.GetContacts().lph());
 							}
 
 							if (name.Length > 0 || billingName.Length > 0)
@@ -200,31 +200,31 @@ public sealed class ContactImportForm : Form
 								contact.GetCurrentContact().BillingName = contactBillingName;
 								if (headers.Contains(billingEmailColumn))
 								{
-									contact.GetCurrentContact().BillingEmail = UiHelper.jhe(csv[billingEmailColumn], ds.ksp().lpj());
+									contact.GetCurrentContact().BillingEmail = UiHelper.FitToColumn(csv[billingEmailColumn], ds.GetContacts().lpj());
 								}
 								if (headers.Contains(billingPhoneColumn))
 								{
-									contact.GetCurrentContact().BillingPhone = UiHelper.jhe(csv[billingPhoneColumn], ds.ksp().lpi());
+									contact.GetCurrentContact().BillingPhone = UiHelper.FitToColumn(csv[billingPhoneColumn], ds.GetContacts().lpi());
 								}
 								if (headers.Contains(billingStreetColumn))
 								{
-									contact.GetCurrentContact().BillingStreet = UiHelper.jhe(csv[billingStreetColumn], ds.ksp().lpk());
+									contact.GetCurrentContact().BillingStreet = UiHelper.FitToColumn(csv[billingStreetColumn], ds.GetContacts().lpk());
 								}
 								if (headers.Contains(billingCityColumn))
 								{
-									contact.GetCurrentContact().BillingCity = UiHelper.jhe(csv[billingCityColumn], ds.ksp().lpl());
+									contact.GetCurrentContact().BillingCity = UiHelper.FitToColumn(csv[billingCityColumn], ds.GetContacts().lpl());
 								}
 								if (headers.Contains(billingStateColumn))
 								{
-									contact.GetCurrentContact().BillingState = UiHelper.jhe(csv[billingStateColumn], ds.ksp().lpm());
+									contact.GetCurrentContact().BillingState = UiHelper.FitToColumn(csv[billingStateColumn], ds.GetContacts().lpm());
 								}
 								if (headers.Contains(billingZipColumn))
 								{
-									contact.GetCurrentContact().BillingZip = UiHelper.jhe(csv[billingZipColumn], ds.ksp().lpn());
+									contact.GetCurrentContact().BillingZip = UiHelper.FitToColumn(csv[billingZipColumn], ds.GetContacts().lpn());
 								}
 								if (headers.Contains(billingCountryColumn))
 								{
-									contact.GetCurrentContact().BillingCountry = UiHelper.jhe(csv[billingCountryColumn], ds.ksp().lpo());
+									contact.GetCurrentContact().BillingCountry = UiHelper.FitToColumn(csv[billingCountryColumn], ds.GetContacts().lpo());
 								}
 
 								foreach (int contactType in contactTypes)
@@ -258,19 +258,19 @@ public sealed class ContactImportForm : Form
 						lblStatus.Text = ResourceStrings.ResolveString(-1285159028);
 						prgImport.Value = prgImport.Maximum;
 						System.Windows.Forms.Application.DoEvents();
-						clsConnection.SaveTable(ds.ksp(), null);
-						clsConnection.SaveTable(ds.kqu(), null);
-						clsConnection.SaveTable(ds.kqx(), null);
-						clsConnection.SaveTable(ds.kqv(), null);
-						clsConnection.SaveTable(ds.kqz(), null);
-						UiHelper.jfy(ResourceStrings.ResolveString(-1285159086));
+						clsConnection.SaveTable(ds.GetContacts(), null);
+						clsConnection.SaveTable(ds.GetContactNames(), null);
+						clsConnection.SaveTable(ds.GetContactTypes(), null);
+						clsConnection.SaveTable(ds.GetContactPhonesEmails(), null);
+						clsConnection.SaveTable(ds.GetContactUserFields(), null);
+						UiHelper.ShowError(ResourceStrings.ResolveString(-1285159086));
 					}
 					System.Windows.Forms.Application.DoEvents();
 				}
 			}
 			catch(Exception ex)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285159095) + Environment.NewLine + ex.Message);
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285159095) + Environment.NewLine + ex.Message);
 			}
 			finally
 			{
@@ -287,7 +287,7 @@ public sealed class ContactImportForm : Form
 		}
 		else
 		{
-			UiHelper.jfy("Error: file not found");
+			UiHelper.ShowError("Error: file not found");
 			txtFileName.Focus();
 		}
 
@@ -322,7 +322,7 @@ public sealed class ContactImportForm : Form
 		{
 			cmbUserField.Items.Add("<add new unique user field>");
 		}
-		UiHelper.jhz(dgvUserFieldAssignments.Rows[dgvUserFieldAssignments.NewRowIndex].Cells[1], true);
+		UiHelper.SetCellReadOnly(dgvUserFieldAssignments.Rows[dgvUserFieldAssignments.NewRowIndex].Cells[1], true);
 	}
 
 	private void btnClose_Click(object sender, System.EventArgs e)//close
@@ -403,10 +403,10 @@ public sealed class ContactImportForm : Form
 							}
 						}
 
-						UiHelper.jfs(picker);
+						UiHelper.BeginDialog(picker);
 
 						picker.ShowDialog(this);
-						UiHelper.jfx(picker);
+						UiHelper.EndDialog(picker);
 						rowIndex = this.dgvUserFieldAssignments.CurrentCell.RowIndex;
 						DataGridViewRow currentRow = this.dgvUserFieldAssignments.Rows[rowIndex];
 						if (picker.bgs != null)
@@ -444,10 +444,10 @@ public sealed class ContactImportForm : Form
 	{
 		if (this.dgvUserFieldAssignments.Rows[e.RowIndex].IsNewRow == true)
 		{
-			UiHelper.jhz(this.dgvUserFieldAssignments.Rows[e.RowIndex].Cells[1], true);
+			UiHelper.SetCellReadOnly(this.dgvUserFieldAssignments.Rows[e.RowIndex].Cells[1], true);
 			if (e.RowIndex > 0)
 			{
-				UiHelper.jhz(this.dgvUserFieldAssignments.Rows[e.RowIndex - 1].Cells[1], false);
+				UiHelper.SetCellReadOnly(this.dgvUserFieldAssignments.Rows[e.RowIndex - 1].Cells[1], false);
 			}
 		}
 	}
@@ -677,7 +677,7 @@ public sealed class ContactImportForm : Form
 						var descriptionTable = new PublishingDataSet.ContactUserFieldDescriptionsColumns();
 						int DescriptionLength = descriptionTable.moj().MaxLength;
 						if (e.FormattedValue.ToString().Length > DescriptionLength) {
-							UiHelper.jfz("Error: no more than " + DescriptionLength.ToString() + " characters allowed (Description column).", e, this);
+							UiHelper.ShowValidationError("Error: no more than " + DescriptionLength.ToString() + " characters allowed (Description column).", e, this);
 							e.Cancel = true;
 						}
 						break;

@@ -139,38 +139,38 @@ internal sealed class ContactModel
         if (iContactID <= -1)
         {
             gContactTypes_List = new List<PublishingDataSet.solvoliaContactTypesRow>();
-            gContactsRow = DataSet.solvoliaContacts.NewdbkContactsRow();
+            gContactsRow = DataSet.GetContacts().NewdbkContactsRow();
             gContactsRow.ContactID = -iContactID;
-            DataSet.solvoliaContacts.Rows.Add(gContactsRow);
+            DataSet.GetContacts().Rows.Add(gContactsRow);
             ResetContact(gContactsRow);
         }
         else
         {
             string cmd = "SELECT * FROM solvoliaContacts WHERE ContactID = " + iContactID.ToString();				//get contacts
-            clsConnection.FillTableFromQuery(DataSet.solvoliaContacts, cmd);
+            clsConnection.FillTableFromQuery(DataSet.GetContacts(), cmd);
 
-            clsConnection.FillTableFromQuery(DataSet.solvoliaRoyaltyPayments, "SELECT * FROM solvoliaRoyaltyPayments WHERE AuthorID = " + iContactID.ToString());									//royalty payments
+            clsConnection.FillTableFromQuery(DataSet.GetPayments(), "SELECT * FROM solvoliaRoyaltyPayments WHERE AuthorID = " + iContactID.ToString());									//royalty payments
 
             clsConnection.FillTableFromQuery(DataSet.solvoliaContactTypeLinks, ResourceStrings.ResolveString(-1285553456) + iContactID.ToString());
 
             // This assumes the query returned the contact row.
-            gContactsRow = DataSet.solvoliaContacts[0];
+            gContactsRow = DataSet.GetContacts().GetContactsRow(0);
             // A PayPalID below zero means no PayPal record, and PayPalDetails then stays null.
             if (gContactsRow.PayPalID >= 0)										//if paypalID set, retrieve contact's PayPal information
             {
-                clsConnection.FillTableFromQuery(DataSet.rentaNia, "SELECT * FROM rentaNia WHERE ppID = " + gContactsRow.PayPalID.ToString());
-                PayPalDetails = DataSet.rentaNia[0];
+                clsConnection.FillTableFromQuery(DataSet.GetPayPal(), "SELECT * FROM rentaNia WHERE ppID = " + gContactsRow.PayPalID.ToString());
+                PayPalDetails = DataSet.GetPayPal()[0];
                 // Stored passwords are decrypted on load. An empty password is left as it is.
                 if (PayPalDetails.ppPassword.Length > 0)
                 {
-                    PayPalDetails.ppPassword = PasswordProtector.Decrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
+                    PayPalDetails.ppPassword = TextCipher.Decrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
                 }
             }
 
             cmd = ResourceStrings.ResolveString(-1285522144) + gContactsRow.ContactID.ToString();
-            clsConnection.FillTableFromQuery(DataSet.solvoliaCommunicationHistory, cmd);
+            clsConnection.FillTableFromQuery(DataSet.GetCommunicationHistory(), cmd);
 
-            clsConnection.LoadTable(DataSet.solvoliaContactTypes);
+            clsConnection.LoadTable(DataSet.GetContactTypes());
         }
 
         LoadContactNames();
@@ -178,9 +178,9 @@ internal sealed class ContactModel
 
     internal PublishingDataSet.solvoliaCommunicationHistoryRow AddCommunicationHistory()
     {
-        PublishingDataSet.solvoliaCommunicationHistoryRow chdr = DataSet.solvoliaCommunicationHistory.NewdbkCommunicationHistoryRow();
+        PublishingDataSet.solvoliaCommunicationHistoryRow chdr = DataSet.GetCommunicationHistory().NewCommunicationHistoryRow();
         ResetCommunicationHistory(chdr);
-        DataSet.solvoliaCommunicationHistory.Rows.Add(chdr);
+        DataSet.GetCommunicationHistory().Rows.Add(chdr);
         chdr.ContactID = gContactsRow.ContactID;
         return chdr;
     }
@@ -234,13 +234,13 @@ internal sealed class ContactModel
             string cmd = "SELECT solvoliaInvoicesVsPayment.PaymentID FROM solvoliaInvoicesVsPayment INNER JOIN solvoliaInvoices on solvoliaInvoices.InvoiceID = solvoliaInvoicesVsPayment.InvoiceID WHERE solvoliaInvoices.ContactID = " + this.GetContactId().ToString() + " ORDER BY solvoliaInvoicesVsPayment.PaymentID";
             clsConnection.FillTableFromQuery(tdsPayments, cmd);
 
-            DataSet.solvoliaPayment.Merge(tdsPayments);
+            DataSet.GetPayment().Merge(tdsPayments);
 
             // Walks the whole shared payment table and keeps only rows whose ids came from this
             // contact's invoices.
-            foreach (PublishingDataSet.solvoliaPaymentRow dr in DataSet.solvoliaPayment)
+            foreach (PublishingDataSet.solvoliaPaymentRow dr in DataSet.GetPayment())
             {
-                if (tdsPayments.FindByPaymentID(dr.PaymentID) != null)
+                if (tdsPayments.FindByPaymentId(dr.PaymentID) != null)
                 {
                     gPayment_List.Add(dr);
                 }
@@ -265,18 +265,18 @@ internal sealed class ContactModel
             gInvoice_List = new List<PublishingDataSet.solvoliaInvoiceRow>();
 
             string cmd = "SELECT * FROM solvoliaInvoices WHERE ContactID = " + this.GetContactId().ToString() + " AND Invoices = 1 ORDER BY FormReceivedDate";
-            clsConnection.FillTableFromQuery(DataSet.solvoliaInvoices, cmd);
+            clsConnection.FillTableFromQuery(DataSet.GetInvoice(), cmd);
 
-            foreach (PublishingDataSet.solvoliaInvoiceRow dr in DataSet.solvoliaInvoices)
+            foreach (PublishingDataSet.solvoliaInvoiceRow dr in DataSet.GetInvoice())
             {
                 gInvoice_List.Add(dr);
             }
 
-            cmd = ResourceStrings.ResolveString(-1285317927) + UiHelper.GetTableName(DataSet.solvoliaOrder) + ResourceStrings.ResolveString(-1285523078) + GetContactId().ToString() + " AND Invoices = 1 ORDER BY FormReceivedDate";
-            clsConnection.FillTableFromQuery(DataSet.solvoliaOrder, cmd);
+            cmd = ResourceStrings.ResolveString(-1285317927) + UiHelper.GetTableName(DataSet.GetOrder()) + ResourceStrings.ResolveString(-1285523078) + GetContactId().ToString() + " AND Invoices = 1 ORDER BY FormReceivedDate";
+            clsConnection.FillTableFromQuery(DataSet.GetOrder(), cmd);
 
-            cmd = ResourceStrings.ResolveString(-1285317927) + UiHelper.GetTableName(DataSet.solvoliaPayment) + ResourceStrings.ResolveString(-1285523191) + GetContactId().ToString() + ResourceStrings.ResolveString(-1285523368);
-            clsConnection.FillTableFromQuery(DataSet.solvoliaPayment, cmd);
+            cmd = ResourceStrings.ResolveString(-1285317927) + UiHelper.GetTableName(DataSet.GetPayment()) + ResourceStrings.ResolveString(-1285523191) + GetContactId().ToString() + ResourceStrings.ResolveString(-1285523368);
+            clsConnection.FillTableFromQuery(DataSet.GetPayment(), cmd);
         }
 
         return gInvoice_List;
@@ -322,9 +322,9 @@ internal sealed class ContactModel
     }
     internal PublishingDataSet.rentaNiaRow AddPayPalDetails()
     {
-        PublishingDataSet.rentaNiaRow result = DataSet.rentaNia.NewrentaNiaRow();
+        PublishingDataSet.rentaNiaRow result = DataSet.GetPayPal().NewrentaNiaRow();
         ResetPayPal(result);
-        DataSet.rentaNia.Rows.Add(result);
+        DataSet.GetPayPal().Rows.Add(result);
 
         return result;
     }
@@ -350,7 +350,7 @@ internal sealed class ContactModel
         cDup.GetCurrentContact().RoyaltiesDue = 0.0;
 
         //duplicate the CommunicationHistory
-        foreach (PublishingDataSet.solvoliaCommunicationHistoryRow commRow in DataSet.solvoliaCommunicationHistory)
+        foreach (PublishingDataSet.solvoliaCommunicationHistoryRow commRow in DataSet.GetCommunicationHistory())
         {
             PublishingDataSet.solvoliaCommunicationHistoryRow commRowNew;
             commRowNew = cDup.AddCommunicationHistory();
@@ -398,11 +398,11 @@ internal sealed class ContactModel
 
     internal PublishingDataSet.solvoliaRoyaltyPaymentsRow AddRoyaltyPayment()
     {
-        PublishingDataSet.solvoliaRoyaltyPaymentsRow rpRow = DataSet.solvoliaRoyaltyPayments.NewdbkRoyaltyPaymentsRow();
-        DataSet.solvoliaRoyaltyPayments.Rows.Add(rpRow);
+        PublishingDataSet.solvoliaRoyaltyPaymentsRow rpRow = DataSet.GetPayments().NewRoyaltyPaymentsRow();
+        DataSet.GetPayments().Rows.Add(rpRow);
 
         // The author is the contact row at index 0 of the table, not looked up by id.
-        rpRow.AuthorID = DataSet.solvoliaContacts[0].ContactID;
+        rpRow.AuthorID = DataSet.GetContacts().GetContactsRow(0).ContactID;
         rpRow.PaymentDate = DateTime.Now;
         rpRow.PaymentTypeID = 1;
         rpRow.Amount = 0;
@@ -432,7 +432,7 @@ internal sealed class ContactModel
     internal double GetPendingRoyalties()
     {
         double amount = 0;
-        foreach (PublishingDataSet.solvoliaRoyaltyPaymentsRow dr in DataSet.solvoliaRoyaltyPayments)
+        foreach (PublishingDataSet.solvoliaRoyaltyPaymentsRow dr in DataSet.GetPayments())
         {
             // Only rows that are not deleted and whose status is below Paid count as pending.
             if (!UiHelper.IsRowDeleted(dr) && dr.Status < (int)solvoliaPaymentTracking.Paid)
@@ -507,11 +507,11 @@ internal sealed class ContactModel
     internal List<ContactName> LoadContactNames()
     {
         string sql = "SELECT * FROM solvoliaContactNames WHERE ContactID=" + this.GetCurrentContact().ContactID.ToString() + " ORDER BY SortOrder";
-        clsConnection.FillTableFromQuery(DataSet.solvoliaContactNames, sql);
+        clsConnection.FillTableFromQuery(DataSet.GetContactNames(), sql);
 
-        gContactName_List = new List<ContactName>(DataSet.solvoliaContactNames.Rows.Count);
+        gContactName_List = new List<ContactName>(DataSet.GetContactNames().Rows.Count);
 
-        foreach (PublishingDataSet.solvoliaContactNamesRow cnRow in DataSet.solvoliaContactNames)
+        foreach (PublishingDataSet.solvoliaContactNamesRow cnRow in DataSet.GetContactNames())
         {
             gContactName_List.Add(new ContactName(DataSet, cnRow.ContactNameID));
         }
@@ -541,8 +541,8 @@ internal sealed class ContactModel
     internal PublishingDataSet.solvoliaContactUserFieldsRow AddUserField()
     {
 
-        PublishingDataSet.solvoliaContactUserFieldsRow cuFieldsRow = DataSet.solvoliaContactUserFields.NewdbkContactUserFieldsRow();
-        DataSet.solvoliaContactUserFields.Rows.Add(cuFieldsRow);
+        PublishingDataSet.solvoliaContactUserFieldsRow cuFieldsRow = DataSet.GetContactUserFields().NewdbkContactUserFieldsRow();
+        DataSet.GetContactUserFields().Rows.Add(cuFieldsRow);
         GetUserFields().Add(cuFieldsRow);
 
         cuFieldsRow.ContactID = GetContactId();
@@ -556,11 +556,11 @@ internal sealed class ContactModel
         {
 
             string sql = "SELECT * FROM solvoliaContactUserFields WHERE ContactID=" + this.GetContactId().ToString();
-            clsConnection.FillTableFromQuery(DataSet.solvoliaContactUserFields, sql);
+            clsConnection.FillTableFromQuery(DataSet.GetContactUserFields(), sql);
 
-            gContactUserFields_List = new List<PublishingDataSet.solvoliaContactUserFieldsRow>(DataSet.solvoliaContactUserFields.Rows.Count);
+            gContactUserFields_List = new List<PublishingDataSet.solvoliaContactUserFieldsRow>(DataSet.GetContactUserFields().Rows.Count);
 
-            foreach (PublishingDataSet.solvoliaContactUserFieldsRow cuRow in DataSet.solvoliaContactUserFields)
+            foreach (PublishingDataSet.solvoliaContactUserFieldsRow cuRow in DataSet.GetContactUserFields())
             {
                 gContactUserFields_List.Add(cuRow);
             }
@@ -714,7 +714,7 @@ internal sealed class ContactModel
                 List<PublishingDataSet.solvoliaImagesRow> delimagelist = new List<PublishingDataSet.solvoliaImagesRow>(); //rows marked for deletion whose deletion we want to halt
                 int temp;
                 //save image changes
-                foreach (PublishingDataSet.solvoliaImagesRow dr in DataSet.solvoliaImages)
+                foreach (PublishingDataSet.solvoliaImagesRow dr in DataSet.GetImages())
                 {
                     if (dr.RowState == DataRowState.Deleted)
                     {
@@ -725,7 +725,7 @@ internal sealed class ContactModel
                         // The temporary ImageID is kept because the insert replaces it with the
                         // stored id. The contact is repointed only if it referenced this image.
                         temp = dr.ImageID;
-                        clsConnection.UpdateRowCurrent(dr, DataSet.solvoliaImages.GetSOLVOLIAInsertCommand());
+                        clsConnection.UpdateRowCurrent(dr, DataSet.GetImages().GetSOLVOLIAInsertCommand());
                         if (GetCurrentContact().ImageID == temp)
                             GetCurrentContact().ImageID = dr.ImageID;//get new imageID
                     }
@@ -742,9 +742,9 @@ internal sealed class ContactModel
                     {
                         // Encrypted only for the write. The finally block decrypts it again, so
                         // both steps must change together.
-                        PayPalDetails.ppPassword = PasswordProtector.Encrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
+                        PayPalDetails.ppPassword = TextCipher.Encrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
                     }
-                    clsConnection.SaveTable(DataSet.rentaNia, DataSet.rentaNia.GetSOLVOLIAInsertCommand());
+                    clsConnection.SaveTable(DataSet.GetPayPal(), DataSet.GetPayPal().ppIDColumn);
                     if (!UiHelper.IsRowDeleted(this.gContactsRow))
                     {
                         this.gContactsRow.PayPalID = PayPalDetails.ppID;
@@ -752,7 +752,7 @@ internal sealed class ContactModel
                 }
                 else
                 {
-                    clsConnection.SaveTable(DataSet.rentaNia, DataSet.rentaNia.GetSOLVOLIAInsertCommand());
+                    clsConnection.SaveTable(DataSet.GetPayPal(), DataSet.GetPayPal().ppIDColumn);
                 }
 
                 // Must be read before the contact row is written. Later steps use it to push the
@@ -761,7 +761,7 @@ internal sealed class ContactModel
                 // The Original version is read only for rows that are not Added. In ADO.NET an
                 // Added row has no Original version, so the bContactAdded test must come first.
                 if (!bContactAdded && !UiHelper.IsRowDeleted(this.gContactsRow) &&
-                    GetCurrentContact().PublisherContactID != (int)this.GetCurrentContact()[DataSet.solvoliaContacts.solvoliaPublisherContactColumn, DataRowVersion.Original] &&
+                    GetCurrentContact().PublisherContactID != (int)this.GetCurrentContact()[DataSet.GetContacts().solvoliaPublisherContactColumn, DataRowVersion.Original] &&
                     HasPublisherType())
                 {
                     cmd = "UPDATE solvoliaContactsVsTypes SET PublisherContactID = " + GetCurrentContact().PublisherContactID + " WHERE ContactID = " + GetCurrentContact().ContactID.ToString();
@@ -771,7 +771,7 @@ internal sealed class ContactModel
                 // The contact is written after the images and the PayPal row. This lets it carry
                 // their database-assigned ImageID and PayPalID, and it must precede names,
                 // addresses and other children that reference ContactID.
-                clsConnection.UpdateRowCurrent(this.GetCurrentContact(), DataSet.solvoliaContacts.GetSOLVOLIAInsertCommand());
+                clsConnection.UpdateRowCurrent(this.GetCurrentContact(), DataSet.GetContacts().GetSOLVOLIAInsertCommand());
 
                 // A new contact only gets its real ContactID from the insert. Every child row
                 // created against the temporary id is re-pointed here, before any child table is
@@ -795,13 +795,13 @@ internal sealed class ContactModel
                     }
 
                     //update new royaltypayments with save ContactID
-                    foreach (PublishingDataSet.solvoliaRoyaltyPaymentsRow dr in DataSet.solvoliaRoyaltyPayments)
+                    foreach (PublishingDataSet.solvoliaRoyaltyPaymentsRow dr in DataSet.GetPayments())
                     {
                         dr.AuthorID = iContactID;
                     }
 
                     //update new communicationhistory with save ContactID
-                    foreach (PublishingDataSet.solvoliaCommunicationHistoryRow dr in DataSet.solvoliaCommunicationHistory)
+                    foreach (PublishingDataSet.solvoliaCommunicationHistoryRow dr in DataSet.GetCommunicationHistory())
                     {
                         dr.ContactID = iContactID;
                     }
@@ -809,24 +809,24 @@ internal sealed class ContactModel
 
                 //save contact names
                 List<PublishingDataSet.solvoliaContactNamesRow> CNListToSave = new List<PublishingDataSet.solvoliaContactNamesRow>();
-                DataSet.solvoliaContactNames.BeginLoadData();
+                DataSet.GetContactNames().BeginLoadData();
                 // Added names are written one at a time so their new ContactNameID can be carried
                 // to phones and addresses that still hold the temporary id. Other changed rows are
                 // queued and written after the loop.
-                foreach (PublishingDataSet.solvoliaContactNamesRow drow in DataSet.solvoliaContactNames)
+                foreach (PublishingDataSet.solvoliaContactNamesRow drow in DataSet.GetContactNames())
                 {
                     if (drow.RowState == DataRowState.Added)
                     {
                         int iTempContactNameID = drow.ContactNameID;
-                        clsConnection.UpdateRowCurrent(drow, DataSet.solvoliaContactNames.GetSOLVOLIAInsertCommand());
+                        clsConnection.UpdateRowCurrent(drow, DataSet.GetContactNames().GetSOLVOLIAInsertCommand());
                         {
                             //the update doesn't change the contactnameid's of existing children, so carry the new id over
-                            foreach (PublishingDataSet.solvoliaContactPhonesEmailsRow tempRow in DataSet.solvoliaContactPhonesEmails)
+                            foreach (PublishingDataSet.solvoliaContactPhonesEmailsRow tempRow in DataSet.GetContactPhonesEmails())
                             {
                                 if (tempRow.ContactNameID == iTempContactNameID)
                                     tempRow.ContactNameID = drow.ContactNameID;
                             }
-                            foreach (PublishingDataSet.solvoliaContactAddressesRow addRow in DataSet.solvoliaContactAddresses)
+                            foreach (PublishingDataSet.solvoliaContactAddressesRow addRow in DataSet.GetContactAddresses())
                             {
                                 if (addRow.ContactNameID == iTempContactNameID)
                                     addRow.ContactNameID = drow.ContactNameID;
@@ -842,40 +842,40 @@ internal sealed class ContactModel
                 {
                     // Modified and deleted names are written only after every added name has its
                     // real id.
-                    clsConnection.UpdateRowCurrent(drow, DataSet.solvoliaContactNames.GetSOLVOLIAInsertCommand());//must save contactname updates after contacts
+                    clsConnection.UpdateRowCurrent(drow, DataSet.GetContactNames().GetSOLVOLIAInsertCommand());//must save contactname updates after contacts
                 }
-                DataSet.solvoliaContactNames.EndLoadData();
+                DataSet.GetContactNames().EndLoadData();
 
                 // Addresses and phones must be saved after the names, so their ContactNameID
                 // values are final.
-                clsConnection.SaveTable(DataSet.solvoliaContactAddresses, DataSet.solvoliaContactAddresses.GetSOLVOLIAInsertCommand());				//addresses must be saved after contactnames update
+                clsConnection.SaveTable(DataSet.GetContactAddresses(), DataSet.GetContactAddresses().GetSOLVOLIAInsertCommand());				//addresses must be saved after contactnames update
 
-                clsConnection.SaveTable(DataSet.solvoliaContactPhonesEmails, DataSet.solvoliaContactPhonesEmails.GetSOLVOLIAInsertCommand());		//phones/emails too
+                clsConnection.SaveTable(DataSet.GetContactPhonesEmails(), DataSet.GetContactPhonesEmails().GetSOLVOLIAInsertCommand());		//phones/emails too
 
-                clsConnection.SaveTable(DataSet.solvoliaContactUserFields, DataSet.solvoliaContactUserFields.GetSOLVOLIAInsertCommand());				// - user contact fields
+                clsConnection.SaveTable(DataSet.GetContactUserFields(), DataSet.GetContactUserFields().GetSOLVOLIAInsertCommand());				// - user contact fields
 
-                clsConnection.SaveTable(this.DataSet.solvoliaContactsVsTypes, this.DataSet.solvoliaContactsVsTypes.GetSOLVOLIAInsertCommand());		// - contact types
+                clsConnection.SaveTable(this.DataSet.GetContactTypes(), this.DataSet.GetContactTypes().GetSOLVOLIAInsertCommand());		// - contact types
 
                 // Each changed royalty row is saved between two history commands. The first uses
                 // the row's original check number and product, and the second uses the new amount
                 // and product, and neither runs for Paid rows.
-                for (int i = 0; i < DataSet.solvoliaRoyaltyPayments.Rows.Count; i++)									//royalty payments
+                for (int i = 0; i < DataSet.GetPayments().Rows.Count; i++)									//royalty payments
                 {
-                    PublishingDataSet.solvoliaRoyaltyPaymentsRow dr = DataSet.solvoliaRoyaltyPayments[i];
+                    PublishingDataSet.solvoliaRoyaltyPaymentsRow dr = DataSet.GetPayments()[i];
 
                     if (dr.RowState != DataRowState.Unchanged)
                     {
                         // These read the values as they were before the edit, so the first command
                         // works on what was stored.
-                        string LogOldCheckNum = dr[DataSet.solvoliaRoyaltyPayments.solvoliaCheckNumColumn, DataRowVersion.Original].ToString();
-                        string LogOldProductID = dr[DataSet.solvoliaRoyaltyPayments.solvoliaProductIDColumn, DataRowVersion.Original].ToString();
-                        int iStatus = (int)dr[DataSet.solvoliaRoyaltyPayments.solvoliaStatusColumn, DataRowVersion.Original];
+                        string LogOldCheckNum = dr[DataSet.GetPayments().CheckNumColumn(), DataRowVersion.Original].ToString();
+                        string LogOldProductID = dr[DataSet.GetPayments().ProductIDColumn(), DataRowVersion.Original].ToString();
+                        int iStatus = (int)dr[DataSet.GetPayments().StatusColumn(), DataRowVersion.Original];
                         if (iStatus != (int)solvoliaPaymentTracking.Paid)
                         {
                             cmd = ResourceStrings.ResolveString(-1285061422) + LogOldCheckNum + ", " + GetContactId() + "," + LogOldProductID;
                             clsConnection.ExecuteCommand(cmd);
                         }
-                        clsConnection.UpdateRowCurrent(dr, DataSet.solvoliaRoyaltyPayments.GetSOLVOLIAInsertCommand());
+                        clsConnection.UpdateRowCurrent(dr, DataSet.GetPayments().PaymentIDColumn);
                         if (!UiHelper.IsRowDeleted(dr) && dr.Status != (int)solvoliaPaymentTracking.Paid)
                         {
                             cmd = "EXEC recordroyaltypaymenthistory " + dr.Amount.ToString() + ", " + GetContactId() + "," + dr.ProductID.ToString();
@@ -884,13 +884,13 @@ internal sealed class ContactModel
                     }
                 }
 
-                clsConnection.SaveTable(DataSet.solvoliaCommunicationHistory, DataSet.solvoliaCommunicationHistory.GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetCommunicationHistory(), DataSet.GetCommunicationHistory().GetSOLVOLIAInsertCommand());
 
                 // Now check for modified orders.
                 List<PublishingDataSet.solvoliaOrderRow> modifiedorders_list = new List<PublishingDataSet.solvoliaOrderRow>();
                 bool bPromptToCloseOrder = false;
 
-                foreach (PublishingDataSet.solvoliaOrderRow dr in DataSet.solvoliaOrder)
+                foreach (PublishingDataSet.solvoliaOrderRow dr in DataSet.GetOrder())
                 {
                     if (dr.RowState == DataRowState.Modified)
                     {
@@ -926,21 +926,21 @@ internal sealed class ContactModel
                 clsConnection.SaveTable(DataSet.solvoliaBusLog, null);
 
                 // Orders are saved before invoices, and both go before payments.
-                clsConnection.SaveTable(DataSet.solvoliaOrder, DataSet.solvoliaInvoices.GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetOrder(), DataSet.GetInvoice().GetSOLVOLIAInsertCommand());
 
-                clsConnection.SaveTable(DataSet.solvoliaInvoices, DataSet.solvoliaInvoices.GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetInvoice(), DataSet.GetInvoice().GetSOLVOLIAInsertCommand());
 
                 //delete any user entered $0 length payments if unused (not committed to an invoice somewhere)
-                for (int ii = 0; ii < DataSet.solvoliaPayment.Rows.Count; ii++)
+                for (int ii = 0; ii < DataSet.GetPayment().Rows.Count; ii++)
                 {
-                    if ((DataSet.solvoliaPayment[ii].Amount == 0) &&
-                        DataSet.solvoliaPayment[ii].RowState == DataRowState.Added)
+                    if ((DataSet.GetPayment()[ii].Amount == 0) &&
+                        DataSet.GetPayment()[ii].RowState == DataRowState.Added)
                     {
-                        DataSet.solvoliaPayment[ii].Delete();
+                        DataSet.GetPayment()[ii].Delete();
                         ii--;
                     }
                 }
-                clsConnection.SaveTable(DataSet.solvoliaPayment, DataSet.solvoliaPayment.GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetPayment(), DataSet.GetPayment().GetPaymentIdColumn());
 
                 //if vendor, calculate the royalties due and save
                 if (HasVendorType())
@@ -951,7 +951,7 @@ internal sealed class ContactModel
                     List<double> royalties = RoyaltyProcessor.GetAuthorBalances(DataSet.solvoliaRoyaltiesDue);
                     if (royalties.Count > 0)
                     {
-                        DataSet.solvoliaContacts[0].RoyaltiesDue = royalties[0];
+                        DataSet.GetContacts().GetContactsRow(0).RoyaltiesDue = royalties[0];
                     }
                 }
 
@@ -1003,7 +1003,7 @@ internal sealed class ContactModel
                 // passwords were never encrypted and are skipped.
                 if (PayPalDetails != null && PayPalDetails.ppPassword.Length > 0)
                 {
-                    PayPalDetails.ppPassword = PasswordProtector.Decrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
+                    PayPalDetails.ppPassword = TextCipher.Decrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
                 }
 
                 if (!bLocalTransaction)
@@ -1021,7 +1021,7 @@ internal sealed class ContactModel
     }
 
     internal string GetName() { return this.GetCurrentContact().Name; }
-    internal void SetName(string value) { this.GetCurrentContact().Name = UiHelper.TrimTrailingSpaces(value, DataSet.solvoliaContacts.solvoliaNameColumn); }
+    internal void SetName(string value) { this.GetCurrentContact().Name = UiHelper.TrimTrailingSpaces(value, DataSet.GetContacts().solvoliaNameColumn); }
 
     internal int GetContactId()
     {
@@ -1057,7 +1057,7 @@ internal sealed class ContactModel
         bool iReturn = false;
         if (!GetCurrentContact().IsImageIDNull())
         {
-            foreach (PublishingDataSet.solvoliaImagesRow dr in DataSet.solvoliaImages)
+            foreach (PublishingDataSet.solvoliaImagesRow dr in DataSet.GetImages())
             {
                 if (dr.RowState != DataRowState.Deleted && dr.ImageID == GetCurrentContact().ImageID)
                 {
@@ -1089,10 +1089,10 @@ internal sealed class ContactModel
             fstream.Read(image, 0, numBytes);
             fstream.Close();
 
-            PublishingDataSet.solvoliaImagesRow dr = DataSet.solvoliaImages.NewdbkImagesRow();
+            PublishingDataSet.solvoliaImagesRow dr = DataSet.GetImages().NewdbkImagesRow();
             dr.solvoliaImage = image;
             dr.FileName = filename;
-            DataSet.solvoliaImages.Rows.Add(dr);
+            DataSet.GetImages().Rows.Add(dr);
             // The row's ImageID is temporary until save replaces it and updates the contact.
             this.GetCurrentContact().ImageID = dr.ImageID;
 
@@ -1117,17 +1117,17 @@ internal sealed class ContactModel
         {
             // Any image already in the table is returned, without checking that it matches
             // ImageID.
-            if (DataSet.solvoliaImages.Rows.Count > 0)
+            if (DataSet.GetImages().Rows.Count > 0)
             {
-                dimage = DataSet.solvoliaImages[0];
+                dimage = DataSet.GetImages()[0];
             }
             else if (GetCurrentContact().ImageID >= 0)
             {
                 string comm = "SELECT * FROM solvoliaImages WHERE ImageID = " + GetCurrentContact().ImageID.ToString();
-                clsConnection.FillTableFromQuery(DataSet.solvoliaImages, comm);
-                if (DataSet.solvoliaImages.Rows.Count > 0)
+                clsConnection.FillTableFromQuery(DataSet.GetImages(), comm);
+                if (DataSet.GetImages().Rows.Count > 0)
                 {
-                    dimage = DataSet.solvoliaImages[0];
+                    dimage = DataSet.GetImages()[0];
                 }
             }
         }
@@ -1177,8 +1177,8 @@ internal sealed class ContactModel
                 return;		// don't add this type, already present
         }
 
-        PublishingDataSet.solvoliaContactTypesRow cvtRow = DataSet.solvoliaContactsVsTypes.NewdbkContactsVsTypesRow();
-        DataSet.solvoliaContactsVsTypes.Rows.Add(cvtRow);
+        PublishingDataSet.solvoliaContactTypesRow cvtRow = DataSet.GetContactTypes().NewdbkContactsVsTypesRow();
+        DataSet.GetContactTypes().Rows.Add(cvtRow);
         cvtRow.ContactID = this.GetContactId();
         cvtRow.TypeID = iTypeID;
         GetContactTypes().Add(cvtRow);
@@ -1210,11 +1210,11 @@ internal sealed class ContactModel
         if (gContactTypes_List == null)
         {
             string sql = "SELECT * FROM solvoliaContactsVsTypes WHERE ContactID=" + this.GetCurrentContact().ContactID.ToString();
-            clsConnection.FillTableFromQuery(DataSet.solvoliaContactsVsTypes, sql);
+            clsConnection.FillTableFromQuery(DataSet.GetContactTypes(), sql);
 
-            gContactTypes_List = new List<PublishingDataSet.solvoliaContactTypesRow>(DataSet.solvoliaContactsVsTypes.Rows.Count);
+            gContactTypes_List = new List<PublishingDataSet.solvoliaContactTypesRow>(DataSet.GetContactTypes().Rows.Count);
 
-            foreach (PublishingDataSet.solvoliaContactTypesRow cvtRow in DataSet.solvoliaContactsVsTypes)
+            foreach (PublishingDataSet.solvoliaContactTypesRow cvtRow in DataSet.GetContactTypes())
             {
                 gContactTypes_List.Add(cvtRow);
             }
@@ -1236,8 +1236,8 @@ internal sealed class ContactModel
             // -1 creates a new, unsaved name row with empty phone and address lists.
             if (iContactID == -1)
             {
-                gContactNameRow = dataSet.solvoliaContactNames.NewdbkContactNamesRow();
-                dataSet.solvoliaContactNames.Rows.Add(gContactNameRow);
+                gContactNameRow = dataSet.GetContactNames().NewdbkContactNamesRow();
+                dataSet.GetContactNames().Rows.Add(gContactNameRow);
 
                 gPhonesEmails = new List<PublishingDataSet.solvoliaContactPhonesEmailsRow>();
                 gAddresses = new List<PublishingDataSet.solvoliaContactAddressesRow>();
@@ -1245,13 +1245,13 @@ internal sealed class ContactModel
             else
             {
                 string cmd = "SELECT * FROM solvoliaContactNames WHERE ContactNameID = " + iContactID.ToString();
-                clsConnection.FillTableFromQuery(dataSet.solvoliaContactNames, cmd);
+                clsConnection.FillTableFromQuery(dataSet.GetContactNames(), cmd);
                 // The table holds names for other ids too, so the row is picked by id.
-                gContactNameRow = (PublishingDataSet.solvoliaContactNamesRow)(dataSet.solvoliaContactNames.Select("ContactNameID = " + iContactID.ToString()))[0];
+                gContactNameRow = (PublishingDataSet.solvoliaContactNamesRow)(dataSet.GetContactNames().Select("ContactNameID = " + iContactID.ToString()))[0];
 
                 LoadPhoneEmails();
                 LoadAddresses();
-                clsConnection.FillTableFromQuery(dataSet.solvoliaRoyaltyPayments, "SELECT * FROM solvoliaRoyaltyPayments WHERE AuthorID = " + iContactID.ToString());									//royalty payments
+                clsConnection.FillTableFromQuery(dataSet.GetPayments(), "SELECT * FROM solvoliaRoyaltyPayments WHERE AuthorID = " + iContactID.ToString());									//royalty payments
             }
         }
 
@@ -1263,12 +1263,12 @@ internal sealed class ContactModel
         internal void LoadPhoneEmails()
         {
             string cmd = "SELECT * FROM solvoliaContactPhonesEmails WHERE ContactNameID=" + gContactNameRow.ContactNameID.ToString();
-            clsConnection.FillTableFromQuery(dataSet.solvoliaContactPhonesEmails, cmd);
+            clsConnection.FillTableFromQuery(dataSet.GetContactPhonesEmails(), cmd);
 
             cmd = "ContactNameID = " + gContactNameRow.ContactNameID.ToString();
             gPhonesEmails = new List<PublishingDataSet.solvoliaContactPhonesEmailsRow>();
             // Filtered by name id, because the table is shared by all names of the contact.
-            foreach (DataRow dr in dataSet.solvoliaContactPhonesEmails.Select(cmd))
+            foreach (DataRow dr in dataSet.GetContactPhonesEmails().Select(cmd))
             {
                 PublishingDataSet.solvoliaContactPhonesEmailsRow dbc = (PublishingDataSet.solvoliaContactPhonesEmailsRow)dr;
                 gPhonesEmails.Add(dbc);
@@ -1278,8 +1278,8 @@ internal sealed class ContactModel
 
         internal PublishingDataSet.solvoliaContactPhonesEmailsRow AddPhoneEmail(string description, string phone, string email)
         {
-            PublishingDataSet.solvoliaContactPhonesEmailsRow cpeRow = dataSet.solvoliaContactPhonesEmails.NewdbkContactPhonesEmailsRow();
-            dataSet.solvoliaContactPhonesEmails.Rows.Add(cpeRow);
+            PublishingDataSet.solvoliaContactPhonesEmailsRow cpeRow = dataSet.GetContactPhonesEmails().NewdbkContactPhonesEmailsRow();
+            dataSet.GetContactPhonesEmails().Rows.Add(cpeRow);
 
             cpeRow.Description = description;
             cpeRow.Phone = phone;
@@ -1299,11 +1299,11 @@ internal sealed class ContactModel
         internal void LoadAddresses()
         {
             string cmd = "SELECT * FROM solvoliaContactAddresses WHERE ContactNameID=" + gContactNameRow.ContactNameID.ToString();
-            clsConnection.FillTableFromQuery(dataSet.solvoliaContactAddresses, cmd);
+            clsConnection.FillTableFromQuery(dataSet.GetContactAddresses(), cmd);
 
             cmd = "ContactNameID = " + gContactNameRow.ContactNameID.ToString();
             gAddresses = new List<PublishingDataSet.solvoliaContactAddressesRow>();
-            foreach (DataRow dr in dataSet.solvoliaContactAddresses.Select(cmd))
+            foreach (DataRow dr in dataSet.GetContactAddresses().Select(cmd))
             {
                 PublishingDataSet.solvoliaContactAddressesRow dbc = (PublishingDataSet.solvoliaContactAddressesRow)dr;
                 gAddresses.Add(dbc);
@@ -1313,8 +1313,8 @@ internal sealed class ContactModel
 
         internal PublishingDataSet.solvoliaContactAddressesRow AddAddress(string AddressName)
         {
-            PublishingDataSet.solvoliaContactAddressesRow cpaRow = dataSet.solvoliaContactAddresses.NewdbkContactAddressesRow();
-            dataSet.solvoliaContactAddresses.Rows.Add(cpaRow);
+            PublishingDataSet.solvoliaContactAddressesRow cpaRow = dataSet.GetContactAddresses().NewdbkContactAddressesRow();
+            dataSet.GetContactAddresses().Rows.Add(cpaRow);
 
             // An empty name is replaced with a name based on "Address" that is unique among this
             // name's addresses.

@@ -26,7 +26,7 @@ using System.Windows.Forms;
             InitializeComponent();
             // The table is loaded in the constructor, so frmContactType_Load can fill the grid
             // from it and a load failure occurs before the dialog is shown.
-            m_dtContactTypes = new Publishing.PublishingDataSet().solvoliaContactTypeDescriptions;
+            m_dtContactTypes = new Publishing.PublishingDataSet().GetContactTypeDescriptions();
             Publishing.clsConnection.LoadTable(m_dtContactTypes);
 
             // Hooked here rather than in InitializeComponent, alongside the designer-wired

@@ -1069,8 +1069,8 @@ internal sealed partial class DatabaseUpgrader
         if (step <= 105)
         {
             object objPIID = DatabaseHelper.ExecuteScalarOrDefault(Res(-1285125037), null);
-            // jif is used as an is-empty test; the block is skipped when no id is found.
-            if (!UiHelper.jif(objPIID))
+            // IsNullOrEmpty is used as an is-empty test; the block is skipped when no id is found.
+            if (!UiHelper.IsNullOrEmpty(objPIID))
             {
                 clsConnection.ExecuteCommand(Res(-1285124155) + objPIID.ToString());
                 // IsSQL is re-queried here rather than using blnSQL; both come from the same
@@ -1115,11 +1115,11 @@ internal sealed partial class DatabaseUpgrader
         }
         if (step <= 109)
         {
-            // Runs only when jhp is true; the path is embedded in a quoted literal without
+            // Runs only when IsVistaOrLater is true; the path is embedded in a quoted literal without
             // escaping.
-            if (UiHelper.jhp())
+            if (UiHelper.IsVistaOrLater())
             {
-                string strTestPath = Path.Combine(UiHelper.jgl(), Res(-1285125495));
+                string strTestPath = Path.Combine(UiHelper.GetDataFolder(), Res(-1285125495));
                 clsConnection.ExecuteCommand(Res(-1285125510) + strTestPath + Res(-1285315723));
             }
         }
@@ -1336,7 +1336,7 @@ internal sealed partial class DatabaseUpgrader
                 int intStored = Convert.ToInt32(r[1]);
                 // A null actual count is treated as 0; the stored value is rewritten only when it
                 // differs.
-                int intActual = Convert.ToInt32(UiHelper.jif(r[2]) ? (object)0 : r[2]);
+                int intActual = Convert.ToInt32(UiHelper.IsNullOrEmpty(r[2]) ? (object)0 : r[2]);
                 if (intStored != intActual)
                 {
                     clsConnection.ExecuteCommand(Res(-1285114964) + intActual.ToString() + Res(-1285115037) + intID.ToString());
@@ -1893,7 +1893,7 @@ internal sealed partial class DatabaseUpgrader
                 object objValue = DatabaseHelper.ExecuteScalarOrNull(strSQL);
                 // In skip mode, DBNull and empty values are also treated as absent; otherwise only
                 // a null result is.
-                if (blnSkipDbNull ? !UiHelper.jif(objValue) : objValue != null)
+                if (blnSkipDbNull ? !UiHelper.IsNullOrEmpty(objValue) : objValue != null)
                 {
                     strValue = objValue.ToString();
                 }
@@ -1931,12 +1931,12 @@ internal sealed partial class DatabaseUpgrader
             // decimals. For example, 0.004 posts nothing and 0.006 posts 0.01.
             if (douDif > 1e-09 || douDif < -1e-09)
             {
-                if (0d != UiHelper.jhx(douDif, 2))
+                if (0d != UiHelper.Round(douDif, 2))
                 {
                     string strSQL = string.Concat(new string[]
                     {
                         Res(-1285122454), Res(-1285123589), intInventID.ToString(), Res(-1285123612), dtDateNow.ToShortDateString(),
-                        Res(-1285090672), intHeaderID.ToString(), Res(-1285315896), UiHelper.jhx(douDif, 2).ToString(), Res(-1285123629)
+                        Res(-1285090672), intHeaderID.ToString(), Res(-1285315896), UiHelper.Round(douDif, 2).ToString(), Res(-1285123629)
                     });
                     clsConnection.ExecuteCommand(strSQL);
                 }

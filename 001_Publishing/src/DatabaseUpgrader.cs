@@ -33,7 +33,7 @@ internal sealed partial class DatabaseUpgrader
 		bool backedUp = false;
 		Publishing.PublishingDataSet.SysVerDataTable sysVerTable = new Publishing.PublishingDataSet.SysVerDataTable();
 		Publishing.clsConnection.FillTableFromQuery(sysVerTable, ResourceStrings.ResolveString(-1285053578));
-		_solvoliaSysVerRow = sysVerTable.GetRow(0);
+		_solvoliaSysVerRow = sysVerTable.GetSysVerRow(0);
 		// Version stamped in the database; compared below with the running program's product
 		// version to decide between upgrade, refuse or nothing.
 		num2 = ToVersionNumber(_solvoliaSysVerRow.MajorVer, _solvoliaSysVerRow.MinorVer, _solvoliaSysVerRow.BuildPart, _solvoliaSysVerRow.PrivatePart);
@@ -115,7 +115,7 @@ internal sealed partial class DatabaseUpgrader
 						// changed; the code-list and mechanical-royalty steps write their versions
 						// into this fresh row before it is saved.
 						Publishing.clsConnection.LoadTable(sysVerTable);
-						_solvoliaSysVerRow = sysVerTable.GetRow(0);
+						_solvoliaSysVerRow = sysVerTable.GetSysVerRow(0);
 						UpgradeSchemaTables(_solvoliaSysVerRow);
 						UpdateMechanicalVersion(_solvoliaSysVerRow);
 						// The stored version is stamped only after the schema steps succeed, so a
@@ -244,49 +244,49 @@ internal sealed partial class DatabaseUpgrader
 						{
 							SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285051695));
 							Publishing.PublishingDataSet dsSOLVOLIA2 = new Publishing.PublishingDataSet();
-							Publishing.clsConnection.LoadTable(dsSOLVOLIA2.GetReturnsTable());
-							foreach (Publishing.PublishingDataSet.solvoliaReturnsRow solvoliaReturnsRow in dsSOLVOLIA2.GetReturnsTable())
+							Publishing.clsConnection.LoadTable(dsSOLVOLIA2.GetReturns());
+							foreach (Publishing.PublishingDataSet.solvoliaReturnsRow solvoliaReturnsRow in dsSOLVOLIA2.GetReturns())
 							{
 								query = ResourceStrings.ResolveString(-1285552368) + solvoliaReturnsRow.OrderID;
-								dsSOLVOLIA2.GetOrdersTable().Clear();
-								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetOrdersTable(), query);
+								dsSOLVOLIA2.GetOrder().Clear();
+								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetOrder(), query);
 								// A return whose order no longer exists is skipped rather than
 								// failing the upgrade.
-								if (dsSOLVOLIA2.GetOrdersTable().RowCount() == 0)
+								if (dsSOLVOLIA2.GetOrder().RowCount() == 0)
 								{
 									continue;
 								}
-								Publishing.PublishingDataSet.solvoliaOrderRow orderRow = dsSOLVOLIA2.GetOrdersTable().GetRow(0);
+								Publishing.PublishingDataSet.solvoliaOrderRow orderRow = dsSOLVOLIA2.GetOrder().GetRow(0);
 								ReturnOrder returnOrder = new ReturnOrder(solvoliaReturnsRow.ReturnID, orderRow, new System.Collections.Hashtable(), false);
 								query = ResourceStrings.ResolveString(-1285051698) + returnOrder.Order.OrderID.ToString();
-								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetReturnItemsTable(), query);
-								returnOrder.LoadOrderItems(dsSOLVOLIA2.GetReturnItemsTable());
-								dsSOLVOLIA2.GetPendingPaymentsTable().Clear();
+								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetOrderItems(), query);
+								returnOrder.LoadOrderItems(dsSOLVOLIA2.GetOrderItems());
+								dsSOLVOLIA2.GetPayment().Clear();
 								query = ResourceStrings.ResolveString(-1285051773) + solvoliaReturnsRow.OrderID.ToString();
-								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetPendingPaymentsTable(), query);
+								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetPayment(), query);
 								// Pending payments and invoices with their items are copied into
 								// arrays because AllocateReturn takes them in that form.
-								Publishing.PublishingDataSet.solvoliaPaymentRow[] array5 = new Publishing.PublishingDataSet.solvoliaPaymentRow[dsSOLVOLIA2.GetPendingPaymentsTable().RowCount()];
-								for (int num6 = 0; num6 < dsSOLVOLIA2.GetPendingPaymentsTable().RowCount(); num6++)
+								Publishing.PublishingDataSet.solvoliaPaymentRow[] array5 = new Publishing.PublishingDataSet.solvoliaPaymentRow[dsSOLVOLIA2.GetPayment().Rows.Count];
+								for (int num6 = 0; num6 < dsSOLVOLIA2.GetPayment().Rows.Count; num6++)
 								{
-									array5[num6] = dsSOLVOLIA2.GetPendingPaymentsTable().GetRow(num6);
+									array5[num6] = dsSOLVOLIA2.GetPayment().GetPayment(num6);
 								}
-								dsSOLVOLIA2.GetInvoicesTable().Clear();
+								dsSOLVOLIA2.GetInvoice().Clear();
 								query = ResourceStrings.ResolveString(-1285334604) + solvoliaReturnsRow.OrderID.ToString();
-								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetInvoicesTable(), query);
-								OrderForm.InvoiceEntry[] array6 = new OrderForm.InvoiceEntry[dsSOLVOLIA2.GetInvoicesTable().RowCount()];
-								Publishing.PublishingDataSet.InvoiceItemsTable[] array4 = new Publishing.PublishingDataSet.InvoiceItemsTable[dsSOLVOLIA2.GetInvoicesTable().RowCount()];
-								for (int j = 0; j < dsSOLVOLIA2.GetInvoicesTable().RowCount(); j++)
+								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetInvoice(), query);
+								OrderForm.InvoiceEntry[] array6 = new OrderForm.InvoiceEntry[dsSOLVOLIA2.GetInvoice().RowCount()];
+								Publishing.PublishingDataSet.InvoiceItemsTable[] array4 = new Publishing.PublishingDataSet.InvoiceItemsTable[dsSOLVOLIA2.GetInvoice().RowCount()];
+								for (int j = 0; j < dsSOLVOLIA2.GetInvoice().RowCount(); j++)
 								{
 									array4[j] = new Publishing.PublishingDataSet.InvoiceItemsTable();
-									query = ResourceStrings.ResolveString(-1285334662) + dsSOLVOLIA2.GetInvoicesTable().GetRow(j).InvoiceID.ToString();
+									query = ResourceStrings.ResolveString(-1285334662) + dsSOLVOLIA2.GetInvoice().GetRow(j).InvoiceID.ToString();
 									Publishing.clsConnection.FillTableFromQuery(array4[j], query);
 									Publishing.PublishingDataSet.solvoliaInvoiceItemsRow[] array7 = new Publishing.PublishingDataSet.solvoliaInvoiceItemsRow[array4[j].RowCount()];
 									for (int num9 = 0; num9 < array4[j].RowCount(); num9++)
 									{
 										array7[num9] = array4[j].GetRow(num9);
 									}
-									array6[j] = new OrderForm.InvoiceEntry(dsSOLVOLIA2.GetInvoicesTable().GetRow(j), array7);
+									array6[j] = new OrderForm.InvoiceEntry(dsSOLVOLIA2.GetInvoice().GetRow(j), array7);
 								}
 								PaymentAllocator.AllocateReturn(returnOrder, array5, array6);
 								returnOrder.SaveReturn();
@@ -482,7 +482,7 @@ internal sealed partial class DatabaseUpgrader
 			Publishing.PublishingDataSet dsSOLVOLIA = new Publishing.PublishingDataSet();
 			// Length of this contacts column marks a string column for the type fragment below;
 			// all other lengths get an explicit length.
-			int maxLength = dsSOLVOLIA.GetContactsTable().TextColumn22().MaxLength;
+			int maxLength = dsSOLVOLIA.GetContacts().TextColumn22().MaxLength;
 			bool isSql = Publishing.clsConnection.IsSQL();
 			System.Data.DataTable[] array = new System.Data.DataTable[2]
 			{

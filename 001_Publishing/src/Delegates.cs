@@ -12,7 +12,7 @@ internal delegate void ActionCallback(object state);
 
 public delegate void ItemEventHandler(object sender, RecordRow row);
 
-public delegate void RecordEventHandler(object sender, Host host);
+public delegate void RecordEventHandler(object sender, object host);
 
 public delegate void ArgumentsEventHandler(object sender, RecordCancelEventArgs e);
 
@@ -20,7 +20,7 @@ internal delegate void SignalCallback(object state);
 
 public delegate void ChangedEventHandler(object sender, EventArgs e);
 
-public delegate void MessageEventHandler(object sender, ChatMessage message);
+public delegate void MessageEventHandler(object sender, object message);
 
 internal delegate void StatusCallback(object state);
 

@@ -67,13 +67,13 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
             {
                 if (r.Cells[0].Value == null)
                 {
-                    UiHelper.jfy("Don't leave exception strings blank");
+                    UiHelper.ShowError("Don't leave exception strings blank");
                     this.dataGridView1.CurrentCell = this.dataGridView1[0, r.Index];
                     return;
                 }
                 else if (r.Cells[1].Value == null)
                 {
-                    UiHelper.jfy("Don't exception columns blank");
+                    UiHelper.ShowError("Don't exception columns blank");
                     this.dataGridView1.CurrentCell = this.dataGridView1[1, r.Index];
                     return;
                 }
@@ -96,12 +96,12 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
         // Rows already marked deleted are skipped; a deleted row's fields cannot be read.
         for (int i = 0; i < this.exceptionTable.Rows.Count; i++)
         {
-            if (this.exceptionTable.pmj(i).RowState != DataRowState.Deleted)
+            if (this.exceptionTable[i].RowState != DataRowState.Deleted)
             {
                 index = dataGridView1.Rows.Add();
-                this.dataGridView1[0, index].Value = this.exceptionTable.pmj(i).ExceptionString;
-                this.dataGridView1[1, index].Value = this.exceptionTable.pmj(i).ExceptionColumn;
-                this.dataGridView1.Rows[index].Tag = this.exceptionTable.pmj(i);
+                this.dataGridView1[0, index].Value = this.exceptionTable[i].ExceptionString;
+                this.dataGridView1[1, index].Value = this.exceptionTable[i].ExceptionColumn;
+                this.dataGridView1.Rows[index].Tag = this.exceptionTable[i];
             }
         }
     }
@@ -150,7 +150,7 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
             ImportMapDataSet.solvoliaExceptionsRow xr = this.dataGridView1.Rows[e.RowIndex].Tag as ImportMapDataSet.solvoliaExceptionsRow;
             if (xr != null)
             {
-                this.dataGridView1.Rows[e.RowIndex].DefaultCellStyle.ForeColor = UiHelper.jey;
+                this.dataGridView1.Rows[e.RowIndex].DefaultCellStyle.ForeColor = UiHelper.ActiveRowColor;
             }
         }
     }
@@ -182,7 +182,7 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
                     string value = e.FormattedValue.ToString();
                     // When the shared check fails, it has already set e, so the handler just
                     // returns.
-                    if (!UiHelper.jhb(e.FormattedValue, this.exceptionTable.pmg(), e))
+                    if (!UiHelper.ValidateLength(e.FormattedValue, this.exceptionTable.pmg(), e))
                     {
                         return;
                     }
@@ -190,7 +190,7 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
                     if (value.Length == 0)
                     {
                         e.Cancel = true;
-                        UiHelper.jfy(ResourceStrings.ResolveString(-1285357064));
+                        UiHelper.ShowError(ResourceStrings.ResolveString(-1285357064));
                         return;
                     }
                     exceptionRow.ExceptionString = e.FormattedValue.ToString();

@@ -78,7 +78,7 @@ using System.Windows.Forms;
                     helpTopicId = 1020;
                 else if (c is StyleSheetPickerForm)
                     helpTopicId = 1021;
-                else if (c is HistoryForm)
+                else if (c is CommunicationHistoryForm)
                     helpTopicId = 1015;
                 else if (c is ConnectionSettingsForm)
                     helpTopicId = 1024;

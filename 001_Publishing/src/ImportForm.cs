@@ -20,9 +20,9 @@ public sealed class ImportForm : System.Windows.Forms.Form
 
 		// The product-type table is filled here, once per dialog, before any import runs.
 		products = new Publishing.PublishingDataSet();
-		using (System.Data.OleDb.OleDbDataAdapter adapProductTypes = Publishing.clsConnection.CreateTableAdapter(products.kqw()))
+		using (System.Data.OleDb.OleDbDataAdapter adapProductTypes = Publishing.clsConnection.CreateTableAdapter(products.GetContactTypeDescriptions()))
 		{
-			adapProductTypes.Fill(products.kqw());
+			adapProductTypes.Fill(products.GetContactTypeDescriptions());
 		}
 	}
 
@@ -171,7 +171,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 		// The path is checked before the transaction opens, so a bad path never starts one.
 		if (!System.IO.File.Exists(txtMDMFileName.Text))
 		{
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285175060));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285175060));
 			txtMDMFileName.Focus();
 			return;
 		}
@@ -182,7 +182,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 			// which rolls it back.
 			Publishing.clsConnection.SetTransaction(Publishing.clsConnection.GetConnection().BeginTransaction());
 			SetStatus(ResourceStrings.ResolveString(-1285175103) + Publishing.clsConnection.ExtractValue(Publishing.clsConnection.ResolveConnectionString()));
-			Publishing.clsConnection.LoadTable(products.kry());
+			Publishing.clsConnection.LoadTable(products.GetProductTypes());
 
 			int maxLength;
 			System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -198,13 +198,13 @@ public sealed class ImportForm : System.Windows.Forms.Form
 				string typeName = typeNode.Attributes[0].Value;
 				// A type is added only when the select finds no row; the name is spliced straight
 				// into the filter expression.
-				if (products.kry().Select(ResourceStrings.ResolveString(-1285175124) + typeName + ResourceStrings.ResolveString(-1285315723)).Length == 0)
+				if (products.GetProductTypes().Select(ResourceStrings.ResolveString(-1285175124) + typeName + ResourceStrings.ResolveString(-1285315723)).Length == 0)
 				{
-					Publishing.PublishingDataSet.solvoliaProductTypesRow typeRow = products.kry().lvp();
-					products.kry().Rows.Add(typeRow);
+					Publishing.PublishingDataSet.solvoliaProductTypesRow typeRow = products.GetProductTypes().NewProductTypesRow();
+					products.GetProductTypes().Rows.Add(typeRow);
 					// Text longer than the column is cut to fit. For example, a 60-character name
 					// with MaxLength 50 keeps its first 50 characters.
-					maxLength = products.kry().luz().MaxLength;
+					maxLength = products.GetProductTypes().GetNameColumn().MaxLength;
 					if (typeName.Length > maxLength)
 					{
 						typeName = typeName.Substring(0, maxLength);
@@ -234,7 +234,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 					string isbn = isbnNode.Attributes.GetNamedItem(ResourceStrings.ResolveString(-1285537571)).Value;
 					if (isbn.Length > 0)
 					{
-						maxLength = products.krh().nmv().MaxLength;
+						maxLength = products.GetIsbn().nmv().MaxLength;
 						if (isbn.Length > maxLength)
 						{
 							isbn = isbn.Substring(0, maxLength);
@@ -254,7 +254,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 				// Unlike the other fields, a missing title node or value attribute throws, and the
 				// whole import rolls back.
 				string title = titleNode.Attributes.GetNamedItem(ResourceStrings.ResolveString(-1285537571)).Value;
-				maxLength = products.ksq().njn().MaxLength;
+				maxLength = products.GetProductInfo().GetTitleColumn().MaxLength;
 				if (title.Length > maxLength)
 				{
 					editor.product.Title = title.Substring(0, maxLength);
@@ -280,7 +280,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 					string productTypeName = typeAttribute.Value;
 					// This index [0] needs a matching type row; one is found for any type listed
 					// in the type section, but an unlisted type throws.
-					Publishing.PublishingDataSet.solvoliaProductTypesRow productType = products.kry().Select(ResourceStrings.ResolveString(-1285175124) + productTypeName + ResourceStrings.ResolveString(-1285315723))[0] as Publishing.PublishingDataSet.solvoliaProductTypesRow;
+					Publishing.PublishingDataSet.solvoliaProductTypesRow productType = products.GetProductTypes().Select(ResourceStrings.ResolveString(-1285175124) + productTypeName + ResourceStrings.ResolveString(-1285315723))[0] as Publishing.PublishingDataSet.solvoliaProductTypesRow;
 					editor.product.ProductTypeID = productType.ProductTypeID;
 				}
 
@@ -288,7 +288,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 				if (contactNode != null)
 				{
 					string contactName = contactNode.Attributes.GetNamedItem(ResourceStrings.ResolveString(-1285537571)).Value;
-					maxLength = products.ksp().lpf().MaxLength;
+					maxLength = products.GetContacts().lpf().MaxLength;
 					if (contactName.Length > maxLength)
 					{
 						contactName = contactName.Substring(0, maxLength);
@@ -314,14 +314,14 @@ public sealed class ImportForm : System.Windows.Forms.Form
 			SetStatus(ResourceStrings.ResolveString(-1285174403));
 			// New product types are written only after all products are saved, but still inside
 			// the same transaction.
-			Publishing.clsConnection.SaveTable(products.kry(), null);
+			Publishing.clsConnection.SaveTable(products.GetProductTypes(), null);
 			SetStatus(ResourceStrings.ResolveString(-1285174403));
 			SetStatus(ResourceStrings.ResolveString(-1285174437));
 			Publishing.clsConnection.CommitTransaction();
 		}
 		catch (System.Exception ex)
 		{
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285174473) + System.Environment.NewLine + ex.Message);
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285174473) + System.Environment.NewLine + ex.Message);
 			Publishing.clsConnection.RollbackTransaction();
 		}
 	}

@@ -318,7 +318,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
     private void CancelCurrentEdit(object sender, EventArgs e) {
         ImportMapProcessor foMap = CurrentImportMap();
-        bool isNewMap = foMap.ImportData.solvoliaMapInfo[0].RowState == DataRowState.Added;
+        bool isNewMap = foMap.ImportData.solvoliaMap[0].RowState == DataRowState.Added;
         if (!isNewMap) {
             foMap.ImportData.RejectChanges();
             ShowMapSettings();
@@ -345,7 +345,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
         ImportMapProcessor foMap = CurrentImportMap();
-        foMap.ImportData.solvoliaTypes[0].SampleInputFile = dialog.FileName;
+        foMap.ImportData.solvoliaMap[0].SampleInputFile = dialog.FileName;
 
         // A new map gets a free file name derived from the sample file.
         if (foMap.SourcePath.Length == 0) {
@@ -423,10 +423,10 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
                 dataRow.IsProductCode = cbo.SelectedIndex == 0;
             }
             else if (fileID == 2) {
-                dataRow.IsProductCode = cbo.SelectedIndex < dataSet.ProductFieldCount();
+                dataRow.IsProductCode = cbo.SelectedIndex < dataSet.Rows.Count;
             }
             else {
-                dataRow.IsProductCode = (cbo.SelectedIndex < dataSet.ProductFieldCount() || cbo.Text.Equals(ResourceStrings.ResolveString(-1285308687)));
+                dataRow.IsProductCode = (cbo.SelectedIndex < dataSet.Rows.Count || cbo.Text.Equals(ResourceStrings.ResolveString(-1285308687)));
             }
         }
         else if (e.ColumnIndex == 1) {
@@ -446,7 +446,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         EnterEditMode();
 
         ImportMapProcessor foMap = CurrentImportMap();
-        foMap.ImportData.solvoliaTypes[0].TabDelimiter = sourceEnabledCheck.Checked;
+        foMap.ImportData.solvoliaMap[0].TabDelimiter = sourceEnabledCheck.Checked;
         BindSampleData();
     }
 
@@ -458,7 +458,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         EnterEditMode();
 
         ImportMapProcessor foMap = CurrentImportMap();
-        foMap.ImportData.solvoliaTypes[0].CommaDelimiter = ((CheckBox)sender).Checked;
+        foMap.ImportData.solvoliaMap[0].CommaDelimiter = ((CheckBox)sender).Checked;
         BindSampleData();
     }
 
@@ -471,7 +471,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaTypes[0].OtherDelimiter = ((CheckBox)sender).Checked;
+        foMap.ImportData.solvoliaMap[0].OtherDelimiter = ((CheckBox)sender).Checked;
         BindSampleData();
     }
 
@@ -484,7 +484,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaTypes[0].OtherText = sourcePathBox.Text;
+        foMap.ImportData.solvoliaMap[0].OtherText = sourcePathBox.Text;
         BindSampleData();
     }
 
@@ -529,7 +529,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         if (!conversionError) {
             EnterEditMode();
 
-            foMap.ImportData.solvoliaFileSettings[1].DataBeginsAtRow = dataBeginsAtRow;
+            foMap.ImportData.solvoliaMapTypes[1].DataBeginsAtRow = dataBeginsAtRow;
             BindSampleData();
         }
         else {
@@ -548,7 +548,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaContributionSettings[0].ReturnWarehouseID = sourceTable.GetWarehouse(secondaryCombo.SelectedIndex).WarehouseNameID;
+        foMap.ImportData.solvoliaContributionSettings[0].ReturnWarehouseID = sourceTable.GetRowAt(secondaryCombo.SelectedIndex).WarehouseNameID;
     }
 
     private void DefaultCustomerChanged(object sender, EventArgs e) {
@@ -559,7 +559,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaContributionSettings[0].DefaultCustomer = mappingTable.GetCustomer(customerCombo.SelectedIndex).ContactID;
+        foMap.ImportData.solvoliaContributionSettings[0].DefaultCustomer = mappingTable.GetCustomer(defaultCustomerCombo.SelectedIndex).ContactID;
     }
     #endregion
 
@@ -965,7 +965,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         ImportMapProcessor foMap = CurrentImportMap();
 
-        foMap.ImportData.solvoliaFileSettings[1].UseColHeaders = (sender as CheckBox).Checked;
+        foMap.ImportData.solvoliaMapTypes[1].UseColHeaders = (sender as CheckBox).Checked;
         BindSampleData();
     }
     #endregion

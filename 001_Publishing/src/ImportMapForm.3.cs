@@ -16,7 +16,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		EnterEditMode();
 		ImportMapProcessor importMap = CurrentImportMap();
 		// Consignment is stored on the first entry that phr returns, not on a numbered section.
-		importMap.ImportData.pdi().phr(0).IsConsigned = consignedCheck.Checked;
+		importMap.ImportData.solvoliaContributionSettings[0].IsConsigned = consignedCheck.Checked;
 		// A consigned section can't carry an override, so the override box and both combos are
 		// enabled only while consigned is unchecked.
 		overrideCheck.Enabled = !consignedCheck.Checked;
@@ -34,7 +34,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		// pls(n) picks the section each handler edits. This group of handlers writes section 1 and
 		// the others write sections 2 to 7, so copying one means changing the number in every
 		// line.
-		CurrentImportMap().ImportData.pdh().pls(1).DataBeginsAt = 1;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataBeginsAt = 1;
 		// Every accepted change ends by calling BindSampleData so the preview shows the new
 		// boundaries at once.
 		BindSampleData();
@@ -47,7 +47,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			return;
 		}
 		EnterEditMode();
-		CurrentImportMap().ImportData.pdh().pls(1).DataBeginsAt = 2;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataBeginsAt = 2;
 		BindSampleData();
 	}
 
@@ -58,7 +58,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			return;
 		}
 		EnterEditMode();
-		CurrentImportMap().ImportData.pdh().pls(1).DataEndsAt = 1;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataEndsAt = 1;
 		BindSampleData();
 	}
 
@@ -69,7 +69,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			return;
 		}
 		EnterEditMode();
-		CurrentImportMap().ImportData.pdh().pls(1).DataEndsAt = 2;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataEndsAt = 2;
 		BindSampleData();
 	}
 
@@ -80,7 +80,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			return;
 		}
 		EnterEditMode();
-		CurrentImportMap().ImportData.pdh().pls(1).DataEndsAt = 3;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataEndsAt = 3;
 		BindSampleData();
 	}
 
@@ -117,18 +117,18 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			bool failed;
-			// jht reports parse failure through failed, and val is used only when failed is false.
-			int val = UiHelper.jht(endRowText.Text, out failed);
+			// ParseInteger reports parse failure through failed, and val is used only when failed is false.
+			int val = UiHelper.ParseInteger(endRowText.Text, out failed);
 			// On failure the map keeps its previous row number.
 			if (!failed)
 			{
-				CurrentImportMap().ImportData.pdh().pls(1).DataEndsAtRow = val;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataEndsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
 				e.Cancel = true;
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			}
 		}
 	}
@@ -141,14 +141,14 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string text = ((TextBox)sender).Text;
 			EnterEditMode();
 			// The length limit for a phrase comes from the plc() column.
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.pdh().plc(), e, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), e, out message))
 			{
-				CurrentImportMap().ImportData.pdh().pls(1).BeginSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).BeginSpecificPhrase = text;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(message);
+				UiHelper.ShowError(message);
 			}
 		}
 	}
@@ -169,14 +169,14 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string text = ((TextBox)sender).Text;
 			// null is passed instead of e, so an over-long phrase here shows a message but never
 			// keeps focus in the box.
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.pdh().plc(), null, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), null, out message))
 			{
-				CurrentImportMap().ImportData.pdh().pls(1).EndSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).EndSpecificPhrase = text;
 				BindSampleData();
 			}
 			else
 			{
-				UiHelper.jfy(message);
+				UiHelper.ShowError(message);
 			}
 		}
 	}
@@ -195,7 +195,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(2).DataBeginsAt = 1;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataBeginsAt = 1;
 			BindSampleData();
 		}
 	}
@@ -205,7 +205,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(2).DataBeginsAt = 2;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataBeginsAt = 2;
 			BindSampleData();
 		}
 	}
@@ -217,16 +217,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string message;
 			string text = ((TextBox)sender).Text;
 			EnterEditMode();
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.pdh().plc(), e, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), e, out message))
 			{
 				// The length check uses the sender's text, but the stored value is read from
 				// beginPhraseText.
-				CurrentImportMap().ImportData.pdh().pls(2).BeginSpecificPhrase = beginPhraseText.Text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).BeginSpecificPhrase = beginPhraseText.Text;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(message);
+				UiHelper.ShowError(message);
 			}
 		}
 	}
@@ -237,16 +237,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			bool failed;
-			int val = UiHelper.jht(endRowText.Text, out failed);
+			int val = UiHelper.ParseInteger(endRowText.Text, out failed);
 			if (!failed)
 			{
-				CurrentImportMap().ImportData.pdh().pls(2).DataEndsAtRow = val;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataEndsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
 				e.Cancel = true;
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			}
 		}
 	}
@@ -264,11 +264,11 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
-			// jhb gets its own throwaway CancelEventArgs, so its result decides only whether the
+			// ValidateLength gets its own throwaway CancelEventArgs, so its result decides only whether the
 			// phrase is stored. The caller's e is never cancelled.
-			if (UiHelper.jhb(text, CurrentImportMap().ImportData.pdh().plc(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), new CancelEventArgs()))
 			{
-				CurrentImportMap().ImportData.pdh().pls(2).EndSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).EndSpecificPhrase = text;
 				BindSampleData();
 			}
 		}
@@ -339,16 +339,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			ImportMapProcessor importMap = CurrentImportMap();
 			// Here EnterEditMode runs only after the value parses, so bad input does not mark the
 			// form as edited, unlike the handlers that call it first.
-			int val = UiHelper.jht(textBox.Text, out failed);
+			int val = UiHelper.ParseInteger(textBox.Text, out failed);
 			if (!failed)
 			{
 				EnterEditMode();
-				importMap.ImportData.pdh().pls(3).DataBeginsAtRow = val;
+				importMap.ImportData.solvoliaMapTypes.FindByID(3).DataBeginsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 				e.Cancel = true;
 			}
 		}
@@ -359,9 +359,9 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			if (UiHelper.jhb(beginPhraseText, CurrentImportMap().ImportData.pdh().plc(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(beginPhraseText, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), new CancelEventArgs()))
 			{
-				CurrentImportMap().ImportData.pdh().pls(3).EndSpecificPhrase = endPhraseText.Text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).EndSpecificPhrase = endPhraseText.Text;
 				BindSampleData();
 			}
 		}
@@ -404,16 +404,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			bool failed;
-			int val = UiHelper.jht(endRowText.Text, out failed);
+			int val = UiHelper.ParseInteger(endRowText.Text, out failed);
 			if (!failed)
 			{
-				CurrentImportMap().ImportData.pdh().pls(3).DataEndsAtRow = val;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataEndsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
 				e.Cancel = true;
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			}
 		}
 	}
@@ -432,16 +432,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			bool failed;
 			TextBox textBox = sender as TextBox;
 			ImportMapProcessor importMap = CurrentImportMap();
-			int val = UiHelper.jht(textBox.Text, out failed);
+			int val = UiHelper.ParseInteger(textBox.Text, out failed);
 			if (!failed)
 			{
 				EnterEditMode();
-				importMap.ImportData.pdh().pls(2).DataBeginsAtRow = val;
+				importMap.ImportData.solvoliaMapTypes.FindByID(2).DataBeginsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 				e.Cancel = true;
 			}
 		}
@@ -454,14 +454,14 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string message;
 			string text = ((TextBox)sender).Text;
 			EnterEditMode();
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.pdh().plc(), e, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), e, out message))
 			{
-				CurrentImportMap().ImportData.pdh().pls(3).BeginSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).BeginSpecificPhrase = text;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(message);
+				UiHelper.ShowError(message);
 			}
 		}
 	}
@@ -528,7 +528,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(4).DataEndsAt = 1;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataEndsAt = 1;
 			BindSampleData();
 		}
 	}
@@ -538,7 +538,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(4).DataEndsAt = 3;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataEndsAt = 3;
 			BindSampleData();
 		}
 	}
@@ -553,17 +553,17 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		EnterEditMode();
 
 		bool failed;
-		int val = UiHelper.jht(((TextBox)sender).Text, out failed);
+		int val = UiHelper.ParseInteger(((TextBox)sender).Text, out failed);
 		if (!failed)
 		{
-			CurrentImportMap().ImportData.pdh().pls(4).DataBeginsAtRow = val;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataBeginsAtRow = val;
 			BindSampleData();
 			return;
 		}
 		if (e != null)
 		{
 			e.Cancel = true;
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 		}
 	}
 
@@ -576,7 +576,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		EnterEditMode();
 		string text = ((TextBox)sender).Text;
 		// Section 4 and 5 phrases are stored without a length check.
-		CurrentImportMap().ImportData.pdh().pls(4).BeginSpecificPhrase = text;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).BeginSpecificPhrase = text;
 		BindSampleData();
 	}
 
@@ -590,17 +590,17 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		EnterEditMode();
 
 		bool failed;
-		int val = UiHelper.jht(((TextBox)sender).Text, out failed);
+		int val = UiHelper.ParseInteger(((TextBox)sender).Text, out failed);
 		if (!failed)
 		{
-			CurrentImportMap().ImportData.pdh().pls(4).DataEndsAtRow = val;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataEndsAtRow = val;
 			BindSampleData();
 			return;
 		}
 		if (e != null)
 		{
 			e.Cancel = true;
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 		}
 	}
 
@@ -612,7 +612,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		}
 		EnterEditMode();
 		string text = ((TextBox)sender).Text;
-		CurrentImportMap().ImportData.pdh().pls(4).EndSpecificPhrase = text;
+		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).EndSpecificPhrase = text;
 		BindSampleData();
 	}
 
@@ -664,7 +664,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(5).DataBeginsAt = 1;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataBeginsAt = 1;
 			BindSampleData();
 		}
 	}
@@ -674,7 +674,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(5).DataEndsAt = 1;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataEndsAt = 1;
 			BindSampleData();
 		}
 	}
@@ -684,7 +684,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(5).DataEndsAt = 3;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataEndsAt = 3;
 			BindSampleData();
 		}
 	}
@@ -695,16 +695,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			bool failed;
-			int val = UiHelper.jht(((TextBox)sender).Text, out failed);
+			int val = UiHelper.ParseInteger(((TextBox)sender).Text, out failed);
 			if (!failed)
 			{
-				CurrentImportMap().ImportData.pdh().pls(5).DataBeginsAtRow = val;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataBeginsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
 				e.Cancel = true;
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			}
 		}
 	}
@@ -720,7 +720,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
-			CurrentImportMap().ImportData.pdh().pls(5).BeginSpecificPhrase = text;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).BeginSpecificPhrase = text;
 			BindSampleData();
 		}
 	}
@@ -736,16 +736,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			bool failed;
-			int val = UiHelper.jht(((TextBox)sender).Text, out failed);
+			int val = UiHelper.ParseInteger(((TextBox)sender).Text, out failed);
 			if (!failed)
 			{
-				CurrentImportMap().ImportData.pdh().pls(5).DataEndsAtRow = val;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataEndsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
 				e.Cancel = true;
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			}
 		}
 	}
@@ -756,7 +756,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
-			CurrentImportMap().ImportData.pdh().pls(5).EndSpecificPhrase = text;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).EndSpecificPhrase = text;
 			BindSampleData();
 		}
 	}
@@ -800,7 +800,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(6).DataBeginsAt = 1;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).DataBeginsAt = 1;
 			BindSampleData();
 		}
 	}
@@ -810,7 +810,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(6).DataEndsAt = 2;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).DataEndsAt = 2;
 			BindSampleData();
 		}
 	}
@@ -822,16 +822,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			bool failed;
 			TextBox textBox = sender as TextBox;
 			ImportMapProcessor importMap = CurrentImportMap();
-			int val = UiHelper.jht(textBox.Text, out failed);
+			int val = UiHelper.ParseInteger(textBox.Text, out failed);
 			if (!failed)
 			{
 				EnterEditMode();
-				importMap.ImportData.pdh().pls(6).DataBeginsAtRow = val;
+				importMap.ImportData.solvoliaMapTypes.FindByID(6).DataBeginsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 				e.Cancel = true;
 			}
 		}
@@ -849,14 +849,14 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			EnterEditMode();
 			string message;
 			string text = ((TextBox)sender).Text;
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.pdh().plc(), null, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), null, out message))
 			{
-				CurrentImportMap().ImportData.pdh().pls(6).BeginSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).BeginSpecificPhrase = text;
 				BindSampleData();
 			}
 			else
 			{
-				UiHelper.jfy(message);
+				UiHelper.ShowError(message);
 			}
 		}
 	}
@@ -868,16 +868,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			bool failed;
 			TextBox textBox = sender as TextBox;
 			ImportMapProcessor importMap = CurrentImportMap();
-			int val = UiHelper.jht(textBox.Text, out failed);
+			int val = UiHelper.ParseInteger(textBox.Text, out failed);
 			if (!failed)
 			{
 				EnterEditMode();
-				importMap.ImportData.pdh().pls(6).DataEndsAtRow = val;
+				importMap.ImportData.solvoliaMapTypes.FindByID(6).DataEndsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 				e.Cancel = true;
 			}
 		}
@@ -890,14 +890,14 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			EnterEditMode();
 			string message;
 			string text = ((TextBox)sender).Text;
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.pdh().plc(), null, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), null, out message))
 			{
-				CurrentImportMap().ImportData.pdh().pls(6).EndSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).EndSpecificPhrase = text;
 				BindSampleData();
 			}
 			else
 			{
-				UiHelper.jfy(message);
+				UiHelper.ShowError(message);
 			}
 		}
 	}
@@ -910,7 +910,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		}
 		EnterEditMode();
 		ImportMapProcessor importMap = CurrentImportMap();
-		importMap.ImportData.pdh().pls(6).UseColHeaders = ((CheckBox)sender).Checked;
+		importMap.ImportData.solvoliaMapTypes.FindByID(6).UseColHeaders = ((CheckBox)sender).Checked;
 		BindSampleData();
 	}
 
@@ -962,16 +962,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			bool failed;
 			TextBox textBox = sender as TextBox;
 			ImportMapProcessor importMap = CurrentImportMap();
-			int val = UiHelper.jht(textBox.Text, out failed);
+			int val = UiHelper.ParseInteger(textBox.Text, out failed);
 			if (!failed)
 			{
 				EnterEditMode();
-				importMap.ImportData.pdh().pls(7).DataBeginsAtRow = val;
+				importMap.ImportData.solvoliaMapTypes.FindByID(7).DataBeginsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 				e.Cancel = true;
 			}
 		}
@@ -984,9 +984,9 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
 			// Section 7 checks phrase length against the plf() column, not plc().
-			if (UiHelper.jhb(text, CurrentImportMap().ImportData.pdh().plf(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plf(), new CancelEventArgs()))
 			{
-				CurrentImportMap().ImportData.pdh().pls(7).BeginSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).BeginSpecificPhrase = text;
 				BindSampleData();
 			}
 		}
@@ -999,16 +999,16 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			bool failed;
 			TextBox textBox = sender as TextBox;
 			ImportMapProcessor importMap = CurrentImportMap();
-			int val = UiHelper.jht(textBox.Text, out failed);
+			int val = UiHelper.ParseInteger(textBox.Text, out failed);
 			if (!failed)
 			{
 				EnterEditMode();
-				importMap.ImportData.pdh().pls(7).DataEndsAtRow = val;
+				importMap.ImportData.solvoliaMapTypes.FindByID(7).DataEndsAtRow = val;
 				BindSampleData();
 			}
 			else if (e != null)
 			{
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 				e.Cancel = true;
 			}
 		}
@@ -1025,9 +1025,9 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
-			if (UiHelper.jhb(text, CurrentImportMap().ImportData.pdh().plf(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plf(), new CancelEventArgs()))
 			{
-				CurrentImportMap().ImportData.pdh().pls(7).EndSpecificPhrase = text;
+				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).EndSpecificPhrase = text;
 				BindSampleData();
 			}
 		}
@@ -1038,7 +1038,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(7).DataBeginsAt = 1;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).DataBeginsAt = 1;
 			BindSampleData();
 		}
 	}
@@ -1048,7 +1048,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(7).DataBeginsAt = 3;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).DataBeginsAt = 3;
 			BindSampleData();
 		}
 	}
@@ -1058,7 +1058,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			CurrentImportMap().ImportData.pdh().pls(7).DataEndsAt = 3;
+			CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).DataEndsAt = 3;
 			BindSampleData();
 		}
 	}

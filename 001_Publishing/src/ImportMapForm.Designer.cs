@@ -549,7 +549,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             ImportMapProcessor bo = CurrentImportMap();
             Publishing.Import.ImportMapDataSet ds = bo.ImportData;
             ExceptionMapForm dlg = new ExceptionMapForm();
-            dlg.exceptionTable = ds.GetExceptionsTable().Copy() as Publishing.Import.ImportMapDataSet.ExceptionsTable;
+            dlg.exceptionTable = ds.solvoliaExceptions.Copy() as Publishing.Import.ImportMapDataSet.ExceptionsTable;
             for (int i = 0; i < outputGrid.Rows[0].Cells.Count; i++)
             {
                 dlg.columnNames.Add(outputGrid.Rows[0].Cells[i].Value.ToString());
@@ -560,7 +560,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (!dlg.cancelled)
             {
                 EnterEditMode();
-                UiHelper.MergeExceptionTable(ds.GetExceptionsTable(), dlg.exceptionTable);
+                UiHelper.MergeExceptionTable(ds.solvoliaExceptions, dlg.exceptionTable);
                 BindSampleData();
             }
             dlg.Dispose();
@@ -627,7 +627,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetXmlTemplate().GetRow(0).SemiColonDelimiter = ((CheckBox)sender).Checked;
+            bo.ImportData.solvoliaMap[0].SemiColonDelimiter = ((CheckBox)sender).Checked;
             BindSampleData();
         }
         );
@@ -646,7 +646,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetXmlTemplate().GetRow(0).SpaceDelimiter = sourceQuoteCheck.Checked;
+            bo.ImportData.solvoliaMap[0].SpaceDelimiter = sourceQuoteCheck.Checked;
             BindSampleData();
         }
         );
@@ -751,7 +751,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetXmlTemplate().GetRow(0).ShowInMenu = ((CheckBox)sender).Checked;
+            bo.ImportData.solvoliaMap[0].ShowInMenu = ((CheckBox)sender).Checked;
         }
         );
         // 
@@ -1029,7 +1029,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(1).DataBeginsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataBeginsAt = 3;
             BindSampleData();
         }
         );
@@ -1059,7 +1059,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             ImportMapProcessor bo = CurrentImportMap();
             EnterEditMode();
-            bo.ImportData.GetDefaultPaymentMethod().GetRow(0).DefaultPaymentType = targetTable.ItemAt(validationTypeCombo.SelectedIndex).PaymentTypeID;
+            bo.ImportData.solvoliaContributionSettings[0].DefaultPaymentType = targetTable.GetRowAt(validationTypeCombo.SelectedIndex).PaymentTypeID;
         }
         );
         // 
@@ -1096,7 +1096,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (!isLoaded)
             {
                 EnterEditMode();
-                CurrentImportMap().ImportData.GetDefaultPaymentMethod().GetRow(0).CreatePayment = validationRequiredCheck.Checked;
+                CurrentImportMap().ImportData.solvoliaContributionSettings[0].CreatePayment = validationRequiredCheck.Checked;
                 validationTypeCombo.Enabled = validationRequiredCheck.Checked;
             }
         }
@@ -1127,7 +1127,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
                 e.Cancel = true;
             }
             EnterEditMode();
-            CurrentImportMap().ImportData.GetDefaultPaymentMethod().GetRow(0).RetailPriceDivisor = val;
+            CurrentImportMap().ImportData.solvoliaContributionSettings[0].RetailPriceDivisor = val;
         }
         );
         // 
@@ -1248,7 +1248,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetDefaultPaymentMethod().GetRow(0).DefaultWarehouseID = sourceTable.ItemAt(primaryCombo.SelectedIndex).WarehouseNameID;
+            bo.ImportData.solvoliaContributionSettings[0].DefaultWarehouseID = sourceTable.GetRowAt(primaryCombo.SelectedIndex).WarehouseNameID;
         }
         );
         // 
@@ -1276,7 +1276,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetDefaultPaymentMethod().GetRow(0).CloseOrder = ((CheckBox)sender).Checked;
+            bo.ImportData.solvoliaContributionSettings[0].CloseOrder = ((CheckBox)sender).Checked;
         }
         );
         // 
@@ -1429,7 +1429,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(2).DataBeginsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataBeginsAt = 3;
             BindSampleData();
         }
         );
@@ -1485,7 +1485,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(2).DataEndsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataEndsAt = 2;
             BindSampleData();
         }
         );
@@ -1526,7 +1526,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(2).DataEndsAt = 1;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataEndsAt = 1;
             BindSampleData();
         }
         );
@@ -1545,7 +1545,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(2).DataEndsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).DataEndsAt = 3;
             BindSampleData();
         }
         );
@@ -1564,7 +1564,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetFileSource().GetRow(2).UseColHeaders = (sender as CheckBox).Checked;
+            bo.ImportData.solvoliaMapTypes.FindByID(2).UseColHeaders = (sender as CheckBox).Checked;
             BindSampleData();
         }
         );
@@ -1772,7 +1772,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(3).DataBeginsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataBeginsAt = 2;
             BindSampleData();
         }
         );
@@ -1817,7 +1817,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(3).DataBeginsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataBeginsAt = 3;
             BindSampleData();
         }
         );
@@ -1836,7 +1836,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(3).DataBeginsAt = 1;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataBeginsAt = 1;
             BindSampleData();
         }
         );
@@ -1869,7 +1869,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(3).DataEndsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataEndsAt = 2;
             BindSampleData();
         }
         );
@@ -1914,7 +1914,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(3).DataEndsAt = 1;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataEndsAt = 1;
             BindSampleData();
         }
         );
@@ -1933,7 +1933,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(3).DataEndsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).DataEndsAt = 3;
             BindSampleData();
         }
         );
@@ -1978,7 +1978,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetFileSource().GetRow(3).UseColHeaders = (sender as CheckBox).Checked;
+            bo.ImportData.solvoliaMapTypes.FindByID(3).UseColHeaders = (sender as CheckBox).Checked;
             BindSampleData();
         }
         );
@@ -2223,7 +2223,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(4).DataBeginsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataBeginsAt = 2;
             BindSampleData();
         }
         );
@@ -2268,7 +2268,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(4).DataBeginsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataBeginsAt = 3;
             BindSampleData();
         }
         );
@@ -2287,7 +2287,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(4).DataBeginsAt = 1;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataBeginsAt = 1;
             BindSampleData();
         }
         );
@@ -2320,7 +2320,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(4).DataEndsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).DataEndsAt = 2;
             BindSampleData();
         }
         );
@@ -2388,7 +2388,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(4).UseColHeaders = (sender as CheckBox).Checked;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(4).UseColHeaders = (sender as CheckBox).Checked;
             BindSampleData();
         }
         );
@@ -2545,7 +2545,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(5).DataBeginsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataBeginsAt = 2;
             BindSampleData();
         }
         );
@@ -2586,7 +2586,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(5).DataBeginsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataBeginsAt = 3;
             BindSampleData();
         }
         );
@@ -2642,7 +2642,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(5).DataEndsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(5).DataEndsAt = 2;
             BindSampleData();
         }
         );
@@ -2707,7 +2707,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetFileSource().GetRow(5).UseColHeaders = (sender as CheckBox).Checked;
+            bo.ImportData.solvoliaMapTypes.FindByID(5).UseColHeaders = (sender as CheckBox).Checked;
             BindSampleData();
         }
         );
@@ -2923,7 +2923,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(6).DataBeginsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).DataBeginsAt = 2;
             BindSampleData();
         }
         );
@@ -2964,7 +2964,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(6).DataBeginsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).DataBeginsAt = 3;
             BindSampleData();
         }
         );
@@ -3058,7 +3058,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(6).DataEndsAt = 1;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).DataEndsAt = 1;
             BindSampleData();
         }
         );
@@ -3077,7 +3077,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(6).DataEndsAt = 3;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).DataEndsAt = 3;
             BindSampleData();
         }
         );
@@ -3309,7 +3309,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(7).DataBeginsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).DataBeginsAt = 2;
             BindSampleData();
         }
         );
@@ -3403,7 +3403,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(7).DataEndsAt = 2;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).DataEndsAt = 2;
             BindSampleData();
         }
         );
@@ -3444,7 +3444,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         {
             if (isLoaded) return;
             EnterEditMode();
-            CurrentImportMap().ImportData.GetFileSource().GetRow(7).DataEndsAt = 1;
+            CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).DataEndsAt = 1;
             BindSampleData();
         }
         );
@@ -3475,7 +3475,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.GetFileSource().GetRow(7).UseColHeaders = (sender as CheckBox).Checked;
+            bo.ImportData.solvoliaMapTypes.FindByID(7).UseColHeaders = (sender as CheckBox).Checked;
             BindSampleData();
         }
         );

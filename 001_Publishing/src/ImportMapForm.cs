@@ -63,8 +63,8 @@ public sealed partial class ImportMapForm : Form
             lTemp.Add(dr.Name);
         }
         lTemp.Sort();
-        cmbDefaultCustomer.Items.Clear();
-        cmbDefaultCustomer.Items.AddRange(lTemp.ToArray());
+        defaultCustomerCombo.Items.Clear();
+        defaultCustomerCombo.Items.AddRange(lTemp.ToArray());
 
         lTemp.Clear();
         sourceTable = new Publishing.PublishingDataSet.WarehouseListTable();
@@ -115,7 +115,7 @@ public sealed partial class ImportMapForm : Form
 
             if (cur == null)
             {
-                tabMapOption.Visible = false;
+                mainTabs.Visible = false;
                 notificationPanel.Visible = true;
                 notificationPanel.BringToFront();
                 mappingSource.Visible = false;
@@ -130,7 +130,7 @@ public sealed partial class ImportMapForm : Form
             }
 
             notificationPanel.Visible = false;
-            tabMapOption.Visible = true;
+            mainTabs.Visible = true;
             // IDs 1 to 7 are the section types, in the same order that ParseSampleFile uses for
             // tables 1 to 7.
             dataMap = cur.ImportData.solvoliaMapTypes.FindByID(1);
@@ -158,36 +158,36 @@ public sealed partial class ImportMapForm : Form
             //customer
             Publishing.PublishingDataSet.solvoliaContactsRow contRow = null;
             contRow = mappingTable.FindByContactsId(
-                cur.ImportData.solvoliaDefaults[0].DefaultCustomer);
+                cur.ImportData.solvoliaContributionSettings[0].DefaultCustomer);
             if (contRow == null)
-                cmbDefaultCustomer.SelectedIndex = -1;
+                defaultCustomerCombo.SelectedIndex = -1;
             else
-                cmbDefaultCustomer.SelectedIndex =
+                defaultCustomerCombo.SelectedIndex =
                     mappingTable.Rows.IndexOf(contRow);
 
             //warehouse
             Publishing.PublishingDataSet.solvoliaWarehouseListRow ware = null;
-            ware = sourceTable.FindByID(
-                cur.ImportData.solvoliaDefaults[0].DefaultWarehouseID);
+            ware = sourceTable.FindByWarehouseNameID(
+                cur.ImportData.solvoliaContributionSettings[0].DefaultWarehouseID);
             // IndexOf returns -1 when FindByID found no row, which clears the selection.
             primaryCombo.SelectedIndex =
                 sourceTable.Rows.IndexOf(ware);
             // This Enabled value is replaced further down by the consigned setting, which wins.
             primaryCombo.Enabled =
-                cur.ImportData.solvoliaDefaults[0].ShipOrder;
+                cur.ImportData.solvoliaContributionSettings[0].ShipOrder;
 
             //return warehouse
-            ware = sourceTable.FindByID(
-                cur.ImportData.solvoliaDefaults[0].ReturnWarehouseID);
+            ware = sourceTable.FindByWarehouseNameID(
+                cur.ImportData.solvoliaContributionSettings[0].ReturnWarehouseID);
             secondaryCombo.SelectedIndex =
                 sourceTable.Rows.IndexOf(ware);
 
             //payments
             Publishing.PublishingDataSet.solvoliaPaymentTypesRow payRow =
-                targetTable.FindByID(cur.ImportData.solvoliaDefaults[0].DefaultPaymentType);
+                targetTable.FindByPaymentTypeID(cur.ImportData.solvoliaContributionSettings[0].DefaultPaymentType);
             validationTypeCombo.SelectedIndex =
                 targetTable.Rows.IndexOf(payRow);
-            validationTypeCombo.Enabled = cur.ImportData.solvoliaDefaults[0].CreatePayment;
+            validationTypeCombo.Enabled = cur.ImportData.solvoliaContributionSettings[0].CreatePayment;
 
             sourceTrimCheck.Checked = mapRow.CommaDelimiter;
             sourceHeaderCheck.Checked = mapRow.OtherDelimiter;
@@ -200,35 +200,35 @@ public sealed partial class ImportMapForm : Form
                 cur.ImportData.solvoliaMap[0].ShowInMenu;
 
             transformTrimCheck.Checked =
-                cur.ImportData.solvoliaDefaults[0].CloseOrder;
+                cur.ImportData.solvoliaContributionSettings[0].CloseOrder;
             overrideCheck.Checked =
-                cur.ImportData.solvoliaDefaults[0].ShipOrder;
+                cur.ImportData.solvoliaContributionSettings[0].ShipOrder;
 
             transformBox.Text =
-                cur.ImportData.solvoliaDefaults[0].Multiplier.ToString();
+                cur.ImportData.solvoliaContributionSettings[0].Multiplier.ToString();
             transformFormatBox.Text =
-                cur.ImportData.solvoliaDefaults[0].RetailPriceDivisor.ToString();
+                cur.ImportData.solvoliaContributionSettings[0].RetailPriceDivisor.ToString();
             validationRequiredCheck.Checked =
-                cur.ImportData.solvoliaDefaults[0].CreatePayment;
+                cur.ImportData.solvoliaContributionSettings[0].CreatePayment;
             validationStrictCheck.Checked =
                 cur.ImportData.solvoliaMapTypes.FindByID(1).UseColHeaders;
 
             consignedCheck.Checked =
-                cur.ImportData.solvoliaDefaults[0].IsConsigned;
+                cur.ImportData.solvoliaContributionSettings[0].IsConsigned;
 
             overrideCheck.Enabled =
-                !cur.ImportData.solvoliaDefaults[0].IsConsigned;
+                !cur.ImportData.solvoliaContributionSettings[0].IsConsigned;
             // A consigned map always disables both warehouse combos and the override check,
             // whatever ShipOrder says.
             primaryCombo.Enabled =
-                !cur.ImportData.solvoliaDefaults[0].IsConsigned;
+                !cur.ImportData.solvoliaContributionSettings[0].IsConsigned;
             secondaryCombo.Enabled =
-                !cur.ImportData.solvoliaDefaults[0].IsConsigned;
+                !cur.ImportData.solvoliaContributionSettings[0].IsConsigned;
 
             // For each section, a value of 1 or 2 checks the first or second radio, and any other
             // value checks the third.
             if (dataMap.DataBeginsAt == 1)
-                radDataBeginsAtRow1.Checked = true;
+                validationMaxRadio.Checked = true;
             else if (dataMap.DataBeginsAt == 2)
                 validationCustomRadio.Checked = true;
             else

@@ -14,6 +14,15 @@ using Publishing.Import;
 
 internal sealed class ImportMapProcessor
 {
+    /// <summary>
+    /// Map file kinds that ImportMapForm compares with its ImportMode; the standard kind is the
+    /// sales import.
+    /// </summary>
+    internal static class FileType
+    {
+        internal const ImportMode Standard = ImportMode.Sales;
+    }
+
     internal ImportMapDataSet ImportData;
     internal string SourcePath;
     internal string WorkingPath;
@@ -68,7 +77,7 @@ internal sealed class ImportMapProcessor
             }
             catch (Exception ex)
             {
-                UiHelper.jfy(ResourceStrings.ResolveString(-1285150839) + path + ResourceStrings.ResolveString(-1285150865) + ex.Message);
+                UiHelper.ShowError(ResourceStrings.ResolveString(-1285150839) + path + ResourceStrings.ResolveString(-1285150865) + ex.Message);
                 deleted = false;
             }
         }
@@ -94,7 +103,7 @@ internal sealed class ImportMapProcessor
         // map.
         if (!File.Exists(this.SourcePath))
         {
-            if (this.ImportData.pdk().pfz(0).RowState != DataRowState.Added)
+            if (this.ImportData.solvoliaMap[0].RowState != DataRowState.Added)
             {
                 if (this.WorkingPath != this.SourcePath)
                 {
@@ -117,16 +126,16 @@ internal sealed class ImportMapProcessor
             connection = Publishing.clsConnection.CreateConnection(true, connectionString);
             // The field table is saved with load mode suspended, and piw() is passed as an extra
             // column argument.
-            this.ImportData.pdg().BeginLoadData();
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdg(), this.ImportData.pdg().piw(), connection);
-            this.ImportData.pdg().EndLoadData();
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdk(), null, connection);
+            this.ImportData.solvoliaFields.BeginLoadData();
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaFields, this.ImportData.solvoliaFields.piw(), connection);
+            this.ImportData.solvoliaFields.EndLoadData();
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaMap, null, connection);
             Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdf(), null, connection);
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdh(), null, connection);
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdi(), null, connection);
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdl(), null, connection);
-            this.ImportData.pdj().BeginLoadData();
-            Publishing.clsConnection.UpdateTable(this.ImportData.pdj(), connection, null);
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaMapTypes, null, connection);
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaContributionSettings, null, connection);
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaExceptions, null, connection);
+            this.ImportData.solvoliaAvailableFields.BeginLoadData();
+            Publishing.clsConnection.UpdateTable(this.ImportData.solvoliaAvailableFields, connection, null);
             // The commit comes before the old working file is deleted. If the commit fails, the
             // previous file is still on disk.
             Publishing.clsConnection.GetTransactionFor(connection).Commit();
@@ -145,7 +154,7 @@ internal sealed class ImportMapProcessor
         }
         catch (Exception ex)
         {
-            UiHelper.jfy(ResourceStrings.ResolveString(-1285150937) + ex.Message);
+            UiHelper.ShowError(ResourceStrings.ResolveString(-1285150937) + ex.Message);
             // createdFile is never assigned anything but an empty string, so this cleanup is never
             // triggered.
             Publishing.clsConnection.RollbackTransaction();
@@ -457,7 +466,7 @@ internal sealed class ImportMapProcessor
     private void LoadProductIds()
     {
         this.ProductIds = new List<int>();
-        foreach (ImportMapDataSet.solvoliaAvailableFieldsRow field in this.ImportData.pdj())
+        foreach (ImportMapDataSet.solvoliaAvailableFieldsRow field in this.ImportData.solvoliaAvailableFields)
         {
             this.ProductIds.Add(field.ID);
         }
@@ -472,13 +481,13 @@ internal sealed class ImportMapProcessor
         // column set.
         connection.Open();
         this.UpgradeDatabase(connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdj(), ResourceStrings.ResolveString(-1285145392), connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdg(), ResourceStrings.ResolveString(-1285145415), connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdk(), ResourceStrings.ResolveString(-1285145464), connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdh(), ResourceStrings.ResolveString(-1285145499), connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdi(), ResourceStrings.ResolveString(-1285145531), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.solvoliaAvailableFields, ResourceStrings.ResolveString(-1285145392), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.solvoliaFields, ResourceStrings.ResolveString(-1285145415), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.solvoliaMap, ResourceStrings.ResolveString(-1285145464), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.solvoliaMapTypes, ResourceStrings.ResolveString(-1285145499), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.solvoliaContributionSettings, ResourceStrings.ResolveString(-1285145531), connection);
         Publishing.clsConnection.FillTableFromQuery(data.pdf(), ResourceStrings.ResolveString(-1285150962), connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdl(), ResourceStrings.ResolveString(-1285145563), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.solvoliaExceptions, ResourceStrings.ResolveString(-1285145563), connection);
         connection.Close();
         connection.Dispose();
         return data;
@@ -486,12 +495,12 @@ internal sealed class ImportMapProcessor
 
     internal ImportMapDataSet.solvoliaFieldsRow AddFieldMapping(int mapTypeId)
     {
-        var field = this.ImportData.pdg().pjr();
+        var field = this.ImportData.solvoliaFields.pjr();
         field.Source = string.Empty;
         field.solvoliaDescription = string.Empty;
         field.IsProductCode = false;
         field.MapTypeID = mapTypeId;
-        this.ImportData.pdg().Rows.Add(field);
+        this.ImportData.solvoliaFields.Rows.Add(field);
         return field;
     }
 
@@ -531,7 +540,7 @@ internal sealed class ImportMapProcessor
                 path = Path.Combine(path, extension + ResourceStrings.ResolveString(-1285316962) + number.ToString());
                 path = Path.ChangeExtension(path, extension);
             }
-            ImportMapDataSet.solvoliaMapTypesRow mapType1 = data.pdh().plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType1 = data.solvoliaMapTypes.plv();
             mapType1.MapTypeID = 1;
             mapType1.Description = ResourceStrings.ResolveString(-1285159950);
             mapType1.DataBeginsAt = 2;
@@ -542,8 +551,8 @@ internal sealed class ImportMapProcessor
             // A DataEndsAtRow of 9999 effectively means "read to the end" for ordinary files.
             mapType1.DataEndsAtRow = 9999;
             mapType1.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType1);
-            ImportMapDataSet.solvoliaMapTypesRow mapType2 = data.pdh().plv();
+            data.solvoliaMapTypes.Rows.Add(mapType1);
+            ImportMapDataSet.solvoliaMapTypesRow mapType2 = data.solvoliaMapTypes.plv();
             mapType2.MapTypeID = 2;
             mapType2.Description = ResourceStrings.ResolveString(-1285156910);
             mapType2.DataBeginsAt = 2;
@@ -553,8 +562,8 @@ internal sealed class ImportMapProcessor
             mapType2.DataEndsAt = 1;
             mapType2.DataEndsAtRow = 9999;
             mapType2.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType2);
-            ImportMapDataSet.solvoliaMapTypesRow mapType3 = data.pdh().plv();
+            data.solvoliaMapTypes.Rows.Add(mapType2);
+            ImportMapDataSet.solvoliaMapTypesRow mapType3 = data.solvoliaMapTypes.plv();
             mapType3.MapTypeID = 3;
             mapType3.Description = ResourceStrings.ResolveString(-1285144606);
             mapType3.DataBeginsAt = 2;
@@ -564,8 +573,8 @@ internal sealed class ImportMapProcessor
             mapType3.DataEndsAt = 1;
             mapType3.DataEndsAtRow = 9999;
             mapType3.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType3);
-            ImportMapDataSet.solvoliaMapTypesRow mapType4 = data.pdh().plv();
+            data.solvoliaMapTypes.Rows.Add(mapType3);
+            ImportMapDataSet.solvoliaMapTypesRow mapType4 = data.solvoliaMapTypes.plv();
             mapType4.MapTypeID = 4;
             mapType4.Description = ResourceStrings.ResolveString(-1285158129);
             mapType4.DataBeginsAt = 2;
@@ -575,8 +584,8 @@ internal sealed class ImportMapProcessor
             mapType4.DataEndsAt = 1;
             mapType4.DataEndsAtRow = 9999;
             mapType4.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType4);
-            ImportMapDataSet.solvoliaMapTypesRow mapType5 = data.pdh().plv();
+            data.solvoliaMapTypes.Rows.Add(mapType4);
+            ImportMapDataSet.solvoliaMapTypesRow mapType5 = data.solvoliaMapTypes.plv();
             mapType5.MapTypeID = 5;
             mapType5.Description = ResourceStrings.ResolveString(-1285144616);
             mapType5.DataBeginsAt = 2;
@@ -586,8 +595,8 @@ internal sealed class ImportMapProcessor
             mapType5.DataEndsAt = 1;
             mapType5.DataEndsAtRow = 9999;
             mapType5.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType5);
-            ImportMapDataSet.solvoliaMapTypesRow mapType6 = data.pdh().plv();
+            data.solvoliaMapTypes.Rows.Add(mapType5);
+            ImportMapDataSet.solvoliaMapTypesRow mapType6 = data.solvoliaMapTypes.plv();
             mapType6.MapTypeID = 6;
             mapType6.Description = ResourceStrings.ResolveString(-1285524780);
             mapType6.DataBeginsAt = 2;
@@ -597,8 +606,8 @@ internal sealed class ImportMapProcessor
             mapType6.DataEndsAt = 1;
             mapType6.DataEndsAtRow = 9999;
             mapType6.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType6);
-            ImportMapDataSet.solvoliaMapTypesRow mapType7 = data.pdh().plv();
+            data.solvoliaMapTypes.Rows.Add(mapType6);
+            ImportMapDataSet.solvoliaMapTypesRow mapType7 = data.solvoliaMapTypes.plv();
             mapType7.MapTypeID = 7;
             mapType7.Description = ResourceStrings.ResolveString(-1285319893);
             mapType7.DataBeginsAt = 2;
@@ -608,11 +617,11 @@ internal sealed class ImportMapProcessor
             mapType7.DataEndsAt = 1;
             mapType7.DataEndsAtRow = 9999;
             mapType7.EndSpecificPhrase = string.Empty;
-            data.pdh().Rows.Add(mapType7);
-            ImportMapDataSet.solvoliaMapRow map = data.pdk().pgn();
+            data.solvoliaMapTypes.Rows.Add(mapType7);
+            ImportMapDataSet.solvoliaMapRow map = data.solvoliaMap.pgn();
             // The first map type's data start is set again after all types have been added, which
             // overrides the value given above.
-            data.pdh().pls(1).DataBeginsAtRow = 1;
+            data.solvoliaMapTypes.FindByID(1).DataBeginsAtRow = 1;
             map.ID = 1;
             map.CommaDelimiter = true;
             map.OtherDelimiter = false;
@@ -622,8 +631,8 @@ internal sealed class ImportMapProcessor
             map.OtherText = string.Empty;
             map.ShowInMenu = true;
             map.SampleInputFile = string.Empty;
-            data.pdk().Rows.Add(map);
-            ImportMapDataSet.solvoliaSalesMapRow salesMap = data.pdi().pif();
+            data.solvoliaMap.Rows.Add(map);
+            ImportMapDataSet.solvoliaSalesMapRow salesMap = data.solvoliaContributionSettings.pif();
             salesMap.SalesMapID = 1;
             // These are the sales defaults: stock goes out of warehouse 2 and returns into
             // warehouse 1, no default customer (-1), multiplier and divisor of 1, and a payment is
@@ -638,7 +647,7 @@ internal sealed class ImportMapProcessor
             salesMap.ShipOrder = true;
             salesMap.IsConsigned = false;
             salesMap.RetailPriceDivisor = 1d;
-            data.pdi().Rows.Add(salesMap);
+            data.solvoliaContributionSettings.Rows.Add(salesMap);
             var versionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
             ImportMapDataSet.solvoliaVerRow version = data.pdf().pol();
             // A new map is stamped with the file version parts, but UpgradeDatabase compares
@@ -659,7 +668,7 @@ internal sealed class ImportMapProcessor
 
     /// <summary>
     /// The folder comes from the registry. On first use it is built from a base folder, the key and
-    /// the major version, then stored back. Whenever jfq() is true, a fixed path is returned
+    /// the major version, then stored back. Whenever RunningInDev() is true, a fixed path is returned
     /// instead.
     /// </summary>
     internal static string GetDataFolder()
@@ -667,7 +676,7 @@ internal sealed class ImportMapProcessor
         var folder = string.Empty;
         var key = ResourceStrings.ResolveString(-1285327903);
         var stored = RegistryHelper.GetRegistryValueOrDefault(key, string.Empty).ToString();
-        if (UiHelper.jfq())
+        if (UiHelper.RunningInDev())
         {
             folder = ResourceStrings.ResolveString(-1285144650);
             return folder;
@@ -675,7 +684,7 @@ internal sealed class ImportMapProcessor
         if (stored.Length == 0)
         {
             var majorVersion = Assembly.GetExecutingAssembly().GetName().Version.Major.ToString();
-            folder = UiHelper.jgl();
+            folder = UiHelper.GetDataFolder();
             folder = Path.Combine(folder, key);
             folder = (folder + ResourceStrings.ResolveString(-1285144693)) + majorVersion;
             RegistryHelper.SetRegistryValue(key, folder);
@@ -754,8 +763,8 @@ internal sealed class ImportMapProcessor
         var connection = new OleDbConnection(Publishing.clsConnection.ToConnectionString(path));
         var versionTable = new ImportMapDataSet.ImportMapTable2();
         Publishing.clsConnection.FillTableFromQuery(versionTable, ResourceStrings.ResolveString(-1285150962), connection);
-        version = new Version(versionTable.pnx(0).Major, versionTable.pnx(0).Minor, versionTable.pnx(0).Build, versionTable.pnx(0).PrivatePart);
-        timeStamp = versionTable.pnx(0).DateTimeStamp;
+        version = new Version(versionTable[0].Major, versionTable[0].Minor, versionTable[0].Build, versionTable[0].PrivatePart);
+        timeStamp = versionTable[0].DateTimeStamp;
         connection.Dispose();
         return version;
     }
@@ -817,7 +826,7 @@ internal sealed class ImportMapProcessor
 
     internal bool HasFieldMappings()
     {
-        return (0 != this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285144825)).Length);
+        return (0 != this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285144825)).Length);
     }
 
     private bool HasSaleQuantity(double amount, int quantity)
@@ -859,7 +868,7 @@ internal sealed class ImportMapProcessor
         var codeCells = new List<ImportCell>();
         var lengthCells = new List<ImportCell>();
         // Nothing happens unless the map has at least one field of this map type.
-        if ((table.Rows.Count > 0) && (this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285154021)).Length > 0))
+        if ((table.Rows.Count > 0) && (this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285154021)).Length > 0))
         {
             adapter = new ProductInfoTableAdapter(Publishing.clsConnection.GetConnection(), Publishing.clsConnection.GetTransaction());
             products = new Publishing.PublishingDataSet.ProductInfoDataTable();
@@ -885,7 +894,7 @@ internal sealed class ImportMapProcessor
                 lengthCells.Clear();
                 for (var column = 0; column < table.Columns.Count; column++)
                 {
-                    foreach (DataRow mappingRow in this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285144837) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
+                    foreach (DataRow mappingRow in this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285144837) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
                     {
                         var field = (ImportMapDataSet.solvoliaFieldsRow) mappingRow;
                         cell = new ImportCell(field.solvoliaDescription, row[column].ToString(), field.IsProductCode);
@@ -952,19 +961,19 @@ internal sealed class ImportMapProcessor
                             // code under type 4.
                             if (productId == -1)
                             {
-                                product = products.nli();
+                                product = products.NewProductInfoRow();
                                 ProductEditorForm.InitializeProductDefaults(product);
                                 product.ProductCodeName = ResourceStrings.ResolveString(-1285543990);
                                 product.ISBN = code;
                                 products.Rows.Add(product);
-                                Publishing.clsConnection.UpdateRow(product, products.njl(), true);
+                                Publishing.clsConnection.UpdateRow(product, products.GetIdColumn(), true);
                                 productId = product.ProductID;
                                 ProductEditor.EnsureCodeValueLink(productId, 4, code);
                             }
                             else
                             {
                                 Publishing.clsConnection.FillTableFromQuery(products, ResourceStrings.ResolveString(-1285326898) + productId.ToString());
-                                product = products.nlf(productId);
+                                product = products.FindById(productId);
                             }
                             if (product != null)
                             {
@@ -1056,7 +1065,7 @@ internal sealed class ImportMapProcessor
                         }
                         else if ((value.Trim().Length > 0) && cells.ContainsKey(ResourceStrings.ResolveString(-1285152926)))
                         {
-                            var contactName = UiHelper.jhe(cells[ResourceStrings.ResolveString(-1285152926)].Value, contacts.TextColumn1());
+                            var contactName = UiHelper.FitToColumn(cells[ResourceStrings.ResolveString(-1285152926)].Value, contacts.TextColumn1());
                             contact = contacts.NewContactsRow();
                             ContactModel.ResetContact(contact);
                             contact.CustomerNumber = value;
@@ -1079,11 +1088,11 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285351599))
                     {
-                        product.RetailPrice = UiHelper.jho(value, out parseFailed);
+                        product.RetailPrice = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285352581))
                     {
-                        product.Weight = UiHelper.jho(value, out parseFailed);
+                        product.Weight = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285351892))
                     {
@@ -1100,11 +1109,11 @@ internal sealed class ImportMapProcessor
                         else
                         {
                             var warehouses = new Publishing.PublishingDataSet.WarehouseListTable();
-                            var warehouse = warehouses.lce();
+                            var warehouse = warehouses.NewWarehouseListRow();
                             WarehouseDialog.jxl(warehouse);
                             warehouse.WarehouseName = value;
                             warehouses.Rows.Add(warehouse);
-                            Publishing.clsConnection.UpdateRowCurrent(warehouse, warehouses.lbl());
+                            Publishing.clsConnection.UpdateRowCurrent(warehouse, warehouses.WarehouseNameIDColumn());
                             product.DefaultWarehouseNameID = warehouse.WarehouseNameID;
                             // This disposes the input table in the middle of the loop.
                             table.Dispose();
@@ -1128,27 +1137,27 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153002))
                     {
-                        product.ProductHeight = UiHelper.jho(value, out parseFailed);
+                        product.ProductHeight = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153015))
                     {
-                        product.ProductLength = UiHelper.jho(value, out parseFailed);
+                        product.ProductLength = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153028))
                     {
-                        product.ProductWidth = UiHelper.jho(value, out parseFailed);
+                        product.ProductWidth = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153072))
                     {
-                        product.ProductsPerCarton = UiHelper.jho(value, out parseFailed);
+                        product.ProductsPerCarton = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153073))
                     {
-                        product.CartonHeight = UiHelper.jho(value, out parseFailed);
+                        product.CartonHeight = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153117))
                     {
-                        product.CartonWidth = UiHelper.jho(value, out parseFailed);
+                        product.CartonWidth = UiHelper.ParseAmount(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285545844))
                     {
@@ -1167,7 +1176,7 @@ internal sealed class ImportMapProcessor
                     else if (fieldName == ResourceStrings.ResolveString(-1285153142) || fieldName == ResourceStrings.ResolveString(-1285145019))
                     {
                         // Two field names both map to the page length.
-                        product.PageLength = UiHelper.jht(value, out parseFailed);
+                        product.PageLength = UiHelper.ParseInteger(value, out parseFailed);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285153160))
                     {
@@ -1273,7 +1282,7 @@ internal sealed class ImportMapProcessor
         int productId;
         bool parseFailed;
         var changes = new Publishing.PublishingDataSet.InventoryChangesColumns();
-        if ((table.Rows.Count > 0) && (this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285154051)).Length > 0))
+        if ((table.Rows.Count > 0) && (this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285154051)).Length > 0))
         {
             Publishing.PublishingDataSet.solvoliaInventoryChangesRow change;
             var headers = new Hashtable();
@@ -1293,7 +1302,7 @@ internal sealed class ImportMapProcessor
                 }
                 for (var column = 0; column < table.Columns.Count; column++)
                 {
-                    var mappings = this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285146525) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723));
+                    var mappings = this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285146525) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723));
                     if (mappings.Length == 0)
                     {
                         continue;
@@ -1359,7 +1368,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (key == ResourceStrings.ResolveString(-1285308985))
                     {
-                        id = UiHelper.jht(value, out parseFailed);
+                        id = UiHelper.ParseInteger(value, out parseFailed);
                         if (!parseFailed)
                         {
                             change.Quantity = id;
@@ -1367,7 +1376,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (key == ResourceStrings.ResolveString(-1285153279))
                     {
-                        amount = UiHelper.jho(value, out parseFailed);
+                        amount = UiHelper.ParseAmount(value, out parseFailed);
                         if (!parseFailed)
                         {
                             change.ProductCost = amount;
@@ -1384,7 +1393,7 @@ internal sealed class ImportMapProcessor
                     {
                         // Any other numeric field is stored as an extra cost line and added to the
                         // total.
-                        amount = UiHelper.jho(value, out parseFailed);
+                        amount = UiHelper.ParseAmount(value, out parseFailed);
                         if (!parseFailed)
                         {
                             sql = ResourceStrings.ResolveString(-1285146058) + EscapeSql(key) + ResourceStrings.ResolveString(-1285315723);
@@ -1436,7 +1445,7 @@ internal sealed class ImportMapProcessor
         int contactId;
         Publishing.PublishingDataSet.solvoliaContactsRow contact;
         var contacts = new Publishing.PublishingDataSet.ContactsTable();
-        if ((table.Rows.Count > 0) && (this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285143430)).Length > 0))
+        if ((table.Rows.Count > 0) && (this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285143430)).Length > 0))
         {
             var adapter = new LnTableAdapter(Publishing.clsConnection.GetConnection(), Publishing.clsConnection.GetTransaction());
             var headers = new Hashtable();
@@ -1456,7 +1465,7 @@ internal sealed class ImportMapProcessor
                 }
                 for (var column = 0; column < table.Columns.Count; column++)
                 {
-                    foreach (DataRow mappingRow in this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285143442) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
+                    foreach (DataRow mappingRow in this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285143442) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
                     {
                         var field = (ImportMapDataSet.solvoliaFieldsRow) mappingRow;
                         cell = new ImportCell(field.solvoliaDescription, row[column].ToString(), field.IsProductCode);
@@ -1596,7 +1605,7 @@ internal sealed class ImportMapProcessor
         string title;
         Publishing.PublishingDataSet.ContactsTable contacts;
         var productCode = string.Empty;
-        if ((table.Rows.Count > 0) && (this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285142993)).Length > 0))
+        if ((table.Rows.Count > 0) && (this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285142993)).Length > 0))
         {
             royalties = new Publishing.PublishingDataSet.RoyaltyTable();
             contacts = new Publishing.PublishingDataSet.ContactsTable();
@@ -1618,7 +1627,7 @@ internal sealed class ImportMapProcessor
                 }
                 for (var column = 0; column < table.Columns.Count; column++)
                 {
-                    foreach (DataRow mappingRow in this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285143037) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
+                    foreach (DataRow mappingRow in this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285143037) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
                     {
                         var field = (ImportMapDataSet.solvoliaFieldsRow) mappingRow;
                         cell = new ImportCell(field.solvoliaDescription, row[column].ToString(), field.IsProductCode);
@@ -1646,15 +1655,15 @@ internal sealed class ImportMapProcessor
                     if (royaltyId > 0)
                     {
                         Publishing.clsConnection.FillTableFromQuery(royalties, ResourceStrings.ResolveString(-1285307246) + royaltyId.ToString());
-                        royalty = royalties.oyu(royaltyId);
+                        royalty = royalties.FindByRoyaltyID(royaltyId);
                     }
                     else
                     {
-                        royalty = royalties.oyx();
+                        royalty = royalties.NewRoyaltyRow();
                         RoyaltyForm.InitializeRoyaltyDefaults(royalty);
                         royalty.RoyaltyNumber = royaltyNumber;
                         royalties.Rows.Add(royalty);
-                        Publishing.clsConnection.UpdateRow(royalty, royalties.oxj(), true);
+                        Publishing.clsConnection.UpdateRow(royalty, royalties.RoyaltyIDColumn(), true);
                     }
                 }
                 else
@@ -1705,14 +1714,14 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154371))
                     {
-                        if (UiHelper.jhs(value, out date))
+                        if (UiHelper.TryParseDate(value, out date))
                         {
                             royalty.StartDate = date;
                         }
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154388))
                     {
-                        if (UiHelper.jhs(value, out date))
+                        if (UiHelper.TryParseDate(value, out date))
                         {
                             royalty.EndDate = date;
                         }
@@ -1738,7 +1747,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285347587))
                     {
-                        amount = UiHelper.jho(value, out parseFailed);
+                        amount = UiHelper.ParseAmount(value, out parseFailed);
                         if (!parseFailed)
                         {
                             royalty.FixedAmount = amount;
@@ -1760,7 +1769,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154485))
                     {
-                        amount = UiHelper.jho(value, out parseFailed);
+                        amount = UiHelper.ParseAmount(value, out parseFailed);
                         if (!parseFailed && (amount != 0d))
                         {
                             royalty.LessOtherAmount = amount;
@@ -1785,7 +1794,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154323))
                     {
-                        amount = UiHelper.jgz(value, out parseFailed);
+                        amount = UiHelper.ParsePercent(value, out parseFailed);
                         if (!parseFailed)
                         {
                             royalty.CalculationPercent = amount;
@@ -1800,11 +1809,11 @@ internal sealed class ImportMapProcessor
                 }
                 if ((royalty.ProductID == -1) && (title.Length > 0))
                 {
-                    product = products.nli();
+                    product = products.NewProductInfoRow();
                     ProductEditorForm.InitializeProductDefaults(product);
                     product.Title = title;
                     products.Rows.Add(product);
-                    Publishing.clsConnection.UpdateRow(product, products.njl(), true);
+                    Publishing.clsConnection.UpdateRow(product, products.GetIdColumn(), true);
                     royalty.ProductID = product.ProductID;
                     ProductEditor.EnsureCodeValueLink(product.ProductID, 4, productCode);
                 }
@@ -1842,7 +1851,7 @@ internal sealed class ImportMapProcessor
                     RoyaltyForm.BuildUniqueDescription(royalty, authorName, title);
                 }
                 SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285143619) + rowIndex.ToString() + ResourceStrings.ResolveString(-1285327049) + table.Rows.Count.ToString());
-                Publishing.clsConnection.UpdateRow(royalty, royalties.oxj(), true);
+                Publishing.clsConnection.UpdateRow(royalty, royalties.RoyaltyIDColumn(), true);
             }
             contacts.Dispose();
             royalties.Dispose();
@@ -1890,7 +1899,7 @@ internal sealed class ImportMapProcessor
         double retailPrice = 0d;
         int invoiceId;
         var orders = new Dictionary<int, Publishing.PublishingDataSet.solvoliaOrderRow>();
-        if ((table.Rows.Count > 0) && (this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285143660)).Length > 0))
+        if ((table.Rows.Count > 0) && (this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285143660)).Length > 0))
         {
             var contacts = new Publishing.PublishingDataSet.ContactsTable();
             var headers = new Hashtable();
@@ -1915,7 +1924,7 @@ internal sealed class ImportMapProcessor
                 retailPrice = 0d;
                 for (var column = 0; column < table.Columns.Count; column++)
                 {
-                    foreach (DataRow mappingRow in this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285143672) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
+                    foreach (DataRow mappingRow in this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285143672) + headers[column].ToString() + ResourceStrings.ResolveString(-1285315723)))
                     {
                         var field = (ImportMapDataSet.solvoliaFieldsRow) mappingRow;
                         cell = new ImportCell(field.solvoliaDescription, row[column].ToString(), field.IsProductCode);
@@ -1987,23 +1996,23 @@ internal sealed class ImportMapProcessor
                     else if (fieldName == ResourceStrings.ResolveString(-1285341790))
                     {
                         DateTime orderDate;
-                        if (UiHelper.jhs(value, out orderDate))
+                        if (UiHelper.TryParseDate(value, out orderDate))
                         {
                             order.GetOrder().OrderDate = orderDate;
                         }
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154697))
                     {
-                        order.GetOrder().PurchaseOrderNumber = UiHelper.jhe(value, order.DataSet.kta().lgf());
+                        order.GetOrder().PurchaseOrderNumber = UiHelper.FitToColumn(value, order.DataSet.GetOrder().lgf());
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285345367))
                     {
-                        order.GetOrder().BillingName = UiHelper.jhe(value, order.DataSet.ksp().TextColumn3());
+                        order.GetOrder().BillingName = UiHelper.FitToColumn(value, order.DataSet.GetContacts().TextColumn3());
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285308687))
                     {
                         // This passes the title variable itself rather than the cell value.
-                        title = UiHelper.jhe(title, order.DataSet.krl().otq());
+                        title = UiHelper.FitToColumn(title, order.DataSet.GetOrderItems().otq());
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285543990))
                     {
@@ -2011,7 +2020,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285308985))
                     {
-                        quantity = UiHelper.jht(value, out parseFailed);
+                        quantity = UiHelper.ParseInteger(value, out parseFailed);
                         if (parseFailed)
                         {
                             quantity = 0;
@@ -2019,7 +2028,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285351599))
                     {
-                        retailPrice = UiHelper.jho(value, out parseFailed);
+                        retailPrice = UiHelper.ParseAmount(value, out parseFailed);
                         if (parseFailed)
                         {
                             retailPrice = 0d;
@@ -2027,7 +2036,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154741))
                     {
-                        netPrice = UiHelper.jho(value, out parseFailed);
+                        netPrice = UiHelper.ParseAmount(value, out parseFailed);
                         if (parseFailed)
                         {
                             netPrice = 0d;
@@ -2063,10 +2072,10 @@ internal sealed class ImportMapProcessor
                     item.Quantity = quantity;
                     // The discount is 1 minus net/retail. For example, a net of 6 against a retail
                     // of 10 gives 0.4.
-                    item.Discount = 1d - UiHelper.jfn(netPrice, retailPrice);
+                    item.Discount = 1d - UiHelper.DivideSafely(netPrice, retailPrice);
                     item.Status = 2;
                     invoiceId = -1;
-                    foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow existingInvoice in order.DataSet.krf())
+                    foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow existingInvoice in order.DataSet.GetInvoice())
                     {
                         // Each order has one invoice, numbered like the order, and one open
                         // shipment with status 1. Both are reused across its lines.
@@ -2079,14 +2088,14 @@ internal sealed class ImportMapProcessor
                     if (invoiceId == -1)
                     {
                         invoice = order.AddInvoice();
-                        invoice.RowPos = order.DataSet.krf().muj() + order.DataSet.krg().orm() - 1;
+                        invoice.RowPos = order.DataSet.GetInvoice().muj() + order.DataSet.GetInvoiceItems().orm() - 1;
                         invoice.InvoiceNumber = order.GetOrder().OrderNumber;
                         invoice.InvoiceStatus = 2;
                         invoiceId = invoice.InvoiceID;
                     }
                     order.AddInvoiceItem(invoiceId, item.OrderItemsID, quantity);
                     shippingId = -1;
-                    foreach (Publishing.PublishingDataSet.solvoliaShippingRow openShipment in order.DataSet.ksg())
+                    foreach (Publishing.PublishingDataSet.solvoliaShippingRow openShipment in order.DataSet.GetShipping())
                     {
                         if (openShipment.Status == 1)
                         {
@@ -2097,7 +2106,7 @@ internal sealed class ImportMapProcessor
                     if (shippingId == -1)
                     {
                         var newShipment = order.AddShipment();
-                        newShipment.RowPos = order.DataSet.ksg().mrz() + order.DataSet.ksh().mmh() - 1;
+                        newShipment.RowPos = order.DataSet.GetShipping().Rows.Count + order.DataSet.GetShippingItems().Rows.Count - 1;
                         shippingId = newShipment.ShippingID;
                     }
                     order.AddShipmentItem(item.OrderItemsID, shippingId, quantity, 1);
@@ -2180,11 +2189,11 @@ internal sealed class ImportMapProcessor
         Publishing.clsConnection.LoadTable(codeValues);
         var newTitles = new List<string>();
         var autoCreate = false;
-        var isConsigned = this.ImportData.pdi().phr(0).IsConsigned;
+        var isConsigned = this.ImportData.solvoliaContributionSettings[0].IsConsigned;
         Publishing.PublishingDataSet.solvoliaReturnItemsRow returnItem;
         var succeeded = false;
         var itemDate = orderDate;
-        priceDivisor = this.ImportData.pdi().phr(0).RetailPriceDivisor;
+        priceDivisor = this.ImportData.solvoliaContributionSettings[0].RetailPriceDivisor;
         try
         {
             // The whole sales import runs in one transaction. The finally block commits it only
@@ -2199,11 +2208,11 @@ internal sealed class ImportMapProcessor
             byte[] fileData;
             try
             {
-                fileData = UiHelper.jgi(filePath);
+                fileData = UiHelper.ReadAllBytes(filePath);
             }
             catch (Exception ex)
             {
-                UiHelper.jfy(ResourceStrings.ResolveString(-1285141228) + ex.Message);
+                UiHelper.ShowError(ResourceStrings.ResolveString(-1285141228) + ex.Message);
                 return false;
             }
             var products = new Publishing.PublishingDataSet.ProductInfoDataTable();
@@ -2221,7 +2230,7 @@ internal sealed class ImportMapProcessor
             // by that import can be found.
             Publishing.clsConnection.LoadTable(products);
             var knownProducts = new SortedList<string, Publishing.PublishingDataSet.solvoliaProductInfoRow>();
-            var mappings = this.ImportData.pdg().Select(ResourceStrings.ResolveString(-1285144825), ResourceStrings.ResolveString(-1285316170));
+            var mappings = this.ImportData.solvoliaFields.Select(ResourceStrings.ResolveString(-1285144825), ResourceStrings.ResolveString(-1285316170));
             if ((salesTable.Rows.Count > 0) && (mappings.Length > 0))
             {
                 order = new OrderEditor(-1);
@@ -2257,7 +2266,7 @@ internal sealed class ImportMapProcessor
                                 // because a column can feed only one field.
                                 if (fieldColumns.ContainsKey(column))
                                 {
-                                    UiHelper.jfy(ResourceStrings.ResolveString(-1285141264) + mapping.Source + ResourceStrings.ResolveString(-1285141273));
+                                    UiHelper.ShowError(ResourceStrings.ResolveString(-1285141264) + mapping.Source + ResourceStrings.ResolveString(-1285141273));
                                     return false;
                                 }
                                 fieldColumns.Add(column, mapping);
@@ -2278,7 +2287,7 @@ internal sealed class ImportMapProcessor
                 // not be matched to products.
                 if (codeColumns.Count == 0)
                 {
-                    UiHelper.jfy(ResourceStrings.ResolveString(-1285141321));
+                    UiHelper.ShowError(ResourceStrings.ResolveString(-1285141321));
                     return false;
                 }
                 Publishing.PublishingDataSet.solvoliaInvoiceRow invoice = null;
@@ -2315,12 +2324,12 @@ internal sealed class ImportMapProcessor
                             DateTime parsedDate;
                             if (column < 0)
                             {
-                                if (UiHelper.jhs(field.Source, out parsedDate))
+                                if (UiHelper.TryParseDate(field.Source, out parsedDate))
                                 {
                                     itemDate = parsedDate;
                                 }
                             }
-                            else if (UiHelper.jhs(this.TrimQuotes(row[column].ToString()), out parsedDate))
+                            else if (UiHelper.TryParseDate(this.TrimQuotes(row[column].ToString()), out parsedDate))
                             {
                                 itemDate = parsedDate;
                             }
@@ -2335,7 +2344,7 @@ internal sealed class ImportMapProcessor
                         }
                         else if (fieldName == ResourceStrings.ResolveString(-1285141495))
                         {
-                            parsedInt = (int) UiHelper.jho(this.GetFieldText(row, column, field), out parseFailed);
+                            parsedInt = (int) UiHelper.ParseAmount(this.GetFieldText(row, column, field), out parseFailed);
                             if (!parseFailed)
                             {
                                 soldQuantity = parsedInt;
@@ -2343,7 +2352,7 @@ internal sealed class ImportMapProcessor
                         }
                         else if (fieldName == ResourceStrings.ResolveString(-1285140484))
                         {
-                            parsedInt = (int) UiHelper.jho(this.GetFieldText(row, column, field), out parseFailed);
+                            parsedInt = (int) UiHelper.ParseAmount(this.GetFieldText(row, column, field), out parseFailed);
                             if (!parseFailed)
                             {
                                 returnedQuantity = Math.Abs(parsedInt);
@@ -2351,20 +2360,20 @@ internal sealed class ImportMapProcessor
                         }
                         else if (fieldName == ResourceStrings.ResolveString(-1285140522))
                         {
-                            parsedAmount = UiHelper.jho(this.GetFieldText(row, column, field), out parseFailed);
+                            parsedAmount = UiHelper.ParseAmount(this.GetFieldText(row, column, field), out parseFailed);
                             if (!parseFailed)
                             {
                                 retailPrice = parsedAmount;
-                                retailPrice *= this.ImportData.pdi().phr(0).Multiplier;
+                                retailPrice *= this.ImportData.solvoliaContributionSettings[0].Multiplier;
                                 retailPrice *= rate;
                             }
                         }
                         else if (fieldName == ResourceStrings.ResolveString(-1285140533))
                         {
-                            parsedAmount = UiHelper.jho(this.GetFieldText(row, column, field), out parseFailed);
+                            parsedAmount = UiHelper.ParseAmount(this.GetFieldText(row, column, field), out parseFailed);
                             if (!parseFailed)
                             {
-                                soldAmount = parsedAmount * this.ImportData.pdi().phr(0).Multiplier;
+                                soldAmount = parsedAmount * this.ImportData.solvoliaContributionSettings[0].Multiplier;
                                 soldAmount *= rate;
                             }
                         }
@@ -2372,24 +2381,24 @@ internal sealed class ImportMapProcessor
                         {
                             if (column < 0)
                             {
-                                parsedAmount = UiHelper.jho(field.Source.TrimStart(new char[] { '=' }), out parseFailed);
+                                parsedAmount = UiHelper.ParseAmount(field.Source.TrimStart(new char[] { '=' }), out parseFailed);
                             }
                             else
                             {
-                                parsedAmount = Math.Abs(UiHelper.jho(this.TrimQuotes(row[column].ToString()), out parseFailed));
+                                parsedAmount = Math.Abs(UiHelper.ParseAmount(this.TrimQuotes(row[column].ToString()), out parseFailed));
                             }
                             if (!parseFailed)
                             {
-                                returnedAmount = parsedAmount * this.ImportData.pdi().phr(0).Multiplier;
+                                returnedAmount = parsedAmount * this.ImportData.solvoliaContributionSettings[0].Multiplier;
                                 returnedAmount *= rate;
                             }
                         }
                         else if (fieldName == ResourceStrings.ResolveString(-1285140567))
                         {
-                            parsedAmount = UiHelper.jho(this.GetFieldText(row, column, field), out parseFailed);
+                            parsedAmount = UiHelper.ParseAmount(this.GetFieldText(row, column, field), out parseFailed);
                             if (!parseFailed)
                             {
-                                netAmount = parsedAmount * this.ImportData.pdi().phr(0).Multiplier;
+                                netAmount = parsedAmount * this.ImportData.solvoliaContributionSettings[0].Multiplier;
                                 netAmount *= rate;
                             }
                         }
@@ -2411,7 +2420,7 @@ internal sealed class ImportMapProcessor
                         }
                         else if (fieldName == ResourceStrings.ResolveString(-1285140638))
                         {
-                            parsedAmount = UiHelper.jho(this.GetFieldText(row, column, field), out parseFailed);
+                            parsedAmount = UiHelper.ParseAmount(this.GetFieldText(row, column, field), out parseFailed);
                             if (!parseFailed)
                             {
                                 discount = parsedAmount;
@@ -2474,7 +2483,7 @@ internal sealed class ImportMapProcessor
                             productId = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(sql, -1));
                             if (productId != -1)
                             {
-                                product = products.nlf(productId);
+                                product = products.FindById(productId);
                             }
                             if (product != null)
                             {
@@ -2516,7 +2525,7 @@ internal sealed class ImportMapProcessor
                             // When the title is unmatched, productId is still -1 or holds the
                             // value from an earlier column. nlf is relied on to return null for an
                             // id that is absent.
-                            product = products.nlf(productId);
+                            product = products.FindById(productId);
                             if (product != null)
                             {
                                 break;
@@ -2603,9 +2612,9 @@ internal sealed class ImportMapProcessor
                             editor = new ProductEditor(-1);
                             // The code and the title are truncated to the column widths of the
                             // product table, so the save cannot fail on length.
-                            if (lookup.Isbn.Length > editor.dataSet.ksq().njm().MaxLength)
+                            if (lookup.Isbn.Length > editor.dataSet.GetProductInfo().GetISBNColumn().MaxLength)
                             {
-                                lookup.Isbn = lookup.Isbn.Substring(0, editor.dataSet.ksq().njm().MaxLength);
+                                lookup.Isbn = lookup.Isbn.Substring(0, editor.dataSet.GetProductInfo().GetISBNColumn().MaxLength);
                             }
                             editor.SetCodeValue(lookup.ProductIndex, lookup.Isbn);
                             lookup.SelectedProduct = editor.product;
@@ -2614,9 +2623,9 @@ internal sealed class ImportMapProcessor
                             lookup.SelectedProduct.ProductCodeName = codeTypeName;
                             lookup.SelectedProduct.ISBN = lookup.Isbn;
                             lookup.SelectedProduct.RetailPrice = lookup.PriceAmount;
-                            if (lookup.Title.Length > editor.dataSet.ksq().njn().MaxLength)
+                            if (lookup.Title.Length > editor.dataSet.GetProductInfo().GetTitleColumn().MaxLength)
                             {
-                                lookup.Title = lookup.Title.Substring(0, editor.dataSet.ksq().njn().MaxLength);
+                                lookup.Title = lookup.Title.Substring(0, editor.dataSet.GetProductInfo().GetTitleColumn().MaxLength);
                             }
                             lookup.SelectedProduct.Title = lookup.Title;
                             lookup.SelectedProduct.SubTitle = lookup.SubTitle;
@@ -2627,9 +2636,9 @@ internal sealed class ImportMapProcessor
                         }
                         else
                         {
-                            UiHelper.jfs(lookup);
+                            UiHelper.BeginDialog(lookup);
                             lookup.ShowDialog(SplashScreen.Instance);
-                            UiHelper.jfx(lookup);
+                            UiHelper.EndDialog(lookup);
                         }
                         if (lookup.SelectedProduct != null)
                         {
@@ -2785,7 +2794,7 @@ internal sealed class ImportMapProcessor
                             // The quantity is derived as amount divided by (retail price minus
                             // discount). For example, an amount of 30 at a retail price of 10 with
                             // discount 0 gives 3 units.
-                            soldQuantity = Convert.ToInt32(UiHelper.jfn(soldAmount, ((retailPrice * 1d) - discount)));
+                            soldQuantity = Convert.ToInt32(UiHelper.DivideSafely(soldAmount, ((retailPrice * 1d) - discount)));
                         }
                         else if ((soldAmount == double.MaxValue) && (soldQuantity != int.MaxValue))
                         {
@@ -2800,7 +2809,7 @@ internal sealed class ImportMapProcessor
                         if ((returnedAmount != double.MaxValue) && (returnedQuantity == int.MaxValue))
                         {
                             discount = discount == double.MaxValue ? 0d : discount;
-                            returnedQuantity = Convert.ToInt32(UiHelper.jfn(returnedAmount, ((retailPrice * 1d) - discount)));
+                            returnedQuantity = Convert.ToInt32(UiHelper.DivideSafely(returnedAmount, ((retailPrice * 1d) - discount)));
                         }
                         else if ((returnedAmount == double.MaxValue) && (returnedQuantity != int.MaxValue))
                         {
@@ -2808,13 +2817,13 @@ internal sealed class ImportMapProcessor
                             returnedAmount = retailPrice * returnedQuantity * (1d - discount);
                         }
                     }
-                    var returnWarehouseId = this.ImportData.pdi().phr(0).ReturnWarehouseID;
+                    var returnWarehouseId = this.ImportData.solvoliaContributionSettings[0].ReturnWarehouseID;
                     Publishing.PublishingDataSet.solvoliaOrderItemsRow orderItem = null;
                     if (soldAmount != double.MaxValue)
                     {
                         if (soldQuantity == int.MaxValue)
                         {
-                            UiHelper.jfy(ResourceStrings.ResolveString(-1285142429));
+                            UiHelper.ShowError(ResourceStrings.ResolveString(-1285142429));
                             return false;
                         }
                         orderItem = order.AddOrderItem();
@@ -2833,12 +2842,12 @@ internal sealed class ImportMapProcessor
                             // When no discount column is supplied, the discount is back-computed
                             // from the amount and the list value. For example, 18 received for 3
                             // units at 10 gives 1 - 18/30 = 0.4.
-                            discount = 1d - UiHelper.jfn(soldAmount, (soldQuantity * retailPrice));
+                            discount = 1d - UiHelper.DivideSafely(soldAmount, (soldQuantity * retailPrice));
                         }
                         orderItem.RetailPrice = retailPrice;
                         orderItem.Discount = discount;
                         orderItem.Status = 2;
-                        if (this.ImportData.pdi().phr(0).ShipOrder && !isConsigned)
+                        if (this.ImportData.solvoliaContributionSettings[0].ShipOrder && !isConsigned)
                         {
                             // A single shipment and a single invoice are shared by every row of
                             // the import. Each item's RowPos counts up from 1 inside its parent.
@@ -2850,7 +2859,7 @@ internal sealed class ImportMapProcessor
                                 shipment.ShipDate = orderDate;
                                 shipment.RowPos = shipRowPos = 0;
                             }
-                            var defaultWarehouseId = this.ImportData.pdi().phr(0).DefaultWarehouseID;
+                            var defaultWarehouseId = this.ImportData.solvoliaContributionSettings[0].DefaultWarehouseID;
                             var shipmentItem = order.AddShipmentItem(orderItem.OrderItemsID, shipment.ShippingID, soldQuantity, defaultWarehouseId);
                             shipmentItem.RowPos = shipRowPos = shipRowPos + 1;
                         }
@@ -2873,7 +2882,7 @@ internal sealed class ImportMapProcessor
                     {
                         if (returnedQuantity == int.MaxValue)
                         {
-                            UiHelper.jfy(ResourceStrings.ResolveString(-1285142449));
+                            UiHelper.ShowError(ResourceStrings.ResolveString(-1285142449));
                             return false;
                         }
                         // A return is recorded against this row's order item only when the
@@ -2904,7 +2913,7 @@ internal sealed class ImportMapProcessor
                             returnItem.RowPos = returnRowPos = returnRowPos + 1;
                             if (returnItem.NetCredit != returnedAmount)
                             {
-                                returnItem.Discount = 1d - UiHelper.jfn(returnedAmount, (returnedQuantity * returnItem.RetailPrice));
+                                returnItem.Discount = 1d - UiHelper.DivideSafely(returnedAmount, (returnedQuantity * returnItem.RetailPrice));
                                 returnItem.NetCredit = returnedAmount;
                             }
                         }
@@ -2923,10 +2932,10 @@ internal sealed class ImportMapProcessor
                             {
                                 orderItem.Quantity = returnedQuantity;
                             }
-                            orderItem.Discount = 1d - UiHelper.jfn(returnedAmount, (returnedQuantity * orderItem.RetailPrice));
+                            orderItem.Discount = 1d - UiHelper.DivideSafely(returnedAmount, (returnedQuantity * orderItem.RetailPrice));
                             orderItem.Status = 2;
                             orderItem.OrderDate = itemDate;
-                            if (this.ImportData.pdi().phr(0).ShipOrder && !isConsigned)
+                            if (this.ImportData.solvoliaContributionSettings[0].ShipOrder && !isConsigned)
                             {
                                 if (shipment == null)
                                 {
@@ -2957,7 +2966,7 @@ internal sealed class ImportMapProcessor
                 var balance = order.GetOrder().InvoiceBalance;
                 // A payment is added only for a non-zero invoice balance, and only when the map
                 // asks for one.
-                if (this.ImportData.pdi().phr(0).CreatePayment && (balance != 0d))
+                if (this.ImportData.solvoliaContributionSettings[0].CreatePayment && (balance != 0d))
                 {
                     var payment = order.AddPayment(balance);
                     payment.PaymentDate = orderDate;
@@ -2965,7 +2974,7 @@ internal sealed class ImportMapProcessor
                     if (creditCardFees != 0d)
                     {
                         string paymentTypeQuery = ResourceStrings.ResolveString(-1285141506);
-                        int defaultPaymentType = this.ImportData.pdi().phr(0).DefaultPaymentType;
+                        int defaultPaymentType = this.ImportData.solvoliaContributionSettings[0].DefaultPaymentType;
                         sql = paymentTypeQuery + defaultPaymentType.ToString();
                         var paymentKind = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(sql, -1));
                         // When card fees are present and the default payment type's kind is 2, the
@@ -2976,17 +2985,17 @@ internal sealed class ImportMapProcessor
                         }
                         else
                         {
-                            payment.PaymentTypeID = this.ImportData.pdi().phr(0).DefaultPaymentType;
+                            payment.PaymentTypeID = this.ImportData.solvoliaContributionSettings[0].DefaultPaymentType;
                         }
                     }
                     else
                     {
-                        payment.PaymentTypeID = this.ImportData.pdi().phr(0).DefaultPaymentType;
+                        payment.PaymentTypeID = this.ImportData.solvoliaContributionSettings[0].DefaultPaymentType;
                     }
                     payment.CCFixedFees = creditCardFees;
                     order.PrintOrderConfirmation();
                 }
-                if (this.ImportData.pdi().phr(0).CloseOrder)
+                if (this.ImportData.solvoliaContributionSettings[0].CloseOrder)
                 {
                     order.GetOrder().OrderStatus = 2;
                 }
@@ -2998,7 +3007,7 @@ internal sealed class ImportMapProcessor
                 }
                 catch (Exception ex)
                 {
-                    UiHelper.jgd(splash, ResourceStrings.ResolveString(-1285141667) + ex.Message, MessageBoxButtons.OK);
+                    UiHelper.ShowMessageBox(splash, ResourceStrings.ResolveString(-1285141667) + ex.Message, MessageBoxButtons.OK);
                     return false;
                 }
                 SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285141150));
@@ -3012,7 +3021,7 @@ internal sealed class ImportMapProcessor
         }
         catch (Exception ex)
         {
-            UiHelper.jfy(ResourceStrings.ResolveString(-1285141717) + ex.Message);
+            UiHelper.ShowError(ResourceStrings.ResolveString(-1285141717) + ex.Message);
             return false;
         }
         finally
@@ -3024,9 +3033,9 @@ internal sealed class ImportMapProcessor
                 {
                     var copyList = new CopyListForm();
                     copyList.Lines = newTitles;
-                    UiHelper.jfs(copyList);
+                    UiHelper.BeginDialog(copyList);
                     copyList.ShowDialog(owner);
-                    UiHelper.jfx(copyList);
+                    UiHelper.EndDialog(copyList);
                 }
             }
             else
@@ -3052,11 +3061,11 @@ internal sealed class ImportMapProcessor
             byte[] fileData;
             try
             {
-                fileData = UiHelper.jgi(filePath);
+                fileData = UiHelper.ReadAllBytes(filePath);
             }
             catch (Exception ex)
             {
-                UiHelper.jfy(ResourceStrings.ResolveString(-1285141228) + ex.Message);
+                UiHelper.ShowError(ResourceStrings.ResolveString(-1285141228) + ex.Message);
                 return false;
             }
             var customerTable = ImportMapForm.ParseSampleFile(this.ImportData, fileData)[0];
@@ -3065,7 +3074,7 @@ internal sealed class ImportMapProcessor
             var keyColumn = -1;
             // Columns are matched by exact header text. The mapping flagged as a product code
             // becomes the customer-number key column.
-            foreach (DataRow mappingRow in this.ImportData.pdg().Select(string.Empty, ResourceStrings.ResolveString(-1285316170)))
+            foreach (DataRow mappingRow in this.ImportData.solvoliaFields.Select(string.Empty, ResourceStrings.ResolveString(-1285316170)))
             {
                 var mapping = (ImportMapDataSet.solvoliaFieldsRow) mappingRow;
                 for (var column = 0; column < customerTable.Columns.Count; column++)
@@ -3086,11 +3095,11 @@ internal sealed class ImportMapProcessor
             }
             if (keyColumn == -1)
             {
-                UiHelper.jfy(ResourceStrings.ResolveString(-1285141746));
+                UiHelper.ShowError(ResourceStrings.ResolveString(-1285141746));
                 return false;
             }
             // Data rows start at the first map type's DataBeginsAtRow, not at row 1.
-            for (var rowIndex = this.ImportData.pdh().pls(1).DataBeginsAtRow; rowIndex < customerTable.Rows.Count; rowIndex++)
+            for (var rowIndex = this.ImportData.solvoliaMapTypes.FindByID(1).DataBeginsAtRow; rowIndex < customerTable.Rows.Count; rowIndex++)
             {
                 row = customerTable.Rows[rowIndex];
                 var isEmpty = true;

@@ -103,7 +103,7 @@ public sealed class InputDialog : System.Windows.Forms.Form
 		
 				if( valueObject == null )
 				{
-					UiHelper.jfy( ResourceStrings.ResolveString(-1285188353) );
+					UiHelper.ShowError( ResourceStrings.ResolveString(-1285188353) );
 
 					_nameTxt.Focus();
 				

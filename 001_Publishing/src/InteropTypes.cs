@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Column kinds and the column description that ImportColumn hands to native code.
 /// </summary>
-internal static class InteropTypes
+public static class InteropTypes
 {
     public enum ColumnKind
     {

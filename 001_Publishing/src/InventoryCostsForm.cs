@@ -40,7 +40,7 @@
 
 			// The table is filled before Load runs, because DockingCost_Load copies its rows into
 			// the grid.
-			clsConnection.LoadTable(costData.solvoliaInventoryCosts);
+			clsConnection.LoadTable(costData.GetInventoryCosts());
 
 			// This is subscribed after InitializeComponent, so it runs alongside the designer
 			// handlers.
@@ -101,7 +101,7 @@
 					if (e.FormattedValue.ToString() != r.Description)
 					{
 						string s = e.FormattedValue.ToString().Trim();
-						int maxdesccharlen = costData.solvoliaInventoryCosts.DescriptionColumn.MaxLength;
+						int maxdesccharlen = costData.GetInventoryCosts().GetDescriptionColumn().MaxLength;
 						if (s.Length > maxdesccharlen)
 						{
 							e.Cancel = true;
@@ -114,7 +114,7 @@
 							UiHelper.ErrorMessage("Docking kit name cannot be empty.");
 							return;
 						}
-						foreach (PublishingDataSet.solvoliaInventoryCostsRow vr in costData.solvoliaInventoryCosts)
+						foreach (PublishingDataSet.solvoliaInventoryCostsRow vr in costData.GetInventoryCosts())
 						{
 							if (!UiHelper.IsRowDeleted(vr)
 								&& vr.InventoryCostID != r.InventoryCostID
@@ -323,7 +323,7 @@
 			
 			try
 			{
-				clsConnection.SaveTable (costData.solvoliaInventoryCosts, costData.solvoliaInventoryCosts.InventoryCostIDColumn);
+				clsConnection.SaveTable (costData.GetInventoryCosts(), costData.GetInventoryCosts().GetInventoryCostIdColumn());
 				v = true;
 			}
 			catch (System.Data.DBConcurrencyException)
@@ -355,11 +355,11 @@
 			int row;
 			// Rows are bound by index, and deleted rows are skipped because reading Description
 			// from them would throw.
-			for (i=0; i<costData.solvoliaInventoryCosts.Rows.Count; i++) {
-				if (costData.solvoliaInventoryCosts[i].RowState != DataRowState.Deleted) {
+			for (i=0; i<costData.GetInventoryCosts().Rows.Count; i++) {
+				if (costData.GetInventoryCosts()[i].RowState != DataRowState.Deleted) {
 					row = gvDockCosts.Rows.Add();
-					gvDockCosts[0, row].Value = costData.solvoliaInventoryCosts[i].Description;
-					gvDockCosts.Rows[row].Tag = costData.solvoliaInventoryCosts[i];
+					gvDockCosts[0, row].Value = costData.GetInventoryCosts()[i].Description;
+					gvDockCosts.Rows[row].Tag = costData.GetInventoryCosts()[i];
 				}
 			}
 		}
@@ -442,7 +442,7 @@
 		/// 
 		/// </summary>
 		private PublishingDataSet.solvoliaInventoryCostsRow NewRow(int rowIndex) {
-			PublishingDataSet.solvoliaInventoryCostsRow r = costData.solvoliaInventoryCosts.NewdbkInventoryCostsRow();
+			PublishingDataSet.solvoliaInventoryCostsRow r = costData.GetInventoryCosts().NewdbkInventoryCostsRow();
 			r.Description = string.Empty;
 			// This keeps the ID at 1 or more when the table's default for the ID is zero or
 			// negative.
@@ -450,7 +450,7 @@
 			r.CanDelete = true;
 			// The row is added to the table at once, so the duplicate check sees it and its
 			// RowState is Added, which IsInRules treats as unused.
-			costData.solvoliaInventoryCosts.Rows.Add(r);
+			costData.GetInventoryCosts().Rows.Add(r);
 			
 			gvDockCosts.Rows[rowIndex].Tag = r;
 			return r;

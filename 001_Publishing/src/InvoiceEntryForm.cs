@@ -181,7 +181,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 			if (drContact != null) 
 			{
 				// Set before CommitImport so the new default customer goes into the same commit.
-				publication.ImportData.GetApplicationPreferences ().GetRow (0).DefaultCustomer = drContact.ContactID;
+				publication.ImportData.solvoliaContributionSettings[0].DefaultCustomer = drContact.ContactID;
 			}
 			publication.CommitImport ();
 			RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285316756), System.IO.Path.GetFileNameWithoutExtension (publication.SourcePath));
@@ -244,7 +244,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		ComboBox1.Items.AddRange (l.ToArray ()); 
 		{
 			PublishingDataSet.solvoliaContactsRow dr = null;
-			dr = dtbContacts.FindByContactsId(publication.ImportData.GetApplicationPreferences ().GetRow (0).DefaultCustomer);
+			dr = dtbContacts.FindByContactsId(publication.ImportData.solvoliaContributionSettings[0].DefaultCustomer);
 			if (dr == null) 
 			{
 				ComboBox1.SelectedIndex = -1;

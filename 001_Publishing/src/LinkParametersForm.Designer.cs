@@ -242,7 +242,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
             if (browse.Cancelled == false)
             {
                 this.ShowButtons();
-                if (this.LinkData.solvoliaLinkParameters.Rows.Count == 0 || this._txt.Text != browse.SelectedPath)
+                if (this.LinkData.GetLinkParameters().Rows.Count == 0 || this._txt.Text != browse.SelectedPath)
                 {
                     this._txt.Text = browse.SelectedPath;
                     this.LinkData.solvoliaLinks[0].LinkReport = browse.SelectedPath;
@@ -372,7 +372,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
             Publishing.clsConnection.FillTableFromQuery(this.LinkData.solvoliaLinks, vsSql);
 
             vsSql = "SELECT * FROM solvoliaLinkReport WHERE LinkID = " + this.LinkId.ToString();
-            Publishing.clsConnection.FillTableFromQuery(this.LinkData.solvoliaLinkParameters, vsSql);
+            Publishing.clsConnection.FillTableFromQuery(this.LinkData.GetLinkParameters(), vsSql);
 
             this.ShowLinkReport();
             this.HideButtons();
@@ -457,6 +457,24 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
 
     internal static void ShowParameterForm(System.Windows.Forms.Form f, int pLinkID, System.Collections.Hashtable valueOptions)
     {
+        // Runs the linked report with the given values, as a click on a ReportLinkLabel does.
+        try
+        {
+            Publishing.clsReport report;
+            System.Collections.Generic.List<ColumnDescriptor> parameters = LoadParameterValues(pLinkID, valueOptions, out report);
+            if ((bool)DatabaseHelper.ExecuteScalarOrNull(ResourceStrings.ResolveString(-1285174922) + pLinkID.ToString()))
+            {
+                report.ExportTempReport(parameters, f, true);
+            }
+            else
+            {
+                report.PreviewReport(f, parameters, true);
+            }
+        }
+        catch (System.Exception exc)
+        {
+            UiHelper.ShowError(ResourceStrings.ResolveString(-1285131923) + System.Environment.NewLine + exc.Message);
+        }
     }
 
     private void _txt_Validating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -498,7 +516,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
             try
             {
                 Publishing.clsConnection.SaveTable(this.LinkData.solvoliaLinks, this.LinkData.solvoliaLinks.LinkIDColumn);
-                Publishing.clsConnection.SaveTable(this.LinkData.solvoliaLinkParameters, this.LinkData.solvoliaLinkParameters.LinkParameterIDColumn);
+                Publishing.clsConnection.SaveTable(this.LinkData.GetLinkParameters(), this.LinkData.GetLinkParameters().LinkParameterIDColumn);
                 Publishing.clsConnection.CommitTransaction();
             }
             catch (Exception ex)
@@ -542,14 +560,14 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
         this._dgv.Rows.Clear();
 
         System.Collections.Generic.List<Publishing.PublishingDataSet.solvoliaLinkParametersRow> dl = new System.Collections.Generic.List<Publishing.PublishingDataSet.solvoliaLinkParametersRow>();
-        foreach (Publishing.PublishingDataSet.solvoliaLinkParametersRow d in this.LinkData.solvoliaLinkParameters)
+        foreach (Publishing.PublishingDataSet.solvoliaLinkParametersRow d in this.LinkData.GetLinkParameters())
         {
             dl.Add(d);
         }
 
         foreach (ColumnDescriptor p in r.GetAllParameters())
         {
-            dr = FindLinkParameter(p.Schema, this.LinkData.solvoliaLinkParameters);
+            dr = FindLinkParameter(p.Schema, this.LinkData.GetLinkParameters());
             if (p.Category != "ReportTitle" && p.Category != "Status")
             {//'dont show status and title in gui			
                 if (dr != null)
@@ -558,7 +576,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
                 }
                 else
                 {//'Create new record
-                    dr = this.LinkData.solvoliaLinkParameters.NewdbkLinkParametersRow();
+                    dr = this.LinkData.GetLinkParameters().NewdbkLinkParametersRow();
                     dr.LinkID = this.LinkId;
                     dr.ParameterName = p.Schema;
                     if (p.Category == "Integer")
@@ -577,7 +595,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
                     {
                         dr.ParameterValue = 1;
                     }
-                    this.LinkData.solvoliaLinkParameters.Rows.Add(dr);
+                    this.LinkData.GetLinkParameters().Rows.Add(dr);
                 }
 
                 nr = this._dgv.Rows[this._dgv.Rows.Add()];
@@ -603,7 +621,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
     private void _btnApply_Click(object sender, EventArgs e)
     {
         this.LinkData.solvoliaLinks.RejectChanges();
-        this.LinkData.solvoliaLinkParameters.RejectChanges();
+        this.LinkData.GetLinkParameters().RejectChanges();
         this.ShowLinkReport();
         this.HideButtons();
     }

@@ -965,11 +965,11 @@ public sealed class MainForm : Form
                     double d2;
                     AdvancedOptionsForm optionsForm;
 
-                    dateBack = versionTable.GetRow(0).LastBackUpDate;
+                    dateBack = versionTable.GetSysVerRow(0).LastBackUpDate;
                     d1 = dateBack.ToOADate();
                     d2 = DateTime.Today.ToOADate();
 
-                    if (versionTable.GetRow(0).PromptBackUp && (d2 - d1) > versionTable.GetRow(0).DaysToPrompt)
+                    if (versionTable.GetSysVerRow(0).PromptBackUp && (d2 - d1) > versionTable.GetSysVerRow(0).DaysToPrompt)
                     {
                         optionsForm = new AdvancedOptionsForm();
                         OpenChildForm(optionsForm);
@@ -1238,16 +1238,16 @@ public sealed class MainForm : Form
 
         // The stored trial is ignored and rewritten in three cases: it is missing, it is empty, or
         // its decrypted text lacks the marker string that joins its fields.
-        if (storedTrial == null || (storedTrial.ToString().Length == 0) || !PasswordProtector.Decrypt(storedTrial.ToString(), key).Contains(ResourceStrings.ResolveString(-1285317469)))
+        if (storedTrial == null || (storedTrial.ToString().Length == 0) || !TextCipher.Decrypt(storedTrial.ToString(), key).Contains(ResourceStrings.ResolveString(-1285317469)))
         {
             resetTrial = true;
         }
         else
         {
-            decoded = PasswordProtector.Decrypt(storedTrial.ToString(), key);
+            decoded = TextCipher.Decrypt(storedTrial.ToString(), key);
             // The decrypted record is the version, then the expiry as an OLE Automation date
-            // number, split on '|'.
-            split = decoded.Split('|');
+            // number, split on the marker that joined them when the record was written.
+            split = decoded.Split(new[] { ResourceStrings.ResolveString(-1285317469) }, StringSplitOptions.None);
             storedVersion = new Version(split[0]);
             // Only an older stored version resets the trial. An equal or newer one keeps the
             // stored expiry.
@@ -1269,7 +1269,7 @@ public sealed class MainForm : Form
             // 30 days are reported.
             trialData = currentVersion + ResourceStrings.ResolveString(-1285317469) + expiry.ToOADate();
 
-            decoded = PasswordProtector.Encrypt(trialData, key);
+            decoded = TextCipher.Encrypt(trialData, key);
             RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285317422), decoded);
         }
 
@@ -1522,13 +1522,13 @@ public sealed class MainForm : Form
     internal void OnNewConnectionClick(object sender, EventArgs e)
     {
         var dataSet = new PublishingDataSet();
-        clsConnection.LoadTable(dataSet.GetSettingsTable());
-        dataSet.GetSettingsTable().GetRow(0);
-        clsConnection.FillTableFromQuery(dataSet.GetContactTypeDescriptionsTable(), ResourceStrings.ResolveString(-1285316717));
+        clsConnection.LoadTable(dataSet.GetPublisherInfo());
+        dataSet.GetPublisherInfo().GetPublisherInfoRow(0);
+        clsConnection.FillTableFromQuery(dataSet.GetContactTypeDescriptions(), ResourceStrings.ResolveString(-1285316717));
 
         // -1 and an empty string open a new contact, read-only, with the first contact type
         // returned by the query.
-        var contactForm = new ContactEditForm(string.Empty, -1, dataSet.GetContactTypeDescriptionsTable().GetRow(0));
+        var contactForm = new ContactEditForm(string.Empty, -1, dataSet.GetContactTypeDescriptions().GetRow(0));
         contactForm.IsReadOnly = true;
         OpenChildForm(contactForm);
 
@@ -1583,7 +1583,7 @@ public sealed class MainForm : Form
             if (processor.IsVersionCurrent())
             {
 
-                if (processor.ImportData.GetSettingsTable().GetRow(0).ShowInMenu)
+                if (processor.ImportData.solvoliaMap[0].ShowInMenu)
                 {
 
                     name = Path.GetFileNameWithoutExtension(check.Name);
@@ -1639,7 +1639,7 @@ public sealed class MainForm : Form
             if (processor.IsVersionCurrent())
             {
 
-                if (processor.ImportData.GetSettingsTable().GetRow(0).ShowInMenu)
+                if (processor.ImportData.solvoliaMap[0].ShowInMenu)
                 {
 
                     name = Path.GetFileNameWithoutExtension(check.Name);
@@ -1912,10 +1912,10 @@ public sealed class MainForm : Form
         ToolStripMenuItem menuItem;
         PublishingDataSet dataSet = new PublishingDataSet();
         var query = ResourceStrings.ResolveString(-1285317048);
-        clsConnection.FillTableFromQuery(dataSet.GetContactTypeDescriptionsTable(), query);
+        clsConnection.FillTableFromQuery(dataSet.GetContactTypeDescriptions(), query);
         contactsMenu.DropDownItems.Clear();
 
-        foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow row in dataSet.GetContactTypeDescriptionsTable().Rows)
+        foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow row in dataSet.GetContactTypeDescriptions().Rows)
         {
             menuItem = new System.Windows.Forms.ToolStripMenuItem();
             // The menu text is taken before the description is stripped below, so the menu shows
@@ -1965,7 +1965,7 @@ public sealed class MainForm : Form
 
         // This row is created but never added to the table. Type -2 and a SortOrder of
         // int.MaxValue mark it as the catch-all entry, which is always the last item in the menu.
-        var solvoliaContactTypeDescriptionsRow = dataSet.GetContactTypeDescriptionsTable().CreateRow();
+        var solvoliaContactTypeDescriptionsRow = dataSet.GetContactTypeDescriptions().CreateRow();
         solvoliaContactTypeDescriptionsRow.Type = -2;
         solvoliaContactTypeDescriptionsRow.Description = ResourceStrings.ResolveString(-1285318182);
         solvoliaContactTypeDescriptionsRow.SortOrder = int.MaxValue;

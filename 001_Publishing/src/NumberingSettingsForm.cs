@@ -69,8 +69,8 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
         InitializeComponent();
         new FormBinder(this);
         settingsDataSet = new PublishingDataSet();
-        OleDbDataAdapter dadp = clsConnection.CreateTableAdapter(settingsDataSet.SOLVOLIA);
-        dadp.Fill(settingsDataSet.SOLVOLIA);
+        OleDbDataAdapter dadp = clsConnection.CreateTableAdapter(settingsDataSet.GetPublisherInfo());
+        dadp.Fill(settingsDataSet.GetPublisherInfo());
         dadp.Dispose();
     }
 
@@ -676,15 +676,15 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
 
         // Every access below uses row 0 of SOLVOLIA, so the table filled in the constructor must hold
         // at least one row or this load throws.
-        string[] sPrefix = SplitNumberSuffix(this.settingsDataSet.SOLVOLIA [  0 ].OrderNumberPrefix);
+        string[] sPrefix = SplitNumberSuffix(this.settingsDataSet.GetPublisherInfo() [  0 ].OrderNumberPrefix);
         this.txtOrderPrefix.Text = sPrefix[0];
         this.txtOrderSuffix.Text = sPrefix[1];
 
-        sPrefix = SplitNumberSuffix(this.settingsDataSet.SOLVOLIA [  0 ].CustomerNumberPrefix);
+        sPrefix = SplitNumberSuffix(this.settingsDataSet.GetPublisherInfo() [  0 ].CustomerNumberPrefix);
         this.txtCustomerPrefix.Text = sPrefix[0];
         this.txtCustomerSuffix.Text = sPrefix[1];
 
-        sPrefix = SplitNumberSuffix(this.settingsDataSet.SOLVOLIA [  0 ].ReturnNumberPrefix);
+        sPrefix = SplitNumberSuffix(this.settingsDataSet.GetPublisherInfo() [  0 ].ReturnNumberPrefix);
         this.txtReturnPrefix.Text = sPrefix[0];
         this.txtReturnSuffix.Text = sPrefix[1];
 
@@ -693,19 +693,19 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
 
         // The stored values are 1-based and the combo indices are 0-based, so 1 selects the first
         // item. The selection handlers add the 1 back.
-        this.cmbInvMethod.SelectedIndex = this.settingsDataSet.SOLVOLIA [  0 ].InventoryCalcMethod - 1;
-        this.cmbPeriodo.SelectedIndex = this.settingsDataSet.SOLVOLIA [  0 ].InventoryPeriodicity - 1;
+        this.cmbInvMethod.SelectedIndex = this.settingsDataSet.GetPublisherInfo() [  0 ].InventoryCalcMethod - 1;
+        this.cmbPeriodo.SelectedIndex = this.settingsDataSet.GetPublisherInfo() [  0 ].InventoryPeriodicity - 1;
         // -1 checks rbClosePending and 1 checks rbCloseCopyright. Every other stored value checks
         // rbCloseNever.
-        if ( this.settingsDataSet.SOLVOLIA [  0 ].AutoCloseOrders == -1 )
+        if ( this.settingsDataSet.GetPublisherInfo() [  0 ].AutoCloseOrders == -1 )
             this.rbClosePending.Checked = true;
-        else if ( this.settingsDataSet.SOLVOLIA [  0 ].AutoCloseOrders == 1 )
+        else if ( this.settingsDataSet.GetPublisherInfo() [  0 ].AutoCloseOrders == 1 )
             this.rbCloseCopyright.Checked = true;
         else
             this.rbCloseNever.Checked = true;
 
-        this.chkAllowDeletions.Checked = this.settingsDataSet.SOLVOLIA [  0 ].AllowDeletions;
-        this.chkRoyaltyVoucher.Checked = this.settingsDataSet.SOLVOLIA [  0 ].CalculateZeroRoyaltyLines;
+        this.chkAllowDeletions.Checked = this.settingsDataSet.GetPublisherInfo() [  0 ].AllowDeletions;
+        this.chkRoyaltyVoucher.Checked = this.settingsDataSet.GetPublisherInfo() [  0 ].CalculateZeroRoyaltyLines;
         this.RefreshFormatSamples();
     }
 
@@ -928,7 +928,7 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
             // it again on every path, including the early validation returns.
             this.btnOk.Enabled = false;
             string sPrefix = this.txtOrderPrefix.Text + this.txtOrderSuffix.Text;
-            if ( UiHelper.ValidateNumberPrefix(sPrefix, this.settingsDataSet.SOLVOLIA.OrderNumberPrefixColumn, new CancelEventArgs()) == false )
+            if ( UiHelper.ValidateNumberPrefix(sPrefix, this.settingsDataSet.GetPublisherInfo().GetOrderNumberPrefixColumn(), new CancelEventArgs()) == false )
             {
                 // Moves focus to the longer of the two boxes, as a rough guess of where the
                 // invalid part lies.
@@ -942,10 +942,10 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
                 }
                 return;
             }
-            this.settingsDataSet.SOLVOLIA [  0 ].OrderNumberPrefix = sPrefix;
+            this.settingsDataSet.GetPublisherInfo() [  0 ].OrderNumberPrefix = sPrefix;
 
             sPrefix = this.txtCustomerPrefix.Text + this.txtCustomerSuffix.Text;
-            if ( UiHelper.ValidateNumberPrefix(sPrefix, this.settingsDataSet.SOLVOLIA.OrderNumberPrefixColumn, new CancelEventArgs()) == false )
+            if ( UiHelper.ValidateNumberPrefix(sPrefix, this.settingsDataSet.GetPublisherInfo().GetOrderNumberPrefixColumn(), new CancelEventArgs()) == false )
             {
                 if ( this.txtCustomerPrefix.Text.Length > this.txtCustomerSuffix.Text.Length )
                 {
@@ -957,10 +957,10 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
                 }
                 return;
             }
-            this.settingsDataSet.SOLVOLIA [  0 ].CustomerNumberPrefix = sPrefix;
+            this.settingsDataSet.GetPublisherInfo() [  0 ].CustomerNumberPrefix = sPrefix;
 
             sPrefix = this.txtReturnPrefix.Text + this.txtReturnSuffix.Text;
-            if ( UiHelper.ValidateNumberPrefix(sPrefix, this.settingsDataSet.SOLVOLIA.OrderNumberPrefixColumn, new CancelEventArgs()) == false )
+            if ( UiHelper.ValidateNumberPrefix(sPrefix, this.settingsDataSet.GetPublisherInfo().GetOrderNumberPrefixColumn(), new CancelEventArgs()) == false )
             {
                 if ( this.txtReturnPrefix.Text.Length > this.txtReturnSuffix.Text.Length )
                 {
@@ -972,21 +972,21 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
                 }
                 return;
             }
-            this.settingsDataSet.SOLVOLIA [  0 ].ReturnNumberPrefix = sPrefix;
+            this.settingsDataSet.GetPublisherInfo() [  0 ].ReturnNumberPrefix = sPrefix;
 
             // Writes the reverse of the load mapping. Any stored value other than -1 or 1 is saved
             // back as 0.
             if ( this.rbClosePending.Checked == true )
             {
-                this.settingsDataSet.SOLVOLIA [  0 ].AutoCloseOrders = -1;
+                this.settingsDataSet.GetPublisherInfo() [  0 ].AutoCloseOrders = -1;
             }
             else if ( this.rbCloseCopyright.Checked == true )
             {
-                this.settingsDataSet.SOLVOLIA [  0 ].AutoCloseOrders = 1;
+                this.settingsDataSet.GetPublisherInfo() [  0 ].AutoCloseOrders = 1;
             }
             else
             {
-                this.settingsDataSet.SOLVOLIA [  0 ].AutoCloseOrders = 0;
+                this.settingsDataSet.GetPublisherInfo() [  0 ].AutoCloseOrders = 0;
             }
 
             // Saving the row and the parameter UPDATE share one transaction, so either both are
@@ -997,10 +997,10 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
                 // Compares the current value with the Original row version to detect a change made
                 // in this dialog. This runs before the row is written, and the result decides
                 // whether every royalty line is recalculated after the commit.
-                if ( this.settingsDataSet.SOLVOLIA [  0 ].CalculateZeroRoyaltyLines != (bool) this.settingsDataSet.SOLVOLIA [  0 ] [  this.settingsDataSet.SOLVOLIA.CalculateZeroRoyaltyLinesColumn, DataRowVersion.Original ] )
+                if ( this.settingsDataSet.GetPublisherInfo() [  0 ].CalculateZeroRoyaltyLines != (bool) this.settingsDataSet.GetPublisherInfo() [  0 ] [  this.settingsDataSet.GetPublisherInfo().GetCalculateZeroRoyaltyLinesColumn(), DataRowVersion.Original ] )
                     bRecalculate = true;
 
-                clsConnection.UpdateRowCurrent(this.settingsDataSet.SOLVOLIA [  0 ], null);
+                clsConnection.UpdateRowCurrent(this.settingsDataSet.GetPublisherInfo() [  0 ], null);
                 int iMetric;
                 RegionInfo myRI1 = new RegionInfo(System.Threading.Thread.CurrentThread.CurrentCulture.LCID);
                 // The metric code comes from the current thread culture at save time: 2 for metric
@@ -1074,21 +1074,21 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
     {
         // These handlers write straight into the in-memory row. The database changes only when
         // Ok_Click saves that row.
-        settingsDataSet.SOLVOLIA[0].InventoryPeriodicity = this.cmbPeriodo.SelectedIndex + 1;
+        settingsDataSet.GetPublisherInfo()[0].InventoryPeriodicity = this.cmbPeriodo.SelectedIndex + 1;
     }
 
     private void cmbInvMethod_SelectedIndexChanged(object sender, EventArgs e)
     {
-        settingsDataSet.SOLVOLIA[0].InventoryCalcMethod = cmbInvMethod.SelectedIndex + 1;
+        settingsDataSet.GetPublisherInfo()[0].InventoryCalcMethod = cmbInvMethod.SelectedIndex + 1;
     }
 
     private void AllowDeletions_Click(object sender, EventArgs e)
     {
-        this.settingsDataSet.SOLVOLIA[0].AllowDeletions = this.chkAllowDeletions.Checked;
+        this.settingsDataSet.GetPublisherInfo()[0].AllowDeletions = this.chkAllowDeletions.Checked;
     }
 
     private void RoyaltyVoucher_click(object sender, EventArgs e)
     {
-        this.settingsDataSet.SOLVOLIA[0].CalculateZeroRoyaltyLines = this.chkRoyaltyVoucher.Checked;
+        this.settingsDataSet.GetPublisherInfo()[0].CalculateZeroRoyaltyLines = this.chkRoyaltyVoucher.Checked;
     }
 }

@@ -19,13 +19,13 @@ internal sealed class OnixCodeIndex
 
         this.Database = new global::Publishing.PublishingDataSet();
         string ctx = ResourceStrings.ResolveString(-1285541780);
-        global::Publishing.clsConnection.FillTableFromQuery(this.Database.kso(), ctx);
+        global::Publishing.clsConnection.FillTableFromQuery(this.Database.GetONIXCode(), ctx);
         ByCodeList17 = new SortedList<string, PublishingDataSet.ONIX_CodeRow>();
         ByCodeList7 = new SortedList<string, PublishingDataSet.ONIX_CodeRow>();
         ByCodeList10 = new SortedList<string, PublishingDataSet.ONIX_CodeRow>();
         ByCodeList21 = new SortedList<string, PublishingDataSet.ONIX_CodeRow>();
         // Rows whose list number is not 17, 7, 10 or 21 are loaded but not indexed.
-        foreach (PublishingDataSet.ONIX_CodeRow row in Database.kso())
+        foreach (PublishingDataSet.ONIX_CodeRow row in Database.GetONIXCode())
         {
             if (row.CodeListNumber == 17)
             {

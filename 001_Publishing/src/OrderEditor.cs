@@ -47,11 +47,11 @@ internal sealed class OrderEditor
         if (orderid == -1)
         {
             // create a new order
-            order = DataSet.kta().lhz();
+            order = DataSet.GetOrder().lhz();
             OrderForm.InitializeOrderDefaults(order);
             // The row is added to the table before the number and weight unit are set, and only
             // then written with UpdateRow, so the stored order already carries both.
-            DataSet.kta().Rows.Add(order);
+            DataSet.GetOrder().Rows.Add(order);
             order.OrderNumber = DatabaseHelper.GetNextNumber(1, true);
             System.Globalization.RegionInfo reg = new System.Globalization.RegionInfo(System.Threading.Thread.CurrentThread.CurrentCulture.LCID);
 
@@ -65,24 +65,24 @@ internal sealed class OrderEditor
             {
                 order.WeightType = 1;
             }
-            Publishing.clsConnection.UpdateRow(GetOrder(), DataSet.kta().lfc(), true);
+            Publishing.clsConnection.UpdateRow(GetOrder(), DataSet.GetOrder().lfc(), true);
         }
         else
         {
-            Publishing.clsConnection.FillTableFromQuery(DataSet.kta(), ResourceStrings.ResolveString(-1285552368) + orderid.ToString());
-            Publishing.clsConnection.FillTableFromQuery(DataSet.krl(), ResourceStrings.ResolveString(-1285333514) + orderid.ToString());
-            Publishing.clsConnection.FillTableFromQuery(DataSet.ksg(), ResourceStrings.ResolveString(-1285331442) + orderid.ToString());
-            Publishing.clsConnection.FillTableFromQuery(DataSet.ksh(), ResourceStrings.ResolveString(-1285552414) + orderid.ToString());
-            Publishing.clsConnection.FillTableFromQuery(DataSet.krf(), ResourceStrings.ResolveString(-1285552574) + orderid.ToString());
-            Publishing.clsConnection.FillTableFromQuery(DataSet.krg(), ResourceStrings.ResolveString(-1285552609) + orderid.ToString());
-            Publishing.clsConnection.FillTableFromQuery(DataSet.krq(), ResourceStrings.ResolveString(-1285332711) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetOrder(), ResourceStrings.ResolveString(-1285552368) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetOrderItems(), ResourceStrings.ResolveString(-1285333514) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetShipping(), ResourceStrings.ResolveString(-1285331442) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetShippingItems(), ResourceStrings.ResolveString(-1285552414) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetInvoice(), ResourceStrings.ResolveString(-1285552574) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetInvoiceItems(), ResourceStrings.ResolveString(-1285552609) + orderid.ToString());
+            Publishing.clsConnection.FillTableFromQuery(DataSet.GetPayment(), ResourceStrings.ResolveString(-1285332711) + orderid.ToString());
         }
         // These tables are loaded for both new and existing orders. Row 0 of DataSet.ksw()
         // supplies the default ship method, terms and payment type used by the Add methods, so it
         // must hold at least one row.
-        Publishing.clsConnection.LoadTable(DataSet.ksw());
-        Publishing.clsConnection.LoadTable(DataSet.krr());
-        Publishing.clsConnection.LoadTable(DataSet.krs());
+        Publishing.clsConnection.LoadTable(DataSet.GetPublisherInfo());
+        Publishing.clsConnection.LoadTable(DataSet.GetPaymentTerms());
+        Publishing.clsConnection.LoadTable(DataSet.GetPaymentTypes());
     }
 
 
@@ -162,12 +162,12 @@ internal sealed class OrderEditor
             string key = ResourceStrings.ResolveString(-1285553845) + objCon.TaxAreaID.ToString();
             double dblTaxRate = Convert.ToDouble(DatabaseHelper.ExecuteScalarOrDefault(key, 0));
 
-            foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow i in DataSet.krf())
+            foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow i in DataSet.GetInvoice())
             {
-                // Only rows that pass UiHelper.jhn and have status 1 are changed, so invoices in
+                // Only rows that pass UiHelper.IsRowDeleted and have status 1 are changed, so invoices in
                 // any other status keep their tax rate and terms. The same filter applies to the
                 // discount loop below.
-                if (!UiHelper.jhn(i) && i.InvoiceStatus == 1)
+                if (!UiHelper.IsRowDeleted(i) && i.InvoiceStatus == 1)
                 {
                     if (objCon.TaxAreaID >= 0)
                         i.TaxRate = dblTaxRate;
@@ -183,9 +183,9 @@ internal sealed class OrderEditor
         // contrast, also copies a discount of exactly 0.
         if (objCon.CustomerDiscount > 0)
         {
-            foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow item in DataSet.krl())
+            foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow item in DataSet.GetOrderItems())
             {
-                if (!UiHelper.jhn(item) && item.Status == 1)
+                if (!UiHelper.IsRowDeleted(item) && item.Status == 1)
                     item.Discount = objCon.CustomerDiscount;
             }
         }
@@ -203,9 +203,9 @@ internal sealed class OrderEditor
     {
         int intValue = 0;
 
-        foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow rw in DataSet.krl())
+        foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow rw in DataSet.GetOrderItems())
         {
-            if (!UiHelper.jhn(rw))
+            if (!UiHelper.IsRowDeleted(rw))
             {
                 // Items with status 3 do not count toward the total, which is passed to invoice
                 // printing.
@@ -225,16 +225,16 @@ internal sealed class OrderEditor
     {
         // The constructor argument is the int from oui(), which becomes the list's initial
         // capacity. No rows are copied in this step.
-        List<Publishing.PublishingDataSet.solvoliaOrderItemsRow> temp = new List<Publishing.PublishingDataSet.solvoliaOrderItemsRow>(DataSet.krl().oui());
+        List<Publishing.PublishingDataSet.solvoliaOrderItemsRow> temp = new List<Publishing.PublishingDataSet.solvoliaOrderItemsRow>(DataSet.GetOrderItems().oui());
 
-        foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow rw in DataSet.krl())
+        foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow rw in DataSet.GetOrderItems())
         {
-            if (!UiHelper.jhn(rw))
+            if (!UiHelper.IsRowDeleted(rw))
             {
                 temp.Add(rw);
             }
         }
-        PaymentAllocator.bad(GetOrder(), temp.ToArray());
+        PaymentAllocator.ApplyOrderTotals(GetOrder(), temp.ToArray());
     }
 
 
@@ -243,22 +243,22 @@ internal sealed class OrderEditor
         List<Publishing.PublishingDataSet.solvoliaInvoiceItemsRow> inv = new List<Publishing.PublishingDataSet.solvoliaInvoiceItemsRow>();
         // The result holds one entry per invoice, in table order. Each entry holds only the
         // invoice item rows whose InvoiceID matches that invoice.
-        OrderForm.InvoiceEntry[] activeInvoices = new OrderForm.InvoiceEntry[DataSet.krf().muj()];
+        OrderForm.InvoiceEntry[] activeInvoices = new OrderForm.InvoiceEntry[DataSet.GetInvoice().muj()];
 
-        for (int i = 0; i < DataSet.krf().muj(); i++)
+        for (int i = 0; i < DataSet.GetInvoice().muj(); i++)
         {
             inv.Clear();
 
-            foreach (Publishing.PublishingDataSet.solvoliaInvoiceItemsRow rw in DataSet.krg())
+            foreach (Publishing.PublishingDataSet.solvoliaInvoiceItemsRow rw in DataSet.GetInvoiceItems())
             {
-                if (rw.InvoiceID == DataSet.krf().muk(i).InvoiceID)
+                if (rw.InvoiceID == DataSet.GetInvoice().muk(i).InvoiceID)
                 {
                     inv.Add(rw);
                 }
             }
             // inv is cleared and reused on every pass. ToArray takes a separate snapshot for each
             // invoice, so later passes do not change earlier entries.
-            activeInvoices[i] = new OrderForm.InvoiceEntry(DataSet.krf().muk(i), inv.ToArray());
+            activeInvoices[i] = new OrderForm.InvoiceEntry(DataSet.GetInvoice().muk(i), inv.ToArray());
         }
 
         return activeInvoices;
@@ -270,15 +270,15 @@ internal sealed class OrderEditor
         OrderForm.InvoiceEntry[] activeInvoices = BuildInvoiceGroups();
 
         List<Publishing.PublishingDataSet.solvoliaPaymentRow> paying = new List<Publishing.PublishingDataSet.solvoliaPaymentRow>();
-        foreach (Publishing.PublishingDataSet.solvoliaPaymentRow rw in DataSet.krq())
+        foreach (Publishing.PublishingDataSet.solvoliaPaymentRow rw in DataSet.GetPayment())
         {
             paying.Add(rw);
         }
 
         // Both print paths pass an empty return list, so invoices and confirmations never show
         // return data.
-        PaymentAllocator.baf(DataSet.kta().lhl(0), activeInvoices, paying.ToArray(), DataSet.krr(),
-                            DataSet.krs(), DataSet.krl(), new ReturnOrder[0], TotalQuantity());
+        PaymentAllocator.CalculateOrderTotals(DataSet.GetOrder().lhl(0), activeInvoices, paying.ToArray(), DataSet.GetPaymentTerms(),
+                            DataSet.GetPaymentTypes(), DataSet.GetOrderItems(), new ReturnOrder[0], TotalQuantity());
     }
 
 
@@ -288,12 +288,12 @@ internal sealed class OrderEditor
         OrderForm.InvoiceEntry[] activeInvoices = BuildInvoiceGroups();
 
         List<Publishing.PublishingDataSet.solvoliaPaymentRow> paying = new List<Publishing.PublishingDataSet.solvoliaPaymentRow>();
-        foreach (Publishing.PublishingDataSet.solvoliaPaymentRow rw in DataSet.krq())
+        foreach (Publishing.PublishingDataSet.solvoliaPaymentRow rw in DataSet.GetPayment())
         {
             paying.Add(rw);
         }
 
-        PaymentAllocator.bag(DataSet.kta().lhl(0), activeInvoices, paying.ToArray(), DataSet.krs(), new ReturnOrder[0]);
+        PaymentAllocator.AllocatePayments(DataSet.GetOrder().lhl(0), activeInvoices, paying.ToArray(), DataSet.GetPaymentTypes(), new ReturnOrder[0]);
     }
 
 
@@ -303,14 +303,14 @@ internal sealed class OrderEditor
         OrderForm.InvoiceEntry[] activeInvoices = BuildInvoiceGroups();
 
         List<Publishing.PublishingDataSet.solvoliaPaymentRow> paying = new List<Publishing.PublishingDataSet.solvoliaPaymentRow>();
-        foreach (Publishing.PublishingDataSet.solvoliaPaymentRow rw in DataSet.krq())
+        foreach (Publishing.PublishingDataSet.solvoliaPaymentRow rw in DataSet.GetPayment())
         {
             paying.Add(rw);
         }
 
         foreach (ReturnOrder rtn in returnCases)
         {
-            PaymentAllocator.bae(rtn, paying.ToArray(), activeInvoices);
+            PaymentAllocator.AllocateReturn(rtn, paying.ToArray(), activeInvoices);
         }
     }
 
@@ -330,14 +330,14 @@ internal sealed class OrderEditor
         try
         {
 
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.kta(), DataSet.kta().lfc(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.ksr(), DataSet.ksr().lwx(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.krl(), DataSet.krl().otk(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.ksg(), DataSet.ksg().mrn(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.ksh(), DataSet.ksh().mlz(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.krf(), DataSet.krf().mtr(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.krg(), DataSet.krg().ore(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.krq(), DataSet.krq().mah(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrder(), DataSet.GetOrder().lfc(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrderCommission(), DataSet.GetOrderCommission().lwx(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrderItems(), DataSet.GetOrderItems().otk(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetShipping(), DataSet.GetShipping().GetShippingIDColumn(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetShippingItems(), DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetInvoice(), DataSet.GetInvoice().mtr(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetInvoiceItems(), DataSet.GetInvoiceItems().ore(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetPayment(), DataSet.GetPayment().GetPaymentIdColumn(), true);
 
             foreach (ReturnOrder rtn in returnCases)
             {
@@ -364,18 +364,18 @@ internal sealed class OrderEditor
     internal Publishing.PublishingDataSet.solvoliaOrderRow GetOrder()
     {
         // Assumes exactly one order row is loaded. Calling this on an empty table throws.
-        return DataSet.kta().lhl(0);
+        return DataSet.GetOrder().lhl(0);
     }
 
 
     internal Publishing.PublishingDataSet.solvoliaOrderItemsRow AddOrderItem()
     {
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow oirw = DataSet.krl().ouy();
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow oirw = DataSet.GetOrderItems().ouy();
         OrderForm.InitializeOrderItem(oirw);
-        DataSet.krl().Rows.Add(oirw);
+        DataSet.GetOrderItems().Rows.Add(oirw);
         // SortID is the item's zero-based position after the add. For example, the third row gets
         // SortID 2.
-        oirw.SortID = DataSet.krl().oui() - 1;
+        oirw.SortID = DataSet.GetOrderItems().oui() - 1;
         oirw.OrderID = GetOrder().OrderID;
         oirw.OrderDate = System.DateTime.Now;
 
@@ -384,7 +384,7 @@ internal sealed class OrderEditor
 
         // Writing the row immediately gives it its database key, so shipment, invoice and return
         // rows can reference it before SaveAll runs.
-        Publishing.clsConnection.UpdateRow(oirw, DataSet.krl().otk(), true);
+        Publishing.clsConnection.UpdateRow(oirw, DataSet.GetOrderItems().otk(), true);
 
         return oirw;
     }
@@ -423,13 +423,13 @@ internal sealed class OrderEditor
 
     internal void LoadProductInfo(int orderitemsid, int productid, int authorid)
     {
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow rw = DataSet.krl().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow rw = DataSet.GetOrderItems().ouv(orderitemsid);
 
         Publishing.PublishingDataSet.ProductInfoDataTable dt = new Publishing.PublishingDataSet.ProductInfoDataTable();
         Publishing.clsConnection.FillTableFromQuery(dt, ResourceStrings.ResolveString(-1285326898)
                                     + productid.ToString());
 
-        Publishing.PublishingDataSet.solvoliaProductInfoRow titlerw = dt.nlf(productid);
+        Publishing.PublishingDataSet.solvoliaProductInfoRow titlerw = dt.FindById(productid);
 
         // An author id of -1 means it is looked up from the product. If nothing is found, -1 is
         // stored. The (int) cast requires the scalar to be boxed as an int.
@@ -456,22 +456,22 @@ internal sealed class OrderEditor
     {
         List<string> packages = new List<string>();
 
-        foreach (Publishing.PublishingDataSet.solvoliaShippingRow r in DataSet.ksg())
+        foreach (Publishing.PublishingDataSet.solvoliaShippingRow r in DataSet.GetShipping())
         {
             packages.Add(r.Description);
         }
         // The description is chosen so it differs from every existing shipment description.
-        string packageName = UiHelper.jgf(ResourceStrings.ResolveString(-1285331123), packages);
+        string packageName = UiHelper.MakeUniqueName(ResourceStrings.ResolveString(-1285331123), packages);
 
-        Publishing.PublishingDataSet.solvoliaShippingRow shiprw = DataSet.ksg().mso();
+        Publishing.PublishingDataSet.solvoliaShippingRow shiprw = DataSet.GetShipping().NewShippingRow();
         OrderForm.ResetShipment(shiprw);
-        DataSet.ksg().Rows.Add(shiprw);
+        DataSet.GetShipping().Rows.Add(shiprw);
 
-        shiprw.ShipMethodID = DataSet.ksw().nqn(0).DefaultShipmentID;
+        shiprw.ShipMethodID = DataSet.GetPublisherInfo().GetPublisherInfoRow(0).DefaultShipmentID;
         shiprw.OrderID = GetOrder().OrderID;
         shiprw.Description = packageName;
 
-        Publishing.clsConnection.UpdateRow(shiprw, DataSet.ksg().mrn(), true);
+        Publishing.clsConnection.UpdateRow(shiprw, DataSet.GetShipping().GetShippingIDColumn(), true);
 
         return shiprw;
     }
@@ -479,20 +479,20 @@ internal sealed class OrderEditor
 
     internal Publishing.PublishingDataSet.solvoliaShippingItemsRow AddShipmentItem(int orderitemsid, int shipid, int quantity, int warehouse)
     {
-        Publishing.PublishingDataSet.solvoliaShippingRow shiprw = DataSet.ksg().msl(shipid);
+        Publishing.PublishingDataSet.solvoliaShippingRow shiprw = DataSet.GetShipping().FindByShippingID(shipid);
         Publishing.PublishingDataSet.solvoliaShippingItemsRow sirw;
 
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderitemsrow = DataSet.krl().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderitemsrow = DataSet.GetOrderItems().ouv(orderitemsid);
 
-        sirw = DataSet.ksh().mmw();
+        sirw = DataSet.GetShippingItems().NewShippingItemsRow();
         OrderForm.ResetShipmentItem(sirw);
-        DataSet.ksh().Rows.Add(sirw);
+        DataSet.GetShippingItems().Rows.Add(sirw);
 
         // The row is written before ShippingItemsID is read, so the inventory change below
         // receives the new key.
-        Publishing.clsConnection.UpdateRow(sirw, DataSet.ksh().mlz(), true);
+        Publishing.clsConnection.UpdateRow(sirw, DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
 
-        sirw.RowPos = shiprw.RowPos + DataSet.ksh().mmh();
+        sirw.RowPos = shiprw.RowPos + DataSet.GetShippingItems().Rows.Count;
         sirw.ShippingID = shipid;
 
         int ordered = orderitemsrow.Quantity;
@@ -517,19 +517,19 @@ internal sealed class OrderEditor
             //convert ounces to kg
             if (titlerw.WeightType == 1)
             {
-                unitweight = UiHelper.jhx(titlerw.Weight * 0.0283495231, 2);
+                unitweight = UiHelper.Round(titlerw.Weight * 0.0283495231, 2);
             }
             //convert kg to ounces
             else
             {
-                unitweight = UiHelper.jhx(titlerw.Weight * 35.2739619, 2);
+                unitweight = UiHelper.Round(titlerw.Weight * 35.2739619, 2);
             }
         }
         else
         {
             unitweight = titlerw.Weight;
         }
-        sirw.Weight = UiHelper.jhx(unitweight * sirw.QuantityShipped, 2);
+        sirw.Weight = UiHelper.Round(unitweight * sirw.QuantityShipped, 2);
 
         shiprw.ShipWeight += sirw.Weight;
 
@@ -542,7 +542,8 @@ internal sealed class OrderEditor
         // Pairs the shipment item with its inventory change so the two can be matched later.
         shippingChanges.Add(new object[] { sirw, pitemp });
 
-        ProductEditor.ApplyInventoryChange(pitemp, sirw.QuantityShipped, warehouse, DataSet);
+        // A shipment takes the shipped units out of stock.
+        ProductEditor.ApplyInventoryChange(pitemp, -sirw.QuantityShipped, warehouse, DataSet);
 
         return sirw;
     }
@@ -550,15 +551,15 @@ internal sealed class OrderEditor
 
     internal void AddCommission(int contactid, int calcmethod, double comamount)
     {
-        Publishing.PublishingDataSet.solvoliaOrderCommissionRow commrw = DataSet.ksr().lxt();
+        Publishing.PublishingDataSet.solvoliaOrderCommissionRow commrw = DataSet.GetOrderCommission().lxt();
         OrderForm.InitializeCommissionRow(commrw);
         commrw.ContactID = contactid;
         commrw.CommissionCalcMethod = calcmethod;
         commrw.CommissionAmount = comamount;
         commrw.OrderID = GetOrder().OrderID;
-        DataSet.ksr().Rows.Add(commrw);
+        DataSet.GetOrderCommission().Rows.Add(commrw);
 
-        Publishing.clsConnection.UpdateRow(commrw, DataSet.ksr().lwx(), true);
+        Publishing.clsConnection.UpdateRow(commrw, DataSet.GetOrderCommission().lwx(), true);
     }
 
 
@@ -573,9 +574,9 @@ internal sealed class OrderEditor
         // loop through currently loaded invoices (does not count possible invoices that
         // may be present in database but currently unloaded)
         List<string> invoices = new List<string>();
-        foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow rw in DataSet.krf())
+        foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow rw in DataSet.GetInvoice())
         {
-            if (!UiHelper.jhn(rw))
+            if (!UiHelper.IsRowDeleted(rw))
             {
                 invoices.Add(rw.InvoiceNumber);
             }
@@ -583,18 +584,18 @@ internal sealed class OrderEditor
 
         // As with the other new rows, the invoice is written right after creation to obtain
         // InvoiceID. The fields set afterwards are saved in SaveAll.
-        invoicerw = DataSet.krf().muy();
-        DataSet.krf().Rows.Add(invoicerw);
+        invoicerw = DataSet.GetInvoice().muy();
+        DataSet.GetInvoice().Rows.Add(invoicerw);
         OrderForm.ResetInvoice(invoicerw);
 
-        Publishing.clsConnection.UpdateRow(invoicerw, DataSet.krf().mtr(), true);
+        Publishing.clsConnection.UpdateRow(invoicerw, DataSet.GetInvoice().mtr(), true);
 
         invoicerw.InvoiceDate = orderrw.OrderDate;
         invoicerw.OrderID = orderrw.OrderID;
         // The number is built from the order number plus a suffix. It is kept distinct only from
         // invoices loaded in memory, not from ones stored in the database.
-        invoicerw.InvoiceNumber = UiHelper.jgf(orderrw.OrderNumber + ResourceStrings.ResolveString(-1285315803), invoices);
-        invoicerw.TermsID = DataSet.ksw().nqn(0).DefaultTermsID;
+        invoicerw.InvoiceNumber = UiHelper.MakeUniqueName(orderrw.OrderNumber + ResourceStrings.ResolveString(-1285315803), invoices);
+        invoicerw.TermsID = DataSet.GetPublisherInfo().GetPublisherInfoRow(0).DefaultTermsID;
 
         int intTermID;
 
@@ -609,9 +610,9 @@ internal sealed class OrderEditor
         }
 
         double dblRate = double.NaN;
-        foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow rw in DataSet.krf())
+        foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow rw in DataSet.GetInvoice())
         {
-            if (!UiHelper.jhn(rw))
+            if (!UiHelper.IsRowDeleted(rw))
             {
                 dblRate = rw.TaxRate;
             }
@@ -646,16 +647,16 @@ internal sealed class OrderEditor
     {
         Publishing.PublishingDataSet.solvoliaInvoiceItemsRow iitemrw;
 
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.krl().ouv(orderitemsid);
-        Publishing.PublishingDataSet.solvoliaInvoiceRow invrw = DataSet.krf().muv(invid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.GetOrderItems().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaInvoiceRow invrw = DataSet.GetInvoice().muv(invid);
 
-        iitemrw = DataSet.krg().osb();
+        iitemrw = DataSet.GetInvoiceItems().osb();
         OrderForm.ResetInvoiceItem(iitemrw);
-        DataSet.krg().Rows.Add(iitemrw);
+        DataSet.GetInvoiceItems().Rows.Add(iitemrw);
 
-        Publishing.clsConnection.UpdateRow(iitemrw, DataSet.krg().ore(), true);
+        Publishing.clsConnection.UpdateRow(iitemrw, DataSet.GetInvoiceItems().ore(), true);
 
-        iitemrw.RowPos = invrw.RowPos + DataSet.krg().orm();
+        iitemrw.RowPos = invrw.RowPos + DataSet.GetInvoiceItems().orm();
         iitemrw.InvoiceID = invid;
         iitemrw.OrderItemsID = orderrow.OrderItemsID;
         iitemrw.Quantity = quantity;
@@ -665,16 +666,16 @@ internal sealed class OrderEditor
         double handling = 0;
 
         Publishing.PublishingDataSet.solvoliaShippingRow shiprw;
-        foreach (Publishing.PublishingDataSet.solvoliaShippingItemsRow rw in DataSet.ksh())
+        foreach (Publishing.PublishingDataSet.solvoliaShippingItemsRow rw in DataSet.GetShippingItems())
         {
             if (rw.OrderItemsID == orderitemsid)
             {
-                shiprw = DataSet.ksg().msl(rw.ShippingID);
+                shiprw = DataSet.GetShipping().FindByShippingID(rw.ShippingID);
                 // Shipping and handling are prorated by the invoiced share of the item's quantity.
                 // Only the last matching shipment item is used, so the values are assigned rather
                 // than summed.
-                handling = shiprw.Handling * UiHelper.jfn(quantity, orderrow.Quantity);
-                intCharge = shiprw.ShipAmount * UiHelper.jfn(quantity, orderrow.Quantity);
+                handling = shiprw.Handling * UiHelper.DivideSafely(quantity, orderrow.Quantity);
+                intCharge = shiprw.ShipAmount * UiHelper.DivideSafely(quantity, orderrow.Quantity);
             }
         }
         invrw.Shipping += intCharge;
@@ -694,18 +695,18 @@ internal sealed class OrderEditor
     {
         Publishing.PublishingDataSet.solvoliaPaymentRow payrw;
 
-        payrw = DataSet.krq().mbn();
+        payrw = DataSet.GetPayment().NewPaymentRow();
         OrderForm.ResetPayment(payrw);
-        DataSet.krq().Rows.Add(payrw);
+        DataSet.GetPayment().Rows.Add(payrw);
 
-        Publishing.clsConnection.UpdateRow(payrw, DataSet.krq().mah(), true);
+        Publishing.clsConnection.UpdateRow(payrw, DataSet.GetPayment().GetPaymentIdColumn(), true);
 
         Publishing.PublishingDataSet.solvoliaOrderRow orderrw = GetOrder();
 
         payrw.Amount = amount;
         payrw.OrderID = orderrw.OrderID;
 
-        payrw.PaymentTypeID = DataSet.ksw().nqn(0).DefaultPaymentID;
+        payrw.PaymentTypeID = DataSet.GetPublisherInfo().GetPublisherInfoRow(0).DefaultPaymentID;
         // A default payment id of -1 falls back to the looked-up id. That lookup may itself yield
         // -1.
         if (payrw.PaymentTypeID == -1)
@@ -719,9 +720,9 @@ internal sealed class OrderEditor
         // The payment links to the first open invoice that has a positive balance. If none has
         // one, it links to the first open invoice. If there are no invoices, the reset value is
         // kept.
-        foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow invrw in DataSet.krf())
+        foreach (Publishing.PublishingDataSet.solvoliaInvoiceRow invrw in DataSet.GetInvoice())
         {
-            if (!UiHelper.jhn(invrw))
+            if (!UiHelper.IsRowDeleted(invrw))
             {
                 if (payrw.InvoiceID == -1)
                     payrw.InvoiceID = invrw.InvoiceID;
@@ -747,7 +748,7 @@ internal sealed class OrderEditor
 
         returnCases.Add(rtn);
 
-        Publishing.clsConnection.UpdateRow(rtn.Return, rtn.Data.ksc().nwx(), true);
+        Publishing.clsConnection.UpdateRow(rtn.Return, rtn.Data.GetReturns().GetReturnIDColumn(), true);
 
         Publishing.PublishingDataSet.solvoliaReturnsRow rw = rtn.Return;
         // Return numbers start at the count of returns in this editor and increase until the
@@ -784,12 +785,12 @@ internal sealed class OrderEditor
     {
         Publishing.PublishingDataSet.solvoliaReturnItemsRow rtnitemrw;
 
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.krl().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.GetOrderItems().ouv(orderitemsid);
 
         ProductEditor pr = GetProduct(orderrow.ProductID);
         ReturnOrder.ReturnLine f = rtn.AddReturnItem(orderrow);
 
-        Publishing.clsConnection.UpdateRow(f.ReturnItem, rtn.Data.ksa().opa(), true);
+        Publishing.clsConnection.UpdateRow(f.ReturnItem, rtn.Data.GetReturnItems().KeyColumn(), true);
 
         f.InventoryChange = pr.CreateInventoryChange(3);
         f.InventoryChange.OrderID = GetOrder().OrderID;
@@ -806,7 +807,7 @@ internal sealed class OrderEditor
         rtnitemrw.Discount = orderrow.Discount;
         // Net credit per unit is the price times (1 - discount), rounded to 2 places. For example,
         // 12.50 with a 0.1 discount gives 11.25.
-        rtnitemrw.NetCredit = UiHelper.jhx(orderrow.RetailPrice * (1 - orderrow.Discount), 2);
+        rtnitemrw.NetCredit = UiHelper.Round(orderrow.RetailPrice * (1 - orderrow.Discount), 2);
         rtnitemrw.UnitsToCredit = cre;
         rtnitemrw.UnitsReturned = ret;
         rtnitemrw.UnitsToRestock = res;

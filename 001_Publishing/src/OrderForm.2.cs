@@ -509,8 +509,8 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			{
 				// Reload tax areas so that ApplyContactToOrder can find the area of a contact that
 				// was just created or edited in the dialog.
-				DataSet.GetTaxAreas().Clear();
-				Publishing.clsConnection.LoadTable(DataSet.GetTaxAreas());
+				DataSet.GetTaxArea().Clear();
+				Publishing.clsConnection.LoadTable(DataSet.GetTaxArea());
 
 				ApplyContactToOrder(frmSelect.SelectedContact);
 				LoadContacts();
@@ -588,7 +588,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			// A non-negative ID must exist in the reloaded tax area table, because the row is used
 			// without a null check.
-			Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow = DataSet.GetTaxAreas().FindByTaxAreaID(customer.GetCurrentContact().TaxAreaID);
+			Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow = DataSet.GetTaxArea().FindByTaxAreaId(customer.GetCurrentContact().TaxAreaID);
 			foreach (InvoiceEntry orderObject in this.GetOrderInvoices())
 			{
 				if ( orderObject.Invoice.InvoiceStatus == 1 && !UiHelper.IsRowRemoved(orderObject.Invoice))
@@ -1022,7 +1022,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 
 	private void ValidateContactName(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		int length = DataSet.GetOrders().GetBillingContactColumn().MaxLength;
+		int length = DataSet.GetOrder().GetBillingContactColumn().MaxLength;
 		if ( kd188.Text.Length > length)
 		{
 			// The limit comes from the column's MaxLength in the dataset, so the message follows
@@ -1049,7 +1049,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	private void ValidateBillingPhone(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-		int size = DataSet.GetOrders().GetBillingPhoneColumn().MaxLength;
+		int size = DataSet.GetOrder().GetBillingPhoneColumn().MaxLength;
 		if ( kd38.Text.Length > size )
 		{
 			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
@@ -1070,7 +1070,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	private void ValidateBillingEmail(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-		int size = DataSet.GetOrders().GetBillingEmailColumn().MaxLength;
+		int size = DataSet.GetOrder().GetBillingEmailColumn().MaxLength;
 		if ( kd51.Text.Length > size )
 		{
 			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
@@ -1100,7 +1100,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-			int length = DataSet.GetOrders().GetShippingStreetColumn().MaxLength;
+			int length = DataSet.GetOrder().GetShippingStreetColumn().MaxLength;
 			if ( kd218.Text.Length > length)
 			{
 				UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),

@@ -14,12 +14,12 @@ public sealed partial class OrderForm : Form
     private void ValidateShippingState(object sender, System.ComponentModel.CancelEventArgs e)
     {
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.kta().lgy().MaxLength;
+        int maxLength = DataSet.GetOrder().lgy().MaxLength;
         // Text longer than the column's MaxLength is reported and the order field is left
         // unchanged.
         if (kd212.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -50,10 +50,10 @@ public sealed partial class OrderForm : Form
     }
     private void ValidateShippingZip(object sender, System.ComponentModel.CancelEventArgs e)
     {
-        int maxLength = DataSet.kta().lgz().MaxLength;
+        int maxLength = DataSet.GetOrder().lgz().MaxLength;
         if (kd211.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -61,10 +61,10 @@ public sealed partial class OrderForm : Form
     }
     private void ValidateShippingEmail(object sender, System.ComponentModel.CancelEventArgs e)
     {
-        int maxLength = DataSet.kta().lgu().MaxLength;
+        int maxLength = DataSet.GetOrder().lgu().MaxLength;
         if (kd53.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -73,10 +73,10 @@ public sealed partial class OrderForm : Form
     private void ValidateBillingCountry(object sender, System.ComponentModel.CancelEventArgs e)
     {
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.kta().lfq().MaxLength;
+        int maxLength = DataSet.GetOrder().lfq().MaxLength;
         if (billingCountryBox.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -94,10 +94,10 @@ public sealed partial class OrderForm : Form
         // back into the order.
         if (suppressEvents) { return; }
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.kta().lfp().MaxLength;
+        int maxLength = DataSet.GetOrder().lfp().MaxLength;
         if (billingZipBox.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -111,10 +111,10 @@ public sealed partial class OrderForm : Form
     {
         if (suppressEvents) { return; }
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.kta().lfo().MaxLength;
+        int maxLength = DataSet.GetOrder().lfo().MaxLength;
         if (billingStateBox.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -128,10 +128,10 @@ public sealed partial class OrderForm : Form
     {
         if (suppressEvents) { return;}
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.kta().lfm().MaxLength;
+        int maxLength = DataSet.GetOrder().lfm().MaxLength;
         if (billingStreetBox.Text.Length > maxLength)
         {
-            UiHelper.jfz(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
@@ -437,12 +437,12 @@ public sealed partial class OrderForm : Form
     private Publishing.PublishingDataSet.solvoliaOrderItemsRow AddOrderItem(int sortID)
     {
         GetCurrentOrder();
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow item = DataSet.krl().ouy();
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow item = DataSet.GetOrderItems().ouy();
         // The row is added to the table before the defaults are set, then written through
         // UpdateRow. SortID, OrderID and date are assigned after that call.
-        DataSet.krl().Rows.Add(item);
+        DataSet.GetOrderItems().Rows.Add(item);
         InitializeOrderItem(item);
-        clsConnection.UpdateRow(item, DataSet.krl().otk(), true);
+        clsConnection.UpdateRow(item, DataSet.GetOrderItems().otk(), true);
         item.SortID = sortID;
         item.OrderID = GetCurrentOrder().OrderID;
         item.OrderDate = System.DateTime.Now;
@@ -495,7 +495,7 @@ public sealed partial class OrderForm : Form
                 // Each line takes the order date, so line, shipment and invoice dates stay equal
                 // on auto-fulfilled orders.
                 item.OrderDate = order.OrderDate;
-                product = DataSet.ksq().nlf(item.ProductID);
+                product = DataSet.GetProductInfo().FindById(item.ProductID);
                 // assume all the product is to be shipped
                 quantity = item.Quantity;
                 shippingItem = null;
@@ -601,14 +601,14 @@ public sealed partial class OrderForm : Form
         if (loadedOrderID != order.OrderID)
         {
             contactsGrid.Tag = order.OrderID;
-            DataSet.ksr().Rows.Clear();
+            DataSet.GetOrderCommission().Rows.Clear();
             string query = ResourceStrings.ResolveString(-1285336486) + order.OrderID.ToString() +
             ResourceStrings.ResolveString(-1285336558);
-            clsConnection.FillTableFromQuery(DataSet.ksr(), query);
+            clsConnection.FillTableFromQuery(DataSet.GetOrderCommission(), query);
         }
         Publishing.PublishingDataSet.solvoliaOrderCommissionRow[] commissions =
         (Publishing.PublishingDataSet.solvoliaOrderCommissionRow[])
-        DataSet.ksr().Select(ResourceStrings.ResolveString(-1285336569) + order.OrderID.ToString());
+        DataSet.GetOrderCommission().Select(ResourceStrings.ResolveString(-1285336569) + order.OrderID.ToString());
         return commissions;
     }
     private Publishing.PublishingDataSet.solvoliaOrderItemsRow[] GetFilteredOrderItems(bool activeOnly)
@@ -623,13 +623,13 @@ public sealed partial class OrderForm : Form
         if (items == null || loadedOrderID != order.OrderID)
         {
             grid10.Tag = order.OrderID;
-            DataSet.krl().Rows.Clear();
+            DataSet.GetOrderItems().Rows.Clear();
             itemsByOrder.Clear();
             string query = ResourceStrings.ResolveString(-1285333514) + order.OrderID.ToString() +
             ResourceStrings.ResolveString(-1285333557);
-            clsConnection.FillTableFromQuery(DataSet.krl(), query);
+            clsConnection.FillTableFromQuery(DataSet.GetOrderItems(), query);
             items = (Publishing.PublishingDataSet.solvoliaOrderItemsRow[])
-            DataSet.krl().Select(ResourceStrings.ResolveString(-1285336569) + order.OrderID.ToString());
+            DataSet.GetOrderItems().Select(ResourceStrings.ResolveString(-1285336569) + order.OrderID.ToString());
             itemsByOrder.Add(order.OrderID, items);
         }
         if (activeOnly)
@@ -639,8 +639,8 @@ public sealed partial class OrderForm : Form
             PublishingDataSet.solvoliaOrderItemsRow>();
             foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow item in items)
             {
-                // Active lines exclude rows rejected by jhn and lines with Status 3.
-                if (!UiHelper.jhn(item) && item.Status != 3)
+                // Active lines exclude rows rejected by IsRowDeleted and lines with Status 3.
+                if (!UiHelper.IsRowDeleted(item) && item.Status != 3)
                 {
                     activeItems.Add(item);
                 }
@@ -663,11 +663,11 @@ public sealed partial class OrderForm : Form
         itemsByOrder.Remove(orderID);
         fulfillmentsByOrder.Remove(orderID);
         // The row count is read again on every pass because rows are removed inside the loop.
-        for (int index = 0; index < DataSet.ksc().nxm(); index++)
+        for (int index = 0; index < DataSet.GetReturns().Rows.Count; index++)
         {
-            if (!UiHelper.jhn(DataSet.ksc().nxn(index)) && DataSet.ksc().nxn(index).OrderID == orderID)
+            if (!UiHelper.IsRowDeleted(DataSet.GetReturns().GetRowAt(index)) && DataSet.GetReturns().GetRowAt(index).OrderID == orderID)
             {
-                DataSet.ksc().Rows.Remove(DataSet.ksc().nxn(index));
+                DataSet.GetReturns().Rows.Remove(DataSet.GetReturns().GetRowAt(index));
                 // Step back after removing a row, because the following row has shifted into this
                 // index and would otherwise be skipped.
                 index--;

@@ -176,7 +176,7 @@ public sealed partial class OrderForm : Form
 
 							if (comboBox500 != null)
 							{
-								string strISBN = DataSet.solvoliaGeneralProductsInfo.FindBydbkProductInfoID(drw.ProductID).ISBN;
+								string strISBN = DataSet.GetProductInfo().FindById(drw.ProductID).ISBN;
 
 								if (strISBN.Length == 0)
 								{
@@ -251,7 +251,7 @@ public sealed partial class OrderForm : Form
 
 						if (comboBox500 != null)
 						{
-							PublishingDataSet.solvoliaProductInfoRow pRow1 = DataSet.solvoliaGeneralProductsInfo.FindBydbkProductInfoID(drw.ProductID);
+							PublishingDataSet.solvoliaProductInfoRow pRow1 = DataSet.GetProductInfo().FindById(drw.ProductID);
 
 							if (pRow1 != null)
 							{
@@ -360,7 +360,7 @@ public sealed partial class OrderForm : Form
 				// being present when this column is edited.
 				int iAuthorId = (int) SelectedRow["AuthorsID"];
 
-				pRow = DataSet.solvoliaGeneralProductsInfo.FindBydbkProductInfoID(iID);
+				pRow = DataSet.GetProductInfo().FindById(iID);
 
 				if (drw.OrderTypeID == 5)
 				{
@@ -412,7 +412,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (textColumn478.Index == j)
 			{
-				pRow = DataSet.solvoliaGeneralProductsInfo.FindBydbkProductInfoID(drw.ProductID);
+				pRow = DataSet.GetProductInfo().FindById(drw.ProductID);
 				int iTemp = UiHelper.fniIsInteger(input.ToString(), out bInvalid);
 
 				if (bInvalid)
@@ -520,9 +520,9 @@ public sealed partial class OrderForm : Form
 				// order-types table, so both lists must be in the same order.
 				int iIndex = ((ComboBox)grid10.EditingControl).SelectedIndex;
 
-				if (drw.OrderTypeID != DataSet.OrderTypes[iIndex].OrderTypeID)
+				if (drw.OrderTypeID != DataSet.GetOrderType()[iIndex].OrderTypeID)
 				{
-					pRow = DataSet.solvoliaGeneralProductsInfo.FindBydbkProductInfoID(drw.ProductID);
+					pRow = DataSet.GetProductInfo().FindById(drw.ProductID);
 
 					// The "PreCom: " prefix is removed before the type changes and added back only
 					// if the new type is 5, so switching away from or into type 5 keeps the title
@@ -532,7 +532,7 @@ public sealed partial class OrderForm : Form
 						drw.Title = drw.Title.Substring("PreCom: ".Length, drw.Title.Length - "PreCom: ".Length);
 					}
 
-					drw.OrderTypeID = DataSet.OrderTypes[iIndex].OrderTypeID;
+					drw.OrderTypeID = DataSet.GetOrderType()[iIndex].OrderTypeID;
 
 					// Types 2 and 4 get a discount of 1 and every other type gets 0; elsewhere
 					// discount is entered on a 0-100 scale and derived as a fraction, so the unit
@@ -567,7 +567,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (textColumn477.Index == j)
 			{
-				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.OrderItems.FeeDescriptionColumn, e);
+				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.GetOrderItems().FeeDescriptionColumn, e);
 
 				if (e.Cancel)
 				{
@@ -598,7 +598,7 @@ public sealed partial class OrderForm : Form
 			else if (textColumn481.Index == j)
 			{
 				//Checks that length of the string
-				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.OrderItems.DiscountNotesColumn, e);
+				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.GetOrderItems().DiscountNotesColumn, e);
 
 				if (e.Cancel)
 				{
@@ -624,7 +624,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (textColumn483.Index == j)
 			{
-				UiHelper.fnbCheckSOLVOLIALength(input, DataSet.OrderItems.SalesLocationColumn, e);
+				UiHelper.fnbCheckSOLVOLIALength(input, DataSet.GetOrderItems().SalesLocationColumn, e);
 
 				if (e.Cancel)
 				{
@@ -768,12 +768,12 @@ public sealed partial class OrderForm : Form
 		try
 		{
 			suppressEvents = true;
-			drw = DataSet.Orders.NewdbkOrderRow();
-			DataSet.Orders.Rows.Add(drw);
+			drw = DataSet.GetOrder().NewOrderRow();
+			DataSet.GetOrder().Rows.Add(drw);
 
 			// The row is saved right after being added so the OrderID column holds the database
 			// key that the following steps use.
-			Publishing.clsConnection.UpdateRow(drw, DataSet.Orders.OrderIDColumn, true);
+			Publishing.clsConnection.UpdateRow(drw, DataSet.GetOrder().GetDetailColumn01(), true);
 
 			InitializeOrderCollections(drw.OrderID);
 			InitializeOrderDefaults(drw);
@@ -782,7 +782,7 @@ public sealed partial class OrderForm : Form
 			// the next new order gets the following number.
 			drw.OrderNumber = DatabaseHelper.GetNextNumber(1, false);
 
-			DataSet.SalesOrders[0].OrderNumberPrefix = DatabaseHelper.IncrementNumber(drw.OrderNumber);
+			DataSet.GetOrder().GetOrderRowAt(0).OrderNumberPrefix = DatabaseHelper.IncrementNumber(drw.OrderNumber);
 
 			// Weight units follow the current culture: metric regions get weight type 2, others 1,
 			// overriding the default set above.
@@ -832,7 +832,7 @@ public sealed partial class OrderForm : Form
 	{
 		ContactModel aRow = null;
 
-		foreach (PublishingDataSet.solvoliaProductContactRow dr in DataSet.solvoliaGeneralProductContact)
+		foreach (PublishingDataSet.solvoliaProductContactRow dr in DataSet.GetProductContact())
 		{
 			if (dr.ProductID == iID)
 			{
@@ -913,7 +913,7 @@ public sealed partial class OrderForm : Form
 		grid10.Rows.Clear();
 		GetOrderItems();
 		// One extra row is kept for the grid's new-row placeholder.
-		grid10.RowCount = 1 + DataSet.OrderItems.Count;
+		grid10.RowCount = 1 + DataSet.GetOrderItems().Count;
 
 		// With no items only the placeholder row exists, so its cells' editable state is set here.
 		if (grid10.Rows.Count < 2)
@@ -962,7 +962,7 @@ public sealed partial class OrderForm : Form
 
 			// Deleting is allowed for any row when the sales settings allow it, otherwise only for
 			// rows with status 1.
-			if (DataSet.SalesOrders[0].AllowDeletions)
+			if (DataSet.GetOrder().GetOrderRowAt(0).AllowDeletions)
 			{
 				canDelete = true;
 			}
@@ -973,7 +973,7 @@ public sealed partial class OrderForm : Form
 
 			if (drw != null)
 			{
-				PublishingDataSet.solvoliaProductInfoRow pRow = DataSet.solvoliaGeneralProductsInfo.FindBydbkProductInfoID(drw.ProductID);
+				PublishingDataSet.solvoliaProductInfoRow pRow = DataSet.GetProductInfo().FindById(drw.ProductID);
 
 				if (pRow != null)
 				{
@@ -1171,26 +1171,26 @@ public sealed partial class OrderForm : Form
 
 			// The invoice tables are cleared before refilling so rows of a previously shown order
 			// are not mixed in.
-			DataSet.invv.Clear();
-			DataSet.invvitms.Clear();
+			DataSet.GetInvoice().Clear();
+			DataSet.GetInvoiceItems().Clear();
 
 			//Cache invoice and invoice items
 			string strSQL = "SELECT * FROM solvoliaInvoice WHERE OrderID = " + drw.OrderID.ToString();
-			Publishing.clsConnection.FillTableFromQuery(DataSet.invv, strSQL);
+			Publishing.clsConnection.FillTableFromQuery(DataSet.GetInvoice(), strSQL);
 
 			// Invoices are ordered by invoice number, and each entry gets only the items whose
 			// InvoiceID matches it.
-			PublishingDataSet.solvoliaInvoiceRow[] invoiceRows = (PublishingDataSet.solvoliaInvoiceRow[])DataSet.invv.Select("OrderID = " + drw.OrderID.ToString(), "InvoiceNumber ASC");
+			PublishingDataSet.solvoliaInvoiceRow[] invoiceRows = (PublishingDataSet.solvoliaInvoiceRow[])DataSet.GetInvoice().Select("OrderID = " + drw.OrderID.ToString(), "InvoiceNumber ASC");
 			InvoiceEntry[] invoiceReleases = new InvoiceEntry[invoiceRows.Length];
 			int i = 0;
 
 			foreach (PublishingDataSet.solvoliaInvoiceRow inv in invoiceRows)
 			{
 				strSQL = "SELECT * FROM solvoliaInvoiceItems WHERE InvoiceID = " + inv.InvoiceID.ToString();
-				Publishing.clsConnection.FillTableFromQuery(DataSet.invvitms, strSQL);
+				Publishing.clsConnection.FillTableFromQuery(DataSet.GetInvoiceItems(), strSQL);
 
 				//Build the datatable array for the release
-				PublishingDataSet.solvoliaInvoiceItemsRow[] items = (PublishingDataSet.solvoliaInvoiceItemsRow[])DataSet.invvitms.Select("InvoiceID = " + inv.InvoiceID.ToString());
+				PublishingDataSet.solvoliaInvoiceItemsRow[] items = (PublishingDataSet.solvoliaInvoiceItemsRow[])DataSet.GetInvoiceItems().Select("InvoiceID = " + inv.InvoiceID.ToString());
 
 				//Add the release and item list to the return array
 				invoiceReleases[i] = new InvoiceEntry(inv, items);
@@ -1352,7 +1352,7 @@ public sealed partial class OrderForm : Form
 
 				PublishingDataSet.solvoliaInvoiceItemsRow row = (PublishingDataSet.solvoliaInvoiceItemsRow)invoiceGrid.CurrentRow.Tag;
 
-				PublishingDataSet.solvoliaOrderItemsRow oi = DataSet.OrderItems.FindByOrderItemsID(row.OrderItemsID);
+				PublishingDataSet.solvoliaOrderItemsRow oi = DataSet.GetOrderItems().FindByOrderItemsID(row.OrderItemsID);
 				int iQtyInInvoice = oi.Quantity;
 
 				int iOldQty = row.Quantity;

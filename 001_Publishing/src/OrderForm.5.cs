@@ -65,10 +65,10 @@ public sealed partial class OrderForm : Form
 		}
 		// The row is added to the table and to the entry before its fields are filled, so the
 		// running totals and row counts below already include it.
-		PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem = DataSet.solvoliaInvoiceItems.NewdbkInvoiceItemsRow();
+		PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem = DataSet.GetInvoiceItems().NewdbkInvoiceItemsRow();
 		ResetInvoiceItem(invoiceItem);
 		invoiceItem.InvoiceID = entry.Invoice.InvoiceID;
-		DataSet.solvoliaInvoiceItems.Rows.Add(invoiceItem);
+		DataSet.GetInvoiceItems().Rows.Add(invoiceItem);
 		entry.AddItem(invoiceItem);
 		invoiceItem.OrderItemsID = orderItem.OrderItemsID;
 		if (invoiceOrdered)
@@ -155,14 +155,14 @@ public sealed partial class OrderForm : Form
 		}
 		// Every invoice and item row at or below the insertion point moves down one so grid
 		// positions stay unique and in order.
-		foreach (PublishingDataSet.solvoliaInvoiceRow invoiceRow in DataSet.solvoliaInvoice)
+		foreach (PublishingDataSet.solvoliaInvoiceRow invoiceRow in DataSet.GetInvoice())
 		{
 			if (!UiHelper.IsDeleted(invoiceRow) && invoiceRow.RowPos >= rowPos)
 			{
 				invoiceRow.RowPos++;
 			}
 		}
-		foreach (PublishingDataSet.solvoliaInvoiceItemsRow itemRow in DataSet.solvoliaInvoiceItems)
+		foreach (PublishingDataSet.solvoliaInvoiceItemsRow itemRow in DataSet.GetInvoiceItems())
 		{
 			if (!UiHelper.IsDeleted(itemRow) && itemRow.RowPos >= rowPos)
 			{
@@ -220,21 +220,21 @@ public sealed partial class OrderForm : Form
 				existingNumbers.Add(existing.Invoice.InvoiceNumber);
 			}
 		}
-		PublishingDataSet.solvoliaInvoiceRow invoice = DataSet.solvoliaInvoice.NewdbkInvoiceRow();
+		PublishingDataSet.solvoliaInvoiceRow invoice = DataSet.GetInvoice().NewdbkInvoiceRow();
 		ResetInvoice(invoice);
 		// The header goes after every existing grid row.
 		invoice.RowPos = invoiceGrid.Rows.Count;
-		DataSet.solvoliaInvoice.Rows.Add(invoice);
+		DataSet.GetInvoice().Rows.Add(invoice);
 		if (order.IsAutofulfilled)
 		{
 			invoice.InvoiceDate = order.OrderDate;
 		}
 		invoice.OrderID = order.OrderID;
 		invoice.InvoiceNumber = UiHelper.MakeUniqueName(order.OrderNumber + ResourceStrings.ResolveString(-1285315803), existingNumbers);
-		invoice.TermsID = DataSet.solvoliaSettings[0].DefaultTermsID;
+		invoice.TermsID = DataSet.GetPublisherInfo()[0].DefaultTermsID;
 		// The row is written at once so it gets its InvoiceID before the contact terms lookup and
 		// before items refer to it.
-		clsConnection.UpdateRow(invoice, DataSet.solvoliaInvoice.InvoiceIDColumn, true);
+		clsConnection.UpdateRow(invoice, DataSet.GetInvoice().InvoiceIDColumn, true);
 		// A contact's own terms take the place of the default terms, but only when the lookup
 		// finds a positive id; -1 is the fallback value.
 		if (order.ContactID > 0)
@@ -257,14 +257,14 @@ public sealed partial class OrderForm : Form
 		{
 			// FindByTaxAreaID returns null for an id that is not in the table, and this line then
 			// throws.
-			taxRate = DataSet.solvoliaTaxArea.FindByTaxAreaID(order.TaxAreaID).TaxRate;
+			taxRate = DataSet.GetTaxArea().FindByTaxAreaId(order.TaxAreaID).TaxRate;
 		}
 		else if (order.ContactID >= 0)
 		{
 			ContactModel contact = new ContactModel(order.ContactID);
 			if (contact.GetCurrentContact().TaxAreaID >= 0)
 			{
-				taxRate = DataSet.solvoliaTaxArea.FindByTaxAreaID(contact.GetCurrentContact().TaxAreaID).TaxRate;
+				taxRate = DataSet.GetTaxArea().FindByTaxAreaId(contact.GetCurrentContact().TaxAreaID).TaxRate;
 			}
 		}
 		invoice.TaxRate = taxRate;
@@ -314,7 +314,7 @@ public sealed partial class OrderForm : Form
 	private void ShowOrderHeader(PublishingDataSet.solvoliaOrderRow order)
 	{
 		// A TaxAreaID of -1 clears the combo selection.
-		int selectedIndex = ((order.TaxAreaID == -1) ? (-1) : taxAreaCombo.Items.IndexOf(DataSet.solvoliaTaxArea.FindByTaxAreaID(order.TaxAreaID).TaxArea));
+		int selectedIndex = ((order.TaxAreaID == -1) ? (-1) : taxAreaCombo.Items.IndexOf(DataSet.GetTaxArea().FindByTaxAreaId(order.TaxAreaID).TaxArea));
 		taxAreaCombo.SelectedIndex = selectedIndex;
 		checkBox312.Checked = order.TaxShippingAndHandling;
 		UpdateTaxCheckBox();
@@ -416,13 +416,13 @@ public sealed partial class OrderForm : Form
 				PublishingDataSet.solvoliaInvoiceRow invoice;
 				if (rowData is PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem)
 				{
-					invoice = DataSet.solvoliaInvoice.FindByInvoiceID(invoiceItem.InvoiceID);
+					invoice = DataSet.GetInvoice().FindById(invoiceItem.InvoiceID);
 				}
 				else
 				{
 					invoice = (PublishingDataSet.solvoliaInvoiceRow)rowData;
 				}
-				canDelete = ((!DataSet.solvoliaSettings[0].AllowDeletions) ? (invoice.InvoiceStatus == 1) : true);
+				canDelete = ((!DataSet.GetPublisherInfo()[0].AllowDeletions) ? (invoice.InvoiceStatus == 1) : true);
 			}
 		}
 		button138.Enabled = canDelete;
@@ -485,7 +485,7 @@ public sealed partial class OrderForm : Form
 					{
 						if (!UiHelper.IsDeleted(invoiceItem))
 						{
-							PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.solvoliaOrderItems.FindByOrderItemsID(invoiceItem.OrderItemsID);
+							PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().FindByOrderItemsID(invoiceItem.OrderItemsID);
 							// Going into status 3 gives the item quantities back to the order
 							// items, and leaving status 3 takes them again. Other changes leave
 							// QuantityInvoiced as it is.
@@ -529,8 +529,8 @@ public sealed partial class OrderForm : Form
 				{
 					// After a change the terms table is loaded again and every terms combo is
 					// rebuilt.
-					DataSet.solvoliaPaymentTerms.Rows.Clear();
-					clsConnection.LoadTableInNewConnection(DataSet.solvoliaPaymentTerms);
+					DataSet.GetPaymentTerms().Rows.Clear();
+					clsConnection.LoadTableInNewConnection(DataSet.GetPaymentTerms());
 					RefreshPaymentTerms();
 				}
 				if (termsForm.SelectedRow != null)
@@ -543,7 +543,7 @@ public sealed partial class OrderForm : Form
 				}
 				else
 				{
-					comboBox501.SelectedItem = DataSet.solvoliaPaymentTerms.FindByTermsID(invoice.TermsID).Description;
+					comboBox501.SelectedItem = DataSet.GetPaymentTerms().FindByTermsID(invoice.TermsID).Description;
 				}
 				termsForm.Dispose();
 				return;
@@ -552,7 +552,7 @@ public sealed partial class OrderForm : Form
 			{
 				// The combo index matches the row index because the items were built from
 				// solvoliaPaymentTerms in the same order.
-				PublishingDataSet.solvoliaPaymentTermsRow termsRow = DataSet.solvoliaPaymentTerms[selectedIndex];
+				PublishingDataSet.solvoliaPaymentTermsRow termsRow = DataSet.GetPaymentTerms()[selectedIndex];
 				invoice.TermsID = termsRow.TermsID;
 			}
 			else
@@ -583,11 +583,11 @@ public sealed partial class OrderForm : Form
 
 	private void RefreshPaymentTerms()
 	{
-		DataSet.solvoliaPaymentTerms.EnsureLoaded();
-		List<object> items = new List<object>(DataSet.solvoliaPaymentTermsList.Count);
+		DataSet.GetPaymentTerms().EnsureLoaded();
+		List<object> items = new List<object>(DataSet.GetPaymentTerms().Rows.Count);
 		comboColumn318.Items.Clear();
 		comboBox286.Items.Clear();
-		foreach (PublishingDataSet.solvoliaPaymentTermsRow termsRow in DataSet.solvoliaPaymentTerms)
+		foreach (PublishingDataSet.solvoliaPaymentTermsRow termsRow in DataSet.GetPaymentTerms())
 		{
 			items.Add(termsRow.Description);
 		}
@@ -621,7 +621,7 @@ public sealed partial class OrderForm : Form
 	/// </summary>
 	private void UpdateInventoryChanges(PublishingDataSet.solvoliaShippingRow shipping, PublishingDataSet.solvoliaShippingItemsRow shippingItem, int quantityChange)
 	{
-		PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.solvoliaOrderItems.FindByOrderItemsID(shippingItem.OrderItemsID);
+		PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().FindByOrderItemsID(shippingItem.OrderItemsID);
 		// ProductEditor objects are kept per product so changes to one product are made on one
 		// object.
 		ProductEditor productEditor = (ProductEditor)productStockCache[orderItem.ProductID];
@@ -650,7 +650,7 @@ public sealed partial class OrderForm : Form
 	private PublishingDataSet.solvoliaShippingItemsRow AddShipmentItem(ShipmentGroup shipment, PublishingDataSet.solvoliaOrderItemsRow orderItem, bool shipRemaining)
 	{
 		PublishingDataSet.solvoliaShippingItemsRow shippingItem = null;
-		PublishingDataSet.solvoliaProductInfoRow productInfo = DataSet.solvoliaProductInfo.FindByProductID(orderItem.ProductID);
+		PublishingDataSet.solvoliaProductInfoRow productInfo = DataSet.GetProductInfo().FindById(orderItem.ProductID);
 		int quantity = orderItem.Quantity;
 		int quantityShipped = orderItem.QuantityShipped;
 		GetReturnTotals(out int returnedQuantity, orderItem.OrderItemsID);
@@ -696,7 +696,7 @@ public sealed partial class OrderForm : Form
 	private void RefreshWarehouseLists()
 	{
 		List<string> names = new List<string>(warehouseColumn.Items.Count + 1);
-		foreach (PublishingDataSet.solvoliaWarehouseListRow warehouseRow in DataSet.solvoliaWarehouseList)
+		foreach (PublishingDataSet.solvoliaWarehouseListRow warehouseRow in DataSet.GetWarehouseList())
 		{
 			names.Add(warehouseRow.WarehouseName);
 		}
@@ -744,7 +744,7 @@ public sealed partial class OrderForm : Form
 			if (row.Tag is PublishingDataSet.solvoliaShippingItemsRow shippingItem && !UiHelper.IsDeleted(shippingItem))
 			{
 				DataGridViewCell cell = row.Cells[warehouseColumn.Index];
-				cell.Value = DataSet.solvoliaWarehouseList.FindByWarehouseNameID(shippingItem.WarehouseNameID).WarehouseName;
+				cell.Value = DataSet.GetWarehouseList().FindByWarehouseNameID(shippingItem.WarehouseNameID).WarehouseName;
 			}
 		}
 		foreach (DataGridViewRow row in grid183.Rows)
@@ -754,16 +754,16 @@ public sealed partial class OrderForm : Form
 				continue;
 			}
 			DataGridViewCell cell = row.Cells[comboColumn434.Index];
-			cell.Value = DataSet.solvoliaWarehouseList.FindByWarehouseNameID(returnItem.RestockWarehouse).WarehouseName;
+			cell.Value = DataSet.GetWarehouseList().FindByWarehouseNameID(returnItem.RestockWarehouse).WarehouseName;
 		}
 	}
 
 	private void RefreshShipMethods()
 	{
-		List<object> items = new List<object>(DataSet.solvoliaShippingMethod.Count);
+		List<object> items = new List<object>(DataSet.GetShippingMethod().Rows.Count);
 		shipMethodColumn.Items.Clear();
 		comboBox287.Items.Clear();
-		foreach (PublishingDataSet.solvoliaShippingMethodRow methodRow in DataSet.solvoliaShippingMethod)
+		foreach (PublishingDataSet.solvoliaShippingMethodRow methodRow in DataSet.GetShippingMethod())
 		{
 			items.Add(methodRow.ShipMethod);
 		}
@@ -798,7 +798,7 @@ public sealed partial class OrderForm : Form
 				AddShipmentItem(shipment, orderItem, shipRemaining);
 			}
 		}
-		clsConnection.SaveTableAndAccept(DataSet.solvoliaShippingItems, DataSet.solvoliaShippingItems.ShippingItemsIDColumn, true);
+		clsConnection.SaveTableAndAccept(DataSet.GetShippingItems(), DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
 		grid56.VirtualMode = true;
 		SetRowData(shipment.Shipment, rowIndex);
 		UpdateOrderShippingStatus();
@@ -874,7 +874,7 @@ public sealed partial class OrderForm : Form
 				PublishingDataSet.solvoliaShippingRow shipping;
 				if (grid56.Rows[grid56.CurrentCell.RowIndex].Tag is PublishingDataSet.solvoliaShippingItemsRow selectedItem)
 				{
-					shipping = DataSet.solvoliaShipping.FindByShippingID(selectedItem.ShippingID);
+					shipping = DataSet.GetShipping().FindByShippingID(selectedItem.ShippingID);
 				}
 				else
 				{
@@ -885,14 +885,14 @@ public sealed partial class OrderForm : Form
 				// only the header row is removed.
 				int lastRowPos = (int)DatabaseHelper.ExecuteScalarOrDefault(sqlQuery, shipping.RowPos);
 				int removedRows = 1 + lastRowPos - shipping.RowPos;
-				foreach (PublishingDataSet.solvoliaShippingRow shippingRow in DataSet.solvoliaShipping)
+				foreach (PublishingDataSet.solvoliaShippingRow shippingRow in DataSet.GetShipping())
 				{
 					if (!UiHelper.IsDeleted(shippingRow) && shippingRow.RowPos > lastRowPos)
 					{
 						shippingRow.RowPos -= removedRows;
 					}
 				}
-				foreach (PublishingDataSet.solvoliaShippingItemsRow shippingItem in DataSet.solvoliaShippingItems)
+				foreach (PublishingDataSet.solvoliaShippingItemsRow shippingItem in DataSet.GetShippingItems())
 				{
 					if (UiHelper.IsDeleted(shippingItem))
 					{
@@ -956,14 +956,14 @@ public sealed partial class OrderForm : Form
 			existingNames.Add(existing.Shipment.Description);
 		}
 		string name = UiHelper.MakeUniqueName(ResourceStrings.ResolveString(-1285331123), existingNames);
-		PublishingDataSet.solvoliaShippingRow shipping = DataSet.solvoliaShipping.NewdbkShippingRow();
+		PublishingDataSet.solvoliaShippingRow shipping = DataSet.GetShipping().NewShippingRow();
 		ResetShipment(shipping);
 		shipping.RowPos = grid56.Rows.Count;
-		shipping.ShipMethodID = DataSet.solvoliaSettings[0].DefaultShipmentID;
+		shipping.ShipMethodID = DataSet.GetPublisherInfo()[0].DefaultShipmentID;
 		shipping.OrderID = orderId;
 		shipping.Description = name;
-		DataSet.solvoliaShipping.Rows.Add(shipping);
-		clsConnection.UpdateRow(shipping, DataSet.solvoliaShipping.ShippingIDColumn, true);
+		DataSet.GetShipping().Rows.Add(shipping);
+		clsConnection.UpdateRow(shipping, DataSet.GetShipping().GetShippingIDColumn(), true);
 		Array.Copy(shipments, newShipments, shipments.Length);
 		ShipmentGroup shipment = (newShipments[newShipments.Length - 1] = new ShipmentGroup(shipping, new PublishingDataSet.solvoliaShippingItemsRow[0]));
 		fulfillmentsByOrder[orderId] = newShipments;
@@ -983,27 +983,27 @@ public sealed partial class OrderForm : Form
 
 	private void SaveInvoiceTables()
 	{
-		clsConnection.SaveTableAndAccept(DataSet.solvoliaInvoice, DataSet.solvoliaInvoice.InvoiceIDColumn, true);
-		clsConnection.SaveTableAndAccept(DataSet.solvoliaInvoiceItems, DataSet.solvoliaInvoiceItems.InvoiceItemsIDColumn, true);
+		clsConnection.SaveTableAndAccept(DataSet.GetInvoice(), DataSet.GetInvoice().InvoiceIDColumn, true);
+		clsConnection.SaveTableAndAccept(DataSet.GetInvoiceItems(), DataSet.GetInvoiceItems().InvoiceItemsIDColumn, true);
 	}
 
 	private void SaveShipmentTables()
 	{
 		List<PublishingDataSet.solvoliaInventoryChangesRow> updatedChanges = new List<PublishingDataSet.solvoliaInventoryChangesRow>();
-		clsConnection.SaveTableAndAccept(DataSet.solvoliaShipping, DataSet.solvoliaShipping.ShippingIDColumn, true);
-		foreach (PublishingDataSet.solvoliaShippingItemsRow shippingItem in DataSet.solvoliaShippingItems)
+		clsConnection.SaveTableAndAccept(DataSet.GetShipping(), DataSet.GetShipping().GetShippingIDColumn(), true);
+		foreach (PublishingDataSet.solvoliaShippingItemsRow shippingItem in DataSet.GetShippingItems())
 		{
 			// Only rows just added still have a temporary id. It is recorded before saving, so
 			// inventory changes that pointed to it can be repointed afterwards.
 			int temporaryId = ((shippingItem.RowState != DataRowState.Added) ? (-1) : shippingItem.ShippingItemsID);
-			clsConnection.SaveTableAndAccept(DataSet.solvoliaShippingItems, DataSet.solvoliaShippingItems.ShippingItemsIDColumn, true);
+			clsConnection.SaveTableAndAccept(DataSet.GetShippingItems(), DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
 			if (temporaryId < 0)
 			{
 				continue;
 			}
-			int productID = DataSet.solvoliaOrderItems.FindByOrderItemsID(shippingItem.OrderItemsID).ProductID;
+			int productID = DataSet.GetOrderItems().FindByOrderItemsID(shippingItem.OrderItemsID).ProductID;
 			ProductEditor productEditor = GetOrCreateProduct(productID);
-			foreach (PublishingDataSet.solvoliaInventoryChangesRow inventoryChange in productEditor.dataSet.solvoliaInventoryChanges)
+			foreach (PublishingDataSet.solvoliaInventoryChangesRow inventoryChange in productEditor.dataSet.GetInventoryChanges())
 			{
 				if (inventoryChange.ShippingItemsID == temporaryId && !updatedChanges.Contains(inventoryChange))
 				{
@@ -1018,7 +1018,7 @@ public sealed partial class OrderForm : Form
 	{
 		GetCurrentOrder();
 		PublishingDataSet.solvoliaShippingRow shipping = shipment.Shipment;
-		PublishingDataSet.solvoliaShippingItemsRow shippingItem = DataSet.solvoliaShippingItems.NewdbkShippingItemsRow();
+		PublishingDataSet.solvoliaShippingItemsRow shippingItem = DataSet.GetShippingItems().NewShippingItemsRow();
 		ResetShipmentItem(shippingItem);
 		// The new item goes under the shipment header and its live items.
 		int rowPos = 1 + shipment.Shipment.RowPos;
@@ -1030,18 +1030,18 @@ public sealed partial class OrderForm : Form
 			}
 		}
 		shippingItem.ShippingID = shipping.ShippingID;
-		DataSet.solvoliaShippingItems.Rows.Add(shippingItem);
+		DataSet.GetShippingItems().Rows.Add(shippingItem);
 		// The row is written at once so it has its ShippingItemsID before inventory changes refer
 		// to it.
-		clsConnection.UpdateRow(shippingItem, DataSet.solvoliaShippingItems.ShippingItemsIDColumn, true);
-		foreach (PublishingDataSet.solvoliaShippingRow shippingRow in DataSet.solvoliaShipping)
+		clsConnection.UpdateRow(shippingItem, DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
+		foreach (PublishingDataSet.solvoliaShippingRow shippingRow in DataSet.GetShipping())
 		{
 			if (!UiHelper.IsDeleted(shippingRow) && shippingRow.RowPos >= rowPos)
 			{
 				shippingRow.RowPos++;
 			}
 		}
-		foreach (PublishingDataSet.solvoliaShippingItemsRow itemRow in DataSet.solvoliaShippingItems)
+		foreach (PublishingDataSet.solvoliaShippingItemsRow itemRow in DataSet.GetShippingItems())
 		{
 			if (!UiHelper.IsDeleted(itemRow) && itemRow.RowPos >= rowPos)
 			{

@@ -41,7 +41,7 @@ public sealed partial class OrderForm : Form
     private PublishingDataSet.solvoliaWarehouseInventoryRow FindWarehouseInventory(int warehouseNameID, int productID)
     {
         PublishingDataSet.solvoliaWarehouseInventoryRow row1 = null;
-        foreach (PublishingDataSet.solvoliaWarehouseInventoryRow row2 in DataSet.solvoliaWarehouseInventory)
+        foreach (PublishingDataSet.solvoliaWarehouseInventoryRow row2 in DataSet.GetWarehouseInventory())
         {
             if ((row2.WarehouseNameID == warehouseNameID) && (row2.ProductID == productID))
             {
@@ -72,9 +72,9 @@ public sealed partial class OrderForm : Form
     private bool ApplyShipmentQuantity(string gridText, PublishingDataSet.solvoliaShippingItemsRow row, CancelEventArgs e)
     {
         bool flag1 = false;
-        PublishingDataSet.solvoliaOrderItemsRow row1 = DataSet.solvoliaOrderItems.FindByOrderItemsID(row.OrderItemsID);
-        PublishingDataSet.solvoliaProductInfoRow row2 = DataSet.solvoliaProductInfo.FindByProductID(row1.ProductID);
-        PublishingDataSet.solvoliaShippingRow row3 = DataSet.solvoliaShipping.FindByShippingID(row.ShippingID);
+        PublishingDataSet.solvoliaOrderItemsRow row1 = DataSet.GetOrderItems().FindByOrderItemsID(row.OrderItemsID);
+        PublishingDataSet.solvoliaProductInfoRow row2 = DataSet.GetProductInfo().FindById(row1.ProductID);
+        PublishingDataSet.solvoliaShippingRow row3 = DataSet.GetShipping().FindByShippingID(row.ShippingID);
         // flag1 is set when the text is not a whole number.
         int num1 = UiHelper.GetInt32(gridText, out flag1);
         if (flag1)
@@ -120,7 +120,7 @@ public sealed partial class OrderForm : Form
             if (data1 is PublishingDataSet.solvoliaShippingItemsRow)
             {
                 int num7 = ((PublishingDataSet.solvoliaShippingItemsRow) data1).OrderItemsID;
-                if (row1.ProductID == DataSet.solvoliaOrderItems.FindByOrderItemsID(num7).ProductID)
+                if (row1.ProductID == DataSet.GetOrderItems().FindByOrderItemsID(num7).ProductID)
                 {
                     SetRowData(data1, num6);
                 }
@@ -269,14 +269,14 @@ public sealed partial class OrderForm : Form
             string strCommand = ResourceStrings.ResolveString(-1285331442) + row2.OrderID.ToString();
             // The tag is set before loading, so later calls for the same order use the cache.
             grid56.Tag = row2.OrderID;
-            DataSet.solvoliaShipping.Clear();
+            DataSet.GetShipping().Clear();
             fulfillmentsByOrder.Clear();
-            DataSet.solvoliaShippingItems.Clear();
-            clsConnection.FillTableFromQuery(DataSet.solvoliaShipping, strCommand);
+            DataSet.GetShippingItems().Clear();
+            clsConnection.FillTableFromQuery(DataSet.GetShipping(), strCommand);
             string filterExpression = ResourceStrings.ResolveString(-1285336569) + row2.OrderID.ToString();
             // The rows are filtered to this order and sorted, and that sort sets the group order
             // shown in the grid.
-            PublishingDataSet.solvoliaShippingRow[] rowArray1 = (PublishingDataSet.solvoliaShippingRow[]) DataSet.solvoliaShipping.Select(filterExpression, ResourceStrings.ResolveString(-1285339229));
+            PublishingDataSet.solvoliaShippingRow[] rowArray1 = (PublishingDataSet.solvoliaShippingRow[]) DataSet.GetShipping().Select(filterExpression, ResourceStrings.ResolveString(-1285339229));
             ShipmentGroup[] itemsArray = new ShipmentGroup[rowArray1.Length];
             int num2 = 0;
             foreach (PublishingDataSet.solvoliaShippingRow row3 in rowArray1)
@@ -284,8 +284,8 @@ public sealed partial class OrderForm : Form
                 strCommand = ResourceStrings.ResolveString(-1285332515) + row3.ShippingID.ToString();
                 // Items for each shipment are added to the one shared table. The Select that
                 // follows picks out only this shipment's rows.
-                clsConnection.FillTableFromQuery(DataSet.solvoliaShippingItems, strCommand);
-                PublishingDataSet.solvoliaShippingItemsRow[] rowArray2 = (PublishingDataSet.solvoliaShippingItemsRow[]) DataSet.solvoliaShippingItems.Select(ResourceStrings.ResolveString(-1285332588) + row3.ShippingID.ToString());
+                clsConnection.FillTableFromQuery(DataSet.GetShippingItems(), strCommand);
+                PublishingDataSet.solvoliaShippingItemsRow[] rowArray2 = (PublishingDataSet.solvoliaShippingItemsRow[]) DataSet.GetShippingItems().Select(ResourceStrings.ResolveString(-1285332588) + row3.ShippingID.ToString());
                 itemsArray[num2] = new ShipmentGroup(row3, rowArray2);
                 num2++;
             }
@@ -421,9 +421,9 @@ public sealed partial class OrderForm : Form
                 // is reloaded with them.
                 if (!grid1.cancelled)
                 {
-                    DataSet.solvoliaShippingMethod.Rows.Clear();
-                    clsConnection.LoadTableInNewConnection(DataSet.solvoliaShippingMethod);
-                    clsConnection.LoadTableInNewConnection(DataSet.solvoliaControl);
+                    DataSet.GetShippingMethod().Rows.Clear();
+                    clsConnection.LoadTableInNewConnection(DataSet.GetShippingMethod());
+                    clsConnection.LoadTableInNewConnection(DataSet.GetPublisherInfo());
                     RefreshShipMethods();
                 }
                 // Selects the method just edited if there is one. Otherwise it restores the row's
@@ -438,7 +438,7 @@ public sealed partial class OrderForm : Form
                 }
                 else
                 {
-                    comboBox502.SelectedItem = DataSet.solvoliaShippingMethod.FindByShipMethodID(row3.ShipMethodID).ShipMethod;
+                    comboBox502.SelectedItem = DataSet.GetShippingMethod().FindByShipMethodID(row3.ShipMethodID).ShipMethod;
                 }
                 grid1.Dispose();
             }
@@ -446,7 +446,7 @@ public sealed partial class OrderForm : Form
             {
                 // The combo index is used directly as a table index, so the list must keep the
                 // table's row order.
-                row = DataSet.solvoliaShippingMethod[num1];
+                row = DataSet.GetShippingMethod()[num1];
                 row3.ShipMethodID = row.ShipMethodID;
                 // The link column shows the tracking URL of the chosen method.
                 grid56[linkColumn371.Index, grid56.CurrentCell.RowIndex].Value = row.URL;
@@ -473,8 +473,8 @@ public sealed partial class OrderForm : Form
                     UiHelper.RestoreAfterDialog(grid2);
                     if (!grid2.cancelled)
                     {
-                        DataSet.solvoliaWarehouseList.Rows.Clear();
-                        clsConnection.LoadTableInNewConnection(DataSet.solvoliaWarehouseList);
+                        DataSet.GetWarehouseList().Rows.Clear();
+                        clsConnection.LoadTableInNewConnection(DataSet.GetWarehouseList());
                         RefreshWarehouseLists();
                     }
                     if (grid2.addedWarehouse != null)
@@ -487,7 +487,7 @@ public sealed partial class OrderForm : Form
                     }
                     else
                     {
-                        comboBox502.SelectedItem = DataSet.solvoliaWarehouseList.FindByWarehouseNameID(row5.WarehouseNameID).WarehouseName;
+                        comboBox502.SelectedItem = DataSet.GetWarehouseList().FindByWarehouseNameID(row5.WarehouseNameID).WarehouseName;
                     }
                     grid2.Dispose();
                 }
@@ -499,7 +499,7 @@ public sealed partial class OrderForm : Form
                     UpdateInventoryChanges(andItems.Shipment, row5, 0);
                     if (num1 >= 0)
                     {
-                        row7 = DataSet.solvoliaWarehouseList[num1];
+                        row7 = DataSet.GetWarehouseList()[num1];
                         row5.WarehouseNameID = row7.WarehouseNameID;
                     }
                     else
@@ -592,7 +592,7 @@ public sealed partial class OrderForm : Form
                 if (tag is PublishingDataSet.solvoliaShippingItemsRow)
                 {
                     row = (PublishingDataSet.solvoliaShippingItemsRow) tag;
-                    row2 = DataSet.solvoliaShipping.FindByShippingID(row.ShippingID);
+                    row2 = DataSet.GetShipping().FindByShippingID(row.ShippingID);
                 }
                 else
                 {
@@ -600,7 +600,7 @@ public sealed partial class OrderForm : Form
                 }
                 // When deletions are allowed, any row can be deleted. Otherwise only rows whose
                 // shipment has status 1 can.
-                if (DataSet.solvoliaControl[0].AllowDeletions)
+                if (DataSet.GetPublisherInfo()[0].AllowDeletions)
                 {
                     flag = true;
                 }
@@ -675,21 +675,21 @@ public sealed partial class OrderForm : Form
 
     private PublishingDataSet.solvoliaPaymentRow AddPayment()
     {
-        PublishingDataSet.solvoliaPaymentRow row = DataSet.solvoliaPayment.NewdbkPaymentRow();
+        PublishingDataSet.solvoliaPaymentRow row = DataSet.GetPayment().NewPaymentRow();
         // The row is added to the table before its fields are set. The later fields override what
         // ResetPayment wrote.
-        DataSet.solvoliaPayment.Rows.Add(row);
+        DataSet.GetPayment().Rows.Add(row);
         PublishingDataSet.solvoliaOrderRow currentOrderRow = GetCurrentOrder();
         ResetPayment(row);
         // A new payment defaults to the order's outstanding invoice balance.
         row.Amount = currentOrderRow.InvoiceBalance;
         row.OrderID = GetCurrentOrder().OrderID;
-        row.PaymentTypeID = DataSet.solvoliaControl[0].DefaultPaymentID;
+        row.PaymentTypeID = DataSet.GetPublisherInfo()[0].DefaultPaymentID;
         // A default of -1 means none is configured, so the first payment type is used. This needs
         // at least one type to exist.
         if (row.PaymentTypeID == -1)
         {
-            row.PaymentTypeID = DataSet.solvoliaPaymentTypes[0].PaymentTypeID;
+            row.PaymentTypeID = DataSet.GetPaymentTypes()[0].PaymentTypeID;
         }
         // The payment goes to the first open invoice with a positive balance. If none has one, it
         // goes to the first open invoice.
@@ -757,8 +757,8 @@ public sealed partial class OrderForm : Form
         if (rowArray == null)
         {
             string strCommand = ResourceStrings.ResolveString(-1285332711) + orderID.ToString();
-            clsConnection.FillTableFromQuery(DataSet.solvoliaPayment, strCommand);
-            rowArray = (PublishingDataSet.solvoliaPaymentRow[]) DataSet.solvoliaPayment.Select(ResourceStrings.ResolveString(-1285336569) + orderID.ToString());
+            clsConnection.FillTableFromQuery(DataSet.GetPayment(), strCommand);
+            rowArray = (PublishingDataSet.solvoliaPaymentRow[]) DataSet.GetPayment().Select(ResourceStrings.ResolveString(-1285336569) + orderID.ToString());
             paymentCache.Add(orderID, rowArray);
         }
         return rowArray;
@@ -841,7 +841,7 @@ public sealed partial class OrderForm : Form
                 // true so the edit is cancelled.
                 if (num3 >= 0)
                 {
-                    row.PaymentTypeID = DataSet.solvoliaPaymentTypes[num3].PaymentTypeID;
+                    row.PaymentTypeID = DataSet.GetPaymentTypes()[num3].PaymentTypeID;
                 }
                 else
                 {
@@ -1043,7 +1043,7 @@ public sealed partial class OrderForm : Form
         {
             comboBox503.Items.Clear();
         }
-        foreach (PublishingDataSet.solvoliaPaymentTypesRow row2 in DataSet.solvoliaPaymentTypes)
+        foreach (PublishingDataSet.solvoliaPaymentTypesRow row2 in DataSet.GetPaymentTypes())
         {
             list1.Add(row2.Description);
         }
@@ -1065,7 +1065,7 @@ public sealed partial class OrderForm : Form
             {
                 row = (PublishingDataSet.solvoliaPaymentRow) row3.Tag;
                 cell = row3.Cells[comboColumn444.Index];
-                cell.Value = DataSet.solvoliaPaymentTypes.FindByPaymentTypeID(row.PaymentTypeID).Description;
+                cell.Value = DataSet.GetPaymentTypes().FindByPaymentTypeID(row.PaymentTypeID).Description;
                 // Re-selects the shown type in the open editor when it belongs to this cell.
                 if (((comboBox503 != null) && (cell.RowIndex == grid58.CurrentCell.RowIndex)) && (cell.ColumnIndex == grid58.CurrentCell.ColumnIndex))
                 {
@@ -1108,9 +1108,9 @@ public sealed partial class OrderForm : Form
                 // selection goes back to the chosen type, the row's old type, or nothing.
                 if (!grid1.discardChanges)
                 {
-                    DataSet.solvoliaPaymentTypes.Rows.Clear();
-                    clsConnection.LoadTableInNewConnection(DataSet.solvoliaPaymentTypes);
-                    clsConnection.LoadTableInNewConnection(DataSet.solvoliaControl);
+                    DataSet.GetPaymentTypes().Rows.Clear();
+                    clsConnection.LoadTableInNewConnection(DataSet.GetPaymentTypes());
+                    clsConnection.LoadTableInNewConnection(DataSet.GetPublisherInfo());
                     RefreshPaymentTypes();
                 }
                 if (grid1.selectedPaymentType != null)
@@ -1123,7 +1123,7 @@ public sealed partial class OrderForm : Form
                 }
                 else
                 {
-                    item = DataSet.solvoliaPaymentTypes.FindByPaymentTypeID(tag.PaymentTypeID).Description;
+                    item = DataSet.GetPaymentTypes().FindByPaymentTypeID(tag.PaymentTypeID).Description;
                     comboBox503.SelectedItem = item;
                 }
                 grid1.Dispose();

@@ -10,7 +10,7 @@ using Publishing;
 public sealed partial class OrderForm : Form
 {
     /// <summary>
-    /// This returns the numbers of active invoices, leaving out those that fail the jhn check or
+    /// This returns the numbers of active invoices, leaving out those that fail the IsRowDeleted check or
     /// have status 3. The invoiceIds list follows the same order; extraIds is always returned
     /// empty.
     /// </summary>
@@ -22,7 +22,7 @@ public sealed partial class OrderForm : Form
 
         foreach (InvoiceEntry entry in GetActiveInvoices(true))
         {
-            if (!(UiHelper.jhn(entry.Invoice) || entry.Invoice.InvoiceStatus == 3))
+            if (!(UiHelper.IsRowDeleted(entry.Invoice) || entry.Invoice.InvoiceStatus == 3))
             {
                 numbers.Add(entry.Invoice.InvoiceNumber);
                 invoiceIds.Add(entry.Invoice.InvoiceID);
@@ -42,7 +42,7 @@ public sealed partial class OrderForm : Form
             PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)grid58.Rows[cell.RowIndex].Tag;
             if (payment != null)
             {
-                if (DataSet.ksw().nqn(0).AllowDeletions)
+                if (DataSet.GetPublisherInfo().GetPublisherInfoRow(0).AllowDeletions)
                 {
                     enable = true;
                 }
@@ -83,7 +83,7 @@ public sealed partial class OrderForm : Form
             {
                 foreach (PublishingDataSet.solvoliaOrderItemsRow orderItem in GetOrderItems())
                 {
-                    if (!UiHelper.jhn(orderItem) && !intList513.Contains(orderItem.ProductID))
+                    if (!UiHelper.IsRowDeleted(orderItem) && !intList513.Contains(orderItem.ProductID))
                     {
                         intList513.Add(orderItem.ProductID);
                     }
@@ -109,9 +109,9 @@ public sealed partial class OrderForm : Form
             {
                 PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)grid58.Rows[grid58.CurrentCell.RowIndex].Tag;
                 NoteEditorForm editor = new NoteEditorForm(payment.Notes);
-                UiHelper.jfs(editor);
+                UiHelper.BeginDialog(editor);
                 editor.ShowDialog(this);
-                UiHelper.jfx(editor);
+                UiHelper.EndDialog(editor);
                 if (!editor.Cancelled)
                 {
                     BeginEdit();
@@ -134,7 +134,7 @@ public sealed partial class OrderForm : Form
                 if (button18.Enabled)
                 {
                     message = ResourceStrings.ResolveString(-1285332012);
-                    UiHelper.jfy(message);
+                    UiHelper.ShowError(message);
                 }
                 else
                 {
@@ -145,7 +145,7 @@ public sealed partial class OrderForm : Form
                     }
                     catch
                     {
-                        UiHelper.jfy(ResourceStrings.ResolveString(-1285332119) + url);
+                        UiHelper.ShowError(ResourceStrings.ResolveString(-1285332119) + url);
                     }
                 }
             }
@@ -157,7 +157,7 @@ public sealed partial class OrderForm : Form
     {
         foreach (ReturnOrder returnOrder in GetReturnsForOrder())
         {
-            PaymentAllocator.bae(returnOrder, LoadOrderPayments(), GetOrderInvoices());
+            PaymentAllocator.AllocateReturn(returnOrder, LoadOrderPayments(), GetOrderInvoices());
         }
     }
 
@@ -227,13 +227,13 @@ public sealed partial class OrderForm : Form
     /// </summary>
     int GetAvailableUnits(int orderItemId, out int creditable, out int restockable)
     {
-        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.krl().ouv(orderItemId);
+        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().ouv(orderItemId);
         int credited = 0;
         int restocked = 0;
 
         foreach (ReturnOrder returnOrder in GetReturnsForOrder())
         {
-            if (!UiHelper.jhn(returnOrder.Return) && returnOrder.Return.ReturnStatus != 3)
+            if (!UiHelper.IsRowDeleted(returnOrder.Return) && returnOrder.Return.ReturnStatus != 3)
             {
                 foreach (ReturnOrder.ReturnLine line in returnOrder.Lines)
                 {
@@ -312,7 +312,7 @@ public sealed partial class OrderForm : Form
                     later.Return.RowPos -= removedRows;
                     foreach (ReturnOrder.ReturnLine line in later.Lines)
                     {
-                        if (!UiHelper.jhn(line.ReturnItem))
+                        if (!UiHelper.IsRowDeleted(line.ReturnItem))
                         {
                             line.ReturnItem.RowPos -= removedRows;
                         }
@@ -342,7 +342,7 @@ public sealed partial class OrderForm : Form
 
         foreach (ReturnOrder returnOrder in GetReturnsForOrder())
         {
-            if (!UiHelper.jhn(returnOrder.Return))
+            if (!UiHelper.IsRowDeleted(returnOrder.Return))
             {
                 if (!activeOnly || returnOrder.Return.ReturnStatus != 3)
                 {
@@ -374,7 +374,7 @@ public sealed partial class OrderForm : Form
             {
                 // The item itself is left out, so only other lines on the same order item are
                 // counted, including lines of returns with status 3.
-                if (!(UiHelper.jhn(line.ReturnItem) || line.ReturnItem.ReturnItemsID == item.ReturnItemsID))
+                if (!(UiHelper.IsRowDeleted(line.ReturnItem) || line.ReturnItem.ReturnItemsID == item.ReturnItemsID))
                 {
                     if (line.OrderItem.OrderItemsID == item.OrderItemsID)
                     {
@@ -407,7 +407,7 @@ public sealed partial class OrderForm : Form
                 returnOrder = null;
                 row = (DataRow)tag;
             }
-            if (!UiHelper.jhn(row))
+            if (!UiHelper.IsRowDeleted(row))
             {
                 if (cell.ColumnIndex == comboColumn424.Index)
                 {
@@ -428,7 +428,7 @@ public sealed partial class OrderForm : Form
                             // that reset does not fire validation again.
                             if (order.OrderStatus == 4)
                             {
-                                UiHelper.jfy(ResourceStrings.ResolveString(-1285338485));
+                                UiHelper.ShowError(ResourceStrings.ResolveString(-1285338485));
                                 suppressEvents = true;
                                 comboBox504.SelectedIndex = returnRow.ReturnStatus - 1;
                                 suppressEvents = false;
@@ -440,7 +440,7 @@ public sealed partial class OrderForm : Form
                         returnOrder = null;
                         foreach (ReturnOrder candidate in GetReturnsForOrder())
                         {
-                            if (!UiHelper.jhn(candidate.Return) && candidate.Return.ReturnID == returnRow.ReturnID)
+                            if (!UiHelper.IsRowDeleted(candidate.Return) && candidate.Return.ReturnID == returnRow.ReturnID)
                             {
                                 returnOrder = candidate;
                                 break;
@@ -473,7 +473,7 @@ public sealed partial class OrderForm : Form
                             object lineTag = grid183.Rows[lineRow].Tag;
                             this.SetRowData(lineRow, lineTag);
                         }
-                        PaymentAllocator.bae(returnOrder, LoadOrderPayments(), GetOrderInvoices());
+                        PaymentAllocator.AllocateReturn(returnOrder, LoadOrderPayments(), GetOrderInvoices());
 
                         SetRowData(rowIndex, returnOrder);
 
@@ -484,7 +484,7 @@ public sealed partial class OrderForm : Form
                 else if (cell.ColumnIndex == textColumn426.Index)
                 {
                     PublishingDataSet.solvoliaReturnsRow returnRow = (PublishingDataSet.solvoliaReturnsRow)row;
-                    if (!UiHelper.jhb(value, DataSet.ksc().nxa(), e))
+                    if (!UiHelper.ValidateLength(value, DataSet.GetReturns().GetDescriptionColumn(), e))
                     {
                         return true;
                     }
@@ -497,9 +497,9 @@ public sealed partial class OrderForm : Form
                 {
                     PublishingDataSet.solvoliaReturnsRow returnRow = (PublishingDataSet.solvoliaReturnsRow)row;
                     DateTime returnDate;
-                    if (!UiHelper.jhs(value.ToString(), out returnDate))
+                    if (!UiHelper.TryParseDate(value.ToString(), out returnDate))
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285312799), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285312799), e, this);
                         invalid = true;
                     }
                     else
@@ -511,11 +511,11 @@ public sealed partial class OrderForm : Form
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                     PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                    orderItem = DataSet.krl().ouv(item.OrderItemsID);
-                    int unitsReturned = UiHelper.jht(value.ToString(), out invalid);
+                    orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
+                    int unitsReturned = UiHelper.ParseInteger(value.ToString(), out invalid);
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285332148), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332148), e, this);
                         return invalid;
                     }
                     else
@@ -531,7 +531,7 @@ public sealed partial class OrderForm : Form
                         // from below.
                         if (((unitsReturned > available) && item.UnitsReturned > 0) || ((unitsReturned < available) && item.UnitsReturned < 0))
                         {
-                            UiHelper.jfz(ResourceStrings.ResolveString(-1285332179), e, this);
+                            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332179), e, this);
                             return invalid = true;
                         }
                         else
@@ -568,7 +568,7 @@ public sealed partial class OrderForm : Form
                             {
                                 foreach (ReturnOrder.ReturnLine line in existing.Lines)
                                 {
-                                    if (!UiHelper.jhn(line.ReturnItem) && line.ReturnItem.ReturnItemsID == item.ReturnItemsID)
+                                    if (!UiHelper.IsRowDeleted(line.ReturnItem) && line.ReturnItem.ReturnItemsID == item.ReturnItemsID)
                                     {
                                         // The stock change for this line is set to the new
                                         // returned count in the item's restock warehouse; break
@@ -595,10 +595,10 @@ public sealed partial class OrderForm : Form
                 }
                 else if (cell.ColumnIndex == textColumn431.Index)
                 {
-                    int unitsToCredit = UiHelper.jht(value.ToString(), out invalid);
+                    int unitsToCredit = UiHelper.ParseInteger(value.ToString(), out invalid);
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285332286), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332286), e, this);
                         return invalid;
                     }
                     else
@@ -611,7 +611,7 @@ public sealed partial class OrderForm : Form
                         creditable += item.UnitsToCredit;
                         if (unitsToCredit > creditable && item.UnitsReturned > 0 || unitsToCredit < creditable && item.UnitsReturned < 0)
                         {
-                            UiHelper.jfz(ResourceStrings.ResolveString(-1285332317), e, this);
+                            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332317), e, this);
                             return invalid = true;
                         }
                         else
@@ -619,7 +619,7 @@ public sealed partial class OrderForm : Form
                             item.UnitsToCredit = unitsToCredit;
 
                             PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                            orderItem = DataSet.krl().ouv(item.OrderItemsID);
+                            orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
                             // The returned count shrinks to match when both credit and restock end
                             // up below it. For example, with 5 returned, 3 credited and 2
                             // restocked, the returned count becomes 3 and the order item's return
@@ -641,7 +641,7 @@ public sealed partial class OrderForm : Form
                 else if (cell.ColumnIndex == textColumn432.Index)
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
-                    int unitsToRestock = UiHelper.jht(value.ToString(), out invalid);
+                    int unitsToRestock = UiHelper.ParseInteger(value.ToString(), out invalid);
                     ProductEditor editor;
                     editor = (ProductEditor)productStockCache[item.ProductID];
                     if (editor == null)
@@ -651,13 +651,13 @@ public sealed partial class OrderForm : Form
                     }
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285332354), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332354), e, this);
                         return invalid;
                     }
                     else
                     {
                         PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                        orderItem = DataSet.krl().ouv(item.OrderItemsID);
+                        orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
                         int creditable, restockable;
                         GetAvailableUnits(item.OrderItemsID, out creditable, out restockable);
                         // The restock count this item already holds is added back before the limit
@@ -666,7 +666,7 @@ public sealed partial class OrderForm : Form
                         restockable += item.UnitsToRestock;
                         if (unitsToRestock > restockable && restockable > 0 || unitsToRestock < restockable && restockable < 0)
                         {
-                            UiHelper.jfy(ResourceStrings.ResolveString(-1285332386));
+                            UiHelper.ShowError(ResourceStrings.ResolveString(-1285332386));
                             return invalid = true;
                         }
                         else
@@ -676,7 +676,7 @@ public sealed partial class OrderForm : Form
                             {
                                 foreach (ReturnOrder.ReturnLine line in existing.Lines)
                                 {
-                                    if (!UiHelper.jhn(line.ReturnItem) && line.ReturnItem.ReturnItemsID == item.ReturnItemsID)
+                                    if (!UiHelper.IsRowDeleted(line.ReturnItem) && line.ReturnItem.ReturnItemsID == item.ReturnItemsID)
                                     {
                                         // The stock change for this line is set to the new restock
                                         // count in the line's restock warehouse.
@@ -702,10 +702,10 @@ public sealed partial class OrderForm : Form
                 else if (cell.ColumnIndex == textColumn433.Index)
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
-                    int unitsToReplace = UiHelper.jht(value.ToString(), out invalid);
+                    int unitsToReplace = UiHelper.ParseInteger(value.ToString(), out invalid);
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285332455), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332455), e, this);
                         return invalid;
                     }
                     else
@@ -714,7 +714,7 @@ public sealed partial class OrderForm : Form
                         // direction as the other quantities.
                         if (unitsToReplace > item.UnitsReturned && item.UnitsReturned > 0 || unitsToReplace < item.UnitsReturned && item.UnitsReturned < 0)
                         {
-                            UiHelper.jfz(ResourceStrings.ResolveString(-1285329415), e, this);
+                            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285329415), e, this);
                             return invalid = true;
                         }
                         else
@@ -730,10 +730,10 @@ public sealed partial class OrderForm : Form
                 else if (cell.ColumnIndex == textColumn439.Index)
                 {
                     double taxRate;
-                    taxRate = UiHelper.jgz(value.ToString(), out invalid);
+                    taxRate = UiHelper.ParsePercent(value.ToString(), out invalid);
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285356912), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285356912), e, this);
                         return invalid;
                     }
                     else
@@ -742,7 +742,7 @@ public sealed partial class OrderForm : Form
                         returnRow.TaxRate = taxRate;
                         // The editor text is replaced with the formatted rate, so the cell shows
                         // the normalized value after commit.
-                        grid183.EditingControl.Text = UiHelper.jgx(taxRate, true);
+                        grid183.EditingControl.Text = UiHelper.FormatPercent(taxRate, true);
                         SaveAllReturns();
                         ShowOrderDetails();
                         SetRowData(rowIndex, returnOrder);
@@ -754,7 +754,7 @@ public sealed partial class OrderForm : Form
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                     string warehouseName = value.ToString();
-                    foreach (PublishingDataSet.solvoliaWarehouseListRow warehouse in DataSet.ksm())
+                    foreach (PublishingDataSet.solvoliaWarehouseListRow warehouse in DataSet.GetWarehouseList())
                     {
                         if (warehouse.WarehouseName == warehouseName)
                         {
@@ -762,7 +762,7 @@ public sealed partial class OrderForm : Form
                             {
                                 foreach (ReturnOrder.ReturnLine line in existing.Lines)
                                 {
-                                    if (!UiHelper.jhn(line.ReturnItem) && line.ReturnItem.ReturnItemsID == item.ReturnItemsID)
+                                    if (!UiHelper.IsRowDeleted(line.ReturnItem) && line.ReturnItem.ReturnItemsID == item.ReturnItemsID)
                                     {
                                         item.RestockWarehouse = warehouse.WarehouseNameID;
                                         ProductEditor editor;
@@ -786,17 +786,17 @@ public sealed partial class OrderForm : Form
                 }
                 else if (cell.ColumnIndex == textColumn435.Index)
                 {
-                    double restockingFee = UiHelper.jgz(value.ToString(), out invalid);
+                    double restockingFee = UiHelper.ParsePercent(value.ToString(), out invalid);
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285356912), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285356912), e, this);
                         return invalid;
                     }
                     else
                     {
                         PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                         item.RestockingFee = restockingFee;
-                        grid183.EditingControl.Text = UiHelper.jgx(restockingFee, true);
+                        grid183.EditingControl.Text = UiHelper.FormatPercent(restockingFee, true);
                         SaveAllReturns();
                         ShowOrderDetails();
                         SetRowData(rowIndex, item);
@@ -808,11 +808,11 @@ public sealed partial class OrderForm : Form
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                     PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                    orderItem = DataSet.krl().ouv(item.OrderItemsID);
-                    double netCredit = UiHelper.jho(value.ToString(), out invalid);
+                    orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
+                    double netCredit = UiHelper.ParseAmount(value.ToString(), out invalid);
                     if (invalid)
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285329477), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285329477), e, this);
                         return invalid;
                     }
                     else
@@ -822,8 +822,8 @@ public sealed partial class OrderForm : Form
                         // The discount is worked back from the entered net credit against the full
                         // price of the credited units and rounded to 8 places. For example, a net
                         // credit of 90 on 2 units at 50 gives a discount of 0.1.
-                        item.Discount = UiHelper.jhx(1 - UiHelper.jfn(item.NetCredit, item.UnitsToCredit * item.RetailPrice), 8);
-                        grid183.EditingControl.Text = UiHelper.jhk(netCredit, true);
+                        item.Discount = UiHelper.Round(1 - UiHelper.DivideSafely(item.NetCredit, item.UnitsToCredit * item.RetailPrice), 8);
+                        grid183.EditingControl.Text = UiHelper.FormatCurrency(netCredit, true);
                         SaveAllReturns();
                         ShowOrderDetails();
                         SetRowData(rowIndex, item);
@@ -834,15 +834,15 @@ public sealed partial class OrderForm : Form
                 else if (cell.ColumnIndex == textColumn437.Index)
                 {
                     PublishingDataSet.solvoliaReturnsRow returnRow = (PublishingDataSet.solvoliaReturnsRow)row;
-                    double shipping = UiHelper.jho(value.ToString(), out invalid);
+                    double shipping = UiHelper.ParseAmount(value.ToString(), out invalid);
                     if (!invalid)
                     {
                         returnRow.ReimbursedShipping = shipping;
-                        grid183.EditingControl.Text = UiHelper.jhk(shipping, true);
+                        grid183.EditingControl.Text = UiHelper.FormatCurrency(shipping, true);
                     }
                     else
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285313539), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285313539), e, this);
                     }
                     // Reimbursed shipping is still saved and the row refreshed after an invalid
                     // entry; only the stored value stays unchanged.
@@ -853,15 +853,15 @@ public sealed partial class OrderForm : Form
                 else if (cell.ColumnIndex == has.Index)
                 {
                     PublishingDataSet.solvoliaReturnsRow returnRow = (PublishingDataSet.solvoliaReturnsRow)row;
-                    double handling = UiHelper.jho(value.ToString(), out invalid);
+                    double handling = UiHelper.ParseAmount(value.ToString(), out invalid);
                     if (!invalid)
                     {
                         returnRow.ReimbursedHandling = handling;
-                        grid183.EditingControl.Text = UiHelper.jhk(handling, true);
+                        grid183.EditingControl.Text = UiHelper.FormatCurrency(handling, true);
                     }
                     else
                     {
-                        UiHelper.jfz(ResourceStrings.ResolveString(-1285313539), e, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285313539), e, this);
                     }
                     SaveAllReturns();
                     ShowOrderDetails();
@@ -878,7 +878,7 @@ public sealed partial class OrderForm : Form
         int total = 0;
         foreach (PublishingDataSet.solvoliaOrderItemsRow orderItem in GetOrderItems())
         {
-            if (!UiHelper.jhn(orderItem))
+            if (!UiHelper.IsRowDeleted(orderItem))
             {
                 total += orderItem.QuantityReturned;
             }
@@ -956,7 +956,7 @@ public sealed partial class OrderForm : Form
                 }
                 else
                 {
-                    UiHelper.jfy(ResourceStrings.ResolveString(-1285329583));
+                    UiHelper.ShowError(ResourceStrings.ResolveString(-1285329583));
                 }
             }
         }
@@ -1031,7 +1031,7 @@ public sealed partial class OrderForm : Form
     {
         invoiced = 0;
         credited = 0;
-        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.krl().ouv(orderItemId);
+        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().ouv(orderItemId);
         foreach (PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem in GetInvoiceItems(orderItemId, true))
         {
             invoiced = invoiced + invoiceItem.Quantity;
@@ -1072,15 +1072,15 @@ public sealed partial class OrderForm : Form
         returnRow.OrderID = GetCurrentOrder().OrderID;
         returnRow.TaxShippingAndHandling = GetCurrentOrder().TaxShippingAndHandling;
 
-        clsConnection.UpdateRow(returnOrder.Return, returnOrder.Data.ksc().nwx(), true);
+        clsConnection.UpdateRow(returnOrder.Return, returnOrder.Data.GetReturns().GetReturnIDColumn(), true);
         double taxRate;
         // double.MaxValue marks that no invoice was found. The rate comes from the first invoice
-        // that passes the jhn check; otherwise it comes from the contact's tax area, and otherwise
+        // that passes the IsRowDeleted check; otherwise it comes from the contact's tax area, and otherwise
         // it is 0.
         taxRate = double.MaxValue;
         foreach (InvoiceEntry entry in GetOrderInvoices())
         {
-            if (!UiHelper.jhn(entry.Invoice))
+            if (!UiHelper.IsRowDeleted(entry.Invoice))
             {
                 taxRate = entry.Invoice.TaxRate;
                 break;
@@ -1095,7 +1095,7 @@ public sealed partial class OrderForm : Form
                 contact = new ContactModel(contactId);
                 if (contact.GetCurrentContact().TaxAreaID >= 0)
                 {
-                    taxRate = DataSet.ksk().nsk(contact.GetCurrentContact().TaxAreaID).TaxRate;
+                    taxRate = DataSet.GetTaxArea().FindByTaxAreaId(contact.GetCurrentContact().TaxAreaID).TaxRate;
                 }
                 else
                 {
@@ -1123,7 +1123,7 @@ public sealed partial class OrderForm : Form
         int rowPos = returnRow.RowPos;
         foreach (PublishingDataSet.solvoliaOrderItemsRow orderItem in GetOrderItems())
         {
-            if (!UiHelper.jhn(orderItem))
+            if (!UiHelper.IsRowDeleted(orderItem))
             {
                 ReturnOrder.ReturnLine line;
                 line = returnOrder.AddReturnItem(orderItem);
@@ -1148,7 +1148,7 @@ public sealed partial class OrderForm : Form
                 item.Discount = orderItem.Discount;
                 // The net credit for one unit after discount, rounded to 2 places. For example,
                 // 19.99 at a 0.1 discount gives 17.99.
-                item.NetCredit = UiHelper.jhx(orderItem.RetailPrice * (1 - orderItem.Discount), 2);
+                item.NetCredit = UiHelper.Round(orderItem.RetailPrice * (1 - orderItem.Discount), 2);
                 if (fillQuantities)
                 {
                     int creditable, restockable;
@@ -1156,7 +1156,7 @@ public sealed partial class OrderForm : Form
                     item.UnitsToCredit = creditable;
                     // Restock is filled in only when the default warehouse stocks items; the
                     // returned count still uses the larger of creditable and restockable.
-                    if (!DataSet.ksm().lcb(item.RestockWarehouse).IsNonStocking)
+                    if (!DataSet.GetWarehouseList().FindByWarehouseNameID(item.RestockWarehouse).IsNonStocking)
                     {
                         item.UnitsToRestock = restockable;
                     }
@@ -1225,22 +1225,22 @@ public sealed partial class OrderForm : Form
             // The grid's Tag records which order the return rows belong to, and the cache check
             // above relies on it.
             grid183.Tag = orderId;
-            DataSet.ksc().Clear();
-            DataSet.ksa().Clear();
+            DataSet.GetReturns().Clear();
+            DataSet.GetReturnItems().Clear();
             feesByOrder.Clear();
             string query = ResourceStrings.ResolveString(-1285329698) + orderId.ToString();
-            clsConnection.FillTableFromQuery(DataSet.ksc(), query);
+            clsConnection.FillTableFromQuery(DataSet.GetReturns(), query);
             List<ReturnOrder> loaded = new List<ReturnOrder>();
-            foreach (PublishingDataSet.solvoliaReturnsRow returnRow in DataSet.ksc())
+            foreach (PublishingDataSet.solvoliaReturnsRow returnRow in DataSet.GetReturns())
             {
-                // Rows that fail the UiHelper.jhn check or belong to another order are skipped, so
+                // Rows that fail the UiHelper.IsRowDeleted check or belong to another order are skipped, so
                 // only returns of this order are wrapped as ReturnOrder objects.
-                if (!UiHelper.jhn(returnRow) && returnRow.OrderID == orderId)
+                if (!UiHelper.IsRowDeleted(returnRow) && returnRow.OrderID == orderId)
                 {
-                    clsConnection.FillTableFromQuery(DataSet.ksa(), ResourceStrings.ResolveString(-1285329746) + returnRow.ReturnID.ToString());
+                    clsConnection.FillTableFromQuery(DataSet.GetReturnItems(), ResourceStrings.ResolveString(-1285329746) + returnRow.ReturnID.ToString());
                     ReturnOrder returnOrder;
                     returnOrder = new ReturnOrder(returnRow.ReturnID, GetCurrentOrder(), productStockCache, false);
-                    returnOrder.LoadOrderItems(DataSet.krl());
+                    returnOrder.LoadOrderItems(DataSet.GetOrderItems());
                     loaded.Add(returnOrder);
                 }
             }

@@ -17,7 +17,7 @@ public sealed partial class OrderForm : Form
         Publishing.PublishingDataSet.solvoliaOrderRow fnReportPlugins = GetCurrentOrder();
         if (itemsByOrder[fnReportPlugins.OrderID] != null)
         {
-            PaymentAllocator.ApplyOrderItems(fnReportPlugins, (Publishing.PublishingDataSet.solvoliaOrderItemsRow[])itemsByOrder[fnReportPlugins.OrderID]);
+            PaymentAllocator.ApplyOrderTotals(fnReportPlugins, (Publishing.PublishingDataSet.solvoliaOrderItemsRow[])itemsByOrder[fnReportPlugins.OrderID]);
         }
         UpdateOrderShippingStatus();
         RecalculateOrderTotals();
@@ -43,10 +43,10 @@ public sealed partial class OrderForm : Form
         {
             if (lprows)
             {
-                row = DataSet.GetOrderCommissionTable().NewOrderCommissionRow();
+                row = DataSet.GetOrderCommission().NewOrderCommissionRow();
                 InitializeCommissionRow(row);
                 row.OrderID = this.GetCurrentOrder().OrderID;
-                DataSet.GetOrderCommissionTable().Rows.Add(row);
+                DataSet.GetOrderCommission().Rows.Add(row);
                 int index = this.contactsGrid.Rows.Add();
                 contactsGrid.Rows[index].Tag = row;
             }
@@ -214,13 +214,13 @@ public sealed partial class OrderForm : Form
                     intProvFact = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(profile, -1));
                     if (intProvFact > 0)
                     {
-                        fnReportPlugins = DataSet.GetShippingTable().FindByShippingID(intProvFact);
+                        fnReportPlugins = DataSet.GetShipping().FindByShippingID(intProvFact);
                     }
                     else
                     {
                         profile = "select RowType, ShippingItemsID from vwShippingItems where RowPos = " + row.Index.ToString() + " and OrderID = " + regNo.ToString();
                         intProvFact = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(profile, -1));
-                        fnReportPlugins = DataSet.GetShippingItemsTable().FindByShippingItemsID(intProvFact);
+                        fnReportPlugins = DataSet.GetShippingItems().FindByShippingItemsID(intProvFact);
                     }
                     this.grid56.Rows[row.Index].Tag = fnReportPlugins;
                 }
@@ -285,13 +285,13 @@ public sealed partial class OrderForm : Form
                             intProvFact = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(profile, -1));
                             if (intProvFact > 0)
                             {
-                                fnReportPlugins = DataSet.GetInvoiceTable().FindByInvoiceID(intProvFact);
+                                fnReportPlugins = DataSet.GetInvoice().FindById(intProvFact);
                             }
                             else
                             {
                                 profile = "select RowType, InvoiceItemsID from vwInvoiceItems where RowPos = " + row.Index.ToString() + " and OrderID = " + regNo.ToString();
                                 intProvFact = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(profile, -1));
-                                fnReportPlugins = DataSet.GetInvoiceItemsTable().FindByInvoiceItemsID(intProvFact);
+                                fnReportPlugins = DataSet.GetInvoiceItems().FindByInvoiceItemsID(intProvFact);
                             }
                             this.invoiceGrid.Rows[row.Index].Tag = fnReportPlugins;
                         }
@@ -407,10 +407,10 @@ public sealed partial class OrderForm : Form
         if (this.grid255.AllowUserToAddRows)
         {
             this.InvalidateItemRowAt(this.grid255.NewRowIndex);
-            this.grid255.RowCount = this.DataSet.GetOrderItemsTable().GetRowCount() + 1;
+            this.grid255.RowCount = this.DataSet.GetOrderItems().GetRowCount() + 1;
         }
         else
-            this.grid255.RowCount = this.DataSet.GetOrderItemsTable().GetRowCount();
+            this.grid255.RowCount = this.DataSet.GetOrderItems().GetRowCount();
 
         // With at most the new row present, each of its cells has its editability set.
         if (grid255.Rows.Count < 2 && grid255.NewRowIndex >= 0)
@@ -431,7 +431,7 @@ public sealed partial class OrderForm : Form
                         item = (Publishing.PublishingDataSet.solvoliaOrderItemsRow)this.grid255.Rows[idsNum.RowIndex].Tag;
                         if (item != null)
                         {
-                            vdRows = DataSet.GetProductInfoTable().FindByProductID(item.ProductID);
+                            vdRows = DataSet.GetProductInfo().FindById(item.ProductID);
                             // Override is enabled only for a status-1 item whose product exists
                             // and allows overriding.
                             this.linkLabel421.Enabled = (item.Status == 1 && vdRows != null && vdRows.CanOverride);
@@ -500,7 +500,7 @@ public sealed partial class OrderForm : Form
                 payment = null;
             if (shipping != null && shipping.Shipment.ShipMethodID >= 0)
             {
-                this.comboBox287.SelectedItem = DataSet.GetShipMethodsTable().FindByShipMethodID(shipping.Shipment.ShipMethodID).ShipMethod;
+                this.comboBox287.SelectedItem = DataSet.GetShippingMethod().FindByShipMethodID(shipping.Shipment.ShipMethodID).ShipMethod;
             }
             else
                 this.comboBox287.SelectedIndex = -1;
@@ -513,7 +513,7 @@ public sealed partial class OrderForm : Form
             if (invoice != null)
             {
                 if (invoice.Invoice.TermsID >= 0)
-                    this.comboBox286.SelectedItem = DataSet.GetTermsTable().FindByTermsID(invoice.Invoice.TermsID).Description;
+                    this.comboBox286.SelectedItem = DataSet.GetPaymentTerms().FindByTermsID(invoice.Invoice.TermsID).Description;
                 else
                     this.comboBox286.SelectedIndex = -1;
                 // A focused field is not overwritten, so a value the user is typing is kept.
@@ -540,7 +540,7 @@ public sealed partial class OrderForm : Form
             int rowPos;
             if (payments2.Length == 1)
             {
-                paymentType = DataSet.GetPaymentTypesTable().FindByPaymentTypeID(payment.PaymentTypeID);
+                paymentType = DataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID);
 
                 this.comboBox285.Enabled = (order.OrderStatus == 1);
                 if (this.comboBox285.Items.Count == 1)
@@ -586,7 +586,7 @@ public sealed partial class OrderForm : Form
                     // payments the choice is left open.
                     if (rowPos >= 0)
                     {
-                        paymentType = DataSet.GetPaymentTypesTable().FindByPaymentTypeID(rowPos);
+                        paymentType = DataSet.GetPaymentTypes().FindByPaymentTypeID(rowPos);
                         this.comboBox285.SelectedItem = paymentType.Description;
                         this.comboBox285.Enabled = false;
                     }
@@ -848,7 +848,7 @@ public sealed partial class OrderForm : Form
                 row = (Publishing.PublishingDataSet.solvoliaOrderItemsRow)grid255.Rows[currentCell.RowIndex].Tag;
                 if (row != null)
                 {
-                    Publishing.PublishingDataSet.solvoliaProductInfoRow product = DataSet.GetProductInfoTable().FindByProductID(row.ProductID);
+                    Publishing.PublishingDataSet.solvoliaProductInfoRow product = DataSet.GetProductInfo().FindById(row.ProductID);
                     linkLabel421.Enabled = product != null && product.CanOverride;
                     linkLabel240.Enabled = row.Status == 1;
                 }
@@ -1000,8 +1000,8 @@ public sealed partial class OrderForm : Form
                 this.suppressEvents = false;
                 if (!theme.cancelled)
                 {
-                    DataSet.GetShipMethodsTable().Rows.Clear();
-                    clsConnection.LoadTableInNewConnection(DataSet.GetShipMethodsTable());
+                    DataSet.GetShippingMethod().Rows.Clear();
+                    clsConnection.LoadTableInNewConnection(DataSet.GetShippingMethod());
                     clsConnection.LoadTableInNewConnection(DataSet.GetShipMethodRatesTable());
                     RefreshShipMethods();
                 }
@@ -1015,7 +1015,7 @@ public sealed partial class OrderForm : Form
                 }
                 else
                 {
-                    comboBox287.SelectedItem = DataSet.GetShipMethodsTable().FindByShipMethodID(shipping.Shipment.ShipMethodID).ShipMethod;
+                    comboBox287.SelectedItem = DataSet.GetShippingMethod().FindByShipMethodID(shipping.Shipment.ShipMethodID).ShipMethod;
                 }
                 theme.Dispose();
                 return;
@@ -1023,7 +1023,7 @@ public sealed partial class OrderForm : Form
             if (selectedIndex >= 0)
             {
                 // The combo index maps directly to the method table row order.
-                shipping.Shipment.ShipMethodID = this.DataSet.GetShipMethodsTable().GetRowAt(selectedIndex).ShipMethodID;
+                shipping.Shipment.ShipMethodID = this.DataSet.GetShippingMethod().GetShippingMethod(selectedIndex).ShipMethodID;
             }
             else
             {
@@ -1059,8 +1059,8 @@ public sealed partial class OrderForm : Form
                     UiHelper.RestoreDialog(theme);
                     if (!theme.discardChanges)
                     {
-                        DataSet.GetPaymentTypesTable().Rows.Clear();
-                        clsConnection.LoadTableInNewConnection(this.DataSet.GetPaymentTypesTable());
+                        DataSet.GetPaymentTypes().Rows.Clear();
+                        clsConnection.LoadTableInNewConnection(this.DataSet.GetPaymentTypes());
                         RefreshPaymentTypes();
                     }
                     this.suppressEvents = false;
@@ -1074,7 +1074,7 @@ public sealed partial class OrderForm : Form
                     }
                     else
                     {
-                        comboBox285.SelectedItem = DataSet.GetPaymentTypesTable().FindByPaymentTypeID(payment.PaymentTypeID).Description;
+                        comboBox285.SelectedItem = DataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID).Description;
                     }
                     theme.Dispose();
                 }
@@ -1087,7 +1087,7 @@ public sealed partial class OrderForm : Form
                     }
                     if (selectedIndex >= 0)
                     {
-                        payment.PaymentTypeID = this.DataSet.GetPaymentTypesTable().GetRowAt(selectedIndex).PaymentTypeID;
+                        payment.PaymentTypeID = this.DataSet.GetPaymentTypes().GetRowAt(selectedIndex).PaymentTypeID;
                     }
                     else
                     {
@@ -1178,11 +1178,11 @@ public sealed partial class OrderForm : Form
     }
     private void SaveInvoiceAndPayments()
     {
-        PaymentAllocator.AllocatePayments(GetCurrentOrder(), this.GetActiveInvoices(true), this.LoadOrderPayments(), this.DataSet.GetPaymentTypesTable(), GetReturnsForOrder());
+        PaymentAllocator.AllocatePayments(GetCurrentOrder(), this.GetActiveInvoices(true), this.LoadOrderPayments(), this.DataSet.GetPaymentTypes(), GetReturnsForOrder());
     }
     private void RecalculateOrderTotals()
     {
-        PaymentAllocator.CalculateOrderTotals(GetCurrentOrder(), this.GetActiveInvoices(true), this.LoadOrderPayments(), this.DataSet.GetTermsTable(), this.DataSet.GetPaymentTypesTable(), this.DataSet.GetOrderItemsTable(), this.GetReturnsForOrder(), this.GetTotalQuantity());
+        PaymentAllocator.CalculateOrderTotals(GetCurrentOrder(), this.GetActiveInvoices(true), this.LoadOrderPayments(), this.DataSet.GetPaymentTerms(), this.DataSet.GetPaymentTypes(), this.DataSet.GetOrderItems(), this.GetReturnsForOrder(), this.GetTotalQuantity());
     }
     private void OnOrderTabShown(object sender, EventArgs e)
     {
@@ -1192,7 +1192,7 @@ public sealed partial class OrderForm : Form
         if (suppressEvents) return;
         BeginEdit();
         // The combo index must match the sales-channel table row order.
-        int channel = DataSet.GetSalesChannelsTable().GetRowAt(comboBox415.SelectedIndex).SalesChannelID;
+        int channel = DataSet.GetSalesChannels().GetRowAt(comboBox415.SelectedIndex).SalesChannelID;
         GetCurrentOrder().SalesChannelID = channel;
     }
     private void OnToolbarClick(object sender, EventArgs e)

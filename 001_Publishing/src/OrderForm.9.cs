@@ -310,7 +310,7 @@ public sealed partial class OrderForm : Form
 		}
 		if (cell.ColumnIndex == textColumn462.Index)
 		{
-			Publishing.PublishingDataSet.solvoliaProductInfoRow prodRow = DataSet.ProductInfo().FindByProductID(orderItemRow.ProductID);
+			Publishing.PublishingDataSet.solvoliaProductInfoRow prodRow = DataSet.GetProductInfo().FindById(orderItemRow.ProductID);
 			bool pricePrompt = (prodRow == null || !prodRow.CanOverride);
 			UiHelper.EnableOrDisableGridCell(cell, (pricePrompt ? true : locked));
 		}
@@ -335,7 +335,7 @@ public sealed partial class OrderForm : Form
 		}
 		bool locked = (orderItemRow.Status == 2 || orderItemRow.Status == 3);
 
-		Publishing.PublishingDataSet.solvoliaProductInfoRow prodRow = DataSet.ProductInfo().FindByProductID(orderItemRow.ProductID);
+		Publishing.PublishingDataSet.solvoliaProductInfoRow prodRow = DataSet.GetProductInfo().FindById(orderItemRow.ProductID);
 		Publishing.PublishingDataSet.ProductInfoDataTable productTable;
 		if (prodRow == null)
 		{
@@ -343,7 +343,7 @@ public sealed partial class OrderForm : Form
 			sql = "SELECT * FROM solvoliaProductInfo WHERE ProductID = " + orderItemRow.ProductID.ToString();
 			Publishing.clsConnection.FillTableFromQuery(productTable, sql);
 			if (productTable.Rows.Count > 0)
-				prodRow = productTable.GetRowAt(0);
+				prodRow = productTable.GetRow(0);
 			productTable.Dispose();
 		}
 		if (cell.ColumnIndex == comboColumn470.Index)
@@ -360,9 +360,9 @@ public sealed partial class OrderForm : Form
 			}
 			string[] statusQuery = new string[6];
 			statusQuery[0] = ResourceStrings.ResolveString(-1285333502);
-			statusQuery[1] = DataSet.OrderItems().StatusColumn().Caption;
+			statusQuery[1] = DataSet.GetOrderItems().StatusColumn().Caption;
 			statusQuery[2] = ResourceStrings.ResolveString(-1285333492);
-			statusQuery[3] = DataSet.OrderItems().TableName;
+			statusQuery[3] = DataSet.GetOrderItems().TableName;
 			statusQuery[4] = ResourceStrings.ResolveString(-1285334529);
 			statusQuery[5] = orderItemRow.OrderItemsID.ToString();
 			sql = string.Concat(statusQuery);
@@ -516,13 +516,13 @@ public sealed partial class OrderForm : Form
 			int rowID = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(key, -1));
 			if (rowID > 0)
 			{
-				dataRow = DataSet.Invoices().FindByInvoiceID(rowID);
+				dataRow = DataSet.GetInvoice().FindById(rowID);
 			}
 			else
 			{
 				key = "@@ROW_INVOICE_BY_ORDER_" + e.RowIndex.ToString() + "_" + orderID.ToString();
 				rowID = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(key, -1));
-				dataRow = DataSet.InvoiceItems().FindByInvoiceItemID(rowID);
+				dataRow = DataSet.GetInvoiceItems().FindByInvoiceItemID(rowID);
 			}
 			this.invoiceGrid.Rows[e.RowIndex].Tag = dataRow;
 		}
@@ -542,7 +542,7 @@ public sealed partial class OrderForm : Form
 			invoice = false;
 			slaveInvoice = (Publishing.PublishingDataSet.solvoliaInvoiceItemsRow)dataRow;
 			masterInvoice = FindInvoiceById(slaveInvoice.InvoiceID).Invoice;
-			orderItem = DataSet.OrderItems().FindByOrderItemsID(slaveInvoice.OrderItemsID);
+			orderItem = DataSet.GetOrderItems().FindByOrderItemsID(slaveInvoice.OrderItemsID);
 		}
 
 		bool invoiceComplete = (masterInvoice.InvoiceStatus == 2 || masterInvoice.InvoiceStatus == 3);
@@ -566,9 +566,9 @@ public sealed partial class OrderForm : Form
 				UiHelper.EnableOrDisableGridCell(cell, false);
 				string[] statusQuery = new string[6];
 				statusQuery[0] = ResourceStrings.ResolveString(-1285333502);
-				statusQuery[1] = DataSet.Invoices().StatusColumn().Caption;
+				statusQuery[1] = DataSet.GetInvoice().StatusColumn().Caption;
 				statusQuery[2] = ResourceStrings.ResolveString(-1285333492);
-				statusQuery[3] = DataSet.Invoices().TableName;
+				statusQuery[3] = DataSet.GetInvoice().TableName;
 				statusQuery[4] = ResourceStrings.ResolveString(-1285327352);
 				statusQuery[5] = masterInvoice.InvoiceID.ToString();
 				string sql = string.Concat(statusQuery);
@@ -646,7 +646,7 @@ public sealed partial class OrderForm : Form
 				if (invoice)
 				{
 					UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
-					e.Value = (object)DataSet.Terms().FindByTermsID(masterInvoice.TermsID).Description;
+					e.Value = (object)DataSet.GetPaymentTerms().FindByTermsID(masterInvoice.TermsID).Description;
 					return;
 				}
 				UiHelper.EnableOrDisableGridCell(cell, true);
@@ -760,8 +760,8 @@ public sealed partial class OrderForm : Form
 	private void OnRoyaltyCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
 	{
 		Publishing.PublishingDataSet.solvoliaRoyaltiesAccruedRow royaltyAccruedRow = (Publishing.PublishingDataSet.solvoliaRoyaltiesAccruedRow)grid118.Rows[e.RowIndex].Tag;
-		Publishing.PublishingDataSet.solvoliaRoyaltyRow royaltyRow = DataSet.Royalties().FindByRoyaltyID(royaltyAccruedRow.RoyaltyID);
-		Publishing.PublishingDataSet.solvoliaProductInfoRow productRow = DataSet.ProductInfo().FindByProductID(royaltyRow.ProductID);
+		Publishing.PublishingDataSet.solvoliaRoyaltyRow royaltyRow = DataSet.GetRoyalty().FindByRoyaltyID(royaltyAccruedRow.RoyaltyID);
+		Publishing.PublishingDataSet.solvoliaProductInfoRow productRow = DataSet.GetProductInfo().FindById(royaltyRow.ProductID);
 
 		switch(e.ColumnIndex)
 		{
@@ -855,7 +855,7 @@ public sealed partial class OrderForm : Form
 				comboBox304.Text = string.Empty;
 			}
 			else
-				comboBox304.SelectedIndex = comboBox304.Items.IndexOf(contactsTable.GetContactById(comm.ContactID).Name);
+				comboBox304.SelectedIndex = comboBox304.Items.IndexOf(contactsTable.FindByContactsId(comm.ContactID).Name);
 		}
 		finally
 		{
@@ -882,7 +882,7 @@ public sealed partial class OrderForm : Form
 					editor = contactsGrid.EditingControl as ComboBox;
 					if (rowIndex == 0)
 						comboBox304.SelectedIndex = editor.SelectedIndex;
-					commissionRow.ContactID = contactsTable.GetContactAt(editor.SelectedIndex).ContactID;
+					commissionRow.ContactID = contactsTable.GetContactsRow(editor.SelectedIndex).ContactID;
 					RecalculateCommissions();
 					return;
 				}
@@ -939,7 +939,7 @@ public sealed partial class OrderForm : Form
 					e.Value = string.Empty;
 					return;
 				}
-				e.Value = contactsTable.GetContactById(commissionRow.ContactID).Name;
+				e.Value = contactsTable.FindByContactsId(commissionRow.ContactID).Name;
 				return;
 			}
 			if (e.ColumnIndex == comboColumn489.Index)

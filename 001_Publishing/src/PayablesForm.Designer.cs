@@ -294,9 +294,9 @@ public sealed class PayablesForm : Form {
 		btnAdd.Click += (sender, e) => {
 			suppressEvents = true;
 			try {
-				PublishingDataSet.solvoliaPayablesRow payable = dataSet.krp().oer();
+				PublishingDataSet.solvoliaPayablesRow payable = dataSet.GetPayables().NewPayablesRow();
 				InitPayableRow(payable);
-				dataSet.krp().Rows.Add(payable);
+				dataSet.GetPayables().Rows.Add(payable);
 				System.Windows.Forms.DataGridViewRow gridRow = new System.Windows.Forms.DataGridViewRow();
 				gridRow.Tag = payable;
 				UpdatePayableGridRow(gridRow);
@@ -605,9 +605,9 @@ public sealed class PayablesForm : Form {
 				PublishingDataSet.solvoliaPayableDetailRow detail = (PublishingDataSet.solvoliaPayableDetailRow)gridRow.Tag;
 				PublishingDataSet.solvoliaPayablesRow payable = GetCurrentPayable();
 				if (detail == null) {
-					detail = dataSet.krn().mlc();
+					detail = dataSet.GetPayableDetail().NewPayableDetailRow();
 					InitDetailRow(detail);
-					dataSet.krn().Rows.Add(detail);
+					dataSet.GetPayableDetail().Rows.Add(detail);
 					detail.PayableID = payable.PayableID;
 					gridRow.Tag = detail;
 					PublishingDataSet.solvoliaPayableDetailRow[] details = GetDetails(payable);
@@ -618,7 +618,7 @@ public sealed class PayablesForm : Form {
 				}
 				switch (e.ColumnIndex) {
 					case 0:
-						if (!UiHelper.jhb(e.FormattedValue, dataSet.krn().mkj(), e)) {
+						if (!UiHelper.ValidateLength(e.FormattedValue, dataSet.GetPayableDetail().GetPayableDateColumn(), e)) {
 							e.Cancel = true;
 							return;
 						}
@@ -629,12 +629,12 @@ public sealed class PayablesForm : Form {
 						break;
 					case 2:
 						int accountIndex = ((ComboBox) gridDetails.EditingControl).SelectedIndex;
-						detail.AccountID = dataSet.kqo().myw(accountIndex).AccountID;
+						detail.AccountID = dataSet.GetAccounts().myw(accountIndex).AccountID;
 						break;
 					case 3:
-						double amount = UiHelper.jho(e.FormattedValue.ToString(), out invalid);
+						double amount = UiHelper.ParseAmount(e.FormattedValue.ToString(), out invalid);
 						if (invalid) {
-							UiHelper.jfy("Please enter a valid amount.");
+							UiHelper.ShowError("Please enter a valid amount.");
 							e.Cancel = true;
 							return;
 						}
@@ -910,10 +910,10 @@ public sealed class PayablesForm : Form {
 
 	private void LoadPayables() {
 		dataSet.Clear();
-		clsConnection.LoadTable(dataSet.kqo());
-		clsConnection.LoadTable(dataSet.krs());
+		clsConnection.LoadTable(dataSet.GetAccounts());
+		clsConnection.LoadTable(dataSet.GetPaymentTypes());
 		String query = "SELECT [Contacts].* FROM [Contacts] WHERE Deleted = false ORDER BY Name, Address ASC";
-		clsConnection.FillTableFromQuery(dataSet.ksp(), query);
+		clsConnection.FillTableFromQuery(dataSet.GetContacts(), query);
 		String payee, paymentType;
 		String fromDate = "1/1/1900";
 		String toDate = "1/1/2100";
@@ -939,7 +939,7 @@ public sealed class PayablesForm : Form {
 			query = "SELECT Payables.*, Contacts.Name As Payee FROM Contacts INNER JOIN Payables ON Contacts.Id = Payables.PayeeID INNER JOIN PaymentTypes ON Payables.PaymentTypeID = PaymentTypes.Id WHERE (((PaymentTypes.Description)='" + paymentType + "') AND ((Contacts.Name)='" + payee + "') AND ((Payables.Date)>=#" + fromDate + "#) AND ((Payables.Date)<=#" + toDate + "#) AND (Payables.Deleted = false) AND (PaymentTypes.Deleted = false) AND (Contacts.Deleted = false)) ORDER BY Payables.Date, Payables.Id ASC";
 		} else
 			query = "SELECT Payables.*, Contacts.Name As Payee FROM Contacts INNER JOIN Payables ON Contacts.Id = Payables.PayeeID INNER JOIN PaymentTypes ON Payables.PaymentTypeID = PaymentTypes.Id WHERE ((Payables.Deleted = false) AND (PaymentTypes.Deleted = false) AND (Contacts.Deleted = false)" + payee + ") ORDER BY Payables.Date, Payables.Id ASC";
-		clsConnection.FillTableFromQuery(dataSet.krp(), query);
+		clsConnection.FillTableFromQuery(dataSet.GetPayables(), query);
 		FillPayablesGrid();
 		RefreshDetails(false);
 	}
@@ -949,16 +949,16 @@ public sealed class PayablesForm : Form {
 		suppressEvents = true;
 		DataTable table = new DataTable();
 		cboPayeeFilter.Items.Clear();
-		List<String> items = new List<string>(dataSet.ksp().lqm());
+		List<String> items = new List<string>(dataSet.GetContacts().lqm());
 		items.Add("Don't Use");
-		foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.ksp())
+		foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.GetContacts())
 			items.Add(contact.Name);
 		cboPayeeFilter.Items.AddRange(items.ToArray());
 		cboPayeeFilter.SelectedIndex = 0;
 		cboPaymentTypeFilter.Items.Clear();
 		items = new List<string>(table.Rows.Count);
 		items.Add("Don't Use");
-		foreach (PublishingDataSet.solvoliaPaymentTypesRow paymentType in dataSet.krs())
+		foreach (PublishingDataSet.solvoliaPaymentTypesRow paymentType in dataSet.GetPaymentTypes())
 			items.Add(paymentType.Description);
 		cboPaymentTypeFilter.Items.AddRange(items.ToArray());
 		cboPaymentTypeFilter.SelectedIndex = 0;
@@ -973,14 +973,14 @@ public sealed class PayablesForm : Form {
 		suppressEvents = true;
 		gridPayables.Rows.Clear();
 		System.Windows.Forms.DataGridViewRow gridRow;
-		List<System.Windows.Forms.DataGridViewRow> gridRows = new List<DataGridViewRow>(dataSet.krp().oec());
-		foreach (PublishingDataSet.solvoliaPayablesRow payable in dataSet.krp()) {
+		List<System.Windows.Forms.DataGridViewRow> gridRows = new List<DataGridViewRow>(dataSet.GetPayables().Rows.Count);
+		foreach (PublishingDataSet.solvoliaPayablesRow payable in dataSet.GetPayables()) {
 			gridRow = new System.Windows.Forms.DataGridViewRow();
 			gridRows.Add(gridRow);
 			gridRow.Tag = payable;
 			UpdatePayableGridRow(gridRow);
 		}
-		lblCount.Text = dataSet.krp().oec() + " payables";
+		lblCount.Text = dataSet.GetPayables().Rows.Count + " payables";
 		gridPayables.Rows.AddRange(gridRows.ToArray());
 		gridPayables.Sort(gridPayables.Columns[0], System.ComponentModel.ListSortDirection.Descending);
 		suppressEvents = wasSuppressed;
@@ -993,8 +993,8 @@ public sealed class PayablesForm : Form {
 		if (payable.PayeeID == -1)
 			gridRow.Cells[colPayee.Index].Value = string.Empty;
 		else
-			gridRow.Cells[colPayee.Index].Value = dataSet.ksp().lqy(payable.PayeeID).Name;
-		gridRow.Cells[colBalance.Index].Value = UiHelper.jhk(payable.Balance, true);
+			gridRow.Cells[colPayee.Index].Value = dataSet.GetContacts().lqy(payable.PayeeID).Name;
+		gridRow.Cells[colBalance.Index].Value = UiHelper.FormatCurrency(payable.Balance, true);
 	}
 
 	private PublishingDataSet.solvoliaPayablesRow GetCurrentPayable() {
@@ -1021,13 +1021,13 @@ public sealed class PayablesForm : Form {
 			suppressEvents = true;
 			if (gridRow.IsNewRow) {
 				cell = gridRow.Cells[colPaymentDate.Index];
-				UiHelper.jhz(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				cell = gridRow.Cells[colPaymentType.Index];
-				UiHelper.jhz(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				cell = gridRow.Cells[colPaymentAmount.Index];
-				UiHelper.jhz(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				cell = gridRow.Cells[colPaymentCheckNumber.Index];
-				UiHelper.jhz(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				return;
 			}
 			payment = (PublishingDataSet.solvoliaPayablePaymentsRow)gridRow.Tag;
@@ -1035,21 +1035,21 @@ public sealed class PayablesForm : Form {
 				gridRow.CreateCells(gridPayments);
 			cell = gridRow.Cells[colPaymentDate.Index];
 			cell.Value = payment.PaymentDate.ToShortDateString();
-			UiHelper.jhz(cell, false);
+			UiHelper.SetCellReadOnly(cell, false);
 			cell = gridRow.Cells[colPaymentType.Index];
 			if (payment.PaymentType == -1)
 				cell.Value = string.Empty;
 			else
-				cell.Value = dataSet.krs().mqj(payment.PaymentType).Description;
-			UiHelper.jhz(cell, false);
+				cell.Value = dataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentType).Description;
+			UiHelper.SetCellReadOnly(cell, false);
 			cell = gridRow.Cells[colPaymentAmount.Index];
-			cell.Value = UiHelper.jhk(payment.Amount, true);
-			UiHelper.jhz(cell, false);
+			cell.Value = UiHelper.FormatCurrency(payment.Amount, true);
+			UiHelper.SetCellReadOnly(cell, false);
 			if (cell.IsInEditMode)
 				gridPayments.EditingControl.Text = cell.Value.ToString();
 			cell = gridRow.Cells[colPaymentCheckNumber.Index];
 			cell.Value = payment.CheckNumber;
-			UiHelper.jhz(cell, false);
+			UiHelper.SetCellReadOnly(cell, false);
 		}
 		finally {
 			suppressEvents = wasSuppressed;
@@ -1067,17 +1067,17 @@ public sealed class PayablesForm : Form {
 				if (gridRow.Cells.Count == 0)
 					gridRow.CreateCells(gridDetails);
 				cell = gridRow.Cells[colDetailAccount.Index];
-				UiHelper.jhz(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				if (detail.AccountID == -1)
 					cell.Value = string.Empty;
 				else
-					cell.Value = dataSet.kqo().mzh(detail.AccountID).Description;
+					cell.Value = dataSet.GetAccounts().mzh(detail.AccountID).Description;
 				cell = gridRow.Cells[colDetailDescription.Index];
 				cell.Value = detail.Description;
 				cell = gridRow.Cells[colDetailDate.Index];
 				cell.Value = detail.PayableDate.ToShortDateString();
 				cell = gridRow.Cells[colDetailAmount.Index];
-				cell.Value = UiHelper.jhk(detail.Amount, true);
+				cell.Value = UiHelper.FormatCurrency(detail.Amount, true);
 				if (cell.IsInEditMode)
 					gridDetails.EditingControl.Text = cell.Value.ToString();
 			}
@@ -1098,10 +1098,10 @@ public sealed class PayablesForm : Form {
 			{
 				Boolean wasSuppressed = suppressEvents;
 				suppressEvents = true;
-				txtDetailTotal.Text = UiHelper.jhk(detailTotal, true);
-				txtPaymentTotal.Text = UiHelper.jhk(paymentTotal, true);
+				txtDetailTotal.Text = UiHelper.FormatCurrency(detailTotal, true);
+				txtPaymentTotal.Text = UiHelper.FormatCurrency(paymentTotal, true);
 				payable.Balance = detailTotal - paymentTotal;
-				txtBalance.Text = UiHelper.jhk(paymentTotal - detailTotal, true);
+				txtBalance.Text = UiHelper.FormatCurrency(paymentTotal - detailTotal, true);
 				suppressEvents = wasSuppressed;
 			}
 		}
@@ -1114,8 +1114,8 @@ public sealed class PayablesForm : Form {
 		PublishingDataSet.solvoliaPayablePaymentsRow[] payments;
 		if (cached == null) {
 			query = "SELECT * FROM [PayablePayments] WHERE [PayableID]=" + payableId.ToString();
-			clsConnection.FillTableFromQuery(dataSet.kro(), query);
-			payments = (PublishingDataSet.solvoliaPayablePaymentsRow[])dataSet.kro().Select("PayableID=" + payableId.ToString());
+			clsConnection.FillTableFromQuery(dataSet.GetPayablePayments(), query);
+			payments = (PublishingDataSet.solvoliaPayablePaymentsRow[])dataSet.GetPayablePayments().Select("PayableID=" + payableId.ToString());
 			paymentCache.Add(payableId, payments);
 		} else
 			payments = (PublishingDataSet.solvoliaPayablePaymentsRow[])cached;
@@ -1130,10 +1130,10 @@ public sealed class PayablesForm : Form {
 		}
 		int payableId = payable.PayableID;
 		Object cached = detailCache[payableId];
-		if (UiHelper.jif(cached)) {
+		if (UiHelper.IsNullOrEmpty(cached)) {
 			String query = "SELECT * FROM [PayableDetail] WHERE [PayableID]=" + payableId.ToString();
-			clsConnection.FillTableFromQuery(dataSet.krn(), query);
-			details = (PublishingDataSet.solvoliaPayableDetailRow[])dataSet.krn().Select("PayableID=" + payableId.ToString());
+			clsConnection.FillTableFromQuery(dataSet.GetPayableDetail(), query);
+			details = (PublishingDataSet.solvoliaPayableDetailRow[])dataSet.GetPayableDetail().Select("PayableID=" + payableId.ToString());
 			detailCache.Add(payableId, details);
 		} else
 			details = (PublishingDataSet.solvoliaPayableDetailRow[])cached;
@@ -1150,23 +1150,23 @@ public sealed class PayablesForm : Form {
 				System.Windows.Forms.DataGridViewRow gridRow;
 				if (reloadLists) {
 					cboPayee.Items.Clear();
-					List<String> items = new List<string>(dataSet.ksp().lqm());
-					foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.ksp())
+					List<String> items = new List<string>(dataSet.GetContacts().lqm());
+					foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.GetContacts())
 						items.Add(contact.Name);
 					cboPayee.Items.AddRange(items.ToArray());
 					colPaymentType.Items.Clear();
-					items = new List<string>(dataSet.krs().mpx());
-					foreach (PublishingDataSet.solvoliaPaymentTypesRow paymentType in dataSet.krs())
+					items = new List<string>(dataSet.GetPaymentTypes().Rows.Count);
+					foreach (PublishingDataSet.solvoliaPaymentTypesRow paymentType in dataSet.GetPaymentTypes())
 						items.Add(paymentType.Description);
 					colPaymentType.Items.AddRange(items.ToArray());
 					colDetailAccount.Items.Clear();
-					items = new List<string>(dataSet.kqo().myv());
-					foreach (PublishingDataSet.solvoliaAccountsRow account in dataSet.kqo())
+					items = new List<string>(dataSet.GetAccounts().myv());
+					foreach (PublishingDataSet.solvoliaAccountsRow account in dataSet.GetAccounts())
 						items.Add(account.Description);
 					items.Add("Edit Accounts...");
 					colDetailAccount.Items.AddRange(items.ToArray());
 				}
-				if (dataSet.krp().oec() == 0 || payable == null) {
+				if (dataSet.GetPayables().Rows.Count == 0 || payable == null) {
 					pnlCaption.Location = pnlDetails.Location;
 					pnlCaption.Visible = true;
 					pnlDetails.Visible = false;
@@ -1177,7 +1177,7 @@ public sealed class PayablesForm : Form {
 				if (payable.PayeeID == -1)
 					cboPayee.SelectedIndex = -1;
 				else
-					cboPayee.SelectedItem = dataSet.ksp().lqy(payable.PayeeID).Name;
+					cboPayee.SelectedItem = dataSet.GetContacts().lqy(payable.PayeeID).Name;
 				UpdateTotals(payable);
 				gridDetails.Rows.Clear();
 				gridRows = new List<DataGridViewRow>();
@@ -1253,7 +1253,7 @@ public sealed class PayablesForm : Form {
 		try {
 			PublishingDataSet.solvoliaPayablesRow payable = GetCurrentPayable();
 			if (payable.PayeeID == -1) {
-				UiHelper.jfy("The payable must have a payee listed.");
+				UiHelper.ShowError("The payable must have a payee listed.");
 				cboPayee.Focus();
 				return;
 			}
@@ -1261,13 +1261,13 @@ public sealed class PayablesForm : Form {
 			PublishingDataSet.solvoliaPayableDetailRow[] details = GetDetails(payable);
 			PublishingDataSet.solvoliaPayablePaymentsRow[] payments = GetPayments(payable);
 			Int32 oldPayableId = payable.PayableID;
-			clsConnection.UpdateRowCurrent(payable, dataSet.krp().odz());
+			clsConnection.UpdateRowCurrent(payable, dataSet.GetPayables().GetPayableIdColumn());
 			foreach (PublishingDataSet.solvoliaPayableDetailRow detail in details)
 				detail.PayableID = payable.PayableID;
-			clsConnection.SaveTable(dataSet.krn(), dataSet.krn().mkh());
+			clsConnection.SaveTable(dataSet.GetPayableDetail(), dataSet.GetPayableDetail().GetPayableDetailIdColumn());
 			foreach (PublishingDataSet.solvoliaPayablePaymentsRow payment in payments)
 				payment.PayableID = payable.PayableID;
-			clsConnection.SaveTable(dataSet.kro(), dataSet.kro().mdy());
+			clsConnection.SaveTable(dataSet.GetPayablePayments(), dataSet.GetPayablePayments().GetPayablePaymentsIdColumn());
 			if (oldPayableId != payable.PayableID) {
 				detailCache[payable.PayableID] = details;
 				detailCache[oldPayableId] = null;
@@ -1280,7 +1280,7 @@ public sealed class PayablesForm : Form {
 		}
 		catch (Exception ex) {
 			clsConnection.RollbackTransaction();
-			UiHelper.jfy(ex.Message);
+			UiHelper.ShowError(ex.Message);
 		}
 		finally {
 			if (saved)
@@ -1294,8 +1294,8 @@ public sealed class PayablesForm : Form {
 			int rowIndex = gridPayables.CurrentCell.RowIndex;
 			if (GetCurrentPayable().RowState == DataRowState.Added)
 				gridPayables.Rows.RemoveAt(rowIndex);
-			dataSet.krp().RejectChanges();
-			dataSet.krn().RejectChanges();
+			dataSet.GetPayables().RejectChanges();
+			dataSet.GetPayableDetail().RejectChanges();
 			if (rowIndex > 0)
 				gridPayables.CurrentCell = gridPayables[0, rowIndex - 1];
 			gridPayables.Focus();
@@ -1319,7 +1319,7 @@ public sealed class PayablesForm : Form {
 		if (suppressEvents)
 			return;
 		MarkDirty();
-		GetCurrentPayable().PayeeID = dataSet.ksp().lqn(cboPayee.SelectedIndex).ContactID;
+		GetCurrentPayable().PayeeID = dataSet.GetContacts().lqn(cboPayee.SelectedIndex).ContactID;
 	}
 
 	private void gridDetails_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
@@ -1386,17 +1386,17 @@ public sealed class PayablesForm : Form {
 		int selectedIndex = ((ComboBox) gridDetails.EditingControl).SelectedIndex;
 		if (selectedIndex == editingCombo.Items.Count - 1) {
 			AccountsForm accountsForm = new AccountsForm();
-			UiHelper.jfs(accountsForm);
+			UiHelper.BeginDialog(accountsForm);
 			accountsForm.ShowDialog(this);
-			UiHelper.jfx(accountsForm);
+			UiHelper.EndDialog(accountsForm);
 			if (!accountsForm.dialogAccepted) {
-				dataSet.kqo().Rows.Clear();
-				clsConnection.LoadTable(dataSet.kqo());
+				dataSet.GetAccounts().Rows.Clear();
+				clsConnection.LoadTable(dataSet.GetAccounts());
 				List<String> items = new List<String>();
 				editingCombo.Items.Clear();
 				colDetailAccount.Items.Clear();
-				items = new List<String>(dataSet.kqo().myv());
-				foreach (PublishingDataSet.solvoliaAccountsRow account in dataSet.kqo())
+				items = new List<String>(dataSet.GetAccounts().myv());
+				foreach (PublishingDataSet.solvoliaAccountsRow account in dataSet.GetAccounts())
 					items.Add(account.Description);
 				items.Add("Edit Accounts...");
 				colDetailAccount.Items.AddRange(items.ToArray());
@@ -1405,38 +1405,38 @@ public sealed class PayablesForm : Form {
 			if (accountsForm.addedRow != null)
 				editingCombo.SelectedItem = accountsForm.addedRow.Description;
 			else
-				editingCombo.Text = dataSet.kqo().mzh(detail.AccountID).Description;
+				editingCombo.Text = dataSet.GetAccounts().mzh(detail.AccountID).Description;
 			accountsForm.Dispose();
 		} else {
 			if (detail != null)
-				detail.AccountID = dataSet.kqo().myw(selectedIndex).AccountID;
+				detail.AccountID = dataSet.GetAccounts().myw(selectedIndex).AccountID;
 		}
 	}
 
 	private void lnkManagePayees_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e) {
 		PublishingDataSet.solvoliaContactTypeDescriptionsRow contactType = null;
-		dataSet.kqw().Rows.Clear();
-		clsConnection.FillTableFromQuery(dataSet.kqw(), "SELECT `ContactTypeDescriptions`.* FROM `ContactTypeDescriptions` WHERE(((`ContactTypeDescriptions`.`ContactTypeDescription`)='Company' Or (`ContactTypeDescriptions`.`ContactTypeDescription`)='Person'))");
-		contactType = dataSet.kqw().ndk(0);
+		dataSet.GetContactTypeDescriptions().Rows.Clear();
+		clsConnection.FillTableFromQuery(dataSet.GetContactTypeDescriptions(), "SELECT `ContactTypeDescriptions`.* FROM `ContactTypeDescriptions` WHERE(((`ContactTypeDescriptions`.`ContactTypeDescription`)='Company' Or (`ContactTypeDescriptions`.`ContactTypeDescription`)='Person'))");
+		contactType = dataSet.GetContactTypeDescriptions().ndk(0);
 		ContactEditForm contactForm = new ContactEditForm(String.Empty, -1, contactType);
-		UiHelper.jfs(contactForm);
+		UiHelper.BeginDialog(contactForm);
 		contactForm.ShowDialog(this);
 		if (!contactForm.ResultPending) {
-			dataSet.ksp().Clear();
+			dataSet.GetContacts().Clear();
 			String query = "SELECT Contacts.* FROM Contacts WHERE (((Contacts.ContactTypeID)In (SELECT [ContactTypeID] FROM [ContactTypeDescriptions] WHERE [ContactTypeDescription]='Company' Or [ContactTypeDescription]='Person')) AND Active = true And Deleted = false) ORDER BY Name, Address ASC";
-			clsConnection.FillTableFromQuery(dataSet.ksp(), query);
+			clsConnection.FillTableFromQuery(dataSet.GetContacts(), query);
 			cboPayee.Items.Clear();
 			List<String> names = new List<String>();
-			foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.ksp())
+			foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.GetContacts())
 				names.Add(contact.Name);
 			cboPayee.Items.AddRange(names.ToArray());
 		}
 		if (contactForm.SelectedContact != null) {
-			cboPayee.SelectedItem = dataSet.ksp().lqy(contactForm.SelectedContact.boi()).Name;
+			cboPayee.SelectedItem = dataSet.GetContacts().lqy(contactForm.SelectedContact.GetContactId()).Name;
 			return;
 		}
 		if (cboPayee.Items.Count > 0)
-			cboPayee.SelectedItem = dataSet.ksp().lqy(GetCurrentPayable().PayeeID).Name;
+			cboPayee.SelectedItem = dataSet.GetContacts().lqy(GetCurrentPayable().PayeeID).Name;
 	}
 
 	private void gridPayments_Validating(Object sender, System.ComponentModel.CancelEventArgs e) {
@@ -1451,9 +1451,9 @@ public sealed class PayablesForm : Form {
 			PublishingDataSet.solvoliaPayablesRow payable = GetCurrentPayable();
 			PublishingDataSet.solvoliaPayablePaymentsRow[] payments = GetPayments(payable);
 			if (payment == null) {
-				payment = dataSet.kro().met();
+				payment = dataSet.GetPayablePayments().NewPayablePaymentsRow();
 				InitPaymentRow(payment);
-				dataSet.kro().Rows.Add(payment);
+				dataSet.GetPayablePayments().Rows.Add(payment);
 				payment.PayableID = payable.PayableID;
 				gridRow.Tag = payment;
 				List<PublishingDataSet.solvoliaPayablePaymentsRow> paymentList = new List<PublishingDataSet.solvoliaPayablePaymentsRow>();
@@ -1463,7 +1463,7 @@ public sealed class PayablesForm : Form {
 			}
 			switch (e.ColumnIndex) {
 				case 0:
-					if (!UiHelper.jhb(e.FormattedValue, dataSet.kro().mea(), e)) {
+					if (!UiHelper.ValidateLength(e.FormattedValue, dataSet.GetPayablePayments().GetPaymentDateColumn(), e)) {
 						e.Cancel = true;
 						return;
 					}
@@ -1471,19 +1471,19 @@ public sealed class PayablesForm : Form {
 					break;
 				case 1:
 					int typeIndex = ((ComboBox) gridPayments.EditingControl).SelectedIndex;
-					payment.PaymentType = dataSet.krs().mpy(typeIndex).PaymentTypeID;
+					payment.PaymentType = dataSet.GetPaymentTypes().GetRowAt(typeIndex).PaymentTypeID;
 					break;
 				case 2:
-					if (!UiHelper.jhb(e.FormattedValue, dataSet.kro().mec(), e)) {
+					if (!UiHelper.ValidateLength(e.FormattedValue, dataSet.GetPayablePayments().GetCheckNumberColumn(), e)) {
 						e.Cancel = true;
 						return;
 					}
 					payment.CheckNumber = e.FormattedValue.ToString();
 					break;
 				case 3:
-					double amount = UiHelper.jho(e.FormattedValue.ToString(), out invalid);
+					double amount = UiHelper.ParseAmount(e.FormattedValue.ToString(), out invalid);
 					if (invalid) {
-						UiHelper.jfy("Please enter a valid amount.");
+						UiHelper.ShowError("Please enter a valid amount.");
 						e.Cancel = true;
 						return;
 					}

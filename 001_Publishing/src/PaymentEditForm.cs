@@ -354,17 +354,17 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	private void PaymentEditForm_Load(object sender, EventArgs e)
 	{
 		dsEditSOLVOLIA = new PublishingDataSet();
-		m_curRow = dsEditSOLVOLIA.solvoliaPayment.NewdbkPaymentRow();
+		m_curRow = dsEditSOLVOLIA.GetPayment().NewPaymentRow();
 
 		// The edits go into a detached copy of the caller's row, so PaymentRow stays unchanged
 		// unless OK copies the values back.
 		m_curRow.ItemArray = PaymentRow.ItemArray;
 		// Fill out the payment types in the combo box.
-		clsConnection.LoadTable(dsEditSOLVOLIA.solvoliaPaymentTypes);
+		clsConnection.LoadTable(dsEditSOLVOLIA.GetPaymentTypes());
 
 		int intCounter = 0;
 		// Load all of the payment types.
-		foreach (PublishingDataSet.solvoliaPaymentTypesRow row in dsEditSOLVOLIA.solvoliaPaymentTypes)
+		foreach (PublishingDataSet.solvoliaPaymentTypesRow row in dsEditSOLVOLIA.GetPaymentTypes())
 		{
 			// Combo index i matches row i of solvoliaPaymentTypes; fnUpdatePanels and the selection
 			// handler depend on that, so the items must not be sorted or filtered.
@@ -412,31 +412,31 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// An empty or non-numeric check number that passes the length check makes Convert.ToInt32
 		// throw here.
-		if(UiHelper.CheckFieldLength(txtCheckNum, dsEditSOLVOLIA.solvoliaPayment.CheckNumColumn, e))
+		if(UiHelper.CheckFieldLength(txtCheckNum, dsEditSOLVOLIA.GetPayment().GetCheckNumColumn(), e))
 			m_curRow.CheckNum=Convert.ToInt32(txtCheckNum.Text);
 	}
 
 	private void txtCCFixedFees_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtCCFixedFees, dsEditSOLVOLIA.solvoliaPayment.CCFixedFeesColumn, e))
+		if(UiHelper.CheckFieldLength(txtCCFixedFees, dsEditSOLVOLIA.GetPayment().GetCCFixedFeesColumn(), e))
 			m_curRow.CCFixedFees=UiHelper.ConvertToCurrency(txtCCFixedFees.Text);
 	}
 
 	private void txtCardNumber_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtCCNumber, dsEditSOLVOLIA.solvoliaPayment.CCNumberColumn, e))
+		if(UiHelper.CheckFieldLength(txtCCNumber, dsEditSOLVOLIA.GetPayment().GetCCNumberColumn(), e))
 			m_curRow.CCNumber=txtCCNumber.Text;
 	}
 
 	private void txtNotes_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtNotes, dsEditSOLVOLIA.solvoliaPayment.NotesColumn, e))
+		if(UiHelper.CheckFieldLength(txtNotes, dsEditSOLVOLIA.GetPayment().GetNotesColumn(), e))
 			m_curRow.Notes=txtNotes.Text;
 	}
 
 	private void txtCCApprovalCode_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtCCApprovalCode, dsEditSOLVOLIA.solvoliaPayment.CCApprovalCodeColumn, e))
+		if(UiHelper.CheckFieldLength(txtCCApprovalCode, dsEditSOLVOLIA.GetPayment().GetCCApprovalCodeColumn(), e))
 			m_curRow.CCApprovalCode=txtCCApprovalCode.Text;
 	}
 
@@ -444,7 +444,7 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// Convert.ToDateTime uses the current culture, the same one ToShortDateString used to fill
 		// the box.
-		if(UiHelper.CheckFieldLength(txtCCExpiration, dsEditSOLVOLIA.solvoliaPayment.CCExpirationColumn, e))
+		if(UiHelper.CheckFieldLength(txtCCExpiration, dsEditSOLVOLIA.GetPayment().GetCCExpirationColumn(), e))
 			m_curRow.CCExpiration=Convert.ToDateTime(txtCCExpiration.Text);
 	}
 
@@ -462,8 +462,8 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// This throws when no type is selected (index -1), as happens when the row's PaymentTypeID
 		// matches no loaded type.
-		bool bolShowCC = (dsEditSOLVOLIA.solvoliaPaymentTypes[cmbPaymentType.SelectedIndex].Type==2);
-		bool bolShowCheck = (dsEditSOLVOLIA.solvoliaPaymentTypes[cmbPaymentType.SelectedIndex].Type==1);
+		bool bolShowCC = (dsEditSOLVOLIA.GetPaymentTypes()[cmbPaymentType.SelectedIndex].Type==2);
+		bool bolShowCheck = (dsEditSOLVOLIA.GetPaymentTypes()[cmbPaymentType.SelectedIndex].Type==1);
 
 		grpCredit.Enabled = bolShowCC;
 		txtCheckNum.Enabled = bolShowCheck;
@@ -473,7 +473,7 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// The selected index reads back the type row at that position, relying on the order set in
 		// the load handler.
-		m_curRow.PaymentTypeID = dsEditSOLVOLIA.solvoliaPaymentTypes[cmbPaymentType.SelectedIndex].PaymentTypeID;
+		m_curRow.PaymentTypeID = dsEditSOLVOLIA.GetPaymentTypes()[cmbPaymentType.SelectedIndex].PaymentTypeID;
 		fnUpdatePanels();
 	}
 

@@ -57,8 +57,8 @@ public sealed class PaymentTermsForm : Form
 		this.InitializeComponent();
 		new FormBinder(this);
 		this.dataSet = new PublishingDataSet();
-		clsConnection.LoadTableByName(this.dataSet.GetPaymentTermsTable(), this.connection);
-		clsConnection.LoadTableByName(this.dataSet.GetCompanySettingsTable(), this.connection);
+		clsConnection.LoadTableByName(this.dataSet.GetPaymentTerms(), this.connection);
+		clsConnection.LoadTableByName(this.dataSet.GetPublisherInfo(), this.connection);
 		this.termsGrid.RowValidating += new DataGridViewCellCancelEventHandler(this.termsGrid_RowValidating);
 		this.termsGrid.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.termsGrid_UserDeletingRow);
 	}
@@ -130,7 +130,7 @@ public sealed class PaymentTermsForm : Form
 				if (ee.FormattedValue.ToString() != solvoliaPaymentTermsRow.Description)
 				{
 					string text = ee.FormattedValue.ToString().Trim();
-					int maxLength = this.dataSet.GetPaymentTermsTable().GetDescriptionColumn().MaxLength;
+					int maxLength = this.dataSet.GetPaymentTerms().DescriptionColumn.MaxLength;
 					if (text.Length == 0)
 					{
 						ee.Cancel = true;
@@ -143,7 +143,7 @@ public sealed class PaymentTermsForm : Form
 						UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
 						return;
 					}
-					foreach (PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow2 in this.dataSet.GetPaymentTermsTable())
+					foreach (PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow2 in this.dataSet.GetPaymentTerms())
 					{
 						if (!UiHelper.IsRowRemoved(solvoliaPaymentTermsRow2))
 						{
@@ -398,9 +398,9 @@ public sealed class PaymentTermsForm : Form
 				}
 				// The checkbox only ever sets the default and never clears it; the
 				// CellValueChanged handler keeps at most one box checked.
-				if (flag2 && this.dataSet.GetCompanySettingsTable()[0].DefaultTermsID != solvoliaPaymentTermsRow.TermsID)
+				if (flag2 && this.dataSet.GetPublisherInfo()[0].DefaultTermsID != solvoliaPaymentTermsRow.TermsID)
 				{
-					this.dataSet.GetCompanySettingsTable()[0].DefaultTermsID = solvoliaPaymentTermsRow.TermsID;
+					this.dataSet.GetPublisherInfo()[0].DefaultTermsID = solvoliaPaymentTermsRow.TermsID;
 					return;
 				}
 			}
@@ -425,12 +425,12 @@ public sealed class PaymentTermsForm : Form
 	/// </summary>
 	private PublishingDataSet.solvoliaPaymentTermsRow CreateNewRow(int rowIndex)
 	{
-		PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow = this.dataSet.GetPaymentTermsTable().NewPaymentTermsRow();
+		PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow = this.dataSet.GetPaymentTerms().NewPaymentTermsRow();
 		solvoliaPaymentTermsRow.TermLength = 0;
 		solvoliaPaymentTermsRow.Description = string.Empty;
 		solvoliaPaymentTermsRow.CanDelete = true;
-		this.dataSet.GetPaymentTermsTable().Rows.Add(solvoliaPaymentTermsRow);
-		clsConnection.UpdateRowWithConnection(solvoliaPaymentTermsRow, this.dataSet.GetPaymentTermsTable().GetTermsIdColumn(), this.connection);
+		this.dataSet.GetPaymentTerms().Rows.Add(solvoliaPaymentTermsRow);
+		clsConnection.UpdateRowWithConnection(solvoliaPaymentTermsRow, this.dataSet.GetPaymentTerms().GetTermsIdColumn(), this.connection);
 		this.termsGrid.Rows[rowIndex].Tag = solvoliaPaymentTermsRow;
 		this.SelectedRow = solvoliaPaymentTermsRow;
 		return solvoliaPaymentTermsRow;
@@ -504,21 +504,21 @@ public sealed class PaymentTermsForm : Form
 		OleDbTransaction oleDbTransaction = clsConnection.GetTransactionFor(this.connection);
 		try
 		{
-			foreach (PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow in this.dataSet.GetPaymentTermsTable())
+			foreach (PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow in this.dataSet.GetPaymentTerms())
 			{
 				if (solvoliaPaymentTermsRow.RowState != DataRowState.Deleted)
 				{
 					// Whether this row is the default is noted before the update, because the
 					// update may change TermsID and the setting has to follow the new value.
-					bool flag3 = solvoliaPaymentTermsRow.TermsID == this.dataSet.GetCompanySettingsTable()[0].DefaultTermsID;
-					clsConnection.UpdateRowWithConnection(solvoliaPaymentTermsRow, this.dataSet.GetPaymentTermsTable().GetTermsIdColumn(), this.connection);
+					bool flag3 = solvoliaPaymentTermsRow.TermsID == this.dataSet.GetPublisherInfo()[0].DefaultTermsID;
+					clsConnection.UpdateRowWithConnection(solvoliaPaymentTermsRow, this.dataSet.GetPaymentTerms().GetTermsIdColumn(), this.connection);
 					if (flag3)
 					{
-						this.dataSet.GetCompanySettingsTable()[0].DefaultTermsID = solvoliaPaymentTermsRow.TermsID;
+						this.dataSet.GetPublisherInfo()[0].DefaultTermsID = solvoliaPaymentTermsRow.TermsID;
 					}
 				}
 			}
-			clsConnection.SaveTableWithConnection(this.dataSet.GetCompanySettingsTable(), null, this.connection);
+			clsConnection.SaveTableWithConnection(this.dataSet.GetPublisherInfo(), null, this.connection);
 			flag = true;
 		}
 		catch (DBConcurrencyException)
@@ -556,15 +556,15 @@ public sealed class PaymentTermsForm : Form
 		// Stops CellValueChanged from unchecking other rows while the checkboxes are being filled
 		// in.
 		this.loading = true;
-		for (int i = 0; i < this.dataSet.GetPaymentTermsTable().Rows.Count; i++)
+		for (int i = 0; i < this.dataSet.GetPaymentTerms().Rows.Count; i++)
 		{
 			// Deleted rows are skipped, since reading their fields would throw.
-			if (this.dataSet.GetPaymentTermsTable()[i].RowState != DataRowState.Deleted)
+			if (this.dataSet.GetPaymentTerms()[i].RowState != DataRowState.Deleted)
 			{
 				int rowIndex = this.termsGrid.Rows.Add();
-				this.termsGrid[0, rowIndex].Value = this.dataSet.GetPaymentTermsTable()[i].Description;
-				this.termsGrid[1, rowIndex].Value = UiHelper.FormatNumber(this.dataSet.GetPaymentTermsTable()[i].TermLength, false);
-				if (this.dataSet.GetPaymentTermsTable()[i].TermsID == this.dataSet.GetCompanySettingsTable()[0].DefaultTermsID)
+				this.termsGrid[0, rowIndex].Value = this.dataSet.GetPaymentTerms()[i].Description;
+				this.termsGrid[1, rowIndex].Value = UiHelper.FormatNumber(this.dataSet.GetPaymentTerms()[i].TermLength, false);
+				if (this.dataSet.GetPaymentTerms()[i].TermsID == this.dataSet.GetPublisherInfo()[0].DefaultTermsID)
 				{
 					this.termsGrid[2, rowIndex].Value = CheckState.Checked;
 				}
@@ -572,7 +572,7 @@ public sealed class PaymentTermsForm : Form
 				{
 					this.termsGrid[2, rowIndex].Value = CheckState.Unchecked;
 				}
-				this.termsGrid.Rows[rowIndex].Tag = this.dataSet.GetPaymentTermsTable()[i];
+				this.termsGrid.Rows[rowIndex].Tag = this.dataSet.GetPaymentTerms()[i];
 			}
 		}
 		this.loading = false;

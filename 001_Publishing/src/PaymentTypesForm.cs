@@ -12,8 +12,8 @@ public sealed partial class PaymentTypesForm : Form
         InitializeComponent();
         new FormBinder(this);
         _dsSOLVOLIA = new Publishing.PublishingDataSet();
-        Publishing.clsConnection.LoadTableByName(_dsSOLVOLIA.solvoliaPaymentTypes, _cn);
-        Publishing.clsConnection.LoadTableByName(_dsSOLVOLIA.solvoliaBookProps, _cn);
+        Publishing.clsConnection.LoadTableByName(_dsSOLVOLIA.GetPaymentTypes(), _cn);
+        Publishing.clsConnection.LoadTableByName(_dsSOLVOLIA.GetPublisherInfo(), _cn);
 
     }
 
@@ -53,7 +53,7 @@ public sealed partial class PaymentTypesForm : Form
                         if (paymentType.Description != value)
                         {
 
-                            var descMaxLength = _dsSOLVOLIA.solvoliaPaymentTypes.DescriptionColumn.MaxLength;
+                            var descMaxLength = _dsSOLVOLIA.GetPaymentTypes().DescriptionColumn.MaxLength;
                             if (value.Length > descMaxLength)
                             {
                                 UiHelper.ShowError("Description cannot be longer than " + descMaxLength.ToString() + " characters.");
@@ -68,7 +68,7 @@ public sealed partial class PaymentTypesForm : Form
                                 UiHelper.ShowError("Description cannot be empty.");
                                 return true;
                             }
-                            foreach (Publishing.PublishingDataSet.solvoliaPaymentTypesRow p in _dsSOLVOLIA.solvoliaPaymentTypes)
+                            foreach (Publishing.PublishingDataSet.solvoliaPaymentTypesRow p in _dsSOLVOLIA.GetPaymentTypes())
                             {
                                 // Soft-deleted rows and the row itself are skipped, so re-saving
                                 // the same description is not counted as a duplicate.
@@ -157,11 +157,11 @@ public sealed partial class PaymentTypesForm : Form
 
     Publishing.PublishingDataSet.solvoliaPaymentTypesRow AddNewRow(int rowIndex)
     {
-        var newValue = _dsSOLVOLIA.solvoliaPaymentTypes.NewdbkPaymentTypesRow();
+        var newValue = _dsSOLVOLIA.GetPaymentTypes().NewPaymentTypesRow();
         SetRowDefaults(newValue);
         // Adding to the table at once means the later description check and the save both see this
         // row.
-        _dsSOLVOLIA.solvoliaPaymentTypes.Rows.Add(newValue);
+        _dsSOLVOLIA.GetPaymentTypes().Rows.Add(newValue);
         dataGridPaymentTypes.Rows[rowIndex].Tag = newValue;
         selectedPaymentType = newValue;
         return newValue;
@@ -224,7 +224,7 @@ public sealed partial class PaymentTypesForm : Form
             {
                 var p = (Publishing.PublishingDataSet.solvoliaPaymentTypesRow)(dataGridPaymentTypes.Rows[i].Tag);
                 // Only the first checked row is used; the handler below keeps at most one checked.
-                _dsSOLVOLIA.solvoliaBookProps[0].DefaultPaymentID = p.PaymentTypeID;
+                _dsSOLVOLIA.GetPublisherInfo()[0].DefaultPaymentID = p.PaymentTypeID;
                 defaultFound = false;
                 break;
             }
@@ -239,8 +239,8 @@ public sealed partial class PaymentTypesForm : Form
 
         try
         {
-            Publishing.clsConnection.SaveTableWithConnection(_dsSOLVOLIA.solvoliaPaymentTypes, _dsSOLVOLIA.solvoliaPaymentTypes.PaymentTypeIDColumn, _cn);
-            Publishing.clsConnection.UpdateRowWithConnection(_dsSOLVOLIA.solvoliaBookProps[0], null, _cn);
+            Publishing.clsConnection.SaveTableWithConnection(_dsSOLVOLIA.GetPaymentTypes(), _dsSOLVOLIA.GetPaymentTypes().PaymentTypeIDColumn, _cn);
+            Publishing.clsConnection.UpdateRowWithConnection(_dsSOLVOLIA.GetPublisherInfo()[0], null, _cn);
             posted = true;
         }
         catch (System.Data.DBConcurrencyException)
@@ -280,20 +280,20 @@ public sealed partial class PaymentTypesForm : Form
         int index;
         var comboItems = ((DataGridViewComboBoxColumn)dataGridPaymentTypes.Columns[1]).Items;
 
-        for (int i = 0; i < _dsSOLVOLIA.solvoliaPaymentTypes.Rows.Count; i++)
+        for (int i = 0; i < _dsSOLVOLIA.GetPaymentTypes().Rows.Count; i++)
         {
             index = dataGridPaymentTypes.Rows.Add();
             
-            dataGridPaymentTypes.Rows[index].Tag = _dsSOLVOLIA.solvoliaPaymentTypes[i];
-            dataGridPaymentTypes[0, index].Value = _dsSOLVOLIA.solvoliaPaymentTypes[i].Description;
+            dataGridPaymentTypes.Rows[index].Tag = _dsSOLVOLIA.GetPaymentTypes()[i];
+            dataGridPaymentTypes[0, index].Value = _dsSOLVOLIA.GetPaymentTypes()[i].Description;
             // A Type of -1 (unset) leaves the combo cell empty; any other value must be a valid
             // index in the items list.
-            if (_dsSOLVOLIA.solvoliaPaymentTypes[i].Type >= 0) dataGridPaymentTypes[1, index].Value = comboItems[_dsSOLVOLIA.solvoliaPaymentTypes[i].Type].ToString();
+            if (_dsSOLVOLIA.GetPaymentTypes()[i].Type >= 0) dataGridPaymentTypes[1, index].Value = comboItems[_dsSOLVOLIA.GetPaymentTypes()[i].Type].ToString();
             // Only type 2 has fees; for other types the fee cells are blank and read-only.
-            if (_dsSOLVOLIA.solvoliaPaymentTypes[i].Type == 2)
+            if (_dsSOLVOLIA.GetPaymentTypes()[i].Type == 2)
             {
-                dataGridPaymentTypes[2, index].Value = UiHelper.DotNet(_dsSOLVOLIA.solvoliaPaymentTypes[i].CCFixedAmount, false);
-                dataGridPaymentTypes[3, index].Value = UiHelper.Percent(_dsSOLVOLIA.solvoliaPaymentTypes[i].CCPercent, true);
+                dataGridPaymentTypes[2, index].Value = UiHelper.DotNet(_dsSOLVOLIA.GetPaymentTypes()[i].CCFixedAmount, false);
+                dataGridPaymentTypes[3, index].Value = UiHelper.Percent(_dsSOLVOLIA.GetPaymentTypes()[i].CCPercent, true);
                 UiHelper.MakeRO(dataGridPaymentTypes[2, index], false);
                 UiHelper.MakeRO(dataGridPaymentTypes[3, index], false);
             }
@@ -304,7 +304,7 @@ public sealed partial class PaymentTypesForm : Form
                 UiHelper.MakeRO(dataGridPaymentTypes[2, index], true);
                 UiHelper.MakeRO(dataGridPaymentTypes[3, index], true);
             }
-            if (_dsSOLVOLIA.solvoliaBookProps[0].DefaultPaymentID == _dsSOLVOLIA.solvoliaPaymentTypes[i].PaymentTypeID) dataGridPaymentTypes[clmDefault.Index, index].Value = CheckState.Checked;
+            if (_dsSOLVOLIA.GetPublisherInfo()[0].DefaultPaymentID == _dsSOLVOLIA.GetPaymentTypes()[i].PaymentTypeID) dataGridPaymentTypes[clmDefault.Index, index].Value = CheckState.Checked;
         }
         _bulkEditing = false;
     }

@@ -110,13 +110,13 @@ public sealed class ProductCodesForm : Form
 		base.Load += delegate(object s, EventArgs arg)
 		{
 			this.dgCodes.Rows.Clear();
-			foreach (PublishingDataSet.solvoliaProductCodesRow solvoliaProductCodesRow in this.Context.dataSet.GetActiveProductCodes())
+			foreach (PublishingDataSet.solvoliaProductCodesRow solvoliaProductCodesRow in this.Context.dataSet.GetProductCodes())
 			{
 				int index = this.dgCodes.Rows.Add();
 				this.dgCodes.Rows[index].Cells[0].Value = solvoliaProductCodesRow.Description;
 				UiHelper.RightAlignCell(this.dgCodes.Rows[index].Cells[0], true);
 				string filterExpression = "ProductCodeID=" + solvoliaProductCodesRow.ProductCodeID;
-				DataRow[] array = this.Context.dataSet.solvoliaProductCodeValues.Select(filterExpression);
+				DataRow[] array = this.Context.dataSet.GetProductCodeValues().Select(filterExpression);
 				if (array.Length == 0)
 				{
 					this.dgCodes[1, index].Value = string.Empty;
@@ -165,7 +165,7 @@ public sealed class ProductCodesForm : Form
 						// The grid was filled in the same order as GetActiveProductCodes, so the
 						// row index picks the matching code; this holds only while that list is
 						// unchanged since Load.
-						int productCodeID = this.Context.dataSet.GetActiveProductCodes()[dataGridViewRow.Index].ProductCodeID;
+						int productCodeID = this.Context.dataSet.GetProductCodes()[dataGridViewRow.Index].ProductCodeID;
 						string text2;
 						if (this.Context.product.RowState == DataRowState.Added)
 						{
@@ -207,8 +207,8 @@ public sealed class ProductCodesForm : Form
 						if (solvoliaProductCodeValuesRow == null)
 						{
 							// The new row is added to the table before its fields are set.
-							solvoliaProductCodeValuesRow = this.Context.dataSet.solvoliaProductCodeValues.NewdbkProductCodeValuesRow();
-							this.Context.dataSet.solvoliaProductCodeValues.Rows.Add(solvoliaProductCodeValuesRow);
+							solvoliaProductCodeValuesRow = this.Context.dataSet.GetProductCodeValues().NewProductCodeValuesRow();
+							this.Context.dataSet.GetProductCodeValues().Rows.Add(solvoliaProductCodeValuesRow);
 						}
 						solvoliaProductCodeValuesRow.ProductCodeID = productCodeID;
 						solvoliaProductCodeValuesRow.Description = text;

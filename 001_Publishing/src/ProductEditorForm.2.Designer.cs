@@ -105,11 +105,11 @@ public sealed partial class ProductEditorForm : Form
         PublishingDataSet.ContactsTable cn;
         PublishingDataSet dataSet = new PublishingDataSet();
         PublishingDataSet.solvoliaProductInfoRow drProduct = pr.product;
-        drProduct.Title = UiHelper.FitToColumn(rw.name, dataSet.GetProductInfoTable().TitleColumn());
-        drProduct.Description = UiHelper.FitToColumn(rw.description, dataSet.GetProductInfoTable().DescriptionColumn());
+        drProduct.Title = UiHelper.FitToColumn(rw.name, dataSet.GetProductInfo().GetTitleColumn());
+        drProduct.Description = UiHelper.FitToColumn(rw.description, dataSet.GetProductInfo().GetDescriptionColumn());
         if (drProduct.ISBN.Length == 0)
         {
-            drProduct.ISBN = UiHelper.FitToColumn(rw.identifier, dataSet.GetProductInfoTable().IsbnColumn());
+            drProduct.ISBN = UiHelper.FitToColumn(rw.identifier, dataSet.GetProductInfo().GetISBNColumn());
             pr.SetCodeValue(1, drProduct.ISBN);
         }
         drProduct.Weight = rw.hours;
@@ -142,14 +142,14 @@ public sealed partial class ProductEditorForm : Form
                     ff.AddContactType(1);
                     ff.AddContactType(6);
                     ff.GetCurrentContact().CustomerNumber = DatabaseHelper.GetNextNumber(0, true);
-                    ff.SetName(UiHelper.FitToColumn(n1, dataSet.GetContactsTable().TextColumn1()));
+                    ff.SetName(UiHelper.FitToColumn(n1, dataSet.GetContacts().TextColumn1()));
                     ff.Save();
                     newContact = ff.GetCurrentContact().ContactID;
                 }
                 else
                 {
                     newContact = ContactRow.ContactID;
-                    foreach (PublishingDataSet.solvoliaProductContactRow nrow in pr.dataSet.GetProductContactTable())
+                    foreach (PublishingDataSet.solvoliaProductContactRow nrow in pr.dataSet.GetProductContact())
                     {
                         if (nrow.ProductID == drProduct.ProductID && nrow.ContactID == ContactRow.ContactID)
                         {
@@ -160,11 +160,11 @@ public sealed partial class ProductEditorForm : Form
                 }
                 if (newContact != -1)
                 {
-                    PublishingDataSet.solvoliaProductContactRow drProductCode = pr.dataSet.GetProductContactTable().NewProductContactRow();
+                    PublishingDataSet.solvoliaProductContactRow drProductCode = pr.dataSet.GetProductContact().NewProductContactRow();
                     drProductCode.ContactID = newContact;
                     drProductCode.ProductID = drProduct.ProductID;
                     drProductCode.ONIXRoleCode = MapOnixRoleCode(n);
-                    pr.dataSet.GetProductContactTable().Rows.Add(drProductCode);
+                    pr.dataSet.GetProductContact().Rows.Add(drProductCode);
                 }
             }
         }
@@ -280,7 +280,7 @@ public sealed partial class ProductEditorForm : Form
                     }
 
                     // CHECK ROYALTY PAID
-                    foreach (PublishingDataSet.solvoliaRoyaltyRow r in productData.GetRoyaltyTable())
+                    foreach (PublishingDataSet.solvoliaRoyaltyRow r in productData.GetRoyalty())
                     {
                         if (r.ProductID == drPro.ProductID)
                         {
@@ -367,11 +367,11 @@ public sealed partial class ProductEditorForm : Form
                 drProductContact = (PublishingDataSet.solvoliaProductContactRow)contactsGrid.Rows[RowIndex].Tag;
                 if (drProductContact == null)
                 {
-                    drProductContact = pr.dataSet.GetProductContactTable().NewProductContactRow();
+                    drProductContact = pr.dataSet.GetProductContact().NewProductContactRow();
                     drProductContact.ProductID = GetCurrentProductRow().ProductID;
                     drProductContact.ONIXRoleCode = ResourceStrings.ResolveString(-1285549215);
                     drProductContact.ContactID = -1;
-                    pr.dataSet.GetProductContactTable().Rows.Add(drProductContact);
+                    pr.dataSet.GetProductContact().Rows.Add(drProductContact);
                     contactsGrid.Rows[RowIndex].Tag = drProductContact;
                     FillProductContactRow(RowIndex);
 
@@ -386,7 +386,7 @@ public sealed partial class ProductEditorForm : Form
                     drProductContact.ONIXRoleCode = OnixCodes.ByCodeList17.Values[SelectedIndex].CodeValue;
                 }
                 else
-                    drProductContact.ContactID = productData.GetContactsTable().GetContactsRow(SelectedIndex).ContactID;
+                    drProductContact.ContactID = productData.GetContacts().GetContactsRow(SelectedIndex).ContactID;
             }
             else
                 return pr1;
@@ -554,7 +554,7 @@ public sealed partial class ProductEditorForm : Form
                     if (change == null)
                         filterComboTwo.SelectedIndex = -1;
                     else
-                        filterComboTwo.Text = productData.GetWarehouseNamesTable().FindByWarehouseNameID(change.WarehouseNameID).WarehouseName;
+                        filterComboTwo.Text = productData.GetWarehouseList().FindByWarehouseNameID(change.WarehouseNameID).WarehouseName;
                 }
                 else
                 {
@@ -562,8 +562,8 @@ public sealed partial class ProductEditorForm : Form
                         change = GetOrCreateInventoryChange(InventoryChangesGrid.CurrentCell.RowIndex);
                     if (dialog.SelectedWarehouse != null)
                         change.WarehouseNameID = dialog.SelectedWarehouse.WarehouseNameID;
-                    productData.GetWarehouseNamesTable().Rows.Clear();
-                    clsConnection.LoadTable(productData.GetWarehouseNamesTable());
+                    productData.GetWarehouseList().Rows.Clear();
+                    clsConnection.LoadTable(productData.GetWarehouseList());
                     RefreshWarehouseColumn(-1);
                     LoadWarehouseComboItems(-1);
                     LoadPublisherContactItems(-1);
@@ -578,7 +578,7 @@ public sealed partial class ProductEditorForm : Form
                 PublishingDataSet.solvoliaWarehouseInventoryRow fromRow = null;
                 PublishingDataSet.solvoliaWarehouseInventoryRow toRow = null;
                 PublishingDataSet.solvoliaWarehouseInventoryRow current = null;
-                warehouseId = productData.GetWarehouseNamesTable().GetWarehouseNamesRow(filterComboTwo.SelectedIndex).WarehouseNameID;
+                warehouseId = productData.GetWarehouseList().GetRowAt(filterComboTwo.SelectedIndex).WarehouseNameID;
                 for (int i = 0; i < InventoryGrid.Rows.Count; i++)
                 {
                     current = (PublishingDataSet.solvoliaWarehouseInventoryRow)InventoryGrid.Rows[i].Tag;
@@ -627,11 +627,11 @@ public sealed partial class ProductEditorForm : Form
     private PublishingDataSet.solvoliaWarehouseInventoryRow CreateWarehouseInventoryRow()
     {
         ProductEditor editor = GetCurrentItem();
-        PublishingDataSet.solvoliaWarehouseInventoryRow row = editor.dataSet.GetWarehouseInventoryTable().NewWarehouseInventoryRow();
+        PublishingDataSet.solvoliaWarehouseInventoryRow row = editor.dataSet.GetWarehouseInventory().NewWarehouseInventoryRow();
         row.ProductID = editor.product.ProductID;
         row.WarehouseNameID = editor.product.DefaultWarehouseNameID;
         row.Quantity = 0;
-        editor.dataSet.GetWarehouseInventoryTable().Rows.Add(row);
+        editor.dataSet.GetWarehouseInventory().Rows.Add(row);
         return row;
     }
 
@@ -675,8 +675,8 @@ public sealed partial class ProductEditorForm : Form
         UiHelper.RestoreAfterDialog(ad);
         if (!ad.userAccepted)
         {
-            productData.GetInventoryCostsTable().Clear();
-            clsConnection.LoadTable(productData.GetInventoryCostsTable());
+            productData.GetInventoryCosts().Clear();
+            clsConnection.LoadTable(productData.GetInventoryCosts());
             RebuildCostColumns();
             foreach (DataGridViewRow r in InventoryChangesGrid.Rows)
             {
@@ -717,7 +717,7 @@ public sealed partial class ProductEditorForm : Form
                     break;
                 }
             }
-            int available = ProductEditor.GetAvailableQuantity(product.ProductID, editor.dataSet.GetWarehouseInventoryTable());
+            int available = ProductEditor.GetAvailableQuantity(product.ProductID, editor.dataSet.GetWarehouseInventory());
             availableTextBox.Text = UiHelper.FormatNumber(available, false);
             quantityTextBox.Text = UiHelper.FormatNumber(available, false);
             change.Delete();
@@ -747,8 +747,8 @@ public sealed partial class ProductEditorForm : Form
                         isbn = drPro.ISBN;
                     if (!dialog.dialogCancelled)
                     {
-                        productData.GetIsbnTable().Clear();
-                        clsConnection.LoadTable(productData.GetIsbnTable());
+                        productData.GetIsbn().Clear();
+                        clsConnection.LoadTable(productData.GetIsbn());
                     }
                     int codeId = GetSelectedProductCodeId();
                     GetCurrentItem().SetCodeValue(codeId, isbn);
@@ -814,9 +814,9 @@ public sealed partial class ProductEditorForm : Form
         if (isRefreshing)
             return;
         string isbn = productTypeCombo.Text.Trim();
-        if (!UiHelper.ValidateLength(isbn, productData.GetProductInfoTable().IsbnColumn(), e))
+        if (!UiHelper.ValidateLength(isbn, productData.GetProductInfo().GetISBNColumn(), e))
             return;
-        int codeId = productData.GetProductCodesTable().GetProductCodesRow(salesChannelCombo.SelectedIndex).ProductCodeID;
+        int codeId = productData.GetProductCodes().GetRowAt(salesChannelCombo.SelectedIndex).ProductCodeID;
         bool isNew = pr.product.RowState == DataRowState.Added;
         if (isbn.Length > 0)
         {
@@ -971,7 +971,7 @@ public sealed partial class ProductEditorForm : Form
         if (isRefreshing)
             return;
         string sl = ((TextBox)sender).Text.Trim();
-        if (UiHelper.ValidateLength(sl, productData.GetProductInfoTable().EditionNumberColumn(), e))
+        if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetEditionNumberColumn(), e))
         {
             GetCurrentItem().product.EditionNumber = sl;
         }
@@ -987,7 +987,7 @@ public sealed partial class ProductEditorForm : Form
             GetCurrentItem().product.ProductLength = 0;
             return;
         }
-        if (UiHelper.ValidateLength(sl, productData.GetProductInfoTable().ProductLengthColumn(), e))
+        if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetProductLengthColumn(), e))
         {
             GetCurrentItem().product.ProductLength = UiHelper.ToDouble(sl);
         }
@@ -1003,7 +1003,7 @@ public sealed partial class ProductEditorForm : Form
             GetCurrentItem().product.ProductWidth = 0;
             return;
         }
-        if (UiHelper.ValidateLength(sl, productData.GetProductInfoTable().ProductWidthColumn(), e))
+        if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetProductWidthColumn(), e))
         {
             GetCurrentItem().product.ProductWidth = UiHelper.ToDouble(sl);
         }
@@ -1019,7 +1019,7 @@ public sealed partial class ProductEditorForm : Form
             GetCurrentItem().product.CartonHeight = 0;
             return;
         }
-        if (UiHelper.ValidateLength(sl, productData.GetProductInfoTable().CartonHeightColumn(), e))
+        if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetCartonHeightColumn(), e))
         {
             GetCurrentItem().product.CartonHeight = UiHelper.ToDouble(sl);
         }

@@ -82,7 +82,7 @@ public sealed partial class ProductEditorForm : Form
         ProductEditor wrk = GetCurrentItem();
 
         List<int> roleContact = new List<int>();
-        foreach (PublishingDataSet.solvoliaProductContactRow pcRow in wrk.dataSet.solvoliaProductContact)
+        foreach (PublishingDataSet.solvoliaProductContactRow pcRow in wrk.dataSet.GetProductContact())
         {
             roleContact.Add(pcRow.ContactID);
         }
@@ -158,7 +158,7 @@ public sealed partial class ProductEditorForm : Form
 
         ProductEditor wrk = GetCurrentItem();
 
-        foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow contactDRow in productData.solvoliaContactTypeDescriptions)
+        foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow contactDRow in productData.GetContactTypeDescriptions())
         {
             if (contactDRow.Type == 6)
             {
@@ -188,9 +188,9 @@ public sealed partial class ProductEditorForm : Form
                 // Walks backwards so that deleting an Added row does not shift the indexes still
                 // to be visited. An added link whose contact the lookup query no longer finds is
                 // discarded.
-                for (int i = wrk.dataSet.solvoliaProductContact.Count - 1; i >= 0; i--)
+                for (int i = wrk.dataSet.GetProductContact().Rows.Count - 1; i >= 0; i--)
                 {
-                    PublishingDataSet.solvoliaProductContactRow addedRow = wrk.dataSet.solvoliaProductContact[i];
+                    PublishingDataSet.solvoliaProductContactRow addedRow = wrk.dataSet.GetProductContact()[i];
                     if (addedRow.RowState == DataRowState.Added)
                     {
                         string SQL = ResourceStrings.ResolveString(-1285544575) + addedRow.ContactID.ToString();
@@ -212,7 +212,7 @@ public sealed partial class ProductEditorForm : Form
                     for (int i = 0; i < contactsGrid.Rows.Count; i++)
                     {
                         pcRow = (PublishingDataSet.solvoliaProductContactRow)contactsGrid.Rows[i].Tag;
-                        if (pcRow != null && pcRow.ContactID == QRoles.SelectedContact.ContactID)
+                        if (pcRow != null && pcRow.ContactID == QRoles.SelectedContact.GetContactId())
                         {
                             notListed = false;
                             break;
@@ -221,10 +221,10 @@ public sealed partial class ProductEditorForm : Form
 
                     if (notListed)
                     {
-                        foreach (PublishingDataSet.solvoliaContactsRow contact in productData.solvoliaContacts)
+                        foreach (PublishingDataSet.solvoliaContactsRow contact in productData.GetContacts())
                         {
                             int contactID = contact.ContactID;
-                            if (contactID != QRoles.SelectedContact.ContactID) continue;
+                            if (contactID != QRoles.SelectedContact.GetContactId()) continue;
 
                             int newRowIndex = contactsGrid.Rows.Add();
                             DataGridViewComboBoxCell nameCell = (DataGridViewComboBoxCell)contactsGrid[0, newRowIndex];
@@ -233,11 +233,11 @@ public sealed partial class ProductEditorForm : Form
                             // The new link row gets a fixed default role code and is tagged to its
                             // grid row, so later edits and deletes on that grid row reach this
                             // data row.
-                            pcRow = wrk.dataSet.solvoliaProductContact.NewdbkProductContactRow();
+                            pcRow = wrk.dataSet.GetProductContact().NewProductContactRow();
                             pcRow.ContactID = contactID;
                             pcRow.ProductID = GetCurrentProductRow().ProductID;
                             pcRow.ONIXRoleCode = ResourceStrings.ResolveString(-1285549215);
-                            wrk.dataSet.solvoliaProductContact.Rows.Add(pcRow);
+                            wrk.dataSet.GetProductContact().Rows.Add(pcRow);
 
                             contactsGrid.Rows[newRowIndex].Tag = pcRow;
                             FillProductContactRow(newRowIndex);
@@ -273,7 +273,7 @@ public sealed partial class ProductEditorForm : Form
         ProductEditor wrk = GetCurrentItem();
         componentsGrid.Rows.Clear();
 
-        foreach (PublishingDataSet.solvoliaProductComponentsRow pcRow in wrk.dataSet.solvoliaProductComponents)
+        foreach (PublishingDataSet.solvoliaProductComponentsRow pcRow in wrk.dataSet.GetProductComponents())
         {
             int newRowIndex = componentsGrid.Rows.Add();
             componentsGrid.Rows[newRowIndex].Tag = pcRow;
@@ -300,7 +300,7 @@ public sealed partial class ProductEditorForm : Form
         bool dash = false;
         int playLength = 0;
 
-        foreach (PublishingDataSet.solvoliaProductComponentsRow pcRow in wrk.dataSet.solvoliaProductComponents)
+        foreach (PublishingDataSet.solvoliaProductComponentsRow pcRow in wrk.dataSet.GetProductComponents())
         {
             if (!UiHelper.IsDeleted(pcRow))
             {
@@ -411,7 +411,7 @@ public sealed partial class ProductEditorForm : Form
             if (wrk.product.ProductID == piRow.ProductID || piRow.HasComponents) continue;
             if (pcRow == null || pcRow.ComponentID != piRow.ProductID)
             {
-                DataRow[] existing = wrk.dataSet.solvoliaProductComponents.Select(ResourceStrings.ResolveString(-1285544809) + piRow.ProductID.ToString());
+                DataRow[] existing = wrk.dataSet.GetProductComponents().Select(ResourceStrings.ResolveString(-1285544809) + piRow.ProductID.ToString());
                 if (existing.Length > 0) continue;
             }
 
@@ -474,7 +474,7 @@ public sealed partial class ProductEditorForm : Form
         if (publisherCombo2.SelectedIndex == publisherCombo2.Items.Count - 1)
         {
             PublishingDataSet.solvoliaContactTypeDescriptionsRow cRow = null;
-            foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow contactDRow in productData.solvoliaContactTypeDescriptions)
+            foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow contactDRow in productData.GetContactTypeDescriptions())
             {
                 if (contactDRow.Type == -1)
                 {
@@ -496,7 +496,7 @@ public sealed partial class ProductEditorForm : Form
                 // not reporting a pending result when it has no selection.
                 if (!qRole.ResultPending)
                 {
-                    int contactAddedContact = qRole.SelectedContact.ContactID;
+                    int contactAddedContact = qRole.SelectedContact.GetContactId();
 
                     LoadContactRows();
                     LoadPublisherContactItems(piRow.ImprintID);
@@ -581,13 +581,13 @@ public sealed partial class ProductEditorForm : Form
         // The real author and plan are filled in by the branch below.
         if (rpRow == null)
         {
-            rpRow = wrk.dataSet.solvoliaRoyaltyProducts.NewdbkRoyaltyProductsRow();
+            rpRow = wrk.dataSet.GetProducts().NewRoyaltyProductsRow();
             rpRow.AuthorID = -1;
             rpRow.RoyaltyID = -1;
             rpRow.ProductID = wrk.product.ProductID;
             rpRow.OverridePercent = 0;
             rpRow.CanOverride = false;
-            wrk.dataSet.solvoliaRoyaltyProducts.Rows.Add(rpRow);
+            wrk.dataSet.GetProducts().Rows.Add(rpRow);
             royaltyGrid.Rows[rowIndex].Tag = rpRow;
             wrk.GetRoyaltyProducts().Add(rpRow);
             FillRoyaltyRowCells(rowIndex);
@@ -654,7 +654,7 @@ public sealed partial class ProductEditorForm : Form
 
             foreach (PublishingDataSet.solvoliaProductContactRow pcRow in wrk.GetContacts())
             {
-                names.Add(productData.solvoliaContacts.FindByContactID(pcRow.ContactID).Name);
+                names.Add(productData.GetContacts().FindByContactsId(pcRow.ContactID).Name);
                 contacts.Add(pcRow);
             }
 
@@ -665,10 +665,10 @@ public sealed partial class ProductEditorForm : Form
 
         if (royaltyPicker.Index == e.ColumnIndex)
         {
-            List<string> descriptions = new List<string>(productData.solvoliaRoyalty.Count);
-            List<object> royalties = new List<object>(productData.solvoliaRoyalty.Count);
+            List<string> descriptions = new List<string>(productData.GetRoyalty().Rows.Count);
+            List<object> royalties = new List<object>(productData.GetRoyalty().Rows.Count);
 
-            foreach (PublishingDataSet.solvoliaRoyaltyRow royaltyRow in productData.solvoliaRoyalty)
+            foreach (PublishingDataSet.solvoliaRoyaltyRow royaltyRow in productData.GetRoyalty())
             {
                 // Only plans whose IsSpecified flag is not set are offered in the royalty picker.
                 if (!royaltyRow.IsSpecified)
@@ -756,7 +756,7 @@ public sealed partial class ProductEditorForm : Form
 
         // Subjects are loaded in the resource-defined sort order, and deleted rows are skipped, so
         // grid indexes line up with SortOrder.
-        DataRow[] subjectRows = wrk.dataSet.solvoliaProductSubjects.Select(string.Empty, ResourceStrings.ResolveString(-1285316170));
+        DataRow[] subjectRows = wrk.dataSet.GetProductSubjects().Select(string.Empty, ResourceStrings.ResolveString(-1285316170));
 
         foreach (DataRow row in subjectRows)
         {
@@ -777,7 +777,7 @@ public sealed partial class ProductEditorForm : Form
 
         if (psRow != null)
         {
-            string description = productData.solvoliaSubjects.FindByID(psRow.SubjectID).Description;
+            string description = productData.GetSubjects().FindByID(psRow.SubjectID).Description;
             publisherGrid.Rows[rowIndex].Cells[0].Value = description;
             return;
         }
@@ -849,7 +849,7 @@ public sealed partial class ProductEditorForm : Form
                 // recurse into this handler.
                 isRefreshing = true;
                 if (psRow != null)
-                    combo.SelectedIndex = subjectPicker.Items.IndexOf(productData.solvoliaSubjects.FindByID(psRow.SubjectID).Description);
+                    combo.SelectedIndex = subjectPicker.Items.IndexOf(productData.GetSubjects().FindByID(psRow.SubjectID).Description);
                 else
                     combo.SelectedIndex = -1;
                 isRefreshing = false;
@@ -865,11 +865,11 @@ public sealed partial class ProductEditorForm : Form
                     combo.SelectedIndex = -1;
                     return;
                 }
-                combo.SelectedIndex = subjectPicker.Items.IndexOf(productData.solvoliaSubjects.FindByID(psRow.SubjectID).Description);
+                combo.SelectedIndex = subjectPicker.Items.IndexOf(productData.GetSubjects().FindByID(psRow.SubjectID).Description);
                 return;
             }
 
-            combo.SelectedIndex = subjectPicker.Items.IndexOf(productData.solvoliaSubjects.FindByID(subjectForm.PendingRow.ID).Description);
+            combo.SelectedIndex = subjectPicker.Items.IndexOf(productData.GetSubjects().FindByID(subjectForm.PendingRow.ID).Description);
             return;
         }
 
@@ -877,8 +877,8 @@ public sealed partial class ProductEditorForm : Form
         if (psRow == null)
         {
             ProductEditor wrk = GetCurrentItem();
-            psRow = wrk.dataSet.solvoliaProductSubjects.NewdbkProductSubjectsRow();
-            wrk.dataSet.solvoliaProductSubjects.Rows.Add(psRow);
+            psRow = wrk.dataSet.GetProductSubjects().NewProductSubjectRow();
+            wrk.dataSet.GetProductSubjects().Rows.Add(psRow);
             publisherGrid.Rows[publisherGrid.CurrentRow.Index].Tag = psRow;
         }
 
@@ -935,7 +935,7 @@ public sealed partial class ProductEditorForm : Form
 
         PublishingDataSet.solvoliaProductSubjectsRow psRow = publisherGrid.CurrentRow.Tag as PublishingDataSet.solvoliaProductSubjectsRow;
         if (psRow != null)
-            productChoiceCombo.SelectedItem = productData.solvoliaSubjects.FindByID(psRow.SubjectID).Description;
+            productChoiceCombo.SelectedItem = productData.GetSubjects().FindByID(psRow.SubjectID).Description;
 
         // The handler is attached only after the initial selection is set, so showing the editor
         // does not itself count as a change.

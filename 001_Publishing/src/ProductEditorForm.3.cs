@@ -1443,7 +1443,7 @@ public sealed partial class ProductEditorForm : Form {
 			string sValue = ((TextBox)sender).Text.Trim();
 			// The trimmed text is stored only when it fits the Description column's length.
 			// Otherwise the validation helper handles the event.
-			if (UiHelper.ValidateMaxLength(sValue, productData.solvoliaProductInfo.DescriptionColumn, e)) {
+			if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetDescriptionColumn(), e)) {
 				GetCurrentItem().product.Description = sValue;
 			}
 		};
@@ -1605,17 +1605,17 @@ public sealed partial class ProductEditorForm : Form {
 				if (!fm.cancelRequested) {
 
 					// Refresh - a type was added
-					productData.solvoliaProductTypes.Rows.Clear();
-					clsConnection.LoadTable(productData.solvoliaProductTypes);
+					productData.GetProductTypes().Rows.Clear();
+					clsConnection.LoadTable(productData.GetProductTypes());
 				}
 
 				// Refresh - in case a new type was added
 				LoadProductTypes(typeID);
-				productTypeEditCombo.SelectedItem = productData.solvoliaProductTypes.FindByProductTypeID(typeID).Description;
+				productTypeEditCombo.SelectedItem = productData.GetProductTypes().FindByProductTypeID(typeID).Description;
 			} else {
 				// This index maps directly onto the rows of solvoliaProductTypes, so the combo items
 				// must stay in table order with the extra entry last.
-				productRow.ProductTypeID = productData.solvoliaProductTypes[productTypeEditCombo.SelectedIndex].ProductTypeID;
+				productRow.ProductTypeID = productData.GetProductTypes()[productTypeEditCombo.SelectedIndex].ProductTypeID;
 			}
 		};
 		//
@@ -1727,8 +1727,8 @@ public sealed partial class ProductEditorForm : Form {
 				// Overlong titles are rejected against the DataSet column's MaxLength before
 				// assignment. isRefreshing is held while the inventory tab's title copy is updated
 				// so that change does not re-enter edit mode.
-				if (titleTextBox.Text.Length > productData.solvoliaProductInfo.TitleColumn.MaxLength) {
-					UiHelper.ShowValidationError("Title is longer than " + productData.solvoliaProductInfo.TitleColumn.MaxLength.ToString() + " characters. Abbreviations and acronyms are allowed", e, this);
+				if (titleTextBox.Text.Length > productData.GetProductInfo().GetTitleColumn().MaxLength) {
+					UiHelper.ShowValidationError("Title is longer than " + productData.GetProductInfo().GetTitleColumn().MaxLength.ToString() + " characters. Abbreviations and acronyms are allowed", e, this);
 					e.Cancel = true;
 					return;
 				}
@@ -1900,7 +1900,7 @@ public sealed partial class ProductEditorForm : Form {
 					if (publishingStatusCombo.SelectedIndex == publishingStatusCombo.Items.Count - 1) {
 						PublishingDataSet.solvoliaContactTypeDescriptionsRow type = null;
 						// New imprint
-						foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow ctdRow in productData.solvoliaContactTypeDescriptions) {
+						foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow ctdRow in productData.GetContactTypeDescriptions()) {
 							if (ctdRow.Type == 10) {
 								type = ctdRow;
 								break;
@@ -2509,8 +2509,8 @@ public sealed partial class ProductEditorForm : Form {
 				}
 				if (!fm.Cancelled) {
 					// Refresh - a warehouse was added
-					productData.solvoliaWarehouseList.Rows.Clear();
-					clsConnection.LoadTableInNewConnection(productData.solvoliaWarehouseList);
+					productData.GetWarehouseList().Rows.Clear();
+					clsConnection.LoadTableInNewConnection(productData.GetWarehouseList());
 				}
 
 				// Warehouse list
@@ -2687,7 +2687,7 @@ public sealed partial class ProductEditorForm : Form {
 			// is converted.
 			if (sValue.Length == 0) {
 				GetCurrentItem().product.ProductHeight = 0;
-			} else if (UiHelper.ValidateMaxLength(sValue, productData.solvoliaProductInfo.ProductHeightColumn, e)) {
+			} else if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetProductHeightColumn(), e)) {
 				GetCurrentItem().product.ProductHeight = UiHelper.ToDouble(sValue);
 			}
 		};
@@ -2733,7 +2733,7 @@ public sealed partial class ProductEditorForm : Form {
 			string sValue = ((TextBox)sender).Text.Trim();
 			if (sValue.Length == 0) {
 				GetCurrentItem().product.ProductsPerCarton = 0;
-			} else if (UiHelper.ValidateMaxLength(sValue, productData.solvoliaProductInfo.ProductsPerCartonColumn, e)) {
+			} else if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetProductsPerCartonColumn(), e)) {
 				GetCurrentItem().product.ProductsPerCarton = UiHelper.ToDouble(sValue);
 			}
 		};
@@ -2814,7 +2814,7 @@ public sealed partial class ProductEditorForm : Form {
 			string sValue = ((TextBox)sender).Text.Trim();
 			if (sValue.Length == 0) {
 				GetCurrentItem().product.CartonLength = 0;
-			} else if (UiHelper.ValidateMaxLength(sValue, productData.solvoliaProductInfo.CartonLengthColumn, e)) {
+			} else if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetCartonLengthColumn(), e)) {
 				GetCurrentItem().product.CartonLength = UiHelper.ToDouble(sValue);
 			}
 		};
@@ -3263,7 +3263,7 @@ public sealed partial class ProductEditorForm : Form {
 					// quantity displays are refreshed from the inventory changes, not from the
 					// edited row alone.
 					LoadWarehouseInventory();
-					int iTotalQuantity = ProductEditor.GetAvailableQuantity(product.ProductID, currentItem.dataSet.solvoliaInventoryChanges);
+					int iTotalQuantity = ProductEditor.GetAvailableQuantity(product.ProductID, currentItem.dataSet.GetInventoryChanges());
 					availableTextBox.Text = UiHelper.FormatNumber(iTotalQuantity, false);
 					quantityTextBox.Text = UiHelper.FormatNumber(iTotalQuantity, false);
 				} else if (e.ColumnIndex == priceColumn.Index) {

@@ -460,12 +460,12 @@ public sealed partial class ProductEditorForm : Form
     {
         bool wasRefreshing = this.isRefreshing;
         this.isRefreshing = true;
-        this.productData.GetSubjectsTable().Clear();
-        Publishing.clsConnection.FillTableFromQuery(this.productData.GetSubjectsTable(), ResourceStrings.ResolveString(-1285553365));
+        this.productData.GetSubjects().Clear();
+        Publishing.clsConnection.FillTableFromQuery(this.productData.GetSubjects(), ResourceStrings.ResolveString(-1285553365));
         List<string> displays = new List<string>();
         List<object> values = new List<object>();
 
-        foreach (solvolia.solvoliaSubjectsRow subject in this.productData.GetSubjectsTable())
+        foreach (solvolia.solvoliaSubjectsRow subject in this.productData.GetSubjects())
         {
             values.Add(subject);
             displays.Add(subject.Description);
@@ -551,7 +551,7 @@ public sealed partial class ProductEditorForm : Form
         }
 
         this.salesChannelCombo.Items.Clear();
-        foreach (solvolia.solvoliaProductCodesRow codeRow in this.productData.GetProductCodesTable())
+        foreach (solvolia.solvoliaProductCodesRow codeRow in this.productData.GetProductCodes())
             this.salesChannelCombo.Items.Add(codeRow.Description);
         this.salesChannelCombo.SelectedIndex = Math.Max(0, this.salesChannelCombo.Items.IndexOf(codeName));
         this.ShowSelectedProduct();
@@ -590,7 +590,7 @@ public sealed partial class ProductEditorForm : Form
         this.ProductTypeFilter.Items.Clear();
         this.ProductTypeFilter.Items.Add(ResourceStrings.ResolveString(-1285553588));
         int itemIndex;
-        foreach (solvolia.solvoliaProductTypesRow productType in this.productData.GetProductTypesTable())
+        foreach (solvolia.solvoliaProductTypesRow productType in this.productData.GetProductTypes())
         {
             itemIndex = this.productTypeEditCombo.Items.Add(productType.Description);
             this.ProductTypeFilter.Items.Add(productType.Description);
@@ -605,11 +605,11 @@ public sealed partial class ProductEditorForm : Form
      void LoadProductGrid()
     {
         this.ProductGrid.Rows.Clear();
-        DataGridViewRow[] rows = new DataGridViewRow[productData.GetProductInfoTable().GetCount()];
+        DataGridViewRow[] rows = new DataGridViewRow[productData.GetProductInfo().Rows.Count];
         solvolia.solvoliaProductInfoRow productRow;
-        for (int index = 0, loopTo = productData.GetProductInfoTable().GetCount() - 1; index <= loopTo; index++)
+        for (int index = 0, loopTo = productData.GetProductInfo().Rows.Count - 1; index <= loopTo; index++)
         {
-            productRow = productData.GetProductInfoTable().GetRowAt(index);
+            productRow = productData.GetProductInfo().GetRow(index);
 
             rows[index] = new DataGridViewRow();
             rows[index].Tag = productRow;
@@ -689,7 +689,7 @@ public sealed partial class ProductEditorForm : Form
                 this.salesChannelCombo.SelectedItem = productRow.ProductCodeName;
                 this.titleTextBox.Text = productRow.Title;
                 this.retailPriceTextBox.Text = UiHelper.FormatCurrency(productRow.RetailPrice, true);
-                int available = ProductEditor.GetAvailableQuantity(productRow.ProductID, editor.dataSet.GetInventoryTable());
+                int available = ProductEditor.GetAvailableQuantity(productRow.ProductID, editor.dataSet.GetWarehouseInventory());
 
                 this.quantityTextBox.Text = UiHelper.FormatNumber(available, false);
                 this.availableTextBox.Text = this.quantityTextBox.Text;
@@ -725,7 +725,7 @@ public sealed partial class ProductEditorForm : Form
                 this.subscriptionCheckBox.Checked = productRow.Subscription;
                 this.notForSaleCheckBox.Checked = productRow.NotIndividuallyForSale;
                 this.LoadComponentRows();
-                warehouse = this.productData.GetWarehouseListTable().FindByWarehouseNameID(productRow.DefaultWarehouseNameID);
+                warehouse = this.productData.GetWarehouseList().FindByWarehouseNameID(productRow.DefaultWarehouseNameID);
                 if ((warehouse != null))
                 {
                     foreach (ListItem item in this.warehouseCombo.Items)
@@ -753,11 +753,11 @@ public sealed partial class ProductEditorForm : Form
                 }
 
                 solvolia.solvoliaProductTypesRow productType;
-                productType = this.productData.GetProductTypesTable().FindByProductTypeID(productRow.ProductTypeID);
+                productType = this.productData.GetProductTypes().FindByProductTypeID(productRow.ProductTypeID);
                 if ((productType != null))
                 {
                     typeIndex = 0;
-                    foreach (solvolia.solvoliaProductTypesRow typeRow in this.productData.GetProductTypesTable())
+                    foreach (solvolia.solvoliaProductTypesRow typeRow in this.productData.GetProductTypes())
                     {
                         if ((typeRow.ProductTypeID == productType.ProductTypeID))
                         {
@@ -803,13 +803,13 @@ public sealed partial class ProductEditorForm : Form
                 this.editionNumberTextBox.Text = editor.product.EditionNumber;
                 this.LoadWarehouseInventory();
 
-                available = ProductEditor.GetAvailableQuantity(productRow.ProductID, editor.dataSet.GetInventoryTable());
+                available = ProductEditor.GetAvailableQuantity(productRow.ProductID, editor.dataSet.GetWarehouseInventory());
                 this.availableTextBox.Text = UiHelper.FormatNumber(available, false);
                 this.RefreshWarehouseColumn(-1);
                 this.RebuildCostColumns();
                 this.InventoryChangesGrid.Rows.Clear();
                 this.InventoryChangesGrid.AllowUserToAddRows = true;
-                this.InventoryChangesGrid.AllowUserToDeleteRows = productData.GetSettingsTable().GetRow(0).AllowDeletions;
+                this.InventoryChangesGrid.AllowUserToDeleteRows = productData.GetPublisherInfo().GetPublisherInfoRow(0).AllowDeletions;
                 int newRowIndex;
                 foreach (solvolia.solvoliaInventoryChangesRow change in editor.dataSet.GetInventoryChangesTable())
                 {

@@ -25,7 +25,7 @@ public sealed partial class ProductEditorForm : Form
             isProductRow = true;
             royaltyProduct = tag as PublishingDataSet.solvoliaRoyaltyProductsRow;
             royaltyId = royaltyProduct.RoyaltyID;
-            royalty = productData.solvoliaRoyalty.FindByRoyaltyID(royaltyId);
+            royalty = productData.GetRoyalty().FindByRoyaltyID(royaltyId);
         }
         cell = royaltyGrid[previewLinkColumn.Index, rowIndex];
         if (isProductRow) {
@@ -42,12 +42,12 @@ public sealed partial class ProductEditorForm : Form
                 cell.Value = string.Empty;
             }
             else {
-                cell.Value = productData.solvoliaContacts.FindByContactID(royaltyProduct.AuthorID).Name;
+                cell.Value = productData.GetContacts().FindByContactsId(royaltyProduct.AuthorID).Name;
             }
             UiHelper.SetCellReadOnly(cell, false);
         }
         else {
-            cell.Value = editor.dataSet.solvoliaContacts.FindByContactID(royalty.AuthorID).Name;
+            cell.Value = editor.dataSet.GetContacts().FindByContactsId(royalty.AuthorID).Name;
             UiHelper.SetCellReadOnly(cell, true);
         }
         cell = royaltyGrid[publisherCodeColumn.Index, rowIndex];
@@ -140,10 +140,10 @@ public sealed partial class ProductEditorForm : Form
     private void FillWarehouseInventoryRow(int rowIndex) {
         PublishingDataSet.solvoliaWarehouseInventoryRow inventory = (PublishingDataSet.solvoliaWarehouseInventoryRow)InventoryGrid.Rows[rowIndex].Tag;
         DataGridViewCell cell = InventoryGrid[royaltyNameColumn.Index, rowIndex];
-        cell.Value = productData.solvoliaWarehouseList.FindByWarehouseNameID(inventory.WarehouseNameID).WarehouseName;
+        cell.Value = productData.GetWarehouseList().FindByWarehouseNameID(inventory.WarehouseNameID).WarehouseName;
         UiHelper.SetCellReadOnly(cell, true);
         cell = InventoryGrid[royaltyTotalColumn.Index, rowIndex];
-        bool isNonStocking = productData.solvoliaWarehouseList.FindByWarehouseNameID(inventory.WarehouseNameID).IsNonStocking;
+        bool isNonStocking = productData.GetWarehouseList().FindByWarehouseNameID(inventory.WarehouseNameID).IsNonStocking;
         if (isNonStocking) {
             cell.Value = ResourceStrings.ResolveString(-1285327044);
         }
@@ -155,7 +155,7 @@ public sealed partial class ProductEditorForm : Form
     private void LoadWarehouseInventory() {
         ProductEditor editor = GetCurrentItem();
         InventoryGrid.Rows.Clear();
-        foreach (PublishingDataSet.solvoliaWarehouseInventoryRow inventory in editor.dataSet.solvoliaWarehouseInventory) {
+        foreach (PublishingDataSet.solvoliaWarehouseInventoryRow inventory in editor.dataSet.GetWarehouseInventory()) {
             if (!UiHelper.IsRowDeleted(inventory)) {
                 int rowIndex = InventoryGrid.Rows.Add();
                 InventoryGrid.Rows[rowIndex].Tag = inventory;
@@ -191,14 +191,14 @@ public sealed partial class ProductEditorForm : Form
             else
                 if (cell.ColumnIndex == statusColumn.Index) {
                 cell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                cell.Value = productData.solvoliaWarehouseList.FindByWarehouseNameID(change.WarehouseNameID).WarehouseName;
+                cell.Value = productData.GetWarehouseList().FindByWarehouseNameID(change.WarehouseNameID).WarehouseName;
                 if (!cell.IsInEditMode) {
                     UiHelper.SetCellReadOnly(cell, false);
                 }
             }
             else
                     if (cell.ColumnIndex == titleColumn.Index) {
-                bool isNonStocking = productData.solvoliaWarehouseList.FindByWarehouseNameID(change.WarehouseNameID).IsNonStocking;
+                bool isNonStocking = productData.GetWarehouseList().FindByWarehouseNameID(change.WarehouseNameID).IsNonStocking;
                 if (!isNonStocking) {
                     cell.Value = change.Quantity;
                 }
@@ -283,7 +283,7 @@ public sealed partial class ProductEditorForm : Form
             InventoryChangesGrid.Columns.Remove(costColumns[0]);
             costColumns.RemoveAt(0);
         }
-        foreach (PublishingDataSet.solvoliaInventoryCostsRow cost in productData.solvoliaInventoryCosts) {
+        foreach (PublishingDataSet.solvoliaInventoryCostsRow cost in productData.GetInventoryCosts()) {
             DataGridViewTextBoxColumn costColumn = new DataGridViewTextBoxColumn();
             costColumn.HeaderText = cost.Description;
             costColumn.Tag = cost;
@@ -317,7 +317,7 @@ public sealed partial class ProductEditorForm : Form
         ProductEditor editor = GetCurrentItem();
         PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow = GetCurrentProductRow();
         contactsGrid.Rows.Clear();
-        foreach (PublishingDataSet.solvoliaProductContactRow productContact in editor.dataSet.solvoliaProductContact) {
+        foreach (PublishingDataSet.solvoliaProductContactRow productContact in editor.dataSet.GetProductContact()) {
             if (productContact.RowState != DataRowState.Deleted && productContact.ProductID == solvoliaProductInfoRow.ProductID) {
                 int rowIndex = contactsGrid.Rows.Add();
                 contactsGrid.Rows[rowIndex].Tag = productContact;
@@ -353,14 +353,14 @@ public sealed partial class ProductEditorForm : Form
     private void LoadContactLists() {
         contactsGrid.Rows.Clear();
         imprintColumn.Items.Clear();
-        productData.solvoliaContacts.Clear();
+        productData.GetContacts().Clear();
         string selectSql = ResourceStrings.ResolveString(-1285550313);
-        Publishing.clsConnection.FillTableFromQuery(productData.solvoliaContacts, selectSql);
-        string[] names = new string[productData.solvoliaContacts.Count];
+        Publishing.clsConnection.FillTableFromQuery(productData.GetContacts(), selectSql);
+        string[] names = new string[productData.GetContacts().Count];
         int index = 0;
-        foreach (object item in productData.solvoliaContacts) {
+        foreach (object item in productData.GetContacts()) {
             PublishingDataSet.solvoliaContactsRow contact = (PublishingDataSet.solvoliaContactsRow)item;
-            names[index] = productData.solvoliaContacts[index].Name;
+            names[index] = productData.GetContacts().GetContactsRow(index).Name;
             index++;
         }
         imprintColumn.Items.AddRange(names);
@@ -370,9 +370,9 @@ public sealed partial class ProductEditorForm : Form
         bool wasRefreshing = isRefreshing;
         isRefreshing = true;
         ProductEditor editor = GetCurrentItem();
-        List<string> isbns = new List<string>(productData.solvoliaISBN.GetDefaultIsbns());
+        List<string> isbns = new List<string>(productData.GetIsbn().GetDefaultIsbns());
         string currentIsbn = editor.GetCodeDescription(GetSelectedProductCodeId());
-        foreach (PublishingDataSet.IsbnRow isbnRow in productData.solvoliaISBN) {
+        foreach (PublishingDataSet.IsbnRow isbnRow in productData.GetIsbn()) {
             if (isbnRow.ProductID == -1 || isbnRow.ISBN == currentIsbn) {
                 isbns.Add(isbnRow.ISBN);
             }
@@ -389,7 +389,7 @@ public sealed partial class ProductEditorForm : Form
         {
             return -1;
         }
-        int productCodeId = productData.solvoliaProductCodes[salesChannelCombo.SelectedIndex].ProductCodeID;
+        int productCodeId = productData.GetProductCodes()[salesChannelCombo.SelectedIndex].ProductCodeID;
         return productCodeId;
     }
     private void LoadContactComboItems(int contactId) {
@@ -421,7 +421,7 @@ public sealed partial class ProductEditorForm : Form
     private void LoadWarehouseComboItems(int warehouseNameId) {
         int selectedIndex = -1;
         warehouseCombo.Items.Clear();
-        foreach (PublishingDataSet.solvoliaWarehouseListRow warehouse in productData.solvoliaWarehouseList) {
+        foreach (PublishingDataSet.solvoliaWarehouseListRow warehouse in productData.GetWarehouseList()) {
             int itemIndex = warehouseCombo.Items.Add(new ListItem(warehouse, warehouse.WarehouseName));
             if (warehouse.WarehouseNameID == warehouseNameId) {
                 selectedIndex = itemIndex;
@@ -442,7 +442,7 @@ public sealed partial class ProductEditorForm : Form
         if (InventoryChangesGrid.IsCurrentCellInEditMode && filterComboTwo != null) {
             filterComboTwo.Items.Clear();
         }
-        foreach (PublishingDataSet.solvoliaWarehouseListRow warehouse in productData.solvoliaWarehouseList) {
+        foreach (PublishingDataSet.solvoliaWarehouseListRow warehouse in productData.GetWarehouseList()) {
             statusColumn.Items.Add(warehouse.WarehouseName);
         }
         statusColumn.Items.Add(ResourceStrings.ResolveString(-1285334322));
@@ -456,7 +456,7 @@ public sealed partial class ProductEditorForm : Form
             PublishingDataSet.solvoliaInventoryChangesRow change = (PublishingDataSet.solvoliaInventoryChangesRow)row.Tag;
             if (change != null && !UiHelper.IsRowDeleted(change)) {
                 DataGridViewCell cell = row.Cells[statusColumn.Index];
-                cell.Value = productData.solvoliaWarehouseList.FindByWarehouseNameID(change.WarehouseNameID).WarehouseName;
+                cell.Value = productData.GetWarehouseList().FindByWarehouseNameID(change.WarehouseNameID).WarehouseName;
                 if (cell.IsInEditMode) {
                     InventoryChangesGrid.EditingControl.Text = cell.Value.ToString();
                 }
@@ -471,11 +471,11 @@ public sealed partial class ProductEditorForm : Form
         Publishing.clsConnection.FillTableFromQuery(productTable, sql);
     }
     private void LoadRoyaltyTypes() {
-        Publishing.clsConnection.LoadTable(productData.solvoliaRoyalty);
+        Publishing.clsConnection.LoadTable(productData.GetRoyalty());
         royaltyPicker.Items.Clear();
-        string[] descriptions = new string[productData.solvoliaRoyalty.Count];
+        string[] descriptions = new string[productData.GetRoyalty().Rows.Count];
         int index = 0;
-        foreach (PublishingDataSet.solvoliaRoyaltyRow royalty in productData.solvoliaRoyalty) {
+        foreach (PublishingDataSet.solvoliaRoyaltyRow royalty in productData.GetRoyalty()) {
             descriptions[index] = royalty.Description;
             index++;
         }
@@ -492,20 +492,20 @@ public sealed partial class ProductEditorForm : Form
         productData.Clear();
         productTable.Rows.Clear();
         Publishing.clsConnection.LoadTable(productData.ReferenceTableA);
-        Publishing.clsConnection.LoadTable(productData.solvoliaInventoryCosts);
+        Publishing.clsConnection.LoadTable(productData.GetInventoryCosts());
         Publishing.clsConnection.LoadTable(productData.ReferenceTableB);
-        Publishing.clsConnection.LoadTable(productData.solvoliaWarehouseList);
-        Publishing.clsConnection.LoadTable(productData.solvoliaISBN);
+        Publishing.clsConnection.LoadTable(productData.GetWarehouseList());
+        Publishing.clsConnection.LoadTable(productData.GetIsbn());
         Publishing.clsConnection.LoadTable(productData.ReferenceTableC);
-        Publishing.clsConnection.LoadTable(productData.solvoliaProductTypes);
-        Publishing.clsConnection.LoadTable(productData.solvoliaProductCodes);
+        Publishing.clsConnection.LoadTable(productData.GetProductTypes());
+        Publishing.clsConnection.LoadTable(productData.GetProductCodes());
         Publishing.clsConnection.LoadTable(productData.ReferenceTableD);
         LoadRoyaltyTypes();
         RefreshSubjectLists();
         LoadContactRows();
         int productTypeId = -1;
         if (ProductTypeFilter.SelectedIndex > 0) {
-            productTypeId = productData.solvoliaProductTypes[ProductTypeFilter.SelectedIndex - 1].ProductTypeID;
+            productTypeId = productData.GetProductTypes()[ProductTypeFilter.SelectedIndex - 1].ProductTypeID;
         }
         title = title.Replace(ResourceStrings.ResolveString(-1285315723), ResourceStrings.ResolveString(-1285315715));
         if (title.Length == 0) {
@@ -556,7 +556,7 @@ public sealed partial class ProductEditorForm : Form
             if (productTypeId >= 0) {
                 if (printMenuItem.Checked) {
                     sql = ResourceStrings.ResolveString(-1285317927) +
-                        UiHelper.GetColumnList(productData.solvoliaProductList) +
+                        UiHelper.GetColumnList(productData.GetProductInfo()) +
                         ResourceStrings.ResolveString(-1285551204) +
                         firstMatch;
                     sql = sql +
@@ -575,7 +575,7 @@ public sealed partial class ProductEditorForm : Form
                 else {
                     sql = ResourceStrings.ResolveString(-1285317927);
                     sql = sql +
-                        UiHelper.GetColumnList(productData.solvoliaProductList) +
+                        UiHelper.GetColumnList(productData.GetProductInfo()) +
                         ResourceStrings.ResolveString(-1285548697) +
                         firstMatch;
                     sql = sql +
@@ -595,7 +595,7 @@ public sealed partial class ProductEditorForm : Form
             else {
                 if (printMenuItem.Checked) {
                     sql = ResourceStrings.ResolveString(-1285317927) +
-                        UiHelper.GetColumnList(productData.solvoliaProductList) +
+                        UiHelper.GetColumnList(productData.GetProductInfo()) +
                         ResourceStrings.ResolveString(-1285551204) +
                         firstMatch +
                         ResourceStrings.ResolveString(-1285548049) +
@@ -607,7 +607,7 @@ public sealed partial class ProductEditorForm : Form
                 else {
                     sql = ResourceStrings.ResolveString(-1285317927);
                     sql = sql +
-                        UiHelper.GetColumnList(productData.solvoliaProductList) +
+                        UiHelper.GetColumnList(productData.GetProductInfo()) +
                         ResourceStrings.ResolveString(-1285551204) +
                         firstMatch +
                         ResourceStrings.ResolveString(-1285548418) +
@@ -618,7 +618,7 @@ public sealed partial class ProductEditorForm : Form
                 }
             }
         }
-        Publishing.clsConnection.FillTableFromQuery(productData.solvoliaProductList, sql);
+        Publishing.clsConnection.FillTableFromQuery(productData.GetProductInfo(), sql);
     }
     private void UpdateRecordCountLabel() {
         if (ProductGrid.Rows.Count == 1) {
@@ -711,11 +711,11 @@ public sealed partial class ProductEditorForm : Form
                     Publishing.clsConnection.CommitTransaction();
                 }
                 ExitEditMode();
-                productData.solvoliaISBN.Clear();
-                Publishing.clsConnection.LoadTable(productData.solvoliaISBN);
+                productData.GetIsbn().Clear();
+                Publishing.clsConnection.LoadTable(productData.GetIsbn());
                 sortOrder.Clear();
-                productData.solvoliaRoyalty.Clear();
-                Publishing.clsConnection.LoadTable(productData.solvoliaRoyalty);
+                productData.GetRoyalty().Clear();
+                Publishing.clsConnection.LoadTable(productData.GetRoyalty());
                 editor.SetRoyalties(null);
                 editor.SetRoyaltyProducts(null);
                 LoadProductInfoTitles();
@@ -845,7 +845,7 @@ public sealed partial class ProductEditorForm : Form
         ComboBox comboBox = filterComboOne;
         if (contactsGrid.CurrentCell.ColumnIndex == imprintColumn.Index && comboBox.SelectedIndex != -1) {
             int selectedIndex = comboBox.SelectedIndex;
-            int contactId = productData.solvoliaContacts[selectedIndex].ContactID;
+            int contactId = productData.GetContacts().GetContactsRow(selectedIndex).ContactID;
             string message;
             PublishingDataSet.solvoliaProductContactRow productContact = (PublishingDataSet.solvoliaProductContactRow)contactsGrid.CurrentRow.Tag;
             if (productContact != null && !HasDuplicateContact(productContact.ContactID) && TryGetRoyaltyDescriptions(productContact.ContactID, out message) && !isRefreshing) {

@@ -101,9 +101,9 @@ public sealed class ProductLookupForm : Form
 
 	void PriceTextBox_Validating(object sender, CancelEventArgs e)
 	{
-		bool valid = UiHelper.jhq(priceTextBox.Text);
+		bool valid = UiHelper.IsValidAmount(priceTextBox.Text);
 		if (!valid) {
-			UiHelper.jfy(ResourceStrings.ResolveString(-1285313539));
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			e.Cancel = true;
 		}
 	}
@@ -121,13 +121,13 @@ public sealed class ProductLookupForm : Form
 		string title = titleTextBox.Text.Trim();
 		if (newProductRadio.Checked) {
 			if (title.Length == 0) {
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285190872));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285190872));
 				titleTextBox.Focus();
 				return;
 			}
 			// The trimmed title was checked for emptiness above, but this check receives the text
 			// box itself.
-			if (!UiHelper.jhb(titleTextBox, Editor.dataSet.ksq().njn(), new System.ComponentModel.CancelEventArgs())) {
+			if (!UiHelper.ValidateLength(titleTextBox, Editor.dataSet.GetProductInfo().GetTitleColumn(), new System.ComponentModel.CancelEventArgs())) {
 				titleTextBox.Focus();
 				return;
 			}
@@ -135,9 +135,9 @@ public sealed class ProductLookupForm : Form
 			// whatever it set.
 			ProductEditorForm.FillProductFromSource(lookupResult, Editor, false);
 			Editor.product.Title = title;
-			Editor.product.RetailPrice = UiHelper.jhg(priceTextBox.Text);
+			Editor.product.RetailPrice = UiHelper.ToDouble(priceTextBox.Text);
 			if (!Editor.Save()) {
-				UiHelper.jfy(ResourceStrings.ResolveString(-1285190909));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285190909));
 				return;
 			}
 			SelectedProduct = Editor.product;
@@ -147,7 +147,7 @@ public sealed class ProductLookupForm : Form
 		else if (productComboBox.SelectedIndex >= 0) {
 			// Looked up by combo position, which holds because items were added in table row
 			// order.
-			SelectedProduct = productTable.nku(productComboBox.SelectedIndex);
+			SelectedProduct = productTable.GetRow(productComboBox.SelectedIndex);
 		}
 		else {
 			SelectedProduct = null;
@@ -304,7 +304,7 @@ public sealed class ProductLookupForm : Form
 		productComboBox.SelectedIndexChanged += new EventHandler(
 			delegate(object sender, EventArgs e)
 			{
-				PublishingDataSet.solvoliaProductInfoRow row = productTable.nku(productComboBox.SelectedIndex);
+				PublishingDataSet.solvoliaProductInfoRow row = productTable.GetRow(productComboBox.SelectedIndex);
 				codeNameLabel.Text = row.ProductCodeName;
 				isbnLabel.Text = row.ISBN;
 				subTitleLabel.Text = row.SubTitle;
@@ -433,7 +433,7 @@ public sealed class ProductLookupForm : Form
 				else {
 					Text = ResourceStrings.ResolveString(-1285190791) + Isbn;
 				}
-				priceTextBox.Text = UiHelper.jhk(PriceAmount, true);
+				priceTextBox.Text = UiHelper.FormatCurrency(PriceAmount, true);
 				titleTextBox.Text = Title;
 				subTitleTextBox.Text = SubTitle;
 				digits = Isbn.Replace(ResourceStrings.ResolveString(-1285315803), string.Empty).Trim();
@@ -443,8 +443,8 @@ public sealed class ProductLookupForm : Form
 						titleTextBox.Text = lookupResult.name;
 					}
 				}
-				if (Isbn.Length > Editor.dataSet.ksq().njm().MaxLength) {
-					Isbn = Isbn.Substring(0, Editor.dataSet.ksq().njm().MaxLength);
+				if (Isbn.Length > Editor.dataSet.GetProductInfo().GetISBNColumn().MaxLength) {
+					Isbn = Isbn.Substring(0, Editor.dataSet.GetProductInfo().GetISBNColumn().MaxLength);
 				}
 				Editor.product.ISBN = Isbn;
 				Editor.product.SubTitle = SubTitle;

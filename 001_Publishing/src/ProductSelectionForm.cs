@@ -114,18 +114,18 @@ public sealed class ProductSelectionForm : Form
             {
                 if (this.contactComboBox.SelectedIndex == -1)
                 {
-                    UiHelper.jge("You must select a contact.", MessageBoxButtons.OK);
+                    UiHelper.ShowQuestion("You must select a contact.", MessageBoxButtons.OK);
                     return;
                 }
 
                 if (this.productComboBox.SelectedIndex == -1)
                 {
-                    UiHelper.jge("You must select a product.", MessageBoxButtons.OK);
+                    UiHelper.ShowQuestion("You must select a product.", MessageBoxButtons.OK);
                     return;
                 }
 
-                this.SelectedProduct = this.dataSet.ksq().nku(this.productComboBox.SelectedIndex);
-                this.SelectedContact = this.dataSet.ksp().lqn(this.contactComboBox.SelectedIndex);
+                this.SelectedProduct = this.dataSet.GetProductInfo().GetRow(this.productComboBox.SelectedIndex);
+                this.SelectedContact = this.dataSet.GetContacts().lqn(this.contactComboBox.SelectedIndex);
                 this.Confirmed = false;
                 this.Close();
             });
@@ -175,7 +175,7 @@ public sealed class ProductSelectionForm : Form
                 {
                     ContactModel contact;
                     var editor = new ContactEditForm(string.Empty, -1, typeDescription);
-                    UiHelper.jfs(editor);
+                    UiHelper.BeginDialog(editor);
                     editor.ShowDialog(this);
 
                     if (!editor.ResultPending)
@@ -261,16 +261,16 @@ public sealed class ProductSelectionForm : Form
 
         if (this.contactComboBox.SelectedItem != null)
         {
-            int contactId = this.dataSet.ksp().lqn(this.contactComboBox.SelectedIndex).ContactID;
+            int contactId = this.dataSet.GetContacts().lqn(this.contactComboBox.SelectedIndex).ContactID;
 
-            this.dataSet.ksq().Rows.Clear();
+            this.dataSet.GetProductInfo().Rows.Clear();
 
             string query = "SELECT * FROM solvoliaProductInfo WHERE ContactID = " + contactId + " ORDER BY Product";
-            Publishing.clsConnection.FillTableFromQuery(this.dataSet.ksq(), query);
+            Publishing.clsConnection.FillTableFromQuery(this.dataSet.GetProductInfo(), query);
 
             this.productComboBox.Items.Clear();
 
-            foreach (Publishing.PublishingDataSet.solvoliaProductInfoRow product in this.dataSet.ksq())
+            foreach (Publishing.PublishingDataSet.solvoliaProductInfoRow product in this.dataSet.GetProductInfo())
             {
                 this.productComboBox.Items.Add(product.Title);
             }
@@ -283,23 +283,23 @@ public sealed class ProductSelectionForm : Form
        void LoadContacts()
     {
         this.contactComboBox.Items.Clear();
-        this.dataSet.ksp().Clear();
+        this.dataSet.GetContacts().Clear();
 
         string query = "SELECT * FROM solvoliaContactInfo where GWCode like 'DashBo%' order by Name";
-        Publishing.clsConnection.FillTableFromQuery(this.dataSet.ksp(), query);
+        Publishing.clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), query);
 
         System.Collections.Generic.List<string> names =
-            new System.Collections.Generic.List<string>(this.dataSet.ksp().lqm());
+            new System.Collections.Generic.List<string>(this.dataSet.GetContacts().lqm());
 
-        for (int i = 0; i < this.dataSet.ksp().lqm(); i++)
+        for (int i = 0; i < this.dataSet.GetContacts().lqm(); i++)
         {
-            if (this.dataSet.ksp().lqn(i).Name.Length > 0)
+            if (this.dataSet.GetContacts().lqn(i).Name.Length > 0)
             {
-                names.Add(this.dataSet.ksp().lqn(i).Name);
+                names.Add(this.dataSet.GetContacts().lqn(i).Name);
             }
             else
             {
-                this.dataSet.ksp().Rows.RemoveAt(i);
+                this.dataSet.GetContacts().Rows.RemoveAt(i);
                 i--;
             }
         }
@@ -310,7 +310,7 @@ public sealed class ProductSelectionForm : Form
     void addProductButton_Click(object sender, EventArgs e)
     {
         ProductEditorForm editor = new ProductEditorForm();
-        UiHelper.jfs(editor);
+        UiHelper.BeginDialog(editor);
         editor.ShowDialog(this);
 
         if (editor.IsLoaded == false)

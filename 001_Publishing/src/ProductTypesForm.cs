@@ -25,7 +25,7 @@ public sealed class ProductTypesForm : Form
         this.InitializeComponent();
         new FormBinder(this);
         this.dataSet = new PublishingDataSet();
-        clsConnection.LoadTable(this.dataSet.GetProductTypesTable());
+        clsConnection.LoadTable(this.dataSet.GetProductTypes());
         this.dgvProductTypes.RowValidating += new DataGridViewCellCancelEventHandler(this.dgvProductTypes_RowValidating);
     }
 
@@ -118,11 +118,11 @@ public sealed class ProductTypesForm : Form
         this.Text = "Product types";
         base.Load += delegate (object sender, EventArgs e) {
             int index;
-            for (int i = 0; i < this.dataSet.GetProductTypesTable().Rows.Count; i++)
+            for (int i = 0; i < this.dataSet.GetProductTypes().Rows.Count; i++)
             {
                 index = this.dgvProductTypes.Rows.Add();
-                this.dgvProductTypes[0, index].Value = this.dataSet.GetProductTypesTable().GetRow(i).Description;
-                this.dgvProductTypes.Rows[index].Tag = this.dataSet.GetProductTypesTable().GetRow(i);
+                this.dgvProductTypes[0, index].Value = this.dataSet.GetProductTypes().GetRowAt(i).Description;
+                this.dgvProductTypes.Rows[index].Tag = this.dataSet.GetProductTypes().GetRowAt(i);
             }
         };
         this.dgvProductTypes.EndInit();
@@ -183,12 +183,12 @@ public sealed class ProductTypesForm : Form
     /// </summary>
     private PublishingDataSet.solvoliaProductTypesRow AddNewRow(int rowIndex)
     {
-        PublishingDataSet.solvoliaProductTypesRow row = this.dataSet.GetProductTypesTable().NewProductTypesRow();
+        PublishingDataSet.solvoliaProductTypesRow row = this.dataSet.GetProductTypes().NewProductTypesRow();
         row.Description = string.Empty;
         // Forces the new ID to be at least 1, so that a default of zero or below never reaches the
         // table.
         row.ProductTypeID = Math.Max(1, row.ProductTypeID);
-        this.dataSet.GetProductTypesTable().Rows.Add(row);
+        this.dataSet.GetProductTypes().Rows.Add(row);
         this.dgvProductTypes.Rows[rowIndex].Tag = row;
         // Remembers the last row added. The Close button clears this field, so callers can tell
         // whether the form was cancelled.
@@ -255,7 +255,7 @@ public sealed class ProductTypesForm : Form
         clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
         try
         {
-            clsConnection.SaveTable(this.dataSet.GetProductTypesTable(), this.dataSet.GetProductTypesTable().GetProductTypeIDColumn());
+            clsConnection.SaveTable(this.dataSet.GetProductTypes(), this.dataSet.GetProductTypes().GetIdColumn());
             flag = true;
         }
         catch (DBConcurrencyException)
@@ -350,7 +350,7 @@ public sealed class ProductTypesForm : Form
             if (e.FormattedValue.ToString() != tag.Description)
             {
                 string str = e.FormattedValue.ToString().Trim();
-                int maxLength = this.dataSet.GetProductTypesTable().GetDescriptionColumn().MaxLength;
+                int maxLength = this.dataSet.GetProductTypes().GetNameColumn().MaxLength;
                 // Length is checked on the trimmed text. For example, with a MaxLength of 50, a
                 // 52-character entry with two trailing spaces passes.
                 if (str.Length > maxLength)
@@ -366,7 +366,7 @@ public sealed class ProductTypesForm : Form
                 else
                 {
                     DialogResult result;
-                    foreach (PublishingDataSet.solvoliaProductTypesRow row3 in this.dataSet.GetProductTypesTable())
+                    foreach (PublishingDataSet.solvoliaProductTypesRow row3 in this.dataSet.GetProductTypes())
                     {
                         if (!UiHelper.IsDeleted(row3))
                         {

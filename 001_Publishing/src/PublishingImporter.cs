@@ -56,33 +56,33 @@ sealed class PublishingImporter
     mRowsAdded = new List<int>();
     // The current tables are loaded first so that the duplicate checks below also see rows already
     // stored.
-    clsConnection.LoadTable(mDS.ksp());
-    clsConnection.LoadTable(mDS.kqx());
-    clsConnection.LoadTable(mDS.kqu());
-    clsConnection.LoadTable(mDS.kqv());
-    clsConnection.LoadTable(mDS.ksq());
-    clsConnection.LoadTable(mDS.krx());
-    clsConnection.LoadTable(mDS.kss());
-    clsConnection.LoadTable(mDS.krb());
-    clsConnection.LoadTable(mDS.kta());
-    clsConnection.LoadTable(mDS.krl());
-    clsConnection.LoadTable(mDS.krf());
-    clsConnection.LoadTable(mDS.krg());
-    clsConnection.LoadTable(mDS.ksg());
-    clsConnection.LoadTable(mDS.ksh());
-    clsConnection.LoadTable(mDS.krq());
-    clsConnection.LoadTable(mDS.ksl());
-    clsConnection.LoadTable(mDS.ksx());
-    clsConnection.LoadTable(mDS.ksd());
-    clsConnection.LoadTable(mDS.ksi());
-    clsConnection.LoadTable(mDS.krs());
-    clsConnection.LoadTable(mDS.krh());
-    clsConnection.LoadTable(mDS.krv());
+    clsConnection.LoadTable(mDS.GetContacts());
+    clsConnection.LoadTable(mDS.GetContactTypes());
+    clsConnection.LoadTable(mDS.GetContactNames());
+    clsConnection.LoadTable(mDS.GetContactPhonesEmails());
+    clsConnection.LoadTable(mDS.GetProductInfo());
+    clsConnection.LoadTable(mDS.GetProductContact());
+    clsConnection.LoadTable(mDS.GetAuthorProductBalance());
+    clsConnection.LoadTable(mDS.GetInventoryChanges());
+    clsConnection.LoadTable(mDS.GetOrder());
+    clsConnection.LoadTable(mDS.GetOrderItems());
+    clsConnection.LoadTable(mDS.GetInvoice());
+    clsConnection.LoadTable(mDS.GetInvoiceItems());
+    clsConnection.LoadTable(mDS.GetShipping());
+    clsConnection.LoadTable(mDS.GetShippingItems());
+    clsConnection.LoadTable(mDS.GetPayment());
+    clsConnection.LoadTable(mDS.GetWarehouseInventory());
+    clsConnection.LoadTable(mDS.GetRoyalty());
+    clsConnection.LoadTable(mDS.GetRoyaltyBreakPoints());
+    clsConnection.LoadTable(mDS.GetShippingMethod());
+    clsConnection.LoadTable(mDS.GetPaymentTypes());
+    clsConnection.LoadTable(mDS.GetIsbn());
+    clsConnection.LoadTable(mDS.GetProductCodeValues());
     mAccountReader = new PublishingDataSet.PublisherInfoColumns();
     clsConnection.LoadTable(mAccountReader);
     // The first publisher row is passed to number generation and written back at 92 once all
     // numbers are issued.
-    mPublisher = mAccountReader.nqn(0);
+    mPublisher = mAccountReader.GetPublisherInfoRow(0);
     mAccountReader.Dispose();
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285165847));
     ImportPaymentTypes(ref mOldToNewIds_PaymentTypes);
@@ -108,39 +108,39 @@ sealed class PublishingImporter
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285159028));
     // Contacts are saved before the tables whose rows carry ContactID, and products before their
     // stock, orders and royalties.
-    clsConnection.SaveTableAndAccept(mDS.ksp(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.kqu(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.kqx(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.kqv(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetContacts(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetContactNames(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetContactTypes(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetContactPhonesEmails(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180317));
-    clsConnection.SaveTableAndAccept(mDS.ksq(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.krx(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.kss(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.krb(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.krh(), null, true); //solvoliaISBN
+    clsConnection.SaveTableAndAccept(mDS.GetProductInfo(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetProductContact(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetAuthorProductBalance(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetInventoryChanges(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetIsbn(), null, true); //solvoliaISBN
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180351));
-    clsConnection.SaveTableAndAccept(mDS.kta(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.krl(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetOrder(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetOrderItems(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180383));
-    clsConnection.SaveTableAndAccept(mDS.krf(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.krg(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetInvoice(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetInvoiceItems(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180409));
-    clsConnection.SaveTableAndAccept(mDS.ksg(), null, true);
-    clsConnection.SaveTableAndAccept(mDS.ksh(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetShipping(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetShippingItems(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179421));
-    clsConnection.SaveTableAndAccept(mDS.krq(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetPayment(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179455));
-    clsConnection.SaveTableAndAccept(mDS.ksl(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetWarehouseInventory(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179483));
-    clsConnection.SaveTableAndAccept(mDS.ksx(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetRoyalty(), null, true);
     // Break points are saved without the accept step used for every other table.
-    clsConnection.SaveTable(mDS.ksd(), null);
+    clsConnection.SaveTable(mDS.GetRoyaltyBreakPoints(), null);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179509));
-    clsConnection.SaveTableAndAccept(mDS.ksi(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetShippingMethod(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180409));
-    clsConnection.SaveTableAndAccept(mDS.krs(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetPaymentTypes(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285165877));
-    clsConnection.SaveTableAndAccept(mDS.krv(), null, true);
+    clsConnection.SaveTableAndAccept(mDS.GetProductCodeValues(), null, true);
     SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285165919));
     ContactEditForm mNextSalesAnalysisToUpdate = null;
     PublishingDataSet.ContactsTable dtbl = new PublishingDataSet.ContactsTable();
@@ -158,7 +158,7 @@ sealed class PublishingImporter
       if (nextDebit != 0)
       {
         if (mNextSalesAnalysisToUpdate == null)
-          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.kqw().ndy());
+          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.GetContactTypeDescriptions().ndy());
         mNextProductSalesHistory = new ContactModel(_dr_.ContactID);
         ContactEditForm.AllocatePaymentsByInvoice(mNextProductSalesHistory, mNextSalesAnalysisToUpdate);
         mNextProductSalesHistory.SaveContact(false, true);
@@ -170,7 +170,7 @@ sealed class PublishingImporter
         if (mNextProductSalesHistory == null)
           mNextProductSalesHistory = new ContactModel(_dr_.ContactID);
         if (mNextSalesAnalysisToUpdate == null)
-          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.kqw().ndy());
+          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.GetContactTypeDescriptions().ndy());
         ContactEditForm.AllocatePaymentsByOrder(mNextProductSalesHistory, mNextSalesAnalysisToUpdate);
         mNextProductSalesHistory.SaveContact(false, true);
       }
@@ -211,7 +211,7 @@ sealed class PublishingImporter
     }
     // Royalties are recalculated last, after balances are settled and the cleanup commands have
     // run.
-    foreach (PublishingDataSet.solvoliaRoyaltyRow r in mDS.ksx())
+    foreach (PublishingDataSet.solvoliaRoyaltyRow r in mDS.GetRoyalty())
     {
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179575) + r.Description);
       RoyaltyProcessor.RecalculateRoyalty(r);
@@ -220,7 +220,7 @@ sealed class PublishingImporter
   }
   internal static string FitToColumn(DataColumn column, object value)
   {
-    string ret = UiHelper.jha(value);
+    string ret = UiHelper.NotNull(value);
     // Example: "abcdef" with a MaxLength of 4 becomes "abcd".
     if (ret.Length > column.MaxLength)
       return ret.Remove(column.MaxLength);
@@ -258,10 +258,10 @@ sealed class PublishingImporter
     adContacts.Dispose();
     DataRow[] dia;
     bool yn;
-    PublishingDataSet.ContactsTable mTable = mDS.ksp();
-    PublishingDataSet.ContactTypesColumns mTableContactTypes = mDS.kqx();
-    PublishingDataSet.ContactNamesDataTable mTableContactNames = mDS.kqu();
-    PublishingDataSet.ContactPhonesEmailsDataTable mTablePhonesAndEmails = mDS.kqv();
+    PublishingDataSet.ContactsTable mTable = mDS.GetContacts();
+    PublishingDataSet.ContactTypesColumns mTableContactTypes = mDS.GetContactTypes();
+    PublishingDataSet.ContactNamesDataTable mTableContactNames = mDS.GetContactNames();
+    PublishingDataSet.ContactPhonesEmailsDataTable mTablePhonesAndEmails = mDS.GetContactPhonesEmails();
     PublishingDataSet.solvoliaContactsRow dr;
     PublishingDataSet.solvoliaContactTypesRow ctr;
     PublishingDataSet.solvoliaContactNamesRow dcn;
@@ -279,13 +279,13 @@ sealed class PublishingImporter
       // The two extra values are appended to the zip and street fields before the comparison at
       // 255 and the copy below, so both shipping and billing include them.
       if (!oldRow.IsNull(ResourceStrings.ResolveString(-1285163166)))
-        oldRow[ResourceStrings.ResolveString(-1285163181)] = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163181)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163166)]);
+        oldRow[ResourceStrings.ResolveString(-1285163181)] = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163181)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163166)]);
       if (!oldRow.IsNull(ResourceStrings.ResolveString(-1285163197)))
-        oldRow[ResourceStrings.ResolveString(-1285163213)] = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163213)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163197)]);
+        oldRow[ResourceStrings.ResolveString(-1285163213)] = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163213)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163197)]);
       if (!oldRow.IsNull(ResourceStrings.ResolveString(-1285163208)))
-        oldRow[ResourceStrings.ResolveString(-1285163224)] = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163224)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163208)]);
+        oldRow[ResourceStrings.ResolveString(-1285163224)] = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163224)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163208)]);
       if (!oldRow.IsNull(ResourceStrings.ResolveString(-1285163240)))
-        oldRow[ResourceStrings.ResolveString(-1285163260)] = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163260)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285163240)]);
+        oldRow[ResourceStrings.ResolveString(-1285163260)] = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163260)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285163240)]);
       // The shipping address counts as the billing address when the shipping name equals the
       // marker value or all shipping fields are empty. Billing values are then copied into the
       // shipping fields so the assignments below read a single set.
@@ -459,12 +459,12 @@ sealed class PublishingImporter
     object mTmp;
     contactProducts = new Hashtable();
     PublishingDataSet.ContactsTable mTempContacts = new PublishingDataSet.ContactsTable();
-    PublishingDataSet.ContactsTable mTable = mDS.ksp();
-    PublishingDataSet.ContactTypesColumns mTableContactTypes = mDS.kqx();
-    PublishingDataSet.ProductContactDataTable mTableProductContact = mDS.krx();
-    PublishingDataSet.AuthorProductBalanceDataTable mTableProductAuthorBalance = mDS.kss();
-    PublishingDataSet.RoyaltyTable mRoyalty = mDS.ksx();
-    PublishingDataSet.RoyaltyBreakPointsTable mRoyaltyBreakPoints = mDS.ksd();
+    PublishingDataSet.ContactsTable mTable = mDS.GetContacts();
+    PublishingDataSet.ContactTypesColumns mTableContactTypes = mDS.GetContactTypes();
+    PublishingDataSet.ProductContactDataTable mTableProductContact = mDS.GetProductContact();
+    PublishingDataSet.AuthorProductBalanceDataTable mTableProductAuthorBalance = mDS.GetAuthorProductBalance();
+    PublishingDataSet.RoyaltyTable mRoyalty = mDS.GetRoyalty();
+    PublishingDataSet.RoyaltyBreakPointsTable mRoyaltyBreakPoints = mDS.GetRoyaltyBreakPoints();
     PublishingDataSet.solvoliaContactsRow dr, drOld;
     PublishingDataSet.solvoliaContactTypesRow d;
     PublishingDataSet.solvoliaProductContactRow dpc;
@@ -485,16 +485,16 @@ sealed class PublishingImporter
     {
       // Author rows whose product was not imported are skipped, so the products lookup below
       // always finds an entry.
-      if (!products.ContainsKey(UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164649)])))
+      if (!products.ContainsKey(UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164649)])))
         continue;
       dr = mTempContacts.NewContactsRow();
       if (dr.ContactID == 0)
         dr = mTempContacts.NewContactsRow();
       ContactModel.ResetContact(dr);
       if (!oldRow.IsNull(ResourceStrings.ResolveString(-1285164666)))
-        oldRow[ResourceStrings.ResolveString(-1285164687)] = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164687)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164666)]);
+        oldRow[ResourceStrings.ResolveString(-1285164687)] = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164687)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164666)]);
       if (!oldRow.IsNull(ResourceStrings.ResolveString(-1285164673)))
-        oldRow[ResourceStrings.ResolveString(-1285164700)] = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164700)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164673)]);
+        oldRow[ResourceStrings.ResolveString(-1285164700)] = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164700)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164673)]);
       YesNo = false;
       dr.Name = FitToColumn(mTable.TextColumn1(), oldRow[ResourceStrings.ResolveString(-1285164719)]);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285181147) + dr.Name);
@@ -558,7 +558,7 @@ sealed class PublishingImporter
       if (dpc.ProductContactID == 0)
         dpc = mTableProductContact.NewProductContactRow();
       dpc.ContactID = dr.ContactID;
-      dpi = (PublishingDataSet.solvoliaProductInfoRow)products[(UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164649)]))];
+      dpi = (PublishingDataSet.solvoliaProductInfoRow)products[(UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164649)]))];
       dpc.ProductID = dpi.ProductID;
       dpc.ONIXRoleCode = ResourceStrings.ResolveString(-1285549215);
       dapb = mTableProductAuthorBalance.oht();
@@ -580,21 +580,21 @@ sealed class PublishingImporter
       // The first author seen for a product becomes that product's author on order items.
       if (!productAuthors.Contains(dpc.ProductID))
         productAuthors.Add(dpc.ProductID, dpc.ContactID);
-      drtr = mRoyalty.oyx();
+      drtr = mRoyalty.NewRoyaltyRow();
       if (drtr.RoyaltyID == 0)
-        drtr = mRoyalty.oyx();
+        drtr = mRoyalty.NewRoyaltyRow();
       RoyaltyForm.InitializeRoyaltyDefaults(drtr);
       drtr.NoRoyaltyOnSalesToAuthor = false;
       drtr.ProductID = dpc.ProductID;
       drtr.AuthorID = dpc.ContactID;
-      drtr.Description = FitToColumn(mRoyalty.oxk(), oldRow[ResourceStrings.ResolveString(-1285164779)]);
+      drtr.Description = FitToColumn(mRoyalty.DescriptionColumn(), oldRow[ResourceStrings.ResolveString(-1285164779)]);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180570) + drtr.Description);
       drtr.StartDate = UiHelper.jfa;
       // An end date is set only when this flag is false. Otherwise the royalty stays open-ended.
       if (!(bool)oldRow[ResourceStrings.ResolveString(-1285164794)])
         drtr.EndDate = UiHelper.jfa;
       #region AmountPerUnit
-      tmp = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164810)]);
+      tmp = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164810)]);
       if (tmp == ResourceStrings.ResolveString(-1285164825))
         drtr.AmountPerUnit = 1;
       else if (tmp == ResourceStrings.ResolveString(-1285164846))
@@ -611,21 +611,21 @@ sealed class PublishingImporter
       }
       #endregion
       #region WhenCalculated
-      if (UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164880)]) == ResourceStrings.ResolveString(-1285164896))
+      if (UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164880)]) == ResourceStrings.ResolveString(-1285164896))
         drtr.WhenCalculated = 1;
       else
         drtr.WhenCalculated = 2;
       #endregion
       #region LessCreditCard, LessSalesCommisions  
-      tmp = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164910)]);
+      tmp = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164910)]);
       if (tmp == ResourceStrings.ResolveString(-1285536851) || tmp == ResourceStrings.ResolveString(-1285164927))
         drtr.LessCreditCard = true;
-      tmp = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164914)]);
+      tmp = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164914)]);
       if (tmp == ResourceStrings.ResolveString(-1285536851) || tmp == ResourceStrings.ResolveString(-1285164927))
         drtr.LessSalesCommissions = true;
       #endregion
       #region Income Calculation Basis
-      calculationBasisOld = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164930)]);
+      calculationBasisOld = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164930)]);
       if (calculationBasisOld == ResourceStrings.ResolveString(-1285164947))
       {
         // The stored value is a percentage and becomes a fraction, for example 12 becomes 0.12.
@@ -651,9 +651,9 @@ sealed class PublishingImporter
         // 1–99 and 100 upward.
         for (i = 0; i < lowVolumeCount; i++)
         {
-          dtc = mRoyaltyBreakPoints.llh();
+          dtc = mRoyaltyBreakPoints.NewRoyaltyBreakPointsRow();
           if (dtc.BreakPointID == 0)
-            dtc = mRoyaltyBreakPoints.llh();
+            dtc = mRoyaltyBreakPoints.NewRoyaltyBreakPointsRow();
           RoyaltyBreaksForm.SetRowDefaults(dtc);
           dtc.RoyaltyID = drtr.RoyaltyID;
           dtc.SortOrder = rowPos++;
@@ -685,10 +685,10 @@ sealed class PublishingImporter
             subLetter++;
             if (d_i != 0)
               dtc.IsDiscountBreak = true;
-            mRoyaltyBreakPoints.llc(dtc);
+            mRoyaltyBreakPoints.AddRoyaltyBreakPointsRow(dtc);
             // A new row is prepared after every stored break. The one left over when the loop ends
             // is never stored, and rowPos-- gives back its sort position.
-            dtc = mRoyaltyBreakPoints.llh();
+            dtc = mRoyaltyBreakPoints.NewRoyaltyBreakPointsRow();
             RoyaltyBreaksForm.SetRowDefaults(dtc);
             dtc.RoyaltyID = drtr.RoyaltyID;
             dtc.SortOrder = rowPos++;
@@ -706,7 +706,7 @@ sealed class PublishingImporter
             // 1.
             dtc.RoyaltyPercent = (UiHelper.jhf(oldRow[royaltyRate], 0) / 100.0);
             dtc.HighDiscount = 1;
-            mRoyaltyBreakPoints.llc(dtc);
+            mRoyaltyBreakPoints.AddRoyaltyBreakPointsRow(dtc);
           }
           #endregion
         }
@@ -784,8 +784,8 @@ sealed class PublishingImporter
     adProducts.SelectCommand = new OleDbCommand(ResourceStrings.ResolveString(-1285049217) + where, connection);
     adProducts.Fill(daWarehouseInventory);
     adProducts.Dispose();
-    PublishingDataSet.ProductInfoDataTable mTableProduct = mDS.ksq();
-    PublishingDataSet.InventoryChangesColumns mTableInventoryChanges = mDS.krb();
+    PublishingDataSet.ProductInfoDataTable mTableProduct = mDS.GetProductInfo();
+    PublishingDataSet.InventoryChangesColumns mTableInventoryChanges = mDS.GetInventoryChanges();
     PublishingDataSet.solvoliaProductInfoRow dpi;
     PublishingDataSet.solvoliaInventoryChangesRow dicr;
     string isbn;
@@ -793,15 +793,15 @@ sealed class PublishingImporter
     foreach (DataRow oldRow in daProducts.Tables[0].Rows)
     {
       // A product whose old key is already mapped is skipped, so the first source row wins.
-      if (mOldToNewIds_Products.ContainsKey(isbn = UiHelper.jha(oldRow[ResourceStrings.ResolveString(-1285164649)])))
+      if (mOldToNewIds_Products.ContainsKey(isbn = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164649)])))
         continue;
       isbn = isbn.Replace(ResourceStrings.ResolveString(-1285316962), string.Empty).Replace(ResourceStrings.ResolveString(-1285315803), string.Empty);
-      dpi = mTableProduct.nli();
+      dpi = mTableProduct.NewProductInfoRow();
       if (dpi.ProductID == 0)
-        dpi = mTableProduct.nli();
+        dpi = mTableProduct.NewProductInfoRow();
       ProductEditorForm.InitializeProductDefaults(dpi);
       #region ISBN
-      tmp = FitToColumn(mTableProduct.njm(), oldRow[ResourceStrings.ResolveString(-1285352267)]);
+      tmp = FitToColumn(mTableProduct.GetISBNColumn(), oldRow[ResourceStrings.ResolveString(-1285352267)]);
       // A 13-character code with one of two prefixes replaces the stored value, unless the stored
       // value already starts with the first prefix.
       if (isbn.Length == 13)
@@ -815,18 +815,18 @@ sealed class PublishingImporter
       }
       // When the code already exists in the ISBN table, the product is stored with an empty ISBN
       // and gets no ISBN row.
-      if (mDS.krh().nnj(tmp) != null)
+      if (mDS.GetIsbn().nnj(tmp) != null)
         tmp = string.Empty;
       else if (tmp.Length > 0)
       {
-        disb = mDS.krh().nnm();
+        disb = mDS.GetIsbn().nnm();
         disb.ProductID = dpi.ProductID;
         disb.ISBN = tmp;
-        mDS.krh().Rows.Add(disb);
+        mDS.GetIsbn().Rows.Add(disb);
       }
       dpi.ISBN = tmp;
       #endregion
-      dpi.Title = FitToColumn(mTableProduct.njn(), oldRow[ResourceStrings.ResolveString(-1285164143)]);
+      dpi.Title = FitToColumn(mTableProduct.GetTitleColumn(), oldRow[ResourceStrings.ResolveString(-1285164143)]);
       ProductEditor.SetProductCodeName(mDS, dpi, 1, tmp);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180865) + dpi.Title);
       dpi.RetailPrice = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164130)], 0);
@@ -837,13 +837,13 @@ sealed class PublishingImporter
       dpi.CartonLength = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164203)], 0);
       dpi.CartonHeight = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164220)], 0);
       dpi.CartonWidth = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164229)], 0);
-      dpi.Notes = FitToColumn(mTableProduct.njr(), oldRow[ResourceStrings.ResolveString(-1285164245)]);
+      dpi.Notes = FitToColumn(mTableProduct.GetNotesColumn(), oldRow[ResourceStrings.ResolveString(-1285164245)]);
       dpi.DefaultWarehouseNameID = 1;
       dpi.WeightType = 1;
       mTableProduct.Rows.Add(dpi);
-      dia = daWarehouseInventory.Tables[0].Select((ResourceStrings.ResolveString(-1285164265)) + UiHelper.jha(oldRow[(ResourceStrings.ResolveString(-1285164649))]) + ResourceStrings.ResolveString(-1285315723));
-      mOldToNewIds_Products.Add(UiHelper.jha(oldRow[(ResourceStrings.ResolveString(-1285164649))]), dpi);
-      mProductLessOtherAmounts.Add(UiHelper.jha(oldRow[(ResourceStrings.ResolveString(-1285164649))]), oldRow[ResourceStrings.ResolveString(-1285388649)]);
+      dia = daWarehouseInventory.Tables[0].Select((ResourceStrings.ResolveString(-1285164265)) + UiHelper.NotNull(oldRow[(ResourceStrings.ResolveString(-1285164649))]) + ResourceStrings.ResolveString(-1285315723));
+      mOldToNewIds_Products.Add(UiHelper.NotNull(oldRow[(ResourceStrings.ResolveString(-1285164649))]), dpi);
+      mProductLessOtherAmounts.Add(UiHelper.NotNull(oldRow[(ResourceStrings.ResolveString(-1285164649))]), oldRow[ResourceStrings.ResolveString(-1285388649)]);
       dicr = null;
       if (dia.Length != 0)
       {
@@ -866,11 +866,11 @@ sealed class PublishingImporter
           dicr.TotalCosts = v;
           dicr.Notes = (ResourceStrings.ResolveString(-1285164309));
           mTableInventoryChanges.Rows.Add(dicr);
-          dia2 = mDS.ksl().Select((ResourceStrings.ResolveString(-1285537338)) + dpi.ProductID + (ResourceStrings.ResolveString(-1285164364)));
+          dia2 = mDS.GetWarehouseInventory().Select((ResourceStrings.ResolveString(-1285537338)) + dpi.ProductID + (ResourceStrings.ResolveString(-1285164364)));
           if (dia2.Length == 0)
           {
-            dwir = mDS.ksl().oln();
-            mDS.ksl().Rows.Add(dwir);
+            dwir = mDS.GetWarehouseInventory().NewWarehouseInventoryRow();
+            mDS.GetWarehouseInventory().Rows.Add(dwir);
             dwir.ProductID = dpi.ProductID;
             dwir.WarehouseNameID = 1;
             dwir.Quantity = 0;
@@ -886,9 +886,9 @@ sealed class PublishingImporter
     }
     // Two extra products are registered under fixed keys. ImportOrders looks them up at 1246 and
     // 1248, so both keys must stay in step with those lines.
-    dpi = mTableProduct.nli();
+    dpi = mTableProduct.NewProductInfoRow();
     if (dpi.ProductID == 0)
-      dpi = mTableProduct.nli();
+      dpi = mTableProduct.NewProductInfoRow();
     ProductEditorForm.InitializeProductDefaults(dpi);
     dpi.Title = (ResourceStrings.ResolveString(-1285164395));
     dpi.CanOverride = true;
@@ -896,9 +896,9 @@ sealed class PublishingImporter
     mTableProduct.Rows.Add(dpi);
     mOldToNewIds_Products.Add(ResourceStrings.ResolveString(-1285164413), dpi);
     mProductLessOtherAmounts.Add(ResourceStrings.ResolveString(-1285164413), 0);
-    dpi = mTableProduct.nli();
+    dpi = mTableProduct.NewProductInfoRow();
     if (dpi.ProductID == 0)
-      dpi = mTableProduct.nli();
+      dpi = mTableProduct.NewProductInfoRow();
     ProductEditorForm.InitializeProductDefaults(dpi);
     dpi.Title = (ResourceStrings.ResolveString(-1285164422));
     dpi.CanOverride = true;
@@ -911,7 +911,7 @@ sealed class PublishingImporter
   {
     OleDbDataAdapter ad;
     DataSet ds = new DataSet();
-    PublishingDataSet.ShippingMethodDataTable mTable = mDS.ksi();
+    PublishingDataSet.ShippingMethodDataTable mTable = mDS.GetShippingMethod();
     PublishingDataSet.solvoliaShippingMethodRow sm = null;
     bool skipSave = false;
     ad = new OleDbDataAdapter((ResourceStrings.ResolveString(-1285164479)), connection);
@@ -923,9 +923,9 @@ sealed class PublishingImporter
       // no new one is requested.
       if (!skipSave)
       {
-        sm = mTable.lac();
+        sm = mTable.NewShippingMethodRow();
         if (sm.ShipMethodID == 0)
-          sm = mTable.lac();
+          sm = mTable.NewShippingMethodRow();
       }
       sm.URL = string.Empty;
       sm.ShipMethod = FitToColumn(mTable.GetNameColumn(), dr[(ResourceStrings.ResolveString(-1285164483))]);
@@ -980,8 +980,8 @@ sealed class PublishingImporter
     // This list holds each imported product's opening stock row (Added, type 1), only the first
     // one per product, for the rebuild after the orders.
     SortedList<int, PublishingDataSet.solvoliaInventoryChangesRow> mWhseIncomesToUpdateCosts =
-      new SortedList<int, PublishingDataSet.solvoliaInventoryChangesRow>(mDS.ksq().nkt());
-    foreach (PublishingDataSet.solvoliaInventoryChangesRow pending in mDS.krb())
+      new SortedList<int, PublishingDataSet.solvoliaInventoryChangesRow>(mDS.GetProductInfo().Rows.Count);
+    foreach (PublishingDataSet.solvoliaInventoryChangesRow pending in mDS.GetInventoryChanges())
       if (pending.RowState == DataRowState.Added && pending.ChangeType == 1 &&
         !mWhseIncomesToUpdateCosts.ContainsKey(pending.ProductID))
         mWhseIncomesToUpdateCosts.Add(pending.ProductID, pending);
@@ -991,16 +991,16 @@ sealed class PublishingImporter
     adOrders.Fill(daOrderItemsOriginal);
     adOrders.Dispose();
     PublishingDataSet.ContactsTable mTempContacts = new PublishingDataSet.ContactsTable();
-    PublishingDataSet.ContactsTable mTableContacts = mDS.ksp();
-    PublishingDataSet.ContactTypesColumns mTableContactTypes = mDS.kqx();
-    PublishingDataSet.OrderDataTable mTableOrders = mDS.kta();
-    PublishingDataSet.OrderItemsDataTable mTableOrderItems = mDS.krl();
-    PublishingDataSet.InvoiceTable mTableInvoice = mDS.krf();
-    PublishingDataSet.InvoiceItemsTable mTableInvoiceItems = mDS.krg();
-    PublishingDataSet.ShippingDataTable mTableShipping = mDS.ksg();
-    PublishingDataSet.ShippingItemsDataTable mTableShippingItems = mDS.ksh();
-    PublishingDataSet.PaymentDataTable mTablePayments = mDS.krq();
-    PublishingDataSet.ProductInfoDataTable mTableProductCustomer = mDS.ksq();
+    PublishingDataSet.ContactsTable mTableContacts = mDS.GetContacts();
+    PublishingDataSet.ContactTypesColumns mTableContactTypes = mDS.GetContactTypes();
+    PublishingDataSet.OrderDataTable mTableOrders = mDS.GetOrder();
+    PublishingDataSet.OrderItemsDataTable mTableOrderItems = mDS.GetOrderItems();
+    PublishingDataSet.InvoiceTable mTableInvoice = mDS.GetInvoice();
+    PublishingDataSet.InvoiceItemsTable mTableInvoiceItems = mDS.GetInvoiceItems();
+    PublishingDataSet.ShippingDataTable mTableShipping = mDS.GetShipping();
+    PublishingDataSet.ShippingItemsDataTable mTableShippingItems = mDS.GetShippingItems();
+    PublishingDataSet.PaymentDataTable mTablePayments = mDS.GetPayment();
+    PublishingDataSet.ProductInfoDataTable mTableProductCustomer = mDS.GetProductInfo();
     PublishingDataSet.solvoliaContactsRow dr2;
     PublishingDataSet.solvoliaContactsRow dcr;
     PublishingDataSet.solvoliaContactTypesRow ctr;
@@ -1034,22 +1034,22 @@ sealed class PublishingImporter
       // An id of 0 after the add is replaced with 1 so that later references are never 0.
       if (dinr.InvoiceID == 0)
         dinr.InvoiceID = 1;
-      disr = mTableShipping.mso();
+      disr = mTableShipping.NewShippingRow();
       if (disr.ShippingID == 0)
-        disr = mTableShipping.mso();
+        disr = mTableShipping.NewShippingRow();
       disr.RowPos = 0;
       rowPosShip = 0;
       OrderForm.ResetShipment(disr);
       shippedWeight = 0;
       #region InvEstAlreadyCombined
       if (!oldOrderRow.IsNull(ResourceStrings.ResolveString(-1285161552)))
-        oldOrderRow[ResourceStrings.ResolveString(-1285161566)] = UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161566)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161552)]);
+        oldOrderRow[ResourceStrings.ResolveString(-1285161566)] = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161566)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161552)]);
       if (!oldOrderRow.IsNull(ResourceStrings.ResolveString(-1285161581)))
-        oldOrderRow[ResourceStrings.ResolveString(-1285164687)] = UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285164687)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161581)]);
+        oldOrderRow[ResourceStrings.ResolveString(-1285164687)] = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285164687)]) + ResourceStrings.ResolveString(-1285315803) + UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161581)]);
       if (!oldOrderRow.IsNull(ResourceStrings.ResolveString(-1285161572)))
-        oldOrderRow[ResourceStrings.ResolveString(-1285161587)] = UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161587)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161572)]);
+        oldOrderRow[ResourceStrings.ResolveString(-1285161587)] = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161587)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161572)]);
       if (!oldOrderRow.IsNull(ResourceStrings.ResolveString(-1285164673)))
-        oldOrderRow[ResourceStrings.ResolveString(-1285164700)] = UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285164700)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285164673)]);
+        oldOrderRow[ResourceStrings.ResolveString(-1285164700)] = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285164700)]) + ResourceStrings.ResolveString(-1285048733) + UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285164673)]);
       if (oldOrderRow[ResourceStrings.ResolveString(-1285161602)].ToString() == ResourceStrings.ResolveString(-1285163289) ||
         ((oldOrderRow[ResourceStrings.ResolveString(-1285161602)].ToString() == string.Empty) &&
         (oldOrderRow[ResourceStrings.ResolveString(-1285164700)].ToString() == string.Empty) &&
@@ -1072,7 +1072,7 @@ sealed class PublishingImporter
       dor.OrderNumber = FitToColumn(mTableOrders.lfe(), oldOrderRow[ResourceStrings.ResolveString(-1285161677)]);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285175863) + dor.OrderNumber);
       #region Check if OrderNumber Already Exists
-      dia = mDS.kta().Select(ResourceStrings.ResolveString(-1285130606) + dor.OrderNumber + ResourceStrings.ResolveString(-1285315723));
+      dia = mDS.GetOrder().Select(ResourceStrings.ResolveString(-1285130606) + dor.OrderNumber + ResourceStrings.ResolveString(-1285315723));
       // Duplicate order numbers get a separator and a counter. If X exists, the next order becomes
       // X plus separator plus 1, then 2, and so on until Select finds no match. TrimEnd removes
       // the previous counter digits before the next one is appended.
@@ -1082,7 +1082,7 @@ sealed class PublishingImporter
           dor.OrderNumber += ResourceStrings.ResolveString(-1285315803);
         dor.OrderNumber = dor.OrderNumber.TrimEnd(l.ToString().ToCharArray());
         dor.OrderNumber = dor.OrderNumber + (l + 1).ToString();
-        dia = mDS.kta().Select(ResourceStrings.ResolveString(-1285130606) + dor.OrderNumber + ResourceStrings.ResolveString(-1285315723));
+        dia = mDS.GetOrder().Select(ResourceStrings.ResolveString(-1285130606) + dor.OrderNumber + ResourceStrings.ResolveString(-1285315723));
       }
       #endregion
       #region BillingName,Phone,Email,Street,Zip,City,State,Country,ShipToDifferent,ShippingName, ...
@@ -1105,10 +1105,10 @@ sealed class PublishingImporter
       dor.ShippingCountry = FitToColumn(mTableOrders.lha(), oldOrderRow[ResourceStrings.ResolveString(-1285163340)]);
       #endregion
       dor.Notes = FitToColumn(mTableOrders.lfr(), oldOrderRow[ResourceStrings.ResolveString(-1285164245)]);
-      if (UiHelper.jhs(oldOrderRow[ResourceStrings.ResolveString(-1285161709)], out dt))
+      if (UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161709)], out dt))
         dor.OrderDate = dt;
       else
-        if (UiHelper.jhs(oldOrderRow[ResourceStrings.ResolveString(-1285161699)], out dt))
+        if (UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161699)], out dt))
           dor.OrderDate = dt;
       #region Get mNextContact (via ContactID)
       dor.CustomerNumber = FitToColumn(mTableOrders.lff(), oldOrderRow[ResourceStrings.ResolveString(-1285161714)]);
@@ -1216,7 +1216,7 @@ sealed class PublishingImporter
         dor.ShippingAddressID = -2;
       #region PurchaseOrderNumber, taxable
       dor.PurchaseOrderNumber = FitToColumn(mTableOrders.lgf(), oldOrderRow[ResourceStrings.ResolveString(-1285161767)]);
-      taxable = UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161783)]);
+      taxable = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161783)]);
       isTaxable = taxable == ResourceStrings.ResolveString(-1285536851) || taxable == ResourceStrings.ResolveString(-1285164927);
       #endregion
       mTableOrders.Rows.Add(dor);
@@ -1239,7 +1239,7 @@ sealed class PublishingImporter
       }
       #endregion
       #region InvoiceDate & DueDate
-      if (UiHelper.jhs(oldOrderRow[ResourceStrings.ResolveString(-1285161699)], out dt))
+      if (UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161699)], out dt))
       {
         dinr.InvoiceDate = dor.FinalInvoiceDate = dt;
         // The due date is the invoice date plus the stored number of days. Example: 30 days after
@@ -1253,7 +1253,7 @@ sealed class PublishingImporter
       }
       #endregion
       #region TrackNum, ShipMethod, FinalShipDate
-      disr.TrackNum = UiHelper.jha(oldOrderRow[ResourceStrings.ResolveString(-1285161848)]);
+      disr.TrackNum = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161848)]);
       if (System.DBNull.Value != oldOrderRow[ResourceStrings.ResolveString(-1285161857)])
       {
         tmp = (mShippingMethodIds[((string)oldOrderRow[ResourceStrings.ResolveString(-1285161857)]).ToLower()]);
@@ -1262,7 +1262,7 @@ sealed class PublishingImporter
       }
       // When the ship date is missing or unreadable, the invoice date is used, and that date
       // already fell back to the order date.
-      if (UiHelper.jhs(oldOrderRow[ResourceStrings.ResolveString(-1285161879)], out dt))
+      if (UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161879)], out dt))
         disr.ShipDate = dor.FinalShipDate = dt;
       else
         disr.ShipDate = dor.FinalShipDate = dinr.InvoiceDate;
@@ -1291,9 +1291,9 @@ sealed class PublishingImporter
       PublishingDataSet.solvoliaPaymentRow pr2 = null;
       PublishingDataSet.solvoliaPaymentRow pr3 = null;
       if (UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161960)], 0) != 0 && 
-        UiHelper.jhs(oldOrderRow[ResourceStrings.ResolveString(-1285161975)], out dt))
+        UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161975)], out dt))
       {
-        dpr = mTablePayments.mbn();
+        dpr = mTablePayments.NewPaymentRow();
         OrderForm.ResetPayment(dpr);
         dpr.OrderID = dor.OrderID;
         // Subtracting the count of invoices already queued for removal keeps this reference on the
@@ -1318,9 +1318,9 @@ sealed class PublishingImporter
         mTablePayments.Rows.Add(dpr);
       }
       if (UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285160985)], 0) != 0 && 
-        UiHelper.jhs(oldOrderRow[ResourceStrings.ResolveString(-1285161008)], out dt))
+        UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161008)], out dt))
       {
-        dpr = mTablePayments.mbn();
+        dpr = mTablePayments.NewPaymentRow();
         OrderForm.ResetPayment(dpr);
         dpr.OrderID = dor.OrderID;
         dpr.InvoiceID = dinr.InvoiceID - deleteInvoiceRows.Count;
@@ -1389,13 +1389,13 @@ sealed class PublishingImporter
           doir.Status = 2;
         else
           doir.Status = 1;
-        dii = mTableInvoiceItems.CreateRow();
+        dii = mTableInvoiceItems.NewInvoiceItemsRow();
         if (dii.InvoiceItemsID == 0)
-          dii = mTableInvoiceItems.CreateRow();
+          dii = mTableInvoiceItems.NewInvoiceItemsRow();
         OrderForm.ResetInvoiceItem(dii);
         doir.OrderID = dor.OrderID;
-        dpi = (PublishingDataSet.solvoliaProductInfoRow)mOldToNewIds_Products[(UiHelper.jha(d[(ResourceStrings.ResolveString(-1285164649))]))];
-        where = (UiHelper.jha(d[(ResourceStrings.ResolveString(-1285160996))]));
+        dpi = (PublishingDataSet.solvoliaProductInfoRow)mOldToNewIds_Products[(UiHelper.NotNull(d[(ResourceStrings.ResolveString(-1285164649))]))];
+        where = (UiHelper.NotNull(d[(ResourceStrings.ResolveString(-1285160996))]));
         if (dpi != null &&
           where != ResourceStrings.ResolveString(-1285328120))
         {
@@ -1409,12 +1409,12 @@ sealed class PublishingImporter
           doir.ProductID = ((PublishingDataSet.solvoliaProductInfoRow)mOldToNewIds_Products[(ResourceStrings.ResolveString(-1285164443))]).ProductID;
         else
         {
-          dpi = mTableProductCustomer.nli();
+          dpi = mTableProductCustomer.NewProductInfoRow();
           if (dpi.ProductID == 0)
-            dpi = mTableProductCustomer.nli();
+            dpi = mTableProductCustomer.NewProductInfoRow();
           ProductEditorForm.InitializeProductDefaults(dpi);
-          dpi.ISBN = FitToColumn(mTableProductCustomer.njm(), UiHelper.jha(d[(ResourceStrings.ResolveString(-1285164649))]));
-          dpi.Title = FitToColumn(mTableProductCustomer.njn(), d[(ResourceStrings.ResolveString(-1285164143))]);
+          dpi.ISBN = FitToColumn(mTableProductCustomer.GetISBNColumn(), UiHelper.NotNull(d[(ResourceStrings.ResolveString(-1285164649))]));
+          dpi.Title = FitToColumn(mTableProductCustomer.GetTitleColumn(), d[(ResourceStrings.ResolveString(-1285164143))]);
           ProductEditor.SetProductCodeName(mDS, dpi, 1, dpi.ISBN);
           dpi.InActive = true;
           mTableProductCustomer.Rows.Add(dpi);
@@ -1479,9 +1479,9 @@ sealed class PublishingImporter
         {
           isShipped = true;
           rowPosShip++;
-          dis = mTableShippingItems.mmw();
+          dis = mTableShippingItems.NewShippingItemsRow();
           if (dis.ShippingItemsID == 0)
-            dis = mTableShippingItems.mmw();
+            dis = mTableShippingItems.NewShippingItemsRow();
           OrderForm.ResetShipmentItem(dis);
           dis.RowPos = rowPosShip;
           // skippedShipRecords counts earlier orders whose shipment row was never added, and this
@@ -1529,12 +1529,12 @@ sealed class PublishingImporter
         // shipping item.
         if (isShipped && doir.ProductID >= 0)
         {
-          warehouseId = mTableProductCustomer.nlf(doir.ProductID).DefaultWarehouseNameID;
-          dia2 = mDS.ksl().Select((ResourceStrings.ResolveString(-1285537338)) + doir.ProductID + (ResourceStrings.ResolveString(-1285112557)) + warehouseId);
+          warehouseId = mTableProductCustomer.FindById(doir.ProductID).DefaultWarehouseNameID;
+          dia2 = mDS.GetWarehouseInventory().Select((ResourceStrings.ResolveString(-1285537338)) + doir.ProductID + (ResourceStrings.ResolveString(-1285112557)) + warehouseId);
           if (dia2.Length == 0)
           {
-            dwir = mDS.ksl().oln();
-            mDS.ksl().Rows.Add(dwir);
+            dwir = mDS.GetWarehouseInventory().NewWarehouseInventoryRow();
+            mDS.GetWarehouseInventory().Rows.Add(dwir);
             dwir.ProductID = doir.ProductID;
             dwir.WarehouseNameID = warehouseId;
             dwir.Quantity = 0;
@@ -1542,11 +1542,11 @@ sealed class PublishingImporter
           else
             dwir = (PublishingDataSet.solvoliaWarehouseInventoryRow)dia2[0];
           dwir.Quantity -= dis.QuantityShipped;
-          dicr = mDS.krb().mie();
+          dicr = mDS.GetInventoryChanges().mie();
           ProductEditorForm.InitializeInventoryChangeDefaults(dicr);
-          mDS.krb().Rows.Add(dicr);
+          mDS.GetInventoryChanges().Rows.Add(dicr);
           dicr.ChangeDate = disr.ShipDate;
-          dicr.WarehouseNameID = mDS.ksq().nlf(doir.ProductID).DefaultWarehouseNameID;
+          dicr.WarehouseNameID = mDS.GetProductInfo().FindById(doir.ProductID).DefaultWarehouseNameID;
           dicr.ChangeType = 2;
           dicr.ProductID = doir.ProductID;
           dicr.OrderID = doir.OrderID;
@@ -1620,15 +1620,15 @@ sealed class PublishingImporter
     foreach (int productId in mWhseIncomesToUpdateCosts.Keys)
     {
       dicr = mWhseIncomesToUpdateCosts[productId];
-      dia = mDS.krb().Select((ResourceStrings.ResolveString(-1285537338)) + dicr.ProductID, (ResourceStrings.ResolveString(-1285388383)));
+      dia = mDS.GetInventoryChanges().Select((ResourceStrings.ResolveString(-1285537338)) + dicr.ProductID, (ResourceStrings.ResolveString(-1285388383)));
       // The opening row is dated one day before the earliest change for the product in the sort
       // given here, so it always comes first in that product's history.
       dicr.ChangeDate = ((PublishingDataSet.solvoliaInventoryChangesRow)dia[0]).ChangeDate;
       dicr.ChangeDate = dicr.ChangeDate.AddDays(-1);
-      dpi = mDS.ksq().nlf(dicr.ProductID);
-      dia = mDS.ksl().Select((ResourceStrings.ResolveString(-1285537338)) + dicr.ProductID);
+      dpi = mDS.GetProductInfo().FindById(dicr.ProductID);
+      dia = mDS.GetWarehouseInventory().Select((ResourceStrings.ResolveString(-1285537338)) + dicr.ProductID);
       dwir = (PublishingDataSet.solvoliaWarehouseInventoryRow)dia[0];
-      available = ProductEditor.GetAvailableQuantity(dicr.ProductID, mDS.ksl());
+      available = ProductEditor.GetAvailableQuantity(dicr.ProductID, mDS.GetWarehouseInventory());
       oldBalance = available;
       newBalance = dicr.Quantity;
       change = newBalance - oldBalance;
@@ -1649,7 +1649,7 @@ sealed class PublishingImporter
     ad.Dispose();
     DataRow[] dia;
     DataRow dr;
-    PublishingDataSet.PaymentTypesDataTable mTable = mDS.krs();
+    PublishingDataSet.PaymentTypesDataTable mTable = mDS.GetPaymentTypes();
     PublishingDataSet.solvoliaPaymentTypesRow ptr;
     int anInt = 1;
     // Only the first source row is read. Its columns are suffixed 1 to 9, and the map key is the
@@ -1662,12 +1662,12 @@ sealed class PublishingImporter
       if (tmp != System.DBNull.Value)
       {
         // An existing type with the same description is reused rather than duplicated.
-        dia = mDS.krs().Select((ResourceStrings.ResolveString(-1285180800)) + tmp + (ResourceStrings.ResolveString(-1285315723)));
+        dia = mDS.GetPaymentTypes().Select((ResourceStrings.ResolveString(-1285180800)) + tmp + (ResourceStrings.ResolveString(-1285315723)));
         if (dia.Length == 0)
         {
-          ptr = mTable.mqm();
+          ptr = mTable.NewPaymentTypesRow();
           if (ptr.PaymentTypeID == 0)
-            ptr = mTable.mqm();
+            ptr = mTable.NewPaymentTypesRow();
           PaymentTypesForm.SetRowDefaults(ptr);
           ptr.Description = tmp.ToString();
           // One description is given Type 2, and every other new type gets 0.
@@ -1675,7 +1675,7 @@ sealed class PublishingImporter
             ptr.Type = 2;
           else
             ptr.Type = 0;
-          mTable.mqh(ptr);
+          mTable.AddPaymentTypesRow(ptr);
         }
         else
           ptr = (PublishingDataSet.solvoliaPaymentTypesRow)dia[0];

@@ -44,41 +44,41 @@ internal sealed class PublishingImporter2
 		mlistMissingProductIDs 				= new List<int>();
 
 		// Load the existing data before adding to it
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksp() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kqx() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kqu() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kqv() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kqw() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kqy() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContacts() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactTypes() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactNames() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactPhonesEmails() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactTypeDescriptions() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactUserFieldDescriptions() );
 		// An empty user field description table gets a row created but not added; a later row is
 		// only added by GetOrCreateContactUserField.
-		if( m_dsSOLVOLIA.kqy().Rows.Count == 0)
-			m_dsSOLVOLIA.kqy().mpa();
-		clsConnection.LoadTable( m_dsSOLVOLIA.kqz() );
-		if( m_dsSOLVOLIA.kqz().Rows.Count == 0)
-			m_dsSOLVOLIA.kqz().lup();
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksq() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krx() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kss() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krb() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kta() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krl() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krf() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krg() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksg() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksh() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krq() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksm() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksl() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksx() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksd() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksi() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksf() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.kse() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krr() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krs() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.krh() );
-		clsConnection.LoadTable( m_dsSOLVOLIA.ksk() );
+		if( m_dsSOLVOLIA.GetContactUserFieldDescriptions().Rows.Count == 0)
+			m_dsSOLVOLIA.GetContactUserFieldDescriptions().mpa();
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactUserFields() );
+		if( m_dsSOLVOLIA.GetContactUserFields().Rows.Count == 0)
+			m_dsSOLVOLIA.GetContactUserFields().lup();
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetProductInfo() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetProductContact() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetAuthorProductBalance() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetInventoryChanges() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetOrder() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetOrderItems() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetInvoice() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetInvoiceItems() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetShipping() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetShippingItems() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetPayment() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetWarehouseList() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetWarehouseInventory() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetRoyalty() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetRoyaltyBreakPoints() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetShippingMethod() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetSalesChannels() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetSalesChannelRoyalty() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetPaymentTerms() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetPaymentTypes() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetIsbn() );
+		clsConnection.LoadTable( m_dsSOLVOLIA.GetTaxArea() );
 
 		//now copy the data
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180208));
@@ -102,55 +102,55 @@ internal sealed class PublishingImporter2
 		// Tables are saved parent before child: contacts and their types and fields, then
 		// products, stock changes, orders, invoices, shipments, payments, royalties, shipping
 		// methods, payment types and tax areas.
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksp() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.kqu() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.kqx() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.kqv() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.kqz() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.kqy() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetContacts() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetContactNames() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetContactTypes() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetContactPhonesEmails() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetContactUserFields() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetContactUserFieldDescriptions() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180317));
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksq() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.krx() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.kss() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.krb() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.krh() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetProductInfo() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetProductContact() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetAuthorProductBalance() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetInventoryChanges() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetIsbn() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180351));
-		clsConnection.SaveTable( m_dsSOLVOLIA.kta() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.krl() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetOrder() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetOrderItems() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180383));
-		clsConnection.SaveTable( m_dsSOLVOLIA.krf() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.krg() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetInvoice() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetInvoiceItems() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180409));
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksg() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksh() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetShipping() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetShippingItems() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179421));
-		clsConnection.SaveTable( m_dsSOLVOLIA.krq() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetPayment() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179455));
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksl() , null );
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksm() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetWarehouseInventory() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetWarehouseList() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179483));
 		// Royalty tables are saved and accepted so the rows read by the royalty recalculation
 		// below carry no pending changes.
-		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.ksx() , null , true );
-		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.ksd() , null , true );
-		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.ksf() , null , true );
-		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.kse() , null , true );
+		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.GetRoyalty() , null , true );
+		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.GetRoyaltyBreakPoints() , null , true );
+		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.GetSalesChannels() , null , true );
+		clsConnection.SaveTableAndAccept( m_dsSOLVOLIA.GetSalesChannelRoyalty() , null , true );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179509));
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksi() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetShippingMethod() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180409));
-		clsConnection.SaveTable( m_dsSOLVOLIA.krs() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetPaymentTypes() , null );
 
 		SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179567));
-		clsConnection.SaveTable( m_dsSOLVOLIA.ksk() , null );
+		clsConnection.SaveTable( m_dsSOLVOLIA.GetTaxArea() , null );
 
 		// One form instance is created on first need and shared by all contacts; it is disposed
 		// after the loop.
@@ -175,7 +175,7 @@ internal sealed class PublishingImporter2
 			if( amtPaidToEditor != 0d )
 				{
 				if( commissionCalculation == null )
-					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.kqw().ndy() );
+					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.GetContactTypeDescriptions().ndy() );
 
 				ct          = new ContactModel(solvoliaContactRow.ContactID );
 				ContactEditForm.AllocatePaymentsByInvoice(ct , commissionCalculation );
@@ -193,7 +193,7 @@ internal sealed class PublishingImporter2
 					ct = new ContactModel(solvoliaContactRow.ContactID );
 
 				if( commissionCalculation == null )
-					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.kqw().ndy() );
+					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.GetContactTypeDescriptions().ndy() );
 
 				// A contact may be allocated both by invoice and by order; the model is reused and
 				// saved again after each.
@@ -209,7 +209,7 @@ internal sealed class PublishingImporter2
 		// Orders and royalties are recalculated only after all imported rows have been saved.
 		OrderForm.ProcessAllOrders();
 
-		foreach(PublishingDataSet.solvoliaRoyaltyRow row in m_dsSOLVOLIA.ksx() )
+		foreach(PublishingDataSet.solvoliaRoyaltyRow row in m_dsSOLVOLIA.GetRoyalty() )
 			{
 			SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285179575) + row.Description);
 			RoyaltyProcessor.RecalculateRoyalty( row );
@@ -225,7 +225,7 @@ internal sealed class PublishingImporter2
 	/// </summary>
 	internal static  string FitToColumn(DataColumn typeData , object objInput )
 		{
-		string strVal = UiHelper.jha(objInput);
+		string strVal = UiHelper.NotNull(objInput);
 		// Assumes MaxLength is set; with -1 every non-empty value would be longer and Remove would
 		// throw.
 		if( strVal.Length > typeData.MaxLength)
@@ -264,8 +264,8 @@ internal sealed class PublishingImporter2
 			return;
 			}
 
-		PublishingDataSet.ContactsTable contactData = m_dsSOLVOLIA.ksp();
-		PublishingDataSet.ContactTypesColumns whoRelationshipData      = m_dsSOLVOLIA.kqx();
+		PublishingDataSet.ContactsTable contactData = m_dsSOLVOLIA.GetContacts();
+		PublishingDataSet.ContactTypesColumns whoRelationshipData      = m_dsSOLVOLIA.GetContactTypes();
 
 		PublishingDataSet.solvoliaContactsRow contactsRow;
 		PublishingDataSet.solvoliaContactTypesRow typeRow;
@@ -286,7 +286,7 @@ internal sealed class PublishingImporter2
 
 			contactsRow.Name = FitToColumn(contactData.TextColumn1() , dr[ResourceStrings.ResolveString(-1285187485)] );
 			SplashScreen.ShowStatus( ResourceStrings.ResolveString(-1285179624) + contactsRow.Name );
-			contactsRow.BillingName      = FitToColumn( contactData.TextColumn3() , UiHelper.jha( dr[ResourceStrings.ResolveString(-1285179658)] ) + ResourceStrings.ResolveString(-1285316962) + UiHelper.jha( dr[ResourceStrings.ResolveString(-1285179665)] ) );
+			contactsRow.BillingName      = FitToColumn( contactData.TextColumn3() , UiHelper.NotNull( dr[ResourceStrings.ResolveString(-1285179658)] ) + ResourceStrings.ResolveString(-1285316962) + UiHelper.NotNull( dr[ResourceStrings.ResolveString(-1285179665)] ) );
 			contactsRow.BillingName      = contactsRow.BillingName.Trim();
 			if (contactsRow.Name.Trim() == string.Empty)
 				contactsRow.Name = contactsRow.BillingName;
@@ -357,18 +357,18 @@ internal sealed class PublishingImporter2
 						}
 				// The second phone is stored as a contact user field, whose description row is
 				// created on first use.
-				fieldsRow = m_dsSOLVOLIA.kqz().lup();
-				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.kqz().ltz() , strPhone2 );
+				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().lup();
+				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().ltz() , strPhone2 );
 				fieldsRow.FieldID     = GetOrCreateContactUserField( ResourceStrings.ResolveString(-1285181028) ).FieldID;
 				fieldsRow.ContactID   = contactsRow.ContactID;
-				m_dsSOLVOLIA.kqz().Rows.Add( fieldsRow );
+				m_dsSOLVOLIA.GetContactUserFields().Rows.Add( fieldsRow );
 				}
 
 			contactData.Rows.Add(contactsRow);
 			// The customer number is set after the row is added, and only when empty or equal to
 			// the marker value.
 			if( contactsRow.CustomerNumber.Length == 0 || contactsRow.CustomerNumber == ResourceStrings.ResolveString(-1285312506) )
-				contactsRow.CustomerNumber = UiHelper.jha( dr[ResourceStrings.ResolveString(-1285193263)] );
+				contactsRow.CustomerNumber = UiHelper.NotNull( dr[ResourceStrings.ResolveString(-1285193263)] );
 
 			// The first contact with a given account number wins; later duplicates are imported
 			// but orders map to the first one.
@@ -418,12 +418,12 @@ internal sealed class PublishingImporter2
 		oleDA.Dispose();
 
 		PublishingDataSet.ContactsTable authorData = new PublishingDataSet.ContactsTable();
-		PublishingDataSet.ContactsTable contactData = m_dsSOLVOLIA.ksp();
-		PublishingDataSet.ContactTypesColumns contactTypesData = m_dsSOLVOLIA.kqx();
-		PublishingDataSet.ProductContactDataTable productContactData = m_dsSOLVOLIA.krx();
-		PublishingDataSet.AuthorProductBalanceDataTable balanceData = m_dsSOLVOLIA.kss();
-		PublishingDataSet.RoyaltyTable royaltyData = m_dsSOLVOLIA.ksx();
-		PublishingDataSet.RoyaltyBreakPointsTable royaltyBreakData = m_dsSOLVOLIA.ksd();
+		PublishingDataSet.ContactsTable contactData = m_dsSOLVOLIA.GetContacts();
+		PublishingDataSet.ContactTypesColumns contactTypesData = m_dsSOLVOLIA.GetContactTypes();
+		PublishingDataSet.ProductContactDataTable productContactData = m_dsSOLVOLIA.GetProductContact();
+		PublishingDataSet.AuthorProductBalanceDataTable balanceData = m_dsSOLVOLIA.GetAuthorProductBalance();
+		PublishingDataSet.RoyaltyTable royaltyData = m_dsSOLVOLIA.GetRoyalty();
+		PublishingDataSet.RoyaltyBreakPointsTable royaltyBreakData = m_dsSOLVOLIA.GetRoyaltyBreakPoints();
 
 		PublishingDataSet.solvoliaContactsRow authorRow, newContactRow;
 		PublishingDataSet.solvoliaContactTypesRow typeRow;
@@ -446,7 +446,7 @@ internal sealed class PublishingImporter2
 			htAuthors.Add(dr[ResourceStrings.ResolveString(-1285193359)], authorRow);
 			ContactModel.ResetContact(authorRow);
 
-			authorRow.Name = FitToColumn(contactData.TextColumn1(), UiHelper.jha(dr[ResourceStrings.ResolveString(-1285181100)]) + ResourceStrings.ResolveString(-1285316962) + UiHelper.jha(dr[ResourceStrings.ResolveString(-1285181108)]));
+			authorRow.Name = FitToColumn(contactData.TextColumn1(), UiHelper.NotNull(dr[ResourceStrings.ResolveString(-1285181100)]) + ResourceStrings.ResolveString(-1285316962) + UiHelper.NotNull(dr[ResourceStrings.ResolveString(-1285181108)]));
 			SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285181147) + authorRow.Name);
 			authorRow.BillingPhone     = FitToColumn( contactData.TextColumn4() , dr[ResourceStrings.ResolveString(-1285181155)] );
 			authorRow.BillingEmail     = FitToColumn( contactData.TextColumn5() , dr[ResourceStrings.ResolveString(-1285181199)] );
@@ -510,21 +510,21 @@ internal sealed class PublishingImporter2
 					catch
 						{
 						}
-				fieldsRow = m_dsSOLVOLIA.kqz().lup();
-				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.kqz().ltz() , strPhone );
+				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().lup();
+				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().ltz() , strPhone );
 				fieldsRow.FieldID     = GetOrCreateContactUserField( ResourceStrings.ResolveString(-1285181028) ).FieldID;
 				fieldsRow.ContactID   = authorRow.ContactID;
-				m_dsSOLVOLIA.kqz().Rows.Add( fieldsRow );
+				m_dsSOLVOLIA.GetContactUserFields().Rows.Add( fieldsRow );
 				}
 
 			strComment = FitToColumn(contactData.TextColumn22(), dr[ResourceStrings.ResolveString(-1285181351)]);
 			if( strComment.Length > 0 )
 				{
-				fieldsRow = m_dsSOLVOLIA.kqz().lup();
-				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.kqz().ltz() , strComment );
+				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().lup();
+				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().ltz() , strComment );
 				fieldsRow.FieldID     = GetOrCreateContactUserField( ResourceStrings.ResolveString(-1285181390) ).FieldID;
 				fieldsRow.ContactID   = authorRow.ContactID;
-				m_dsSOLVOLIA.kqz().Rows.Add( fieldsRow );
+				m_dsSOLVOLIA.GetContactUserFields().Rows.Add( fieldsRow );
 				}
 			}
 
@@ -555,10 +555,10 @@ internal sealed class PublishingImporter2
 			{
 			foreach( DataRow dr in dtSalesChannels.Rows )
 				{
-				channelRow = m_dsSOLVOLIA.ksf().okj();
-				channelRow.Description = FitToColumn(m_dsSOLVOLIA.ksf().ojs(), dr[ResourceStrings.ResolveString(-1285181437)]);
+				channelRow = m_dsSOLVOLIA.GetSalesChannels().NewSalesChannelsRow();
+				channelRow.Description = FitToColumn(m_dsSOLVOLIA.GetSalesChannels().GetDescriptionColumn(), dr[ResourceStrings.ResolveString(-1285181437)]);
 				channelRow.UseAsDefault = false;
-				m_dsSOLVOLIA.ksf().Rows.Add(channelRow);
+				m_dsSOLVOLIA.GetSalesChannels().Rows.Add(channelRow);
 				}
 			}
 
@@ -626,14 +626,14 @@ internal sealed class PublishingImporter2
 				balanceRow.Balance = 0d;
 				balanceData.Rows.Add(balanceRow);
 
-				royaltyRow = royaltyData.oyx();
+				royaltyRow = royaltyData.NewRoyaltyRow();
 				if( royaltyRow.RoyaltyID == 0 )
-					royaltyRow = royaltyData.oyx();
+					royaltyRow = royaltyData.NewRoyaltyRow();
 				RoyaltyForm.InitializeRoyaltyDefaults(royaltyRow);
 				royaltyData.Rows.Add(royaltyRow);
 				// A null or false flag on the source product gives WhenCalculated 1, a true flag
 				// gives 2.
-				if( UiHelper.jif(drProductSource[ResourceStrings.ResolveString(-1285180559)]) || !System.Convert.ToBoolean(drProductSource[ResourceStrings.ResolveString(-1285180559)]) )
+				if( UiHelper.IsNullOrEmpty(drProductSource[ResourceStrings.ResolveString(-1285180559)]) || !System.Convert.ToBoolean(drProductSource[ResourceStrings.ResolveString(-1285180559)]) )
 					royaltyRow.WhenCalculated = 1;
 				else
 					royaltyRow.WhenCalculated = 2;
@@ -641,7 +641,7 @@ internal sealed class PublishingImporter2
 				royaltyRow.ProductID = productRow.ProductID;
 				royaltyRow.AuthorID = authorRow.ContactID;
 				// Descriptions are made distinct against those already produced in this import.
-				royaltyRow.Description = UiHelper.jgf(authorRow.Name + ResourceStrings.ResolveString(-1285316699) + productRow.Title + ResourceStrings.ResolveString(-1285315803), listDescriptions);
+				royaltyRow.Description = UiHelper.MakeUniqueName(authorRow.Name + ResourceStrings.ResolveString(-1285316699) + productRow.Title + ResourceStrings.ResolveString(-1285315803), listDescriptions);
 				listDescriptions.Add(royaltyRow.Description);
 				SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180570) + royaltyRow.Description);
 				royaltyRow.StartDate = UiHelper.jfa;
@@ -649,9 +649,9 @@ internal sealed class PublishingImporter2
 
 				// The rate type picks AmountPerUnit; values other than the two known ones give 3
 				// and set LessOther.
-				if( ResourceStrings.ResolveString(-1285312506) == UiHelper.jha(drRate[ResourceStrings.ResolveString(-1285180579)]) )
+				if( ResourceStrings.ResolveString(-1285312506) == UiHelper.NotNull(drRate[ResourceStrings.ResolveString(-1285180579)]) )
 					royaltyRow.AmountPerUnit = 2;
-				else if( ResourceStrings.ResolveString(-1285536859) == UiHelper.jha(drRate[ResourceStrings.ResolveString(-1285180579)]) )
+				else if( ResourceStrings.ResolveString(-1285536859) == UiHelper.NotNull(drRate[ResourceStrings.ResolveString(-1285180579)]) )
 					royaltyRow.AmountPerUnit = 1;
 				else
 					{
@@ -659,11 +659,11 @@ internal sealed class PublishingImporter2
 					royaltyRow.LessOther = true;
 					}
 
-				if( ResourceStrings.ResolveString(-1285536859) == UiHelper.jha(drProductSource[ResourceStrings.ResolveString(-1285180617)]) )
+				if( ResourceStrings.ResolveString(-1285536859) == UiHelper.NotNull(drProductSource[ResourceStrings.ResolveString(-1285180617)]) )
 					{
 					// A marker value in the first volume field gives a flat percentage; otherwise
 					// up to three volume breaks are built.
-					if( ResourceStrings.ResolveString(-1285312506) == UiHelper.jha(drRate[ResourceStrings.ResolveString(-1285180629)]) )
+					if( ResourceStrings.ResolveString(-1285312506) == UiHelper.NotNull(drRate[ResourceStrings.ResolveString(-1285180629)]) )
 						{
 						royaltyRow.CalculationMethod = 1;
 						royaltyRow.CalculationPercent = UiHelper.jhf(drRate[ResourceStrings.ResolveString(-1285180648)], 0d);
@@ -673,9 +673,9 @@ internal sealed class PublishingImporter2
 						// Volume breaks
 						intSortOrder = 0;
 						royaltyRow.CalculationMethod = 2;
-						breakRow = royaltyBreakData.llh();
+						breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 						if( breakRow.BreakPointID == 0 )
-							breakRow = royaltyBreakData.llh();
+							breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 						RoyaltyBreaksForm.SetRowDefaults(breakRow);
 						royaltyBreakData.Rows.Add(breakRow);
 						breakRow.RoyaltyID = royaltyRow.RoyaltyID;
@@ -685,18 +685,18 @@ internal sealed class PublishingImporter2
 						// volume; a missing value gives an open band to double.MaxValue.
 						breakRow.HighVolume = dblVolume = UiHelper.jhf(drRate[ResourceStrings.ResolveString(-1285180658)], double.MaxValue);
 
-						breakRow = royaltyBreakData.llh();
+						breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 						RoyaltyBreaksForm.SetRowDefaults(breakRow);
 						royaltyBreakData.Rows.Add(breakRow);
 						breakRow.RoyaltyID = royaltyRow.RoyaltyID;
 						breakRow.SortOrder = intSortOrder++;
 						breakRow.LowVolume = dblVolume;
-						if( ResourceStrings.ResolveString(-1285312506) == UiHelper.jha(drRate[ResourceStrings.ResolveString(-1285180675)]) )
+						if( ResourceStrings.ResolveString(-1285312506) == UiHelper.NotNull(drRate[ResourceStrings.ResolveString(-1285180675)]) )
 							breakRow.HighVolume = double.MaxValue;
 						else
 							{
 							breakRow.HighVolume = dblVolume = UiHelper.jhf(drRate[ResourceStrings.ResolveString(-1285180675)], double.MaxValue);
-							breakRow = royaltyBreakData.llh();
+							breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 							RoyaltyBreaksForm.SetRowDefaults(breakRow);
 							royaltyBreakData.Rows.Add(breakRow);
 							breakRow.RoyaltyID = royaltyRow.RoyaltyID;
@@ -706,7 +706,7 @@ internal sealed class PublishingImporter2
 							}
 						}
 					}
-				else if( ResourceStrings.ResolveString(-1285090462) == UiHelper.jha(drProductSource[ResourceStrings.ResolveString(-1285180617)]) )
+				else if( ResourceStrings.ResolveString(-1285090462) == UiHelper.NotNull(drProductSource[ResourceStrings.ResolveString(-1285180617)]) )
 					{
 					// Discount breaks
 					royaltyRow.CalculationMethod = 2;
@@ -719,9 +719,9 @@ internal sealed class PublishingImporter2
 						if( intTier <= 1 || dblDiscount != 0d )
 							{
 							strKey = ResourceStrings.ResolveString(-1285180692) + intTier.ToString();
-							breakRow = royaltyBreakData.llh();
+							breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 							if( breakRow.BreakPointID == 0 )
-								breakRow = royaltyBreakData.llh();
+								breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 							RoyaltyBreaksForm.SetRowDefaults(breakRow);
 							royaltyBreakData.Rows.Add(breakRow);
 							breakRow.RoyaltyID = royaltyRow.RoyaltyID;
@@ -742,7 +742,7 @@ internal sealed class PublishingImporter2
 							}
 						}
 					}
-				else if( ResourceStrings.ResolveString(-1285088055) == UiHelper.jha(drProductSource[ResourceStrings.ResolveString(-1285180617)]) )
+				else if( ResourceStrings.ResolveString(-1285088055) == UiHelper.NotNull(drProductSource[ResourceStrings.ResolveString(-1285180617)]) )
 					{
 					// Sales channel percentages
 					royaltyRow.CalculationMethod = 3;
@@ -751,20 +751,20 @@ internal sealed class PublishingImporter2
 						strKey = ResourceStrings.ResolveString(-1285180742) + intChannel.ToString();
 						// Channels whose rate is the marker value are skipped; a channel name not
 						// found in the imported list gets SalesChannelID -1.
-						if( ResourceStrings.ResolveString(-1285312506) != UiHelper.jha(drRate[strKey]) )
+						if( ResourceStrings.ResolveString(-1285312506) != UiHelper.NotNull(drRate[strKey]) )
 							{
-							channelRoyaltyRow = m_dsSOLVOLIA.kse().omr();
+							channelRoyaltyRow = m_dsSOLVOLIA.GetSalesChannelRoyalty().NewSalesChannelRoyaltyRow();
 							if( channelRoyaltyRow.ID == 0 )
-								channelRoyaltyRow = m_dsSOLVOLIA.kse().omr();
+								channelRoyaltyRow = m_dsSOLVOLIA.GetSalesChannelRoyalty().NewSalesChannelRoyaltyRow();
 							channelRoyaltyRow.RoyaltyID = royaltyRow.RoyaltyID;
 							channelRoyaltyRow.PercentValue = UiHelper.jhf(drRate[strKey], 0d);
 							strKey = ResourceStrings.ResolveString(-1285180756) + intChannel.ToString();
-							channelRows = (PublishingDataSet.solvoliaSalesChannelsRow[]) m_dsSOLVOLIA.ksf().Select(ResourceStrings.ResolveString(-1285180800) + drRate[strKey].ToString() + ResourceStrings.ResolveString(-1285315723));
+							channelRows = (PublishingDataSet.solvoliaSalesChannelsRow[]) m_dsSOLVOLIA.GetSalesChannels().Select(ResourceStrings.ResolveString(-1285180800) + drRate[strKey].ToString() + ResourceStrings.ResolveString(-1285315723));
 							if( channelRows.Length != 0 )
 								channelRoyaltyRow.SalesChannelID = channelRows[0].SalesChannelID;
 							else
 								channelRoyaltyRow.SalesChannelID = -1;
-							m_dsSOLVOLIA.kse().Rows.Add(channelRoyaltyRow);
+							m_dsSOLVOLIA.GetSalesChannelRoyalty().Rows.Add(channelRoyaltyRow);
 							}
 						}
 					}
@@ -776,12 +776,12 @@ internal sealed class PublishingImporter2
 		{
 		PublishingDataSet.solvoliaWarehouseListRow drNew;
 
-		drNew = zData.ksm().lce();
+		drNew = zData.GetWarehouseList().NewWarehouseListRow();
 		drNew.CanDelete                  = true;
 		drNew.WarehouseName              = strNewName;
 		drNew.IsNonStocking              = blnNonStocking;
 
-		zData.ksm().Rows.Add(drNew);
+		zData.GetWarehouseList().Rows.Add(drNew);
 		return drNew;
 		}
 
@@ -805,14 +805,14 @@ internal sealed class PublishingImporter2
 		int intQty;
 		DataRow[] foundRows;
 		PublishingDataSet.solvoliaWarehouseInventoryRow whseRow;
-		PublishingDataSet.ProductInfoDataTable productData = m_dsSOLVOLIA.ksq();
-		PublishingDataSet.InventoryChangesColumns inventoryChanges = m_dsSOLVOLIA.krb();
+		PublishingDataSet.ProductInfoDataTable productData = m_dsSOLVOLIA.GetProductInfo();
+		PublishingDataSet.InventoryChangesColumns inventoryChanges = m_dsSOLVOLIA.GetInventoryChanges();
 		PublishingDataSet.solvoliaProductInfoRow productRow;
 		PublishingDataSet.solvoliaInventoryChangesRow changeRow;
 
 		// Only the first non-stocking warehouse is used; if none exists, non-stocking products get
 		// a null warehouse and throw below.
-		foreach( PublishingDataSet.solvoliaWarehouseListRow row in m_dsSOLVOLIA.ksm() )
+		foreach( PublishingDataSet.solvoliaWarehouseListRow row in m_dsSOLVOLIA.GetWarehouseList() )
 			{
 			if( row.IsNonStocking )
 				{
@@ -828,29 +828,29 @@ internal sealed class PublishingImporter2
 
 		foreach( DataRow dr in ds.Tables[0].Rows )
 			{
-			strProductKey = UiHelper.jha(dr[ResourceStrings.ResolveString(-1285336586)]);
+			strProductKey = UiHelper.NotNull(dr[ResourceStrings.ResolveString(-1285336586)]);
 			// Products with a duplicate key are skipped, so the first source row for a key wins.
 			if( htProducts.ContainsKey(strProductKey) )
 				continue;
 
-			productRow = productData.nli();
+			productRow = productData.NewProductInfoRow();
 			if( productRow.ProductID == 0 )
-				productRow = productData.nli();
+				productRow = productData.NewProductInfoRow();
 			ProductEditorForm.InitializeProductDefaults(productRow);
 
-			strISBN = FitToColumn(productData.njm(), dr[ResourceStrings.ResolveString(-1285180843)]);
+			strISBN = FitToColumn(productData.GetISBNColumn(), dr[ResourceStrings.ResolveString(-1285180843)]);
 			// An ISBN already on file is cleared so no product gets a duplicate ISBN row.
-			if( m_dsSOLVOLIA.krh().nnj(strISBN) != null )
+			if( m_dsSOLVOLIA.GetIsbn().nnj(strISBN) != null )
 				strISBN = string.Empty;
 			else if( strISBN.Length > 0 )
 				{
-				isbnRow = m_dsSOLVOLIA.krh().nnm();
+				isbnRow = m_dsSOLVOLIA.GetIsbn().nnm();
 				isbnRow.ProductID = productRow.ProductID;
 				isbnRow.ISBN = strISBN;
-				m_dsSOLVOLIA.krh().Rows.Add(isbnRow);
+				m_dsSOLVOLIA.GetIsbn().Rows.Add(isbnRow);
 				}
 			productRow.ISBN = strISBN;
-			productRow.Title = FitToColumn(productData.njn(), dr[ResourceStrings.ResolveString(-1285180855)]);
+			productRow.Title = FitToColumn(productData.GetTitleColumn(), dr[ResourceStrings.ResolveString(-1285180855)]);
 			ProductEditor.SetProductCodeName(m_dsSOLVOLIA, productRow, 1, productRow.ISBN);
 			SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180865) + productRow.Title);
 			productRow.RetailPrice = UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285193501)], 0d);
@@ -861,7 +861,7 @@ internal sealed class PublishingImporter2
 			htProducts.Add(strProductKey, productRow);
 			htProductSourceRows.Add(strProductKey, dr);
 
-			blnNonStocking = !UiHelper.jif(dr[ResourceStrings.ResolveString(-1285193280)]) && System.Convert.ToBoolean(dr[ResourceStrings.ResolveString(-1285193280)]);
+			blnNonStocking = !UiHelper.IsNullOrEmpty(dr[ResourceStrings.ResolveString(-1285193280)]) && System.Convert.ToBoolean(dr[ResourceStrings.ResolveString(-1285193280)]);
 			// int.MaxValue marks that no warehouse has been chosen yet, so the first quantity read
 			// sets the default warehouse.
 			intHighestQty = int.MaxValue;
@@ -879,7 +879,7 @@ internal sealed class PublishingImporter2
 					strLocation = dr[ResourceStrings.ResolveString(-1285177868) + intWarehouse.ToString()].ToString();
 					if( !blnNonStocking )
 						{
-						foundRows = m_dsSOLVOLIA.ksm().Select(ResourceStrings.ResolveString(-1285177881) + strLocation + ResourceStrings.ResolveString(-1285315723));
+						foundRows = m_dsSOLVOLIA.GetWarehouseList().Select(ResourceStrings.ResolveString(-1285177881) + strLocation + ResourceStrings.ResolveString(-1285315723));
 						if( foundRows.Length == 0 )
 							warehouseRow = AddWarehouse(strLocation, m_dsSOLVOLIA, false);
 						else
@@ -888,8 +888,8 @@ internal sealed class PublishingImporter2
 					else
 						warehouseRow = nonStockingWarehouse;
 
-					whseRow = m_dsSOLVOLIA.ksl().oln();
-					m_dsSOLVOLIA.ksl().Rows.Add(whseRow);
+					whseRow = m_dsSOLVOLIA.GetWarehouseInventory().NewWarehouseInventoryRow();
+					m_dsSOLVOLIA.GetWarehouseInventory().Rows.Add(whseRow);
 					whseRow.ProductID = productRow.ProductID;
 					whseRow.WarehouseNameID = warehouseRow.WarehouseNameID;
 					// Stock rows start at zero; the opening entry and the shipments fill them in
@@ -954,15 +954,15 @@ internal sealed class PublishingImporter2
 
 			foreach(DataRow r in dtTaxes.Rows)
 				{
-				taxAreaRow = m_dsSOLVOLIA.ksk().nsn();
+				taxAreaRow = m_dsSOLVOLIA.GetTaxArea().NewTaxAreaRow();
 				if (taxAreaRow.TaxAreaID == 0)
-					taxAreaRow = m_dsSOLVOLIA.ksk().nsn();
+					taxAreaRow = m_dsSOLVOLIA.GetTaxArea().NewTaxAreaRow();
 				taxAreaRow.TaxArea     = r[ResourceStrings.ResolveString(-1285384510)].ToString();
 				taxAreaRow.CanDelete   = true;
 				// A null tax rate in the source throws here.
 				taxAreaRow.TaxRate = Convert.ToDouble(r[ResourceStrings.ResolveString(-1285178008)]);
 
-				m_dsSOLVOLIA.ksk().Rows.Add(taxAreaRow);
+				m_dsSOLVOLIA.GetTaxArea().Rows.Add(taxAreaRow);
 				}
 			}
 		}
@@ -997,11 +997,11 @@ internal sealed class PublishingImporter2
 
 			foreach( DataRow r in dtPayTypes.Rows)
 					{
-					payRow = m_dsSOLVOLIA.krs().mqm();
+					payRow = m_dsSOLVOLIA.GetPaymentTypes().NewPaymentTypesRow();
 					if (payRow.PaymentTypeID == 0)
-						payRow = m_dsSOLVOLIA.krs().mqm();
+						payRow = m_dsSOLVOLIA.GetPaymentTypes().NewPaymentTypesRow();
 					PaymentTypesForm.SetRowDefaults(payRow);
-					payRow.Description   = UiHelper.jhe(r[ResourceStrings.ResolveString(-1285178079)] , m_dsSOLVOLIA.krs().mps() );
+					payRow.Description   = UiHelper.FitToColumn(r[ResourceStrings.ResolveString(-1285178079)] , m_dsSOLVOLIA.GetPaymentTypes().DescriptionColumn );
 					payRow.CCFixedAmount = 0.0;
 					payRow.CCPercent     = 0.0;
 					payRow.CanDelete     = true;
@@ -1009,7 +1009,7 @@ internal sealed class PublishingImporter2
 					if( System.Convert.ToBoolean(r[ResourceStrings.ResolveString(-1285178091)]) )
 						payRow.Type = 2; //'Gift Certificate' = 2
 
-					m_dsSOLVOLIA.krs().Rows.Add(payRow);
+					m_dsSOLVOLIA.GetPaymentTypes().Rows.Add(payRow);
 					// Payment types are keyed by the source id; a duplicate id throws.
 					htOtherChanges.Add(r[ResourceStrings.ResolveString(-1285178108)],payRow);
 					}
@@ -1046,14 +1046,14 @@ internal sealed class PublishingImporter2
 
 				foreach( DataRow r in dtShippingMethod.Rows)
 					{
-					shMeth = m_dsSOLVOLIA.ksi().lac();
+					shMeth = m_dsSOLVOLIA.GetShippingMethod().NewShippingMethodRow();
 					if (shMeth.ShipMethodID == 0)
-						shMeth = m_dsSOLVOLIA.ksi().lac();
+						shMeth = m_dsSOLVOLIA.GetShippingMethod().NewShippingMethodRow();
 					shMeth.URL          = string.Empty;
-					shMeth.ShipMethod   = FitToColumn(m_dsSOLVOLIA.ksi().kzk(),r[ResourceStrings.ResolveString(-1285178169)]);
+					shMeth.ShipMethod   = FitToColumn(m_dsSOLVOLIA.GetShippingMethod().GetNameColumn(),r[ResourceStrings.ResolveString(-1285178169)]);
 					shMeth.CanDelete    = true;
 
-					m_dsSOLVOLIA.ksi().Rows.Add(shMeth);
+					m_dsSOLVOLIA.GetShippingMethod().Rows.Add(shMeth);
 
 					// Shipping methods are keyed by the source id as read from the source, and
 					// orders look them up with the same value.
@@ -1071,17 +1071,17 @@ internal sealed class PublishingImporter2
 		{
 		PublishingDataSet.solvoliaContactUserFieldDescriptionsRow row;
 		// Matching is exact and case-sensitive; the first row with that description is returned.
-		foreach(PublishingDataSet.solvoliaContactUserFieldDescriptionsRow rowFind in m_dsSOLVOLIA.kqy())
+		foreach(PublishingDataSet.solvoliaContactUserFieldDescriptionsRow rowFind in m_dsSOLVOLIA.GetContactUserFieldDescriptions())
 			{
 			if(rowFind.Description.Equals(strDescription))
 				return rowFind;
 			}
 
-		row = m_dsSOLVOLIA.kqy().mpa();
+		row = m_dsSOLVOLIA.GetContactUserFieldDescriptions().mpa();
 		row.Description = strDescription;
 		row.CanDelete = true;
 
-		m_dsSOLVOLIA.kqy().Rows.Add(row);
+		m_dsSOLVOLIA.GetContactUserFieldDescriptions().Rows.Add(row);
 		return row;
 		}
 
@@ -1125,14 +1125,14 @@ internal sealed class PublishingImporter2
 		double dblLineGross;
 		int intPaymentType;
 
-		PublishingDataSet.OrderDataTable orderData = m_dsSOLVOLIA.kta();
-		PublishingDataSet.OrderItemsDataTable orderItemsData = m_dsSOLVOLIA.krl();
-		PublishingDataSet.InvoiceTable invoicesData = m_dsSOLVOLIA.krf();
-		PublishingDataSet.InvoiceItemsTable invoiceItemData = m_dsSOLVOLIA.krg();
-		PublishingDataSet.ShippingDataTable shippingData = m_dsSOLVOLIA.ksg();
-		PublishingDataSet.ShippingItemsDataTable shippingItemData = m_dsSOLVOLIA.ksh();
+		PublishingDataSet.OrderDataTable orderData = m_dsSOLVOLIA.GetOrder();
+		PublishingDataSet.OrderItemsDataTable orderItemsData = m_dsSOLVOLIA.GetOrderItems();
+		PublishingDataSet.InvoiceTable invoicesData = m_dsSOLVOLIA.GetInvoice();
+		PublishingDataSet.InvoiceItemsTable invoiceItemData = m_dsSOLVOLIA.GetInvoiceItems();
+		PublishingDataSet.ShippingDataTable shippingData = m_dsSOLVOLIA.GetShipping();
+		PublishingDataSet.ShippingItemsDataTable shippingItemData = m_dsSOLVOLIA.GetShippingItems();
 		PublishingDataSet.solvoliaContactsRow contactRow;
-		PublishingDataSet.PaymentDataTable paymentData = m_dsSOLVOLIA.krq();
+		PublishingDataSet.PaymentDataTable paymentData = m_dsSOLVOLIA.GetPayment();
 
 		PublishingDataSet.solvoliaOrderRow orderRow = null;
 		PublishingDataSet.solvoliaOrderItemsRow orderItemsRow;
@@ -1199,13 +1199,13 @@ internal sealed class PublishingImporter2
 					{
 					// The product key must be in htProducts; an unknown product leaves
 					// productInfoRow null here and at the line item below.
-					productInfoRow = (PublishingDataSet.solvoliaProductInfoRow) htProducts[UiHelper.jha(r[ResourceStrings.ResolveString(-1285336586)])];
-					productContacts = (PublishingDataSet.solvoliaProductContactRow[]) m_dsSOLVOLIA.krx().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString());
+					productInfoRow = (PublishingDataSet.solvoliaProductInfoRow) htProducts[UiHelper.NotNull(r[ResourceStrings.ResolveString(-1285336586)])];
+					productContacts = (PublishingDataSet.solvoliaProductContactRow[]) m_dsSOLVOLIA.GetProductContact().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString());
 					if( productContacts.Length > 0 )
 						{
 						intQuantity = System.Convert.ToInt32(UiHelper.jhf(r[ResourceStrings.ResolveString(-1285308985)], 0d));
 						intContactID = productContacts[0].ContactID;
-						foundRows = m_dsSOLVOLIA.ksx().Select(ResourceStrings.ResolveString(-1285125935) + intContactID.ToString() + ResourceStrings.ResolveString(-1285306572) + productInfoRow.ProductID.ToString());
+						foundRows = m_dsSOLVOLIA.GetRoyalty().Select(ResourceStrings.ResolveString(-1285125935) + intContactID.ToString() + ResourceStrings.ResolveString(-1285306572) + productInfoRow.ProductID.ToString());
 						if( foundRows.Length > 0 )
 							((PublishingDataSet.solvoliaRoyaltyRow) foundRows[0]).PreviousVolume += intQuantity;
 						}
@@ -1229,7 +1229,7 @@ internal sealed class PublishingImporter2
 				OrderForm.ResetInvoice(invoicesRow);
 				invoicesData.Rows.Add(invoicesRow);
 
-				contactRow = m_dsSOLVOLIA.ksp().FindByContactsId(System.Convert.ToInt32(htCustomerContactIDs[r[ResourceStrings.ResolveString(-1285193263)]]));
+				contactRow = m_dsSOLVOLIA.GetContacts().FindByContactsId(System.Convert.ToInt32(htCustomerContactIDs[r[ResourceStrings.ResolveString(-1285193263)]]));
 
 				orderRow.ContactID          = contactRow.ContactID;
 				orderRow.CustomerNumber     = contactRow.CustomerNumber;
@@ -1244,17 +1244,17 @@ internal sealed class PublishingImporter2
 
 				orderRow.ShipToDifferent    = true;
 
-				orderRow.ShippingName       = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285178798)] , m_dsSOLVOLIA.kta().lgq() );
-				orderRow.ShippingStreet     = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285178813)] , m_dsSOLVOLIA.kta().lgw() );
-				orderRow.ShippingCity       = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285178831)] , m_dsSOLVOLIA.kta().lgx() );
-				orderRow.ShippingState      = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285178846)] , m_dsSOLVOLIA.kta().lgy() );
-				orderRow.ShippingZip        = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285178856)] , m_dsSOLVOLIA.kta().lgz() );
-				orderRow.ShippingCountry    = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285175821)] , m_dsSOLVOLIA.kta().lha() );
-				orderRow.ShippingPhone      = UiHelper.jhe( r[ResourceStrings.ResolveString(-1285175839)] , m_dsSOLVOLIA.kta().lgt() );
+				orderRow.ShippingName       = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178798)] , m_dsSOLVOLIA.GetOrder().lgq() );
+				orderRow.ShippingStreet     = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178813)] , m_dsSOLVOLIA.GetOrder().lgw() );
+				orderRow.ShippingCity       = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178831)] , m_dsSOLVOLIA.GetOrder().lgx() );
+				orderRow.ShippingState      = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178846)] , m_dsSOLVOLIA.GetOrder().lgy() );
+				orderRow.ShippingZip        = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178856)] , m_dsSOLVOLIA.GetOrder().lgz() );
+				orderRow.ShippingCountry    = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285175821)] , m_dsSOLVOLIA.GetOrder().lha() );
+				orderRow.ShippingPhone      = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285175839)] , m_dsSOLVOLIA.GetOrder().lgt() );
 
 				if (r[ResourceStrings.ResolveString(-1285175845)].ToString().Length > 0)
 					{
-					foreach( PublishingDataSet.solvoliaSalesChannelsRow row in m_dsSOLVOLIA.ksf() )
+					foreach( PublishingDataSet.solvoliaSalesChannelsRow row in m_dsSOLVOLIA.GetSalesChannels() )
 						{
 						if (row.Description.Equals(r[ResourceStrings.ResolveString(-1285175845)]) )
 							{
@@ -1276,20 +1276,20 @@ internal sealed class PublishingImporter2
 				SplashScreen.ShowStatus( ResourceStrings.ResolveString(-1285175863) + orderRow.OrderNumber );
 
 				orderRow.PurchaseOrderNumber= FitToColumn( orderData.lgf() , r[ResourceStrings.ResolveString(-1285380800)] );
-				if( UiHelper.jhs( r[ResourceStrings.ResolveString(-1285341750)] , out parsedDate ) )
+				if( UiHelper.TryParseDate( r[ResourceStrings.ResolveString(-1285341750)] , out parsedDate ) )
 					orderRow.OrderDate          = parsedDate;
 				invoicesRow.OrderID        = orderRow.OrderID;
 				invoicesRow.InvoiceStatus   = 2;
 				invoicesRow.Shipping        = UiHelper.jhf(r[ResourceStrings.ResolveString(-1285193439)],0d);
 
 				// Use the Printed date for the invoice date if available, otherwise use the order date
-				if( UiHelper.jhs( r[ResourceStrings.ResolveString(-1285175902)] , out dtParsed ) )
+				if( UiHelper.TryParseDate( r[ResourceStrings.ResolveString(-1285175902)] , out dtParsed ) )
 					{
 					invoicesRow.InvoiceDate      = orderRow.FinalInvoiceDate = dtParsed;
 					// With a printed date the due date adds the term length of the invoice's
 					// terms; without one the invoice date and due date both fall back to the order
 					// date.
-					invoicesRow.DueDate          = invoicesRow.InvoiceDate.AddDays(m_dsSOLVOLIA.krr().neo(invoicesRow.TermsID).TermLength);
+					invoicesRow.DueDate          = invoicesRow.InvoiceDate.AddDays(m_dsSOLVOLIA.GetPaymentTerms().Rows.Count(invoicesRow.TermsID).TermLength);
 					}
 				else
 					{
@@ -1303,9 +1303,9 @@ internal sealed class PublishingImporter2
 				// and are not marked autofulfilled.
 				if( shipMethodRow != null )
 					{
-					shippingRow = shippingData.mso();
+					shippingRow = shippingData.NewShippingRow();
 					if( shippingRow.ShippingID == 0 )
-						shippingRow = shippingData.mso();
+						shippingRow = shippingData.NewShippingRow();
 					OrderForm.ResetShipment(shippingRow);
 					intShipPos = 0;
 					shippingRow.RowPos = intShipPos;
@@ -1314,7 +1314,7 @@ internal sealed class PublishingImporter2
 					shippingData.Rows.Add(shippingRow);
 					shippingRow.Status = 2;
 					shippingRow.ShipAmount = UiHelper.jhf(r[ResourceStrings.ResolveString(-1285193439)], 0d);
-					if( UiHelper.jhs( r[ResourceStrings.ResolveString(-1285339229)] , out dtParsed ) )
+					if( UiHelper.TryParseDate( r[ResourceStrings.ResolveString(-1285339229)] , out dtParsed ) )
 						orderRow.FinalShipDate = shippingRow.ShipDate = dtParsed;
 					else
 						shippingRow.ShipDate = orderRow.FinalShipDate = orderRow.OrderDate;
@@ -1329,7 +1329,7 @@ internal sealed class PublishingImporter2
 				//Payments
 				foreach( DataRow drPayment in listInvoiceRows )
 					{
-					paymentsRow = paymentData.mbn();
+					paymentsRow = paymentData.NewPaymentRow();
 					OrderForm.ResetPayment(paymentsRow);
 					paymentsRow.OrderID = orderRow.OrderID;
 					paymentsRow.InvoiceID = invoicesRow.InvoiceID;
@@ -1338,7 +1338,7 @@ internal sealed class PublishingImporter2
 					// its own date.
 					paymentsRow.PaymentDate = dtParsed;
 					paymentsRow.Amount = Math.Round(UiHelper.jhf(drPayment[ResourceStrings.ResolveString(-1285178754)], 0d), 2);
-					if( UiHelper.jhs( drPayment[ResourceStrings.ResolveString(-1285387015)] , out dtParsed ) )
+					if( UiHelper.TryParseDate( drPayment[ResourceStrings.ResolveString(-1285387015)] , out dtParsed ) )
 						paymentsRow.PaymentDate = dtParsed;
 					// A missing payment type reads as 1; types 0 or unknown to the imported list
 					// leave the default from ResetPayment.
@@ -1351,7 +1351,7 @@ internal sealed class PublishingImporter2
 						paymentsRow.CheckNum = intCheckNum;
 
 					// Keep only the last four digits of the card number
-					paymentsRow.CCNumber = UiHelper.jhe(drPayment[ResourceStrings.ResolveString(-1285193620)], m_dsSOLVOLIA.krq().maq());
+					paymentsRow.CCNumber = UiHelper.FitToColumn(drPayment[ResourceStrings.ResolveString(-1285193620)], m_dsSOLVOLIA.GetPayment().GetCCNumberColumn());
 					intCCLength = paymentsRow.CCNumber.Length;
 					if( intCCLength > 0 )
 						{
@@ -1360,9 +1360,9 @@ internal sealed class PublishingImporter2
 						else
 							paymentsRow.CCNumber = string.Empty.PadRight(intCCLength - 4, '*') + paymentsRow.CCNumber.Substring(intCCLength - 4, 4);
 						}
-					if( UiHelper.jhs( drPayment[ResourceStrings.ResolveString(-1285193690)] , out dtParsed ) )
+					if( UiHelper.TryParseDate( drPayment[ResourceStrings.ResolveString(-1285193690)] , out dtParsed ) )
 						paymentsRow.CCExpiration = dtParsed;
-					paymentsRow.CCApprovalCode = UiHelper.jhe(drPayment[ResourceStrings.ResolveString(-1285192710)], m_dsSOLVOLIA.krq().maq());
+					paymentsRow.CCApprovalCode = UiHelper.FitToColumn(drPayment[ResourceStrings.ResolveString(-1285192710)], m_dsSOLVOLIA.GetPayment().GetCCNumberColumn());
 					paymentData.Rows.Add(paymentsRow);
 					}
 
@@ -1408,9 +1408,9 @@ internal sealed class PublishingImporter2
 
 			// Each line item produces one order item and one invoice item; shipping items are made
 			// only for orders with a known shipping method.
-			invoiceItems = invoiceItemData.CreateRow();
+			invoiceItems = invoiceItemData.NewInvoiceItemsRow();
 			if (invoiceItems.InvoiceItemsID == 0)
-				invoiceItems = invoiceItemData.CreateRow();
+				invoiceItems = invoiceItemData.NewInvoiceItemsRow();
 			OrderForm.ResetInvoiceItem(invoiceItems);
 
 			// Invoice item positions count up from 1 within an invoice because intInvoicePos is
@@ -1418,10 +1418,10 @@ internal sealed class PublishingImporter2
 			invoiceItems.RowPos = intInvoicePos = intInvoicePos + 1;
 
 			orderItemsRow.OrderID      = orderRow.OrderID;
-			productInfoRow  = (PublishingDataSet.solvoliaProductInfoRow) htProducts[UiHelper.jha(r[ResourceStrings.ResolveString(-1285336586)])];
+			productInfoRow  = (PublishingDataSet.solvoliaProductInfoRow) htProducts[UiHelper.NotNull(r[ResourceStrings.ResolveString(-1285336586)])];
 			orderItemsRow.ProductID    = productInfoRow.ProductID;
 
-			productContacts = (PublishingDataSet.solvoliaProductContactRow[]) m_dsSOLVOLIA.krx().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString());
+			productContacts = (PublishingDataSet.solvoliaProductContactRow[]) m_dsSOLVOLIA.GetProductContact().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString());
 			if( productContacts.Length > 0)
 				orderItemsRow.AuthorID = productContacts[0].ContactID;
 
@@ -1462,9 +1462,9 @@ internal sealed class PublishingImporter2
 			else
 				{
 				blnDelete = true;
-				shippingItemsRow                 = shippingItemData.mmw();
+				shippingItemsRow                 = shippingItemData.NewShippingItemsRow();
 				if (shippingItemsRow.ShippingItemsID == 0)
-						shippingItemsRow = shippingItemData.mmw();
+						shippingItemsRow = shippingItemData.NewShippingItemsRow();
 				OrderForm.ResetShipmentItem(shippingItemsRow);
 				shippingItemsRow.RowPos    = intShipPos = intShipPos + 1;
 				shippingItemsRow.ShippingID      = shippingRow.ShippingID;
@@ -1507,13 +1507,13 @@ internal sealed class PublishingImporter2
 			// row there is created at zero first.
 			if ( blnDelete == true && orderItemsRow.ProductID >= 0 )
 				{
-				foundRows = m_dsSOLVOLIA.ksl().Select(ResourceStrings.ResolveString(-1285537338) + orderItemsRow.ProductID.ToString() + ResourceStrings.ResolveString(-1285112557) + productInfoRow.DefaultWarehouseNameID.ToString());
+				foundRows = m_dsSOLVOLIA.GetWarehouseInventory().Select(ResourceStrings.ResolveString(-1285537338) + orderItemsRow.ProductID.ToString() + ResourceStrings.ResolveString(-1285112557) + productInfoRow.DefaultWarehouseNameID.ToString());
 				if ( foundRows.Length == 0 )
 					{
-					whseRow = m_dsSOLVOLIA.ksl().oln();
-					m_dsSOLVOLIA.ksl().Rows.Add(whseRow );
+					whseRow = m_dsSOLVOLIA.GetWarehouseInventory().NewWarehouseInventoryRow();
+					m_dsSOLVOLIA.GetWarehouseInventory().Rows.Add(whseRow );
 					whseRow.ProductID = orderItemsRow.ProductID;
-					whseRow.WarehouseNameID = m_dsSOLVOLIA.ksq().nlf( orderItemsRow.ProductID).DefaultWarehouseNameID ;
+					whseRow.WarehouseNameID = m_dsSOLVOLIA.GetProductInfo().FindById( orderItemsRow.ProductID).DefaultWarehouseNameID ;
 					whseRow.Quantity = 0;
 					}
 				else
@@ -1521,9 +1521,9 @@ internal sealed class PublishingImporter2
 
 				whseRow.Quantity -= shippingItemsRow.QuantityShipped;
 
-				changeRow = m_dsSOLVOLIA.krb().mie();
+				changeRow = m_dsSOLVOLIA.GetInventoryChanges().mie();
 				ProductEditorForm.InitializeInventoryChangeDefaults(changeRow);
-				m_dsSOLVOLIA.krb().Rows.Add( changeRow );
+				m_dsSOLVOLIA.GetInventoryChanges().Rows.Add( changeRow );
 				changeRow.ChangeDate = shippingRow.ShipDate;
 				changeRow.WarehouseNameID = productInfoRow.DefaultWarehouseNameID;
 				changeRow.ChangeType = 2;
@@ -1550,13 +1550,13 @@ internal sealed class PublishingImporter2
 		foreach( object objKey in htProducts.Keys )
 			{
 			productInfoRow = (PublishingDataSet.solvoliaProductInfoRow) htProducts[objKey];
-			foundRows = m_dsSOLVOLIA.krb().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString() + ResourceStrings.ResolveString(-1285175943), ResourceStrings.ResolveString(-1285388383));
+			foundRows = m_dsSOLVOLIA.GetInventoryChanges().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString() + ResourceStrings.ResolveString(-1285175943), ResourceStrings.ResolveString(-1285388383));
 			if( foundRows.Length > 0 )
 				{
 				foreach( DataRow drChange in foundRows )
 					{
 					changeRow = (PublishingDataSet.solvoliaInventoryChangesRow) drChange;
-					earlierChanges = m_dsSOLVOLIA.krb().Select(ResourceStrings.ResolveString(-1285175977) + changeRow.WarehouseNameID.ToString() + ResourceStrings.ResolveString(-1285306572) + changeRow.ProductID.ToString(), ResourceStrings.ResolveString(-1285388383));
+					earlierChanges = m_dsSOLVOLIA.GetInventoryChanges().Select(ResourceStrings.ResolveString(-1285175977) + changeRow.WarehouseNameID.ToString() + ResourceStrings.ResolveString(-1285306572) + changeRow.ProductID.ToString(), ResourceStrings.ResolveString(-1285388383));
 					if( earlierChanges.Length > 0 )
 						{
 						firstChangeRow = (PublishingDataSet.solvoliaInventoryChangesRow) earlierChanges[0];
@@ -1564,7 +1564,7 @@ internal sealed class PublishingImporter2
 						// same warehouse and product, so the stock history starts from it.
 						changeRow.ChangeDate = firstChangeRow.ChangeDate.AddDays(-1d);
 						}
-					stockRows = m_dsSOLVOLIA.ksl().Select(ResourceStrings.ResolveString(-1285176030) + changeRow.WarehouseNameID.ToString() + ResourceStrings.ResolveString(-1285306572) + changeRow.ProductID.ToString());
+					stockRows = m_dsSOLVOLIA.GetWarehouseInventory().Select(ResourceStrings.ResolveString(-1285176030) + changeRow.WarehouseNameID.ToString() + ResourceStrings.ResolveString(-1285306572) + changeRow.ProductID.ToString());
 					whseRow = (PublishingDataSet.solvoliaWarehouseInventoryRow) stockRows[0];
 					// Reconciles the opening entry against shipments: the entry keeps the source
 					// count, the stock row has gone negative by the shipped total, so subtracting

@@ -107,7 +107,7 @@ internal sealed class RegistryHelper
       
       // If no version is found, this means first run, it's ok...
       
-      if ( UiHelper.jif(oobj) )
+      if ( UiHelper.IsNullOrEmpty(oobj) )
       {
         // Set the new version.
 

@@ -90,7 +90,7 @@ p_xmlFile.PreviewReport(p_OwnerForm, p_LIST_FORM_ITEM_ID, true);
 }
 catch (Exception exc)
 {
-UiHelper.jfy(ResourceStrings.ResolveString(-1285131923) + Environment.NewLine + exc.Message);
+UiHelper.ShowError(ResourceStrings.ResolveString(-1285131923) + Environment.NewLine + exc.Message);
 }
 }
 base.OnClick(e);
@@ -99,9 +99,9 @@ private void DATA_DETAIL_FORM_EXECUTE_SqlCommand(object sender, EventArgs e)
 {
   // The dialog is disposed after it closes because ShowDialog does not dispose the form itself.
   LinkParametersForm p_frmMapping = new LinkParametersForm(GetReportId(), this);
-  UiHelper.jfs(p_frmMapping);
+  UiHelper.BeginDialog(p_frmMapping);
   p_frmMapping.ShowDialog(this);
-  UiHelper.jfx(p_frmMapping);
+  UiHelper.EndDialog(p_frmMapping);
   p_frmMapping.Dispose();
 }
 

@@ -82,7 +82,7 @@ public sealed class ReportPickerForm : Form
     {
         if (this.reportTree.SelectedNode == null || this.reportTree.SelectedNode.Tag == null)
         {
-            UiHelper.jfy("Please select a report.");
+            UiHelper.ShowError("Please select a report.");
             this.reportTree.Focus();
             return;
         }

@@ -377,7 +377,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 					this._editingCombo.Items.Clear();
 					//Build the sorted list for SKU selector
 					this._skuListPopup = new SortedList<string, PublishingDataSet.solvoliaProductInfoRow>(new BracketPrefixComparer());
-					foreach (PublishingDataSet.solvoliaProductInfoRow productSkuRow in returnData.solvoliaProductInfo)
+					foreach (PublishingDataSet.solvoliaProductInfoRow productSkuRow in returnData.GetProductInfo())
 					{
 						_skuListPopup.Add(ProductEditor.FormatTitleForMedia(productSkuRow.Title, productSkuRow, _codeIndex), productSkuRow);
 					}
@@ -399,7 +399,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				ReturnOrder.ReturnLine line = (ReturnOrder.ReturnLine)row.Tag;
 				if (line != null && line.ReturnItem.ProductID > 0)
 				{
-					enabled = returnData.solvoliaProductInfo.FindByProductID(line.ReturnItem.ProductID).CanOverride;
+					enabled = returnData.GetProductInfo().FindById(line.ReturnItem.ProductID).CanOverride;
 				}
 			}
 			this.lnk_EditTitle.Enabled = enabled;
@@ -869,7 +869,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 					clsreturn.Return.ReturnStatus = num;
 					if (clsreturn.Order != null)
 					{
-						PaymentAllocator.ApplyReturnTotals(clsreturn, null, null);
+						PaymentAllocator.AllocateReturn(clsreturn, null, null);
 						if (clsreturn.IsWholesaleOrder())
 						{
 							clsreturn.Order.OrderStatus = num;
@@ -1385,7 +1385,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			}
 			ReturnOrder clsReturn = this.GetCurrentReturnRow();
 			this.EnterEditMode();
-			int salesChannelId = this.returnData.solvoliaSalesChannels[this.cmb_SalesChannel.SelectedIndex].SalesChannelID;
+			int salesChannelId = this.returnData.GetSalesChannels()[this.cmb_SalesChannel.SelectedIndex].SalesChannelID;
 			clsReturn.Order.SalesChannelID = salesChannelId;
 		});
 		// 
@@ -1886,7 +1886,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		}
 		// Names that are in the table are crossed off the snapshot, and names that are missing are
 		// added. Whatever is left in the snapshot no longer exists and gets removed.
-		foreach (PublishingDataSet.solvoliaWarehouseListRow warehouseItem in returnData.solvoliaWarehouseList)
+		foreach (PublishingDataSet.solvoliaWarehouseListRow warehouseItem in returnData.GetWarehouseList())
 		{
 			if (warehouseList.Contains(warehouseItem.WarehouseName))
 			{
@@ -2026,17 +2026,17 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			{
 				this.tlb_dgr_Details_NbRow.Text = returnTable.Rows.Count.ToString() + ResourceStrings.ResolveString(-1285339524);
 			}
-			clsConnection.LoadTable(this.returnData.solvoliaSalesChannels);
-			clsConnection.LoadTable(this.returnData.solvoliaProductInfo);
-			clsConnection.LoadTable(this.returnData.solvoliaWarehouseList);
+			clsConnection.LoadTable(this.returnData.GetSalesChannels());
+			clsConnection.LoadTable(this.returnData.GetProductInfo());
+			clsConnection.LoadTable(this.returnData.GetWarehouseList());
 			clsConnection.LoadTable(this.returnData.solvoliaContactOrderTypeDefs);
 			this.dgr_Details.Rows.Clear();
 			this.SKUSelector.Items.Clear();
 
 			List<string> _skuSubCodeList = new List<string>();
-			for (int i = 0; i < this.returnData.solvoliaProductInfo.Count; i++)
+			for (int i = 0; i < this.returnData.GetProductInfo().Rows.Count; i++)
 			{
-				string sCode = ProductEditor.FormatTitleForMedia(this.returnData.solvoliaProductInfo[i].Title, this.returnData.solvoliaProductInfo[i], this._codeIndex);
+				string sCode = ProductEditor.FormatTitleForMedia(this.returnData.GetProductInfo()[i].Title, this.returnData.GetProductInfo()[i], this._codeIndex);
 				_skuSubCodeList.Add(sCode);
 			}
 
@@ -2044,9 +2044,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			this.SKUSelector.Items.AddRange(_skuSubCodeList.ToArray());
 			_skuSubCodeList.Clear();
 			this.cmb_SalesChannel.Items.Clear();
-			for (int j = 0; j < this.returnData.solvoliaSalesChannels.Count; j++)
+			for (int j = 0; j < this.returnData.GetSalesChannels().Rows.Count; j++)
 			{
-				_skuSubCodeList.Add(this.returnData.solvoliaSalesChannels[j].Description);
+				_skuSubCodeList.Add(this.returnData.GetSalesChannels()[j].Description);
 			}
 
 			this.cmb_SalesChannel.Items.AddRange(_skuSubCodeList.ToArray());
@@ -2059,9 +2059,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			{
 				if (!bOpenOnly || 1 == Convert.ToInt32(row["ReturnStatus"]))
 				{
-					this.returnData.solvoliaReturn.ImportRow(row);
-					int intKeyReturn = Convert.ToInt32(row[this.returnData.solvoliaReturn.ReturnIDColumn.ColumnName]);
-					DateTime returnDate = Convert.ToDateTime(row[this.returnData.solvoliaReturn.ReturnDateColumn.ColumnName]);
+					this.returnData.GetReturns().ImportRow(row);
+					int intKeyReturn = Convert.ToInt32(row[this.returnData.GetReturns().GetReturnIDColumn().ColumnName]);
+					DateTime returnDate = Convert.ToDateTime(row[this.returnData.GetReturns().GetReturnDateColumn().ColumnName]);
 					string billingName = row["BillingName"].ToString();
 					this.AddNewReturnRow(intKeyReturn, returnDate, billingName);
 				}
@@ -2096,12 +2096,12 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				// order and its items are filled into the shared dataset.
 				int intKeyOrder = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrNull(sSQL));
 				sSQL = ResourceStrings.ResolveString(-1285528605) + intKeyOrder.ToString();
-				clsConnection.FillTableFromQuery(this.returnData.solvoliaOrder, sSQL);
-				PublishingDataSet.solvoliaOrderRow cont_Order = this.returnData.solvoliaOrder.FindByOrderID(intKeyOrder);
+				clsConnection.FillTableFromQuery(this.returnData.GetOrder(), sSQL);
+				PublishingDataSet.solvoliaOrderRow cont_Order = this.returnData.GetOrder().FindById(intKeyOrder);
 				retVal = new ReturnOrder(intKeyReturn, cont_Order, this.productCache, false);
 				sSQL = ResourceStrings.ResolveString(-1285051698) + intKeyOrder.ToString();
-				clsConnection.FillTableFromQuery(this.returnData.solvoliaOrderItems, sSQL);
-				retVal.LoadOrderItems(this.returnData.solvoliaOrderItems);
+				clsConnection.FillTableFromQuery(this.returnData.GetOrderItems(), sSQL);
+				retVal.LoadOrderItems(this.returnData.GetOrderItems());
 				this.dgr_Products.Rows[this.dgr_Products.CurrentCell.RowIndex].Tag = retVal;
 				this.dgr_Products.CurrentRow.Tag = retVal;
 			}
@@ -2341,7 +2341,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			PublishingDataSet.solvoliaOrderItemsRow item = _return.OrderItem;
 			PublishingDataSet.solvoliaReturnItemsRow datRow = _return.ReturnItem;
 			cell7 = this.dgr_Details[this.SKUSelector.Index, iRow];
-			PublishingDataSet.solvoliaProductInfoRow rlwP = returnData.solvoliaProductInfo.FindByProductID(item.ProductID);
+			PublishingDataSet.solvoliaProductInfoRow rlwP = returnData.GetProductInfo().FindById(item.ProductID);
 			string sCode = ProductEditor.FormatTitleForMedia(item.Title, rlwP, this._codeIndex);
 			if (!this.SKUSelector.Items.Contains(sCode))
 			{
@@ -2378,7 +2378,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			{
 				// With editing on, a non-stocking restock warehouse keeps the restocked cell
 				// read-only.
-				bool bNonStocking = returnData.solvoliaWarehouseList.FindByWarehouseNameID(datRow.RestockWarehouse).IsNonStocking;
+				bool bNonStocking = returnData.GetWarehouseList().FindByWarehouseNameID(datRow.RestockWarehouse).IsNonStocking;
 				UiHelper.SetCellReadOnly(cell7, bNonStocking);
 			}
 			else
@@ -2396,7 +2396,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			}
 			else
 			{
-				cell7.Value = returnData.solvoliaWarehouseList.FindByWarehouseNameID(datRow.RestockWarehouse).WarehouseName;
+				cell7.Value = returnData.GetWarehouseList().FindByWarehouseNameID(datRow.RestockWarehouse).WarehouseName;
 			}
 			UiHelper.SetCellReadOnly(cell7, !this._enableEdit);
 			cell7 = this.dgr_Details[this._retailPrice.Index, iRow];
@@ -2426,7 +2426,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		PublishingDataSet.solvoliaOrderRow datCont = returnR.Order;
 		if (datCont == null)
 		{
-			datCont = returnData.solvoliaOrder.NewdbkOrderRow();
+			datCont = returnData.GetOrder().NewOrderRow();
 			OrderForm.InitializeOrderDefaults(datCont);
 		}
 		this.edt_SearchPoup.Enabled = returnR.IsWholesaleOrder();
@@ -2498,7 +2498,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			return;
 		}
 
-		this.cmb_SalesChannel.SelectedItem = this.returnData.solvoliaSalesChannels.FindBySalesChannelID(datCont.SalesChannelID).Description;
+		this.cmb_SalesChannel.SelectedItem = this.returnData.GetSalesChannels().FindBySalesChannelID(datCont.SalesChannelID).Description;
 	}
 	#endregion
 
@@ -2645,7 +2645,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 	{
 		if (!this._noEvent)
 		{
-			if (!UiHelper.ValidateTextLength(this.txt_Description, this.returnData.solvoliaReturn.DescriptionColumn, e))
+			if (!UiHelper.ValidateTextLength(this.txt_Description, this.returnData.GetReturns().GetDescriptionColumn(), e))
 			{
 				return;
 			}
@@ -2700,7 +2700,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			}
 			PaymentAllocator.ApplyOrderTotals(returnG.Order, List_Details.ToArray());
 		}
-		PaymentAllocator.ApplyReturnTotals(GetCurrentReturnRow(), null, null);
+		PaymentAllocator.AllocateReturn(GetCurrentReturnRow(), null, null);
 	}
 
 	private void dgr_Details_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
@@ -2769,16 +2769,16 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 							// type 2 to hold the returned items.
 							if (clsReturn.Order == null)
 							{
-								clsReturn.Order = this.returnData.solvoliaOrder.NewdbkOrderRow();
+								clsReturn.Order = this.returnData.GetOrder().NewOrderRow();
 								OrderForm.InitializeOrderDefaults(clsReturn.Order);
-								this.returnData.solvoliaOrder.Rows.Add(clsReturn.Order);
+								this.returnData.GetOrder().Rows.Add(clsReturn.Order);
 								clsReturn.Order.OrderType = 2;
 								clsReturn.Return.OrderID = clsReturn.Order.OrderID;
 							}
-							PublishingDataSet.solvoliaOrderItemsRow datOrderRow = this.returnData.solvoliaOrderItems.NewdbkOrderItemsRow();
+							PublishingDataSet.solvoliaOrderItemsRow datOrderRow = this.returnData.GetOrderItems().NewOrderItemsRow();
 							OrderForm.InitializeOrderItem(datOrderRow);
 							datOrderRow.OrderID = clsReturn.Order.OrderID;
-							this.returnData.solvoliaOrderItems.Rows.Add(datOrderRow);
+							this.returnData.GetOrderItems().Rows.Add(datOrderRow);
 							_return = clsReturn.AddReturnItem(datOrderRow);
 							_return.ReturnItem.RowPos = this.dgr_Details.CurrentCell.RowIndex;
 							this.dgr_Details.Rows[this.dgr_Details.CurrentCell.RowIndex].Tag = _return;
@@ -2814,12 +2814,12 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 
 						// Product contacts are loaded the first time they are needed and reused
 						// afterwards.
-						if (this.returnData.solvoliaProductContact.Rows.Count == 0)
+						if (this.returnData.GetProductContact().Rows.Count == 0)
 						{
-							clsConnection.LoadTable(this.returnData.solvoliaProductContact);
+							clsConnection.LoadTable(this.returnData.GetProductContact());
 						}
 
-						foreach (PublishingDataSet.solvoliaProductContactRow datSku in this.returnData.solvoliaProductContact)
+						foreach (PublishingDataSet.solvoliaProductContactRow datSku in this.returnData.GetProductContact())
 						{
 							if (datSku.ProductID == cls.product.ProductID)
 							{
@@ -2871,8 +2871,8 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 						warehouseDialog.ShowDialog(this);
 						if (!warehouseDialog.cancelled)
 						{
-							this.returnData.solvoliaWarehouseList.Rows.Clear();
-							clsConnection.LoadTable(this.returnData.solvoliaWarehouseList);
+							this.returnData.GetWarehouseList().Rows.Clear();
+							clsConnection.LoadTable(this.returnData.GetWarehouseList());
 							this.SyncListAdd();
 						}
 
@@ -2886,7 +2886,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 						}
 						else
 						{
-							this._editingCombo.SelectedItem = this.returnData.solvoliaWarehouseList.FindByWarehouseNameID(itemrow2.RestockWarehouse).WarehouseName;
+							this._editingCombo.SelectedItem = this.returnData.GetWarehouseList().FindByWarehouseNameID(itemrow2.RestockWarehouse).WarehouseName;
 						}
 						warehouseDialog.Dispose();
 					}
@@ -2895,7 +2895,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 						clsReturn = this.GetCurrentReturnRow();
 						// The combo index is read directly as a row index into solvoliaWarehouseList.
 						// This holds only while the combo items follow the table order.
-						PublishingDataSet.solvoliaWarehouseListRow warehouse = this.returnData.solvoliaWarehouseList[this._editingCombo.SelectedIndex];
+						PublishingDataSet.solvoliaWarehouseListRow warehouse = this.returnData.GetWarehouseList()[this._editingCombo.SelectedIndex];
 						itemrow2.RestockWarehouse = warehouse.WarehouseNameID;
 
 						// A non-stocking warehouse forces the restock count to zero before the
@@ -2965,9 +2965,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			ReturnOrder.ReturnLine _return = (ReturnOrder.ReturnLine)this.dgr_Details.Rows[e.RowIndex].Tag;
 			if (_return == null)
 			{
-				itemsrow = this.returnData.solvoliaOrderItems.NewdbkOrderItemsRow();
+				itemsrow = this.returnData.GetOrderItems().NewOrderItemsRow();
 				OrderForm.InitializeOrderItem(itemsrow);
-				this.returnData.solvoliaOrderItems.Rows.Add(itemsrow);
+				this.returnData.GetOrderItems().Rows.Add(itemsrow);
 				_return = clsReturn.AddReturnItem(itemsrow);
 				itemsrow.OrderID = clsReturn.Order.OrderID;
 				_return.ReturnItem.RowPos = e.RowIndex;
@@ -3059,7 +3059,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				itemsrow.QuantityReturned -= itemrow2.UnitsReturned;
 				itemrow2.UnitsReturned = num;
 				itemrow2.UnitsToCredit = num;
-				if (!this.returnData.solvoliaWarehouseList.FindByWarehouseNameID(itemrow2.RestockWarehouse).IsNonStocking)
+				if (!this.returnData.GetWarehouseList().FindByWarehouseNameID(itemrow2.RestockWarehouse).IsNonStocking)
 				{
 					itemrow2.UnitsToRestock = num;
 				}
@@ -3225,22 +3225,22 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			{
 				clsReturn.Order.OrderStatus = 1;
 			}
-			clsConnection.UpdateRowCurrent(clsReturn.Order, this.returnData.solvoliaOrder.OrderIDColumn);
+			clsConnection.UpdateRowCurrent(clsReturn.Order, this.returnData.GetOrder().GetDetailColumn01());
 			clsReturn.Return.OrderID = clsReturn.Order.OrderID;
-			this.returnData.solvoliaOrderItems.BeginLoadData();
+			this.returnData.GetOrderItems().BeginLoadData();
 			foreach (ReturnOrder.ReturnLine _returnP in clsReturn.Lines)
 			{
 				if (!UiHelper.IsRowDeleted(_returnP.OrderItem))
 				{
 					_returnP.OrderItem.OrderID = clsReturn.Order.OrderID;
 				}
-				clsConnection.UpdateRowCurrent(_returnP.OrderItem, this.returnData.solvoliaOrderItems.OrderItemsIDColumn);
+				clsConnection.UpdateRowCurrent(_returnP.OrderItem, this.returnData.GetOrderItems().OrderItemsIDColumn);
 				if (!UiHelper.IsRowDeleted(_returnP.ReturnItem))
 				{
 					_returnP.ReturnItem.OrderItemsID = _returnP.OrderItem.OrderItemsID;
 				}
 			}
-			this.returnData.solvoliaOrderItems.EndLoadData();
+			this.returnData.GetOrderItems().EndLoadData();
 			clsReturn.SaveReturn();
 			foreach (object obj in this.productCache.Keys)
 			{
@@ -3252,9 +3252,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			// the next return number prefix.
 			if (update && clsReturn.IsWholesaleOrder())
 			{
-				clsConnection.LoadTable(this.returnData.solvoliaKeyNumber);
-				this.returnData.solvoliaKeyNumber[0].ReturnNumberPrefix = clsReturn.Return.ReturnNumber;
-				clsConnection.SaveTable(this.returnData.solvoliaKeyNumber, this.returnData.solvoliaKeyNumber.KeyNumberIDColumn);
+				clsConnection.LoadTable(this.returnData.GetPublisherInfo());
+				this.returnData.GetPublisherInfo()[0].ReturnNumberPrefix = clsReturn.Return.ReturnNumber;
+				clsConnection.SaveTable(this.returnData.GetPublisherInfo(), this.returnData.GetPublisherInfo().GetPublisherInfoIDColumn());
 			}
 			RoyaltyProcessor.RecalculateOrderRoyalties(clsReturn.Order, null);
 			clsConnection.CommitTransaction();
@@ -3301,9 +3301,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			{
 				_return = this.GetCurrentReturnRow();
 				this._noEvent = false;
-				PublishingDataSet.solvoliaOrderRow datCont = this.returnData.solvoliaOrder.FindByOrderID(_return.Return.OrderID);
+				PublishingDataSet.solvoliaOrderRow datCont = this.returnData.GetOrder().FindById(_return.Return.OrderID);
 				_return = new ReturnOrder(_return.Return.ReturnID, datCont, this.productCache, false);
-				_return.LoadOrderItems(this.returnData.solvoliaOrderItems);
+				_return.LoadOrderItems(this.returnData.GetOrderItems());
 				this.dgr_Products.Rows[this.dgr_Products.CurrentCell.RowIndex].Tag = _return;
 			}
 			this.dgr_Products.Focus();
@@ -3367,7 +3367,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 						}
 						else
 						{
-							clsConnection.UpdateRowCurrent(returnG.Order, this.returnData.solvoliaOrder.OrderIDColumn);
+							clsConnection.UpdateRowCurrent(returnG.Order, this.returnData.GetOrder().GetDetailColumn01());
 							foreach (ReturnOrder.ReturnLine _return in returnG.Lines)
 							{
 								clsConnection.UpdateRowCurrent(_return.OrderItem, null);
@@ -3432,9 +3432,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		PublishingDataSet.solvoliaOrderRow datCont = clsReturn.Order;
 		if (datCont == null)
 		{
-			clsReturn.Order = this.returnData.solvoliaOrder.NewdbkOrderRow();
+			clsReturn.Order = this.returnData.GetOrder().NewOrderRow();
 			OrderForm.InitializeOrderDefaults(clsReturn.Order);
-			this.returnData.solvoliaOrder.Rows.Add(clsReturn.Order);
+			this.returnData.GetOrder().Rows.Add(clsReturn.Order);
 			clsReturn.Order.OrderType = 2;
 			clsReturn.Return.OrderID = clsReturn.Order.OrderID;
 			datCont = clsReturn.Order;
@@ -3576,12 +3576,12 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		string message, sSQL;
 		// The order already loaded is tried first, and the database is queried only when it is
 		// absent.
-		DataRow[] orderRowColTable = this.returnData.solvoliaOrder.Select("OrderNumber='" + QuoteSql(Order) + "'");
+		DataRow[] orderRowColTable = this.returnData.GetOrder().Select("OrderNumber='" + QuoteSql(Order) + "'");
 		if (orderRowColTable.Length == 0)
 		{
 			sSQL = ResourceStrings.ResolveString(-1285130620) + QuoteSql(Order) + "'";
-			clsConnection.FillTableFromQuery(this.returnData.solvoliaOrder, sSQL);
-			orderRowColTable = this.returnData.solvoliaOrder.Select("OrderNumber='" + QuoteSql(Order) + "'");
+			clsConnection.FillTableFromQuery(this.returnData.GetOrder(), sSQL);
+			orderRowColTable = this.returnData.GetOrder().Select("OrderNumber='" + QuoteSql(Order) + "'");
 			if (orderRowColTable.Length == 0)
 			{
 				message = ResourceStrings.ResolveString(-1285130663) + Order + ResourceStrings.ResolveString(-1285130676);
@@ -3590,7 +3590,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				return;
 			}
 			clsReturn.Order = (PublishingDataSet.solvoliaOrderRow)orderRowColTable[0];
-			clsConnection.FillTableFromQuery(this.returnData.solvoliaOrderItems, ResourceStrings.ResolveString(-1285051698) + clsReturn.Order.OrderID.ToString());
+			clsConnection.FillTableFromQuery(this.returnData.GetOrderItems(), ResourceStrings.ResolveString(-1285051698) + clsReturn.Order.OrderID.ToString());
 		}
 		else
 		{
@@ -3601,7 +3601,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		// Row positions continue after the highest one found. When none is found the default -1
 		// makes the first value 0.
 		clsReturn.Return.RowPos = num = num + 1;
-		foreach (PublishingDataSet.solvoliaOrderItemsRow rlwS in this.returnData.solvoliaOrderItems)
+		foreach (PublishingDataSet.solvoliaOrderItemsRow rlwS in this.returnData.GetOrderItems())
 		{
 			if (rlwS.OrderID == clsReturn.Order.OrderID)
 			{
@@ -3616,7 +3616,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				// already returned gives 7.
 				datRow.UnitsToCredit = rlwS.QuantityShipped - rlwS.QuantityReturned;
 				datRow.UnitsReturned = datRow.UnitsToCredit;
-				if (!this.returnData.solvoliaWarehouseList.FindByWarehouseNameID(datRow.RestockWarehouse).IsNonStocking)
+				if (!this.returnData.GetWarehouseList().FindByWarehouseNameID(datRow.RestockWarehouse).IsNonStocking)
 				{
 					datRow.UnitsToRestock = datRow.UnitsReturned;
 				}

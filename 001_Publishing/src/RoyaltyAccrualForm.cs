@@ -382,12 +382,12 @@ public sealed class RoyaltyAccrualForm : Form
             i = dgv.Rows.Add();
             // Order rows are cached in ds, so each distinct OrderID is queried from solvoliaOrder at
             // most once per load.
-            Publishing.PublishingDataSet.solvoliaOrderRow oRow = ds.FindByOrderID(r.OrderID);
+            Publishing.PublishingDataSet.solvoliaOrderRow oRow = ds.FindById(r.OrderID);
             if (oRow == null)
             {
                 sql = "SELECT * FROM solvoliaOrder WHERE OrderID = " + r.OrderID.ToString();
                 Publishing.clsConnection.FillTableFromQuery(ds, sql);
-                oRow = ds.FindByOrderID(r.OrderID);
+                oRow = ds.FindById(r.OrderID);
             }
             // oRow is still null here if solvoliaOrder has no row for this OrderID, and reading
             // OrderNumber then throws.

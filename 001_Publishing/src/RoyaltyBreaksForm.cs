@@ -349,7 +349,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         String rFilter = "RoyaltyID=" + royaltyId.ToString();
         String sFilter = "SortOrder, IsDiscountBreak";
         PublishingDataSet.solvoliaRoyaltyBreakPointsRow[] rows =
-            (PublishingDataSet.solvoliaRoyaltyBreakPointsRow[]) this.RoyaltyData.solvoliaRoyaltyBreakPoints.Select(rFilter, sFilter);
+            (PublishingDataSet.solvoliaRoyaltyBreakPointsRow[]) this.RoyaltyData.GetRoyaltyBreakPoints().Select(rFilter, sFilter);
         if (rows.Length == 0)
         {
             PublishingDataSet.solvoliaRoyaltyBreakPointsRow[] newRows = new PublishingDataSet.solvoliaRoyaltyBreakPointsRow[1];
@@ -446,14 +446,14 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
 
     private PublishingDataSet.solvoliaRoyaltyBreakPointsRow CreateNewRow(int rID)
     {
-        PublishingDataSet.solvoliaRoyaltyBreakPointsRow nRow = RoyaltyData.solvoliaRoyaltyBreakPoints.NewdbkRoyaltyBreakPointsRow();
+        PublishingDataSet.solvoliaRoyaltyBreakPointsRow nRow = RoyaltyData.GetRoyaltyBreakPoints().NewRoyaltyBreakPointsRow();
         if (nRow.BreakPointID == 0)
         {
-            nRow = RoyaltyData.solvoliaRoyaltyBreakPoints.NewdbkRoyaltyBreakPointsRow();
+            nRow = RoyaltyData.GetRoyaltyBreakPoints().NewRoyaltyBreakPointsRow();
         }
         SetRowDefaults(nRow);
         nRow.RoyaltyID = rID;
-        RoyaltyData.solvoliaRoyaltyBreakPoints.Rows.Add(nRow);
+        RoyaltyData.GetRoyaltyBreakPoints().Rows.Add(nRow);
         return nRow;
     }
 
@@ -846,7 +846,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
 
     private void RoyaltyBreaksForm_Load(object sender, EventArgs e)
     {
-        txtPreviousVolume.Text = UiHelper.FormatNumber(RoyaltyData.solvoliaRoyalties.FindByRoyaltyID(royaltyId).PreviousVolume, false);
+        txtPreviousVolume.Text = UiHelper.FormatNumber(RoyaltyData.GetRoyalty().FindByRoyaltyID(royaltyId).PreviousVolume, false);
         // Focus starts on the "To" cell of the first row, which is the cell the user normally
         // edits first.
         bre.CurrentCell = bre[Column3.Index, 0];
@@ -941,7 +941,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
         else
         {
-            RoyaltyData.solvoliaRoyalties.FindByRoyaltyID(royaltyId).PreviousVolume = prevVol;
+            RoyaltyData.GetRoyalty().FindByRoyaltyID(royaltyId).PreviousVolume = prevVol;
         }
     }
 }

@@ -55,8 +55,8 @@ public sealed class RoyaltyEditForm : Form {
                 {
                     // The lookup assumes every SalesChannelID exists in the freshly loaded channel
                     // table.
-                    datagridviewcell.Value = channels.okg(solvoliaSalesChannelRoyaltyRow.SalesChannelID).Description;
-                    UiHelper.jhz(datagridviewcell, true);
+                    datagridviewcell.Value = channels.FindBySalesChannelID(solvoliaSalesChannelRoyaltyRow.SalesChannelID).Description;
+                    UiHelper.SetCellReadOnly(datagridviewcell, true);
                 }
                 else if (datagridviewcell.ColumnIndex == expressionColumn.Index)
                     datagridviewcell.Value = UiHelper.jgy(solvoliaSalesChannelRoyaltyRow.PercentValue);
@@ -74,7 +74,7 @@ public sealed class RoyaltyEditForm : Form {
             if (datagridviewcell.ColumnIndex == salesChannelColumn.Index)
             {
                 datagridviewcell.Value = "Other";
-                UiHelper.jhz(datagridviewcell, true);
+                UiHelper.SetCellReadOnly(datagridviewcell, true);
             }
             if (datagridviewcell.ColumnIndex == expressionColumn.Index)
                 datagridviewcell.Value = UiHelper.jgy(defaultPercent);
@@ -91,13 +91,13 @@ public sealed class RoyaltyEditForm : Form {
             double flag;
             Publishing.PublishingDataSet.solvoliaSalesChannelRoyaltyRow solvoliaSalesChannelRoyaltyRow;
             bool flag1;
-            flag = UiHelper.jgz(datagridviewcellvalidatingeventargs.FormattedValue.ToString(), out flag1);
+            flag = UiHelper.ParsePercent(datagridviewcellvalidatingeventargs.FormattedValue.ToString(), out flag1);
             if (flag1)
             {
                 // Cancelling keeps the user in the cell until the value parses, so no non-numeric
                 // value reaches the data row or defaultPercent.
                 datagridviewcellvalidatingeventargs.Cancel = true;
-                UiHelper.jgd(this, "The value must be numeric.", MessageBoxButtons.OK);
+                UiHelper.ShowMessageBox(this, "The value must be numeric.", MessageBoxButtons.OK);
                 return;
             }
             object tag = royaltyGrid.CurrentRow.Tag;

@@ -172,7 +172,7 @@ public sealed class RoyaltyForm : Form {
             } else {
                 object savedView = RegistryHelper.GetRegistryValue(ResourceStrings.ResolveString(-1285317656));
                 // When no saved view exists, the screen starts in view 1.
-                if( UiHelper.jif( savedView)) {
+                if( UiHelper.IsNullOrEmpty( savedView)) {
                     viewCombo.SelectedIndex = 1;
                 } else {
                     viewCombo.SelectedIndex = Convert.ToInt32( savedView);
@@ -235,7 +235,7 @@ public sealed class RoyaltyForm : Form {
             if( viewCombo.SelectedIndex == 0) {
                 query = "SELECT [AuID],[AuName] FROM tblProductContributors WHERE [AuType]=1 ORDER BY [AuName]";
             } else if( viewCombo.SelectedIndex == 1) {
-                query = ResourceStrings.ResolveString(-1285317927) + UiHelper.jgs( Data.ksq()) + ResourceStrings.ResolveString(-1285317941);
+                query = ResourceStrings.ResolveString(-1285317927) + UiHelper.GetTableName( Data.GetProductInfo()) + ResourceStrings.ResolveString(-1285317941);
                 PublishingDataSet.ProductInfoDataTable products = new PublishingDataSet.ProductInfoDataTable();
                 clsConnection.FillTableFromQuery(products, query);
                 foreach( PublishingDataSet.solvoliaProductInfoRow product in products) {
@@ -324,7 +324,7 @@ public sealed class RoyaltyForm : Form {
         cell = royaltyGrid[numberColumn.Index, rowIndex];
         cell.Value = item.Royalty.RoyaltyNumber;
         // The number cell stays editable only for agreements that have not been saved yet.
-        UiHelper.jhz(cell, !isNew);
+        UiHelper.SetCellReadOnly(cell, !isNew);
         cell = royaltyGrid[percentColumn.Index, rowIndex];
         // Method 2 and method 3 show fixed text in place of a percent. Only method 1 leaves the
         // percent cell editable.
@@ -333,15 +333,15 @@ public sealed class RoyaltyForm : Form {
         } else if( item.Royalty.CalculationMethod == 3) {
             cell.Value = ResourceStrings.ResolveString(-1285314635);
         } else {
-            cell.Value = UiHelper.jgx( item.Royalty.CalculationPercent, true);
+            cell.Value = UiHelper.FormatPercent( item.Royalty.CalculationPercent, true);
         }
-        UiHelper.jhz(cell, !( item.Royalty.CalculationMethod == 1));
+        UiHelper.SetCellReadOnly(cell, !( item.Royalty.CalculationMethod == 1));
         cell = royaltyGrid[amountColumn.Index, rowIndex];
-        cell.Value = UiHelper.jhk( GetStoredAmount( item.Royalty.RoyaltyID), true);
-        UiHelper.jhz(cell, true);
+        cell.Value = UiHelper.FormatCurrency( GetStoredAmount( item.Royalty.RoyaltyID), true);
+        UiHelper.SetCellReadOnly(cell, true);
         cell = royaltyGrid[volumeColumn.Index, rowIndex];
-        cell.Value = UiHelper.jhh( ( object) GetStoredVolume( item.Royalty.RoyaltyID), false);
-        UiHelper.jhz(royaltyGrid[volumeColumn.Index, rowIndex], true);
+        cell.Value = UiHelper.FormatNumber( ( object) GetStoredVolume( item.Royalty.RoyaltyID), false);
+        UiHelper.SetCellReadOnly(royaltyGrid[volumeColumn.Index, rowIndex], true);
         cell = royaltyGrid[descriptionColumn.Index, rowIndex];
         cell.Value = item.Royalty.Description;
         cell = royaltyGrid[linkedColumn.Index, rowIndex];
@@ -445,10 +445,10 @@ public sealed class RoyaltyForm : Form {
                 royaltyNumberTextBox.Enabled = GetSelectedItem().Royalty.RowState == DataRowState.Added;
                 specifiedCheck.Checked = royalty.IsSpecified;
                 bookAuthorGroup.Enabled = royalty.IsSpecified;
-                retailPriceTextBox.Text = ( product == null || product.IsRetailPriceNull())? string.Empty : UiHelper.jhk( product.RetailPrice, true);
+                retailPriceTextBox.Text = ( product == null || product.IsRetailPriceNull())? string.Empty : UiHelper.FormatCurrency( product.RetailPrice, true);
                 isbnTextBox.Text = selected.Isbn == null? string.Empty : selected.Isbn.ISBN;
                 playLengthLabel.Text = ( product == null || product.IsPlayLengthNull())? "(000 minutes)" : ResourceStrings.ResolveString(-1285314716) + product.PlayLength + ResourceStrings.ResolveString(-1285314708);
-                minimumRoyaltyTextBox.Text = UiHelper.jhh( GetSelectedItem().Royalty.MiniumRoyalty, true);
+                minimumRoyaltyTextBox.Text = UiHelper.FormatNumber( GetSelectedItem().Royalty.MiniumRoyalty, true);
                 LoadAuthors( author != null ? author.GetContactId(): -1);
                 LoadBooks( product == null? -1: product.ProductID);
                 authorAddressTextBox.Text = author != null? author.FormatAddress( -1, true): string.Empty;
@@ -476,11 +476,11 @@ public sealed class RoyaltyForm : Form {
                 } else {
                     amountOption4Radio.Checked = true;
                 }
-                fixedAmountTextBox.Text = UiHelper.jhj( royalty.FixedAmount, true, true);
+                fixedAmountTextBox.Text = UiHelper.DoubleToCurrencyString( royalty.FixedAmount, true, true);
                 lessCreditCardCheck.Checked = royalty.LessCreditCard;
                 lessCommissionsCheck.Checked = royalty.LessSalesCommissions;
                 lessOtherCheck.Checked = royalty.LessOther;
-                lessOtherAmountTextBox.Text = UiHelper.jhj( royalty.LessOtherAmount, true, true);
+                lessOtherAmountTextBox.Text = UiHelper.DoubleToCurrencyString( royalty.LessOtherAmount, true, true);
                 if( royalty.CalculationMethod == 1) {
                     percentRadio.Checked = true;
                     percentTextBox.Enabled = true;
@@ -498,9 +498,9 @@ public sealed class RoyaltyForm : Form {
                     breakPointsButton.Enabled = false;
                 }
                 percentTextBox.Text = UiHelper.jgy( royalty.CalculationPercent);
-                previousVolumeTextBox.Text = UiHelper.jhh( royalty.PreviousVolume, false);
-                volumeTextBox.Text = UiHelper.jhh( GetStoredVolume( royalty.RoyaltyID), false);
-                amountTextBox.Text = UiHelper.jhk( GetStoredAmount( royalty.RoyaltyID), true);
+                previousVolumeTextBox.Text = UiHelper.FormatNumber( royalty.PreviousVolume, false);
+                volumeTextBox.Text = UiHelper.FormatNumber( GetStoredVolume( royalty.RoyaltyID), false);
+                amountTextBox.Text = UiHelper.FormatCurrency( GetStoredAmount( royalty.RoyaltyID), true);
                 // The association count is queried only for saved agreements.
                 ShowAssociatedBookCount( royalty);
                 afterFeesCheck.Checked = royalty.AfterFees;
@@ -539,16 +539,16 @@ public sealed class RoyaltyForm : Form {
         int rowIndex;
         string query;
         query = "SELECT * FROM solvoliaRoyaltiesAccrued WHERE RoyaltyID=" + GetSelectedItem().Royalty.RoyaltyID.ToString() + " ORDER BY AuthorID,OrderID";
-        clsConnection.FillTableFromQuery( accruedData.ksu(), query);
+        clsConnection.FillTableFromQuery( accruedData.GetRoyaltyAccrued(), query);
         accruedGrid.Rows.Clear();
-        foreach ( PublishingDataSet.solvoliaRoyaltiesAccruedRow accrued in accruedData.ksu()) {
+        foreach ( PublishingDataSet.solvoliaRoyaltiesAccruedRow accrued in accruedData.GetRoyaltyAccrued()) {
             rowIndex = accruedGrid.Rows.Add();
             order = null;
-            order = accruedData.kta().lhw(accrued.OrderID);
+            order = accruedData.GetOrder().lhw(accrued.OrderID);
             if( order == null) {
                 query = "SELECT * FROM solvoliaOrders WHERE OrderID=" + accrued.OrderID.ToString();
-                clsConnection.FillTableFromQuery( accruedData.kta(), query);
-                order = accruedData.kta().lhw(accrued.OrderID);
+                clsConnection.FillTableFromQuery( accruedData.GetOrder(), query);
+                order = accruedData.GetOrder().lhw(accrued.OrderID);
             }
             // Orders of type 2, and orders that cannot be found, show "n/a" instead of an order
             // number.
@@ -557,26 +557,26 @@ public sealed class RoyaltyForm : Form {
             } else {
                 accruedGrid[orderColumn.Index, rowIndex].Value = "n/a";
             }
-            accruedGrid[authorColumn.Index, rowIndex].Value = Data.ksp().lqy( accrued.AuthorID).Name;
+            accruedGrid[authorColumn.Index, rowIndex].Value = Data.GetContacts().lqy( accrued.AuthorID).Name;
             string titleQuery = "SELECT Title FROM solvoliaProductInfo WHERE ProductID=" + accrued.ProductID.ToString();
             accruedGrid[titleColumn.Index, rowIndex].Value = DatabaseHelper.ExecuteScalarOrDefault(titleQuery, string.Empty);
             accruedGrid[dateColumn.Index, rowIndex].Value = accrued.AccrueDate.ToShortDateString();
-            accruedGrid[lowVolumeColumn.Index, rowIndex].Value = UiHelper.jhh( accrued.LowVolume, false);
+            accruedGrid[lowVolumeColumn.Index, rowIndex].Value = UiHelper.FormatNumber( accrued.LowVolume, false);
             // double.MaxValue marks an upper band with no limit.
-            accruedGrid[highVolumeColumn.Index, rowIndex].Value = accrued.HighVolume == double.MaxValue? "Unlimited": UiHelper.jhh( accrued.HighVolume, false);
-            accruedGrid[lowDiscountColumn.Index, rowIndex].Value = UiHelper.jgx( accrued.LowDiscount, true);
-            accruedGrid[highDiscountColumn.Index, rowIndex].Value = UiHelper.jgx( accrued.HighDiscount, true);
-            accruedGrid[quantityColumn.Index, rowIndex].Value = UiHelper.jhh( accrued.Quantity, false);
-            accruedGrid[grossColumn.Index, rowIndex].Value = UiHelper.jhk( accrued.Gross, true);
-            accruedGrid[lessDiscountColumn.Index, rowIndex].Value = UiHelper.jhk( accrued.LessDiscount, true);
-            accruedGrid[lessCardFeesColumn.Index, rowIndex].Value = UiHelper.jhk( accrued.LessCCFees, true);
-            accruedGrid[lessCommissionsColumn.Index, rowIndex].Value = UiHelper.jhk( accrued.LessSalesCommissions, true);
-            accruedGrid[lessOtherColumn.Index, rowIndex].Value = UiHelper.jhk( accrued.LessOther, true);
-            accruedGrid[netAmountColumn.Index, rowIndex].Value = UiHelper.jhk( accrued.NetAmount, true);
-            accruedGrid[accruedPercentColumn.Index, rowIndex].Value = UiHelper.jgx( accrued.AccruedPercent, true);
-            accruedGrid[accruedAmountColumn.Index, rowIndex].Value = UiHelper.jhj( accrued.Amount, true, true);
+            accruedGrid[highVolumeColumn.Index, rowIndex].Value = accrued.HighVolume == double.MaxValue? "Unlimited": UiHelper.FormatNumber( accrued.HighVolume, false);
+            accruedGrid[lowDiscountColumn.Index, rowIndex].Value = UiHelper.FormatPercent( accrued.LowDiscount, true);
+            accruedGrid[highDiscountColumn.Index, rowIndex].Value = UiHelper.FormatPercent( accrued.HighDiscount, true);
+            accruedGrid[quantityColumn.Index, rowIndex].Value = UiHelper.FormatNumber( accrued.Quantity, false);
+            accruedGrid[grossColumn.Index, rowIndex].Value = UiHelper.FormatCurrency( accrued.Gross, true);
+            accruedGrid[lessDiscountColumn.Index, rowIndex].Value = UiHelper.FormatCurrency( accrued.LessDiscount, true);
+            accruedGrid[lessCardFeesColumn.Index, rowIndex].Value = UiHelper.FormatCurrency( accrued.LessCCFees, true);
+            accruedGrid[lessCommissionsColumn.Index, rowIndex].Value = UiHelper.FormatCurrency( accrued.LessSalesCommissions, true);
+            accruedGrid[lessOtherColumn.Index, rowIndex].Value = UiHelper.FormatCurrency( accrued.LessOther, true);
+            accruedGrid[netAmountColumn.Index, rowIndex].Value = UiHelper.FormatCurrency( accrued.NetAmount, true);
+            accruedGrid[accruedPercentColumn.Index, rowIndex].Value = UiHelper.FormatPercent( accrued.AccruedPercent, true);
+            accruedGrid[accruedAmountColumn.Index, rowIndex].Value = UiHelper.DoubleToCurrencyString( accrued.Amount, true, true);
             foreach( DataGridViewCell cell in accruedGrid.Rows[rowIndex].Cells) {
-                UiHelper.jhz( cell, true);
+                UiHelper.SetCellReadOnly( cell, true);
             }
         }
     }
@@ -585,7 +585,7 @@ public sealed class RoyaltyForm : Form {
     /// descending order on the named column.
     /// </summary>
     internal static PublishingDataSet.solvoliaRoyaltyBreakPointsRow[] SelectBreakPoints( int royaltyId, PublishingDataSet data) {
-        PublishingDataSet.solvoliaRoyaltyBreakPointsRow[] breakPoints = ( PublishingDataSet.solvoliaRoyaltyBreakPointsRow[]) data.ksd().Select( "RoyaltyID=" + royaltyId.ToString(), "ngSubQuery DESC");
+        PublishingDataSet.solvoliaRoyaltyBreakPointsRow[] breakPoints = ( PublishingDataSet.solvoliaRoyaltyBreakPointsRow[]) data.GetRoyaltyBreakPoints().Select( "RoyaltyID=" + royaltyId.ToString(), "ngSubQuery DESC");
         return breakPoints;
     }
     /// <summary>
@@ -693,9 +693,9 @@ public sealed class RoyaltyForm : Form {
         } else if( item.Royalty.CalculationMethod == 3) {
             cell.Value = ResourceStrings.ResolveString(-1285315710);
         } else {
-            cell.Value = UiHelper.jgx( item.Royalty.CalculationPercent, true);
+            cell.Value = UiHelper.FormatPercent( item.Royalty.CalculationPercent, true);
         }
-        UiHelper.jhz(cell, !( item.Royalty.CalculationMethod == 1));
+        UiHelper.SetCellReadOnly(cell, !( item.Royalty.CalculationMethod == 1));
     }
     /// <summary>
     /// While there are unsaved changes, the form tries to save first and closes only if the save
@@ -789,14 +789,14 @@ public sealed class RoyaltyForm : Form {
                 // transaction. The rollback discards that work.
                 if( MainForm.userRole == AccessLevel.ReadOnly) {
                     string message = "Database access is limited to royalty." + Environment.NewLine + "You do not have edit rights.";
-                    UiHelper.jfy( message);
+                    UiHelper.ShowError( message);
                     clsConnection.RollbackTransaction();
                     return;
                 } else if( updatedNames.Length > 0) {
                     updatedNames = updatedNames.Trim( new char[]{ ','});
                     string message = "Occurrences of " + updatedNames + " will be updated." + Environment.NewLine;
                     message += "Continue with updating records?";
-                    if( System.Windows.Forms.DialogResult.No == UiHelper.jge( message, MessageBoxButtons.YesNo)) {
+                    if( System.Windows.Forms.DialogResult.No == UiHelper.ShowQuestion( message, MessageBoxButtons.YesNo)) {
                         clsConnection.RollbackTransaction();
                         return;
                     }
@@ -823,7 +823,7 @@ public sealed class RoyaltyForm : Form {
             RefreshDescriptions();
         } catch( Exception ex) {
             clsConnection.RollbackTransaction();
-            UiHelper.jfy( ex.Message);
+            UiHelper.ShowError( ex.Message);
         }
     }
     /// <summary>
@@ -991,18 +991,18 @@ public sealed class RoyaltyForm : Form {
             string query = ResourceStrings.ResolveString(-1285313156) + royalty.RoyaltyID.ToString() + ResourceStrings.ResolveString(-1285313295);
             object usage = DatabaseHelper.ExecuteScalarOrNull( query);
             bool allowDelete;
-            if( !UiHelper.jif( usage)) {
+            if( !UiHelper.IsNullOrEmpty( usage)) {
                 allowDelete = Convert.ToBoolean( DatabaseHelper.ExecuteScalarOrDefault( "SELECT Value FROM solvoliaSettings WHERE Field='rOptionsRYNavDelQuestion'", true));
                 if( allowDelete) {
-                    if( System.Windows.Forms.DialogResult.No == UiHelper.jge( "This royalty is being used by at least one customer." + Environment.NewLine
+                    if( System.Windows.Forms.DialogResult.No == UiHelper.ShowQuestion( "This royalty is being used by at least one customer." + Environment.NewLine
                                                                        + "Are you sure you wish to proceed with deletion?", MessageBoxButtons.YesNo)) {
                         return;
                     }
                 } else {
-                    UiHelper.jfy( "This royalty is not able to be deleted as it is in use by a customer.");
+                    UiHelper.ShowError( "This royalty is not able to be deleted as it is in use by a customer.");
                     return;
                 }
-            } else if( System.Windows.Forms.DialogResult.No == UiHelper.jge( "Are you sure you want to delete the royalty '" + item.Royalty.Description + "'?", MessageBoxButtons.YesNo)) {
+            } else if( System.Windows.Forms.DialogResult.No == UiHelper.ShowQuestion( "Are you sure you want to delete the royalty '" + item.Royalty.Description + "'?", MessageBoxButtons.YesNo)) {
                 return;
             }
             try {
@@ -1213,8 +1213,8 @@ public sealed class RoyaltyForm : Form {
         RoyaltyProcessor.BeginProcessing( this);
         RoyaltyProcessor.RecalculateRoyalty( royalty);
         RoyaltyProcessor.EndProcessing();
-        volumeTextBox.Text = UiHelper.jhh( GetStoredVolume( royalty.RoyaltyID), false);
-        amountTextBox.Text = UiHelper.jhk( GetStoredAmount( royalty.RoyaltyID), true);
+        volumeTextBox.Text = UiHelper.FormatNumber( GetStoredVolume( royalty.RoyaltyID), false);
+        amountTextBox.Text = UiHelper.FormatCurrency( GetStoredAmount( royalty.RoyaltyID), true);
         LoadAccruedRoyalties();
         FillRoyaltyRow( royaltyGrid.CurrentRow.Index, false);
     }
@@ -1256,7 +1256,7 @@ public sealed class RoyaltyForm : Form {
         PublishingDataSet.solvoliaRoyaltyRow royalty = item.Royalty;
         if( royalty != null) {
             // When the helper rejects the text, the description is left unchanged.
-            if( !UiHelper.jhb( descriptionTextBox, item.Data.ksx().oxk(), e)) {
+            if( !UiHelper.ValidateLength( descriptionTextBox, item.Data.GetRoyalty().DescriptionColumn(), e)) {
                 return;
             }
             royalty.Description = descriptionTextBox.Text;
@@ -1336,19 +1336,19 @@ public sealed class RoyaltyForm : Form {
                     return;
                 }
                 bool invalid;
-                double percent = UiHelper.jgz( e.FormattedValue.ToString(), out invalid);
+                double percent = UiHelper.ParsePercent( e.FormattedValue.ToString(), out invalid);
                 if( invalid) {
-                    UiHelper.jgd( this, ResourceStrings.ResolveString(-1285315672), MessageBoxButtons.OK);
+                    UiHelper.ShowMessageBox( this, ResourceStrings.ResolveString(-1285315672), MessageBoxButtons.OK);
                     e.Cancel = true;
                     return;
                 }
                 item.Royalty.CalculationPercent = percent;
-                royaltyGrid[e.ColumnIndex, e.RowIndex].Value = UiHelper.jgx( percent, true);
+                royaltyGrid[e.ColumnIndex, e.RowIndex].Value = UiHelper.FormatPercent( percent, true);
                 if( royaltyGrid.IsCurrentCellInEditMode) {
-                    royaltyGrid.EditingControl.Text = UiHelper.jgx( percent, true);
+                    royaltyGrid.EditingControl.Text = UiHelper.FormatPercent( percent, true);
                 }
                 if( item.Royalty.Equals( GetSelectedItem().Royalty)) {
-                    percentTextBox.Text = UiHelper.jgx( percent, true);
+                    percentTextBox.Text = UiHelper.FormatPercent( percent, true);
                 }
             }
         }
@@ -1422,17 +1422,17 @@ public sealed class RoyaltyForm : Form {
     /// </summary>
     private void LoadBooks( int productId) {
         bookCombo.Items.Clear();
-        Data.ksq().Clear();
+        Data.GetProductInfo().Clear();
         if( authorCombo.SelectedItem != null) {
             string query;
-            int authorId = Data.ksp().lqn( authorCombo.SelectedIndex).ContactID;
-            Data.ksq().Rows.Clear();
-            query = string.Concat( ResourceStrings.ResolveString(-1285317927), UiHelper.jgs( Data.ksq()), ResourceStrings.ResolveString(-1285312862), authorId.ToString(), ResourceStrings.ResolveString(-1285312999));
-            clsConnection.FillTableFromQuery( Data.ksq(), query);
+            int authorId = Data.GetContacts().lqn( authorCombo.SelectedIndex).ContactID;
+            Data.GetProductInfo().Rows.Clear();
+            query = string.Concat( ResourceStrings.ResolveString(-1285317927), UiHelper.GetTableName( Data.GetProductInfo()), ResourceStrings.ResolveString(-1285312862), authorId.ToString(), ResourceStrings.ResolveString(-1285312999));
+            clsConnection.FillTableFromQuery( Data.GetProductInfo(), query);
             int itemIndex;
             bookCombo.Items.Clear();
             int selectedIndex = -1;
-            foreach( PublishingDataSet.solvoliaProductInfoRow product in Data.ksq()) {
+            foreach( PublishingDataSet.solvoliaProductInfoRow product in Data.GetProductInfo()) {
                 itemIndex = bookCombo.Items.Add( ProductEditor.DecorateTitle( product.Title, product, true, null));
                 if( product.ProductID == productId) {
                     selectedIndex = itemIndex;
@@ -1457,12 +1457,12 @@ public sealed class RoyaltyForm : Form {
     /// </summary>
     private void LoadAuthors( int contactId) {
         authorCombo.Items.Clear();
-        Data.ksp().Clear();
-        clsConnection.FillTableFromQuery( Data.ksp(), "SELECT * FROM ccContacts WHERE ContactID IN (SELECT AuID FROM tblProductContributors WHERE AuType=1)");
+        Data.GetContacts().Clear();
+        clsConnection.FillTableFromQuery( Data.GetContacts(), "SELECT * FROM ccContacts WHERE ContactID IN (SELECT AuID FROM tblProductContributors WHERE AuType=1)");
         int selectedIndex = -1;
-        for( int i = 0; i < Data.ksp().lqm(); i++) {
-            int itemIndex = authorCombo.Items.Add( Data.ksp().lqn( i).Name);
-            if( Data.ksp().lqn( i).ContactID == contactId) {
+        for( int i = 0; i < Data.GetContacts().lqm(); i++) {
+            int itemIndex = authorCombo.Items.Add( Data.GetContacts().lqn( i).Name);
+            if( Data.GetContacts().lqn( i).ContactID == contactId) {
                 selectedIndex = itemIndex;
             }
         }
@@ -1475,10 +1475,10 @@ public sealed class RoyaltyForm : Form {
         MarkDirty();
         PublishingDataSet.solvoliaProductInfoRow product;
         RoyaltyContract item = GetSelectedItem();
-        product = Data.ksq().nku( bookCombo.SelectedIndex);
+        product = Data.GetProductInfo().GetRow( bookCombo.SelectedIndex);
         int productId = product.ProductID;
         item.LoadProduct( productId);
-        retailPriceTextBox.Text = product == null || product.IsRetailPriceNull() ? string.Empty : UiHelper.jhk( product.RetailPrice, true);
+        retailPriceTextBox.Text = product == null || product.IsRetailPriceNull() ? string.Empty : UiHelper.FormatCurrency( product.RetailPrice, true);
         isbnTextBox.Text = product.ISBN;
         playLengthLabel.Text = ResourceStrings.ResolveString(-1285314716) + product.PlayLength + ResourceStrings.ResolveString(-1285314708);
     }
@@ -1557,9 +1557,9 @@ public sealed class RoyaltyForm : Form {
             query = "SELECT RoyaltyID FROM solvoliaRoyalty WHERE RoyaltyNumber='" + ( number ?? string.Empty).Replace( "'", "''") + "'";
             int existingId = Convert.ToInt32( DatabaseHelper.ExecuteScalarOrDefault( query, -1));
             if( royalty.RowState == DataRowState.Added && existingId > 0 || royalty.RowState != DataRowState.Added && existingId != royalty.RoyaltyID) {
-                UiHelper.jfy( "The value entered for the royalty number has already been used");
+                UiHelper.ShowError( "The value entered for the royalty number has already been used");
                 e.Cancel = true;
-            } else if( UiHelper.jhb( number, Data.ksx().oye(), e)) {
+            } else if( UiHelper.ValidateLength( number, Data.GetRoyalty().RoyaltyNumberColumn(), e)) {
                 royalty.RoyaltyNumber = number;
                 accepted = true;
             }
@@ -1601,7 +1601,7 @@ public sealed class RoyaltyForm : Form {
             // which raises this handler again.
             if (MainForm.userRole == AccessLevel.ProductSpecific) {
                 if (!specifiedCheck.Checked) {
-                    UiHelper.jfy("Access permissions specify that all royalties must be product speccific.");
+                    UiHelper.ShowError("Access permissions specify that all royalties must be product speccific.");
                     specifiedCheck.Checked = true;
                     return;
                 }
@@ -1632,9 +1632,9 @@ public sealed class RoyaltyForm : Form {
             return;
         }
         bool invalid;
-        double minimum = UiHelper.jho( ( sender as TextBox).Text, out invalid);
+        double minimum = UiHelper.ParseAmount( ( sender as TextBox).Text, out invalid);
         if( invalid) {
-            UiHelper.jfy( "Minimum royalty must be a positive number");
+            UiHelper.ShowError( "Minimum royalty must be a positive number");
             // On bad input a message is shown but validation is not cancelled, and the stored
             // minimum is left unchanged.
             return;
@@ -1694,7 +1694,7 @@ public sealed class RoyaltyForm : Form {
     private void RecalculateButton_Click( object sender, EventArgs e) {
         if( !saveButton.Enabled) {
             string message = ResourceStrings.ResolveString(-1285312703);
-            if( System.Windows.Forms.DialogResult.Yes == UiHelper.jge( message, MessageBoxButtons.YesNo)) {
+            if( System.Windows.Forms.DialogResult.Yes == UiHelper.ShowQuestion( message, MessageBoxButtons.YesNo)) {
                 RecalculateSelected();
             }
         }
@@ -1707,18 +1707,18 @@ public sealed class RoyaltyForm : Form {
         RoyaltyContract item = GetSelectedItem();
         item.AddMissingSalesChannels();
         PublishingDataSet.SalesChannelRoyaltyTable channels = new PublishingDataSet.SalesChannelRoyaltyTable();
-        foreach( PublishingDataSet.solvoliaSalesChannelRoyaltyRow channel in item.Data.kse()) {
+        foreach( PublishingDataSet.solvoliaSalesChannelRoyaltyRow channel in item.Data.GetSalesChannelRoyalty()) {
             channels.ImportRow( channel);
         }
         RoyaltyEditForm editor = new RoyaltyEditForm( channels, item.Royalty.OtherSalesChannelPercent);
-        UiHelper.jfs( editor);
+        UiHelper.BeginDialog( editor);
         editor.ShowDialog();
-        UiHelper.jfx( editor);
+        UiHelper.EndDialog( editor);
         if( !editor.accepted) {
             MarkDirty();
             item.Royalty.OtherSalesChannelPercent = editor.defaultPercent;
             foreach( PublishingDataSet.solvoliaSalesChannelRoyaltyRow channel in editor.royalties) {
-                item.Data.kse().omo( channel.ID).ItemArray = channel.ItemArray;
+                item.Data.GetSalesChannelRoyalty().FindByID( channel.ID).ItemArray = channel.ItemArray;
             }
         }
         editor.Dispose();
@@ -1733,9 +1733,9 @@ public sealed class RoyaltyForm : Form {
         RoyaltyBreaksForm breaks = new RoyaltyBreaksForm( item.Royalty.RoyaltyID, ( PublishingDataSet) item.Data.Copy());
         breaks.ShowDialog( this);
         if( !breaks.ctx) {
-            UiHelper.jhl( item.Data.ksd(), breaks.RoyaltyData.ksd());
-            UiHelper.jhl( item.Data.ksx(), breaks.RoyaltyData.ksx());
-            previousVolumeTextBox.Text = UiHelper.jhh( breaks.RoyaltyData.ksx().oyu( item.Royalty.RoyaltyID).PreviousVolume, false);
+            UiHelper.MergeExceptionTable( item.Data.GetRoyaltyBreakPoints(), breaks.RoyaltyData.GetRoyaltyBreakPoints());
+            UiHelper.MergeExceptionTable( item.Data.GetRoyalty(), breaks.RoyaltyData.GetRoyalty());
+            previousVolumeTextBox.Text = UiHelper.FormatNumber( breaks.RoyaltyData.GetRoyalty().FindByRoyaltyID( item.Royalty.RoyaltyID).PreviousVolume, false);
         }
         breaks.Dispose();
     }
@@ -1744,15 +1744,15 @@ public sealed class RoyaltyForm : Form {
             return;
         }
         bool invalid;
-        double percent = UiHelper.jgz( percentTextBox.Text, out invalid);
+        double percent = UiHelper.ParsePercent( percentTextBox.Text, out invalid);
         if( invalid) {
-            UiHelper.jfz( ResourceStrings.ResolveString(-1285315672), e, this);
+            UiHelper.ShowValidationError( ResourceStrings.ResolveString(-1285315672), e, this);
             e.Cancel = true;
             return;
         }
         GetSelectedItem().Royalty.CalculationPercent = percent;
         int index = royaltySelector.SelectedIndex;
-        royaltyGrid[percentColumn.Index, index].Value = UiHelper.jgx( percent, true);
+        royaltyGrid[percentColumn.Index, index].Value = UiHelper.FormatPercent( percent, true);
     }
     private void PercentRadio_CheckedChanged( object sender, EventArgs e) {
         MarkDirty();
@@ -1769,8 +1769,8 @@ public sealed class RoyaltyForm : Form {
         DateTime endDate;
         if( endDateCombo.SelectedIndex == 0) {
             endDate = DateTime.MaxValue;
-        } else if( !UiHelper.jhs( endDateCombo.Text, out endDate)) {
-            UiHelper.jfz( ResourceStrings.ResolveString(-1285312799), e, this);
+        } else if( !UiHelper.TryParseDate( endDateCombo.Text, out endDate)) {
+            UiHelper.ShowValidationError( ResourceStrings.ResolveString(-1285312799), e, this);
             e.Cancel = true;
             return;
         }
@@ -1801,13 +1801,13 @@ public sealed class RoyaltyForm : Form {
             return;
         }
         bool invalid;
-        double amount = UiHelper.jho( fixedAmountTextBox.Text, out invalid);
+        double amount = UiHelper.ParseAmount( fixedAmountTextBox.Text, out invalid);
         if( invalid) {
-            UiHelper.jfz( ResourceStrings.ResolveString(-1285315672), e, this);
+            UiHelper.ShowValidationError( ResourceStrings.ResolveString(-1285315672), e, this);
             e.Cancel = true;
             return;
         }
-        fixedAmountTextBox.Text = UiHelper.jhj( amount, true, true);
+        fixedAmountTextBox.Text = UiHelper.DoubleToCurrencyString( amount, true, true);
         GetSelectedItem().Royalty.FixedAmount = amount;
     }
     private void LessOtherAmountTextBox_Validating( object sender, System.ComponentModel.CancelEventArgs e) {
@@ -1815,13 +1815,13 @@ public sealed class RoyaltyForm : Form {
             return;
         }
         bool invalid;
-        double amount = UiHelper.jho( lessOtherAmountTextBox.Text, out invalid);
+        double amount = UiHelper.ParseAmount( lessOtherAmountTextBox.Text, out invalid);
         if( invalid) {
-            UiHelper.jfz( ResourceStrings.ResolveString(-1285315672), e, this);
+            UiHelper.ShowValidationError( ResourceStrings.ResolveString(-1285315672), e, this);
             e.Cancel = true;
             return;
         }
-        lessOtherAmountTextBox.Text = UiHelper.jhj( amount, true, true);
+        lessOtherAmountTextBox.Text = UiHelper.DoubleToCurrencyString( amount, true, true);
         GetSelectedItem().Royalty.LessOtherAmount = amount;
     }
     private void LessCommissionsCheck_CheckedChanged( object sender, EventArgs e) {
@@ -1850,14 +1850,14 @@ public sealed class RoyaltyForm : Form {
         MarkDirty();
         string query;
         RoyaltyContract item = GetSelectedItem();
-        int authorId = Data.ksp().lqn( authorCombo.SelectedIndex).ContactID;
+        int authorId = Data.GetContacts().lqn( authorCombo.SelectedIndex).ContactID;
         item.LoadAuthor( authorId);
-        Data.krx().Clear();
+        Data.GetProductContact().Clear();
         query = ResourceStrings.ResolveString(-1285314241) + authorId.ToString();
-        clsConnection.FillTableFromQuery( Data.krx(), query);
+        clsConnection.FillTableFromQuery( Data.GetProductContact(), query);
         authorAddressTextBox.Text = item.GetAuthor().FormatAddress( -1, true);
-        if( Data.krx().llw() > 0) {
-            LoadBooks( Data.krx().llx( 0).ProductID);
+        if( Data.GetProductContact().Rows.Count > 0) {
+            LoadBooks( Data.GetProductContact().GetRowAt( 0).ProductID);
         } else {
             LoadBooks( -1);
         }
@@ -1877,9 +1877,9 @@ public sealed class RoyaltyForm : Form {
         }
         editor.SearchComboBox.SelectedIndex = 1;
         editor.SortComboBox.SelectedIndex = 1;
-        UiHelper.jfs( editor);
+        UiHelper.BeginDialog( editor);
         editor.ShowDialog( this);
-        UiHelper.jfx( editor);
+        UiHelper.EndDialog( editor);
         isRefreshing = true;
         LoadBooks( item.Royalty.ProductID);
         isRefreshing = false;
@@ -1899,9 +1899,9 @@ public sealed class RoyaltyForm : Form {
         string query = ResourceStrings.ResolveString(-1285314314);
         clsConnection.FillTableFromQuery( contactTypes, query);
         if( contactTypes.Rows.Count > 0) {
-            int authorId = authorCombo.SelectedIndex >= 0 ? Data.ksp().lqn( authorCombo.SelectedIndex).ContactID : -1;
+            int authorId = authorCombo.SelectedIndex >= 0 ? Data.GetContacts().lqn( authorCombo.SelectedIndex).ContactID : -1;
             if( authorId >= 0) {
-                authorName = Data.ksp().lqn( authorCombo.SelectedIndex).Name;
+                authorName = Data.GetContacts().lqn( authorCombo.SelectedIndex).Name;
             } else {
                 authorName = string.Empty;
             }
@@ -1909,7 +1909,7 @@ public sealed class RoyaltyForm : Form {
             editor.IsUpdating = true;
             editor.ViewFilterCombo.SelectedIndex = 1;
             editor.IsUpdating = false;
-            UiHelper.jfs( editor);
+            UiHelper.BeginDialog( editor);
             editor.ShowDialog( this);
             isRefreshing = true;
             LoadAuthors( authorId);

@@ -56,46 +56,46 @@ internal sealed class RoyaltyProcessor
 
                 // The extra integer column holds the royalty-product link id. It must exist before
                 // rows are added, because it is copied into GenericID.
-                dsSOLVOLIA1.ksx().Columns.Add(ResourceStrings.ResolveString(-1285382472), typeof(Int32));
+                dsSOLVOLIA1.GetRoyalty().Columns.Add(ResourceStrings.ResolveString(-1285382472), typeof(Int32));
 
-                clsConnection.LoadTable(dsSOLVOLIA1.ksw());
+                clsConnection.LoadTable(dsSOLVOLIA1.GetPublisherInfo());
 
-                str1 = ResourceStrings.ResolveString(-1285333502) + UiHelper.jgs(dsSOLVOLIA1.ksq()) + ResourceStrings.ResolveString(-1285219379) + solvoliaOrderRow1.OrderID.ToString();
-                clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksq(), str1);
+                str1 = ResourceStrings.ResolveString(-1285333502) + UiHelper.GetTableName(dsSOLVOLIA1.GetProductInfo()) + ResourceStrings.ResolveString(-1285219379) + solvoliaOrderRow1.OrderID.ToString();
+                clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProductInfo(), str1);
 
                 // The loop bound is re-read on every pass, so products added to the table by the
                 // query below are processed as well.
-                for (int intLoop = 0; intLoop < dsSOLVOLIA1.ksq().nkt(); intLoop++)
+                for (int intLoop = 0; intLoop < dsSOLVOLIA1.GetProductInfo().Rows.Count; intLoop++)
                 {
-                    PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow1 = dsSOLVOLIA1.ksq().nku(intLoop);
+                    PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow1 = dsSOLVOLIA1.GetProductInfo().GetRow(intLoop);
 
                     str1 = ResourceStrings.ResolveString(-1285219530) + solvoliaProductInfoRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksq(), str1);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProductInfo(), str1);
 
                     str1 = ResourceStrings.ResolveString(-1285219697) + solvoliaProductInfoRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.krw(), str1);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProductComponents(), str1);
 
                     str1 = ResourceStrings.ResolveString(-1285547951) + solvoliaProductInfoRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksv(), str1);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProducts(), str1);
 
                     // The row is fetched again after the table was refilled.
-                    solvoliaProductInfoRow1 = dsSOLVOLIA1.ksq().nku(intLoop);
+                    solvoliaProductInfoRow1 = dsSOLVOLIA1.GetProductInfo().GetRow(intLoop);
                     str1 = ResourceStrings.ResolveString(-1285219821) + solvoliaProductInfoRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksx(), str1);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetRoyalty(), str1);
                 }
 
                 PublishingDataSet.RoyaltyTable solvoliaRoyaltiesTableAdapter1;
-                if (dsSOLVOLIA1.ksv().Rows.Count > 0)
+                if (dsSOLVOLIA1.GetProducts().Rows.Count > 0)
                 {
-                    dsSOLVOLIA1.ksx().BeginLoadData();
+                    dsSOLVOLIA1.GetRoyalty().BeginLoadData();
                     solvoliaRoyaltiesTableAdapter1 = new PublishingDataSet.RoyaltyTable();
-                    foreach (PublishingDataSet.solvoliaRoyaltyProductsRow solvoliaRoyaltyProductsRow1 in dsSOLVOLIA1.ksv())
+                    foreach (PublishingDataSet.solvoliaRoyaltyProductsRow solvoliaRoyaltyProductsRow1 in dsSOLVOLIA1.GetProducts())
                     {
                         solvoliaRoyaltiesTableAdapter1.Clear();
                         str1 = ResourceStrings.ResolveString(-1285307246) + solvoliaRoyaltyProductsRow1.RoyaltyID.ToString();
                         clsConnection.FillTableFromQuery(solvoliaRoyaltiesTableAdapter1, str1);
-                        PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow2 = dsSOLVOLIA1.ksx().oyx();
-                        solvoliaRoyaltyRow2.ItemArray = solvoliaRoyaltiesTableAdapter1.oyj(0).ItemArray;
+                        PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow2 = dsSOLVOLIA1.GetRoyalty().NewRoyaltyRow();
+                        solvoliaRoyaltyRow2.ItemArray = solvoliaRoyaltiesTableAdapter1.GetRowAt(0).ItemArray;
                         solvoliaRoyaltyRow2.AuthorID = solvoliaRoyaltyProductsRow1.AuthorID;
                         solvoliaRoyaltyRow2.ProductID = solvoliaRoyaltyProductsRow1.ProductID;
                         solvoliaRoyaltyRow2.IsSpecified = false;
@@ -106,19 +106,19 @@ internal sealed class RoyaltyProcessor
                             solvoliaRoyaltyRow2.CalculationPercent = solvoliaRoyaltyProductsRow1.OverridePercent;
                         }
                         solvoliaRoyaltyRow2[ResourceStrings.ResolveString(-1285382472)] = solvoliaRoyaltyProductsRow1.ID;
-                        dsSOLVOLIA1.ksx().Rows.Add(solvoliaRoyaltyRow2);
+                        dsSOLVOLIA1.GetRoyalty().Rows.Add(solvoliaRoyaltyRow2);
                     }
                     solvoliaRoyaltiesTableAdapter1.Dispose();
                 }
 
                 LoadOrderDetails(solvoliaOrderRow1, ref dsSOLVOLIA1);
 
-                foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.ksx())
+                foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.GetRoyalty())
                 {
                     str1 = ResourceStrings.ResolveString(-1285308193) + solvoliaRoyaltyRow1.AuthorID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksp(), str1);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetContacts(), str1);
                     str1 = ResourceStrings.ResolveString(-1285538913) + solvoliaRoyaltyRow1.ProductID.ToString() + ResourceStrings.ResolveString(-1285315237) + solvoliaRoyaltyRow1.AuthorID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.kss(), str1);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetAuthorProductBalance(), str1);
                 }
 
                 CalculateOrderAccruals(solvoliaOrderRow1, dsSOLVOLIA1, false);
@@ -128,7 +128,7 @@ internal sealed class RoyaltyProcessor
                 // call runs inside this method's processing scope.
                 if (intsProductID != null)
                 {
-                    foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.ksx())
+                    foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.GetRoyalty())
                     {
                         if (intsProductID.Contains(solvoliaRoyaltyRow1.ProductID))
                         {
@@ -156,22 +156,22 @@ internal sealed class RoyaltyProcessor
     {
         string str1;
         str1 = ResourceStrings.ResolveString(-1285333514) + solvoliaOrderRow1.OrderID.ToString();
-        clsConnection.FillTableFromQuery(dsSOLVOLIA1.krl(), str1);
+        clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetOrderItems(), str1);
 
         str1 = ResourceStrings.ResolveString(-1285334604) + solvoliaOrderRow1.OrderID.ToString();
-        clsConnection.FillTableFromQuery(dsSOLVOLIA1.krf(), str1);
+        clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetInvoice(), str1);
 
         str1 = ResourceStrings.ResolveString(-1285216852) + solvoliaOrderRow1.OrderID.ToString() + ResourceStrings.ResolveString(-1285341036);
-        clsConnection.FillTableFromQuery(dsSOLVOLIA1.krg(), str1);
+        clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetInvoiceItems(), str1);
 
         str1 = ResourceStrings.ResolveString(-1285329698) + solvoliaOrderRow1.OrderID.ToString();
-        clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksc(), str1);
+        clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetReturns(), str1);
 
         str1 = ResourceStrings.ResolveString(-1285217016) + solvoliaOrderRow1.OrderID.ToString() + ResourceStrings.ResolveString(-1285341036);
-        clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksa(), str1);
+        clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetReturnItems(), str1);
 
         str1 = ResourceStrings.ResolveString(-1285332711) + solvoliaOrderRow1.OrderID.ToString();
-        clsConnection.FillTableFromQuery(dsSOLVOLIA1.krq(), str1);
+        clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetPayment(), str1);
     }
 
     private static void ProcessComponents(PublishingDataSet dsSOLVOLIA1)
@@ -232,7 +232,7 @@ internal sealed class RoyaltyProcessor
         string sqlcmd;
 
         RoyaltyProcessor.AccrualInfo _inner = default(RoyaltyProcessor.AccrualInfo);
-        dsSOLVOLIA1.ksu().ncb();
+        dsSOLVOLIA1.GetRoyaltyAccrued().Rows.Count;
 
         List<int> lstIntAuthor = new List<int>();
 
@@ -242,18 +242,18 @@ internal sealed class RoyaltyProcessor
             sqlcmd = ResourceStrings.ResolveString(-1285217279) + solvoliaOrderRow1.OrderID.ToString() + ResourceStrings.ResolveString(-1285216296);
             clsConnection.FillTableFromQuery(solvoliaRoyaltiesAccruedTableAdapter1, sqlcmd);
 
-            for (intNum = 0; (intNum < solvoliaRoyaltiesAccruedTableAdapter1.ncb()); intNum++)
+            for (intNum = 0; (intNum < solvoliaRoyaltiesAccruedTableAdapter1.Count()); intNum++)
             {
-                solvoliaRoyaltiesAccruedRow1 = solvoliaRoyaltiesAccruedTableAdapter1.ncc(intNum);
+                solvoliaRoyaltiesAccruedRow1 = solvoliaRoyaltiesAccruedTableAdapter1.GetRowAt(intNum);
 
                 dubRoyaltyAmt = 0;
 
-                solvoliaRoyaltyRow2 = dsSOLVOLIA1.ksx().oyu(solvoliaRoyaltiesAccruedRow1.RoyaltyID);
+                solvoliaRoyaltyRow2 = dsSOLVOLIA1.GetRoyalty().FindByRoyaltyID(solvoliaRoyaltiesAccruedRow1.RoyaltyID);
 
                 if (solvoliaRoyaltyRow2 != null)
                 {
                     PublishingDataSet.solvoliaOrderItemsRow solvoliaOrderItemLine;
-                    solvoliaOrderItemLine = dsSOLVOLIA1.krl().ouv(solvoliaRoyaltiesAccruedRow1.OrderItemsID);
+                    solvoliaOrderItemLine = dsSOLVOLIA1.GetOrderItems().ouv(solvoliaRoyaltiesAccruedRow1.OrderItemsID);
 
                     bool blnRecalc = false;
 
@@ -264,7 +264,7 @@ internal sealed class RoyaltyProcessor
                         // The row is reversed when its source no longer loads for this order, or
                         // when the royalty excludes sales to the author and the author is the
                         // customer.
-                        if (dsSOLVOLIA1.krg().ory(solvoliaRoyaltiesAccruedRow1.InvoiceItemsID) == null ||
+                        if (dsSOLVOLIA1.GetInvoiceItems().ory(solvoliaRoyaltiesAccruedRow1.InvoiceItemsID) == null ||
                             ((solvoliaRoyaltyRow2.NoRoyaltyOnSalesToAuthor) && (solvoliaRoyaltyRow2.AuthorID == solvoliaOrderRow1.ContactID)))
                         {
                             _inner.AccrueType = (int)AccrueTypeEnum.InvoiceAdjust;
@@ -280,7 +280,7 @@ internal sealed class RoyaltyProcessor
                     }
                     else if (solvoliaRoyaltiesAccruedRow1.ReturnItemsID >= 0)
                     {
-                        if (dsSOLVOLIA1.ksa().oqa(solvoliaRoyaltiesAccruedRow1.ReturnItemsID) == null || 
+                        if (dsSOLVOLIA1.GetReturnItems().FindByReturnItemsID(solvoliaRoyaltiesAccruedRow1.ReturnItemsID) == null || 
                             ((solvoliaRoyaltyRow2.NoRoyaltyOnSalesToAuthor) && (solvoliaRoyaltyRow2.AuthorID == solvoliaOrderRow1.ContactID)))
                         {
                             _inner.AccrueType = (int)AccrueTypeEnum.ReturnAdjust;
@@ -296,7 +296,7 @@ internal sealed class RoyaltyProcessor
                     }
                     else if (solvoliaRoyaltiesAccruedRow1.PaymentID >= 0)
                     {
-                        if (dsSOLVOLIA1.krq().mbk(solvoliaRoyaltiesAccruedRow1.PaymentID) == null ||
+                        if (dsSOLVOLIA1.GetPayment().FindByPaymentId(solvoliaRoyaltiesAccruedRow1.PaymentID) == null ||
                         ((solvoliaRoyaltyRow2.NoRoyaltyOnSalesToAuthor) && (solvoliaRoyaltyRow2.AuthorID == solvoliaOrderRow1.ContactID)))
                         {
                             _inner.AccrueType = (int)AccrueTypeEnum.InvoiceAdjust;
@@ -335,7 +335,7 @@ internal sealed class RoyaltyProcessor
                             _inner.GenericID = solvoliaRoyaltiesAccruedRow1.GenericID;
 
                             // The royalty is looked up again by id for the break-point pass.
-                            solvoliaRoyaltyRow2 = dsSOLVOLIA1.ksx().oyu(solvoliaRoyaltiesAccruedRow1.RoyaltyID);
+                            solvoliaRoyaltyRow2 = dsSOLVOLIA1.GetRoyalty().FindByRoyaltyID(solvoliaRoyaltiesAccruedRow1.RoyaltyID);
                             lstIntAuthor.Add(solvoliaOrderItemLine.AuthorID);
                             ApplyBreakPoints(_inner, solvoliaRoyaltyRow2, dsSOLVOLIA1, dtnDateTime1, solvoliaOrderRow1);
                         }
@@ -346,7 +346,7 @@ internal sealed class RoyaltyProcessor
                         // and price, then saved.
                         double discount = solvoliaOrderItemLine.Discount;
 
-                        dsSOLVOLIA1.ksp().lqy(solvoliaRoyaltiesAccruedRow1.AuthorID);
+                        dsSOLVOLIA1.GetContacts().lqy(solvoliaRoyaltiesAccruedRow1.AuthorID);
 
                         // For channel-based royalties, the percent is re-read for the order's
                         // sales channel. OtherSalesChannelPercent is used when the channel has no
@@ -393,14 +393,14 @@ internal sealed class RoyaltyProcessor
             }
         }
 
-        foreach (PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow1 in dsSOLVOLIA1.ksq())
+        foreach (PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow1 in dsSOLVOLIA1.GetProductInfo())
         {
-            foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.ksx())
+            foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.GetRoyalty())
             {
                 if (solvoliaRoyaltyRow1.ProductID == solvoliaProductInfoRow1.ProductID)
                 {
                     // A copy is made so the loaded royalty row is not altered while processing.
-                    solvoliaRoyaltyRow2 = dsSOLVOLIA1.ksx().oyx();
+                    solvoliaRoyaltyRow2 = dsSOLVOLIA1.GetRoyalty().NewRoyaltyRow();
 
                     solvoliaRoyaltyRow2.ItemArray = solvoliaRoyaltyRow1.ItemArray;
 
@@ -417,7 +417,7 @@ internal sealed class RoyaltyProcessor
 
                     for (int intLoop2 = 0; intLoop2 < 1; intLoop2++)
                     {
-                        foreach (PublishingDataSet.solvoliaOrderItemsRow solvoliaOrderItemRow2 in dsSOLVOLIA1.krl())
+                        foreach (PublishingDataSet.solvoliaOrderItemsRow solvoliaOrderItemRow2 in dsSOLVOLIA1.GetOrderItems())
                         {
                             bool blnContinue1;
 
@@ -464,12 +464,12 @@ internal sealed class RoyaltyProcessor
                                             // Returns are still processed below.
                                             if (solvoliaOrderRow1.OrderType != (Int16)OrderTypeE.FromWebsite)
                                             {
-                                                foreach (PublishingDataSet.solvoliaInvoiceItemsRow solvoliaInvoiceItemRow1 in dsSOLVOLIA1.krg())
+                                                foreach (PublishingDataSet.solvoliaInvoiceItemsRow solvoliaInvoiceItemRow1 in dsSOLVOLIA1.GetInvoiceItems())
                                                 {
                                                     if (solvoliaInvoiceItemRow1.OrderItemsID == solvoliaOrderItemRow1.OrderItemsID)
                                                     {
                                                         PublishingDataSet.solvoliaInvoiceRow solvoliaInvoiceRow1 = 
-                                                            dsSOLVOLIA1.krf().muv(solvoliaInvoiceItemRow1.InvoiceID);
+                                                            dsSOLVOLIA1.GetInvoice().muv(solvoliaInvoiceItemRow1.InvoiceID);
 
                                                         // Pending invoices create no accrual until their
                                                         // status changes.
@@ -570,9 +570,9 @@ internal sealed class RoyaltyProcessor
                                                 }
                                             }
 
-                                            foreach (PublishingDataSet.solvoliaReturnItemsRow solvoliaReturnItemRow1 in dsSOLVOLIA1.ksa())
+                                            foreach (PublishingDataSet.solvoliaReturnItemsRow solvoliaReturnItemRow1 in dsSOLVOLIA1.GetReturnItems())
                                             {
-                                                PublishingDataSet.solvoliaReturnsRow solvoliaReturnRow1 = dsSOLVOLIA1.ksc().nxy(solvoliaReturnItemRow1.ReturnID);
+                                                PublishingDataSet.solvoliaReturnsRow solvoliaReturnRow1 = dsSOLVOLIA1.GetReturns().FindByReturnID(solvoliaReturnItemRow1.ReturnID);
 
                                                 // Pending returns create no accrual until their
                                                 // status changes.
@@ -647,7 +647,7 @@ internal sealed class RoyaltyProcessor
                                         }
                                         else
                                         {
-                                            foreach (PublishingDataSet.solvoliaPaymentRow solvoliaPaymentRow1 in dsSOLVOLIA1.krq())
+                                            foreach (PublishingDataSet.solvoliaPaymentRow solvoliaPaymentRow1 in dsSOLVOLIA1.GetPayment())
                                             {
                                                 if (solvoliaPaymentRow1.OrderID == solvoliaOrderRow1.OrderID)
                                                 {
@@ -686,14 +686,14 @@ internal sealed class RoyaltyProcessor
                                                             // whole amount.
                                                             if (solvoliaPaymentRow1.ReturnID >= 0)
                                                             {
-                                                                dblFactor = (UiHelper.jfl(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit, 0.001) ? 1 : UiHelper.jfn(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit));
+                                                                dblFactor = (UiHelper.jfl(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit, 0.001) ? 1 : UiHelper.DivideSafely(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit));
                                                             }
                                                             else
                                                             {
                                                                 Double dblNet;
                                                                 dblNet = solvoliaOrderRow1.InvoiceTotal - solvoliaOrderRow1.ReturnCredit;
 
-                                                                dblFactor = (UiHelper.jfl(solvoliaPaymentRow1.Amount, dblNet, 0.001) ? 1 : UiHelper.jfn(solvoliaPaymentRow1.Amount, dblNet));
+                                                                dblFactor = (UiHelper.jfl(solvoliaPaymentRow1.Amount, dblNet, 0.001) ? 1 : UiHelper.DivideSafely(solvoliaPaymentRow1.Amount, dblNet));
                                                             }
 
                                                             // Example: 10 ordered with factor 1 and 4 already
@@ -898,32 +898,32 @@ internal sealed class RoyaltyProcessor
 
             PublishingDataSet dsSOLVOLIA1 = new PublishingDataSet();
 
-            dsSOLVOLIA1.ksx().Columns.Add(ResourceStrings.ResolveString(-1285382472), typeof(Int32));
+            dsSOLVOLIA1.GetRoyalty().Columns.Add(ResourceStrings.ResolveString(-1285382472), typeof(Int32));
 
-            dsSOLVOLIA1.ksx().BeginLoadData();
-            clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksx(), ResourceStrings.ResolveString(-1285307246) + solvoliaRoyaltyRow2.RoyaltyID.ToString());
+            dsSOLVOLIA1.GetRoyalty().BeginLoadData();
+            clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetRoyalty(), ResourceStrings.ResolveString(-1285307246) + solvoliaRoyaltyRow2.RoyaltyID.ToString());
 
             // A royalty that is not specified expands into one working row per royalty-product
             // link. Each link can override the percent and carries its id in the extra column.
             if (!solvoliaRoyaltyRow2.IsSpecified)
             {
                 sqlcmd = ResourceStrings.ResolveString(-1285217571) + solvoliaRoyaltyRow2.RoyaltyID.ToString();
-                clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksv(), sqlcmd);
+                clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProducts(), sqlcmd);
 
                 PublishingDataSet.RoyaltyTable solvoliaRoyaltiesTableAdapter1 = new PublishingDataSet.RoyaltyTable();
 
-                dsSOLVOLIA1.ksx().BeginLoadData();
+                dsSOLVOLIA1.GetRoyalty().BeginLoadData();
 
-                foreach (PublishingDataSet.solvoliaRoyaltyProductsRow solvoliaRoyaltyProductsRow1 in dsSOLVOLIA1.ksv())
+                foreach (PublishingDataSet.solvoliaRoyaltyProductsRow solvoliaRoyaltyProductsRow1 in dsSOLVOLIA1.GetProducts())
                 {
                     solvoliaRoyaltiesTableAdapter1.Clear();
 
                     sqlcmd = ResourceStrings.ResolveString(-1285307246) + solvoliaRoyaltyProductsRow1.RoyaltyID;
                     clsConnection.FillTableFromQuery(solvoliaRoyaltiesTableAdapter1, sqlcmd);
 
-                    PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow3 = dsSOLVOLIA1.ksx().oyx();
+                    PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow3 = dsSOLVOLIA1.GetRoyalty().NewRoyaltyRow();
 
-                    solvoliaRoyaltyRow3.ItemArray = solvoliaRoyaltiesTableAdapter1.oyj(0).ItemArray;
+                    solvoliaRoyaltyRow3.ItemArray = solvoliaRoyaltiesTableAdapter1.GetRowAt(0).ItemArray;
                     solvoliaRoyaltyRow3.AuthorID = solvoliaRoyaltyProductsRow1.AuthorID;
                     solvoliaRoyaltyRow3.ProductID = solvoliaRoyaltyProductsRow1.ProductID;
                     solvoliaRoyaltyRow3.IsSpecified = false;
@@ -934,7 +934,7 @@ internal sealed class RoyaltyProcessor
                     }
 
                     solvoliaRoyaltyRow3[ResourceStrings.ResolveString(-1285382472)] = solvoliaRoyaltyProductsRow1.ID;
-                    dsSOLVOLIA1.ksx().Rows.Add(solvoliaRoyaltyRow3);
+                    dsSOLVOLIA1.GetRoyalty().Rows.Add(solvoliaRoyaltyRow3);
                 }
 
                 solvoliaRoyaltiesTableAdapter1.Dispose();
@@ -945,34 +945,34 @@ internal sealed class RoyaltyProcessor
                 BeginProcessing(null);
                 ReverseRoyaltyAccruals(solvoliaRoyaltyRow2);
 
-                clsConnection.LoadTable(dsSOLVOLIA1.ksw());
+                clsConnection.LoadTable(dsSOLVOLIA1.GetPublisherInfo());
 
-                foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.ksx())
+                foreach (PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1 in dsSOLVOLIA1.GetRoyalty())
                 {
                     sqlcmd = ResourceStrings.ResolveString(-1285308193) + solvoliaRoyaltyRow1.AuthorID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksp(), sqlcmd);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetContacts(), sqlcmd);
 
                     sqlcmd = ResourceStrings.ResolveString(-1285538913) + solvoliaRoyaltyRow1.ProductID.ToString() + ResourceStrings.ResolveString(-1285315237) + solvoliaRoyaltyRow2.AuthorID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.kss(), sqlcmd);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetAuthorProductBalance(), sqlcmd);
 
                     sqlcmd = ResourceStrings.ResolveString(-1285326898) + solvoliaRoyaltyRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksq(), sqlcmd);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProductInfo(), sqlcmd);
 
                     sqlcmd = ResourceStrings.ResolveString(-1285217637) + solvoliaRoyaltyRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.krw(), sqlcmd);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProductComponents(), sqlcmd);
                 }
 
                 // Component products are added so that orders for them are reprocessed too.
-                foreach (PublishingDataSet.solvoliaProductComponentsRow solvoliaProductComponentsRow1 in dsSOLVOLIA1.krw())
+                foreach (PublishingDataSet.solvoliaProductComponentsRow solvoliaProductComponentsRow1 in dsSOLVOLIA1.GetProductComponents())
                 {
                     sqlcmd = ResourceStrings.ResolveString(-1285326898) + solvoliaProductComponentsRow1.ProductID.ToString();
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.ksq(), sqlcmd);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetProductInfo(), sqlcmd);
                 }
 
-                foreach (PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow1 in dsSOLVOLIA1.ksq())
+                foreach (PublishingDataSet.solvoliaProductInfoRow solvoliaProductInfoRow1 in dsSOLVOLIA1.GetProductInfo())
                 {
                     sqlcmd = 
-                        ResourceStrings.ResolveString(-1285317927) + UiHelper.jgs(new PublishingDataSet.OrderDataTable()) +
+                        ResourceStrings.ResolveString(-1285317927) + UiHelper.GetTableName(new PublishingDataSet.OrderDataTable()) +
                         ResourceStrings.ResolveString(-1285217707) + solvoliaProductInfoRow1.ProductID.ToString() +
                         ResourceStrings.ResolveString(-1285341036);
 
@@ -986,10 +986,10 @@ internal sealed class RoyaltyProcessor
                         sqlcmd +=  ResourceStrings.ResolveString(-1285214844);
                     }
 
-                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.kta(), sqlcmd);
+                    clsConnection.FillTableFromQuery(dsSOLVOLIA1.GetOrder(), sqlcmd);
                 }
 
-                foreach (PublishingDataSet.solvoliaOrderRow solvoliaOrderRow1 in dsSOLVOLIA1.kta())
+                foreach (PublishingDataSet.solvoliaOrderRow solvoliaOrderRow1 in dsSOLVOLIA1.GetOrder())
                 {
                     LoadOrderDetails(solvoliaOrderRow1, ref dsSOLVOLIA1);
                     CalculateOrderAccruals(solvoliaOrderRow1, dsSOLVOLIA1, true);
@@ -1007,7 +1007,7 @@ internal sealed class RoyaltyProcessor
             }
             catch (Exception ex)
             {
-                UiHelper.jfy(ResourceStrings.ResolveString(-1285214952)+Environment.NewLine +ex.Message);
+                UiHelper.ShowError(ResourceStrings.ResolveString(-1285214952)+Environment.NewLine +ex.Message);
                 if (!(blnContinue1))
                 {
                     clsConnection.RollbackTransaction();
@@ -1035,19 +1035,19 @@ internal sealed class RoyaltyProcessor
     {
         bool calc = true;
 
-        if (dsSOLVOLIA1.ksw().nqn(0).CalculateZeroRoyaltyLines)
+        if (dsSOLVOLIA1.GetPublisherInfo().GetPublisherInfoRow(0).CalculateZeroRoyaltyLines)
         {
             string filter;
 
             if (invoiceItemsID > 0)
             {
                 filter = ResourceStrings.ResolveString(-1285316159) + royaltyID.ToString() + ResourceStrings.ResolveString(-1285214980) + invoiceItemsID.ToString();
-                calc = dsSOLVOLIA1.ksu().Select(filter).Length > 0;
+                calc = dsSOLVOLIA1.GetRoyaltyAccrued().Select(filter).Length > 0;
             }
             else if (returnItemsID > 0)
             {
                 filter = ResourceStrings.ResolveString(-1285316159) + royaltyID.ToString() + ResourceStrings.ResolveString(-1285215009) + returnItemsID.ToString();
-                calc = dsSOLVOLIA1.ksu().Select(filter).Length > 0;
+                calc = dsSOLVOLIA1.GetRoyaltyAccrued().Select(filter).Length > 0;
             }
         }
 
@@ -1119,7 +1119,7 @@ internal sealed class RoyaltyProcessor
             // and discount is built here, so the same walk below handles them too.
             if (solvoliaRoyaltyRow1.CalculationMethod == (int)RoyaltyCalculationMethodE.Amount || solvoliaRoyaltyRow1.CalculationMethod == (int)RoyaltyCalculationMethodE.AmountPerSalesChannel)
             {
-                solvoliaRoyaltyBreakPointsRow1 = breakPointscsTableAdapter1.llh();
+                solvoliaRoyaltyBreakPointsRow1 = breakPointscsTableAdapter1.NewRoyaltyBreakPointsRow();
                 breakPointscsTableAdapter1.Rows.Add(solvoliaRoyaltyBreakPointsRow1); 
                 solvoliaRoyaltyBreakPointsRow1.BreakPointID = -1;
                 if (solvoliaRoyaltyRow1.CalculationMethod == (int)RoyaltyCalculationMethodE.Amount)
@@ -1140,7 +1140,7 @@ internal sealed class RoyaltyProcessor
                     // is on.
                     if (0 == solvoliaRoyaltyBreakPointsRow1.RoyaltyPercent)
                     {
-                        if (!(dsSOLVOLIA1.ksw().nqn(0).CalculateZeroRoyaltyLines))
+                        if (!(dsSOLVOLIA1.GetPublisherInfo().GetPublisherInfoRow(0).CalculateZeroRoyaltyLines))
                         {
                             return;
                         }
@@ -1184,7 +1184,7 @@ internal sealed class RoyaltyProcessor
             // leaves the table in either direction or when every unit has been placed.
             for (int breakPoint = 0; breakPoint == 0 || (breakPoint < breakPointscsTableAdapter1.Rows.Count && (breakPoint >= 0 && totalUnits != 0)); breakPoint = breakPoint + direction)
             {
-                solvoliaRoyaltyBreakPointsRow1 = breakPointscsTableAdapter1.lkt(breakPoint);
+                solvoliaRoyaltyBreakPointsRow1 = breakPointscsTableAdapter1.GetRowAt(breakPoint);
 
                 if (!blnStarted)
                 {
@@ -1214,7 +1214,7 @@ internal sealed class RoyaltyProcessor
                 }
                 else
                 {
-                    lowDisc = (breakPointscsTableAdapter1.lkt(breakPoint - 1)).HighDiscount;
+                    lowDisc = (breakPointscsTableAdapter1.GetRowAt(breakPoint - 1)).HighDiscount;
                 }
 
                 // The lower edge is exclusive and the upper edge inclusive, so a discount on a
@@ -1323,7 +1323,7 @@ internal sealed class RoyaltyProcessor
         }
 
         // Only the first rate row returned is used. If the query returns no row this throws.
-        resultAmt = Math.Max(UiHelper.jhx((intMins * solvoliaComponentAccumTableAdapter1.noe(0).PerMinuteRate), 8), solvoliaComponentAccumTableAdapter1.noe(0).MinimumAmt);
+        resultAmt = Math.Max(UiHelper.Round((intMins * solvoliaComponentAccumTableAdapter1.noe(0).PerMinuteRate), 8), solvoliaComponentAccumTableAdapter1.noe(0).MinimumAmt);
         solvoliaComponentAccumTableAdapter1.Dispose();
         return resultAmt;
     }
@@ -1341,7 +1341,7 @@ internal sealed class RoyaltyProcessor
         Double dblDiscountAmt = (discountPercent * solvoliaRoyaltiesAccruedRow1.Gross);
         // This is this row's share of the order's net product total. Card fees and commissions
         // below are scaled by it.
-        Double netShipping = UiHelper.jfn(solvoliaRoyaltiesAccruedRow1.Gross - dblDiscountAmt, solvoliaOrderRow1.ProductTotal - solvoliaOrderRow1.TotalDiscount);
+        Double netShipping = UiHelper.DivideSafely(solvoliaRoyaltiesAccruedRow1.Gross - dblDiscountAmt, solvoliaOrderRow1.ProductTotal - solvoliaOrderRow1.TotalDiscount);
 
         // Reverses whatever this row previously contributed to the balance. A new row has Amount
         // 0, so nothing changes for it.
@@ -1396,7 +1396,7 @@ internal sealed class RoyaltyProcessor
         // The per-unit minimum applies to every line type except returned lines. Example: 5 units
         // × minimum 0.5 = 2.5 against a computed 6 keeps 6. For negative amounts, Math.Min keeps
         // the floor mirrored.
-        if (dsSOLVOLIA1.krl().ouv(solvoliaRoyaltiesAccruedRow1.OrderItemsID).OrderTypeID != (Int16)OrderTypeE.Returned)
+        if (dsSOLVOLIA1.GetOrderItems().ouv(solvoliaRoyaltiesAccruedRow1.OrderItemsID).OrderTypeID != (Int16)OrderTypeE.Returned)
         {
             if (solvoliaRoyaltiesAccruedRow1.Amount > 0)
             {
@@ -1418,7 +1418,7 @@ internal sealed class RoyaltyProcessor
     /// </summary>
     internal static PublishingDataSet.solvoliaRoyaltiesAccruedRow CreateAccruedRow(PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow1, int idComponents, PublishingDataSet dsSOLVOLIA1)
     {
-        PublishingDataSet.solvoliaRoyaltiesAccruedRow solvoliaRoyaltiesAccruedRow1 = dsSOLVOLIA1.ksu().ncq();
+        PublishingDataSet.solvoliaRoyaltiesAccruedRow solvoliaRoyaltiesAccruedRow1 = dsSOLVOLIA1.GetRoyaltyAccrued().NewRoyaltiesAccruedRow();
 
         // This date is overwritten by callers with the invoice, return or payment date.
         solvoliaRoyaltiesAccruedRow1.AccrueDate = System.DateTime.Now;
@@ -1448,7 +1448,7 @@ internal sealed class RoyaltyProcessor
         solvoliaRoyaltiesAccruedRow1.RoyaltyRevision = -1;
         solvoliaRoyaltiesAccruedRow1.GenericID = -1;
 
-        dsSOLVOLIA1.ksu().Rows.Add(solvoliaRoyaltiesAccruedRow1);
+        dsSOLVOLIA1.GetRoyaltyAccrued().Rows.Add(solvoliaRoyaltiesAccruedRow1);
         return solvoliaRoyaltiesAccruedRow1;
     }
 }

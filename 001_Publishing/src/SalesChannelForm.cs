@@ -38,7 +38,7 @@ public sealed class SalesChannelForm : Form
         this.InitializeComponent();
         new FormBinder(this);
         this.dataSet = new PublishingDataSet();
-        clsConnection.LoadTable(this.dataSet.ksf());
+        clsConnection.LoadTable(this.dataSet.GetSalesChannels());
         // Copies a finished grid row into its data row. The grid row's Tag links it to the data
         // row, and a null Tag means no data row exists yet.
         this.salesChannelsGrid.RowValidating += delegate (object sender, DataGridViewCellCancelEventArgs e) {
@@ -61,7 +61,7 @@ public sealed class SalesChannelForm : Form
                     // is left to OnCellValidating.
                     if (this.salesChannelsGrid[this.descriptionColumn.Index, e.RowIndex].Value == null)
                     {
-                        UiHelper.jfy("Description field can't be empty");
+                        UiHelper.ShowError("Description field can't be empty");
                         this.salesChannelsGrid.CurrentCell = this.salesChannelsGrid[this.descriptionColumn.Index, e.RowIndex];
                         e.Cancel = true;
                         return;
@@ -107,10 +107,10 @@ public sealed class SalesChannelForm : Form
     /// </summary>
     private PublishingDataSet.solvoliaSalesChannelsRow AddRow(int rowIndex)
     {
-        PublishingDataSet.solvoliaSalesChannelsRow row = this.dataSet.ksf().okj();
+        PublishingDataSet.solvoliaSalesChannelsRow row = this.dataSet.GetSalesChannels().NewSalesChannelsRow();
         row.Description = string.Empty;
         row.UseAsDefault = false;
-        this.dataSet.ksf().Rows.Add(row);
+        this.dataSet.GetSalesChannels().Rows.Add(row);
         this.salesChannelsGrid.Rows[rowIndex].Tag = row;
         this.addedRow = row;
         return row;
@@ -127,7 +127,7 @@ public sealed class SalesChannelForm : Form
         {
             if (this.IsInUse(tag))
             {
-                UiHelper.jga("This Sales Channel is in use somewhere, is not possible to delete it");
+                UiHelper.ShowWarning("This Sales Channel is in use somewhere, is not possible to delete it");
                 e.Cancel = true;
             }
             else
@@ -181,7 +181,7 @@ public sealed class SalesChannelForm : Form
         }
         if (flag)
         {
-            UiHelper.jfy("Only 1 Sales Channel can be set as default, please check one");
+            UiHelper.ShowError("Only 1 Sales Channel can be set as default, please check one");
             // Moves focus to the default cell of the current row so the user can tick one.
             this.salesChannelsGrid.CurrentCell = this.salesChannelsGrid[this.defaultColumn.Index, this.salesChannelsGrid.CurrentCell.RowIndex];
             this.salesChannelsGrid.Focus();
@@ -194,15 +194,15 @@ public sealed class SalesChannelForm : Form
             clsConnection.IsSQL();
             try
             {
-                foreach (PublishingDataSet.solvoliaSalesChannelsRow row in this.dataSet.ksf())
+                foreach (PublishingDataSet.solvoliaSalesChannelsRow row in this.dataSet.GetSalesChannels())
                 {
                     if (row.RowState == DataRowState.Deleted)
                     {
-                        clsConnection.UpdateRowCurrent(row, this.dataSet.ksf().ojr());
+                        clsConnection.UpdateRowCurrent(row, this.dataSet.GetSalesChannels().GetSalesChannelIDColumn());
                     }
                     else if (row.RowState != DataRowState.Detached)
                     {
-                        clsConnection.UpdateRowCurrent(row, this.dataSet.ksf().ojr());
+                        clsConnection.UpdateRowCurrent(row, this.dataSet.GetSalesChannels().GetSalesChannelIDColumn());
                     }
                 }
                 clsConnection.CommitTransaction();
@@ -210,7 +210,7 @@ public sealed class SalesChannelForm : Form
             }
             catch (Exception ex)
             {
-                UiHelper.jfy(ex.Message.ToString());
+                UiHelper.ShowError(ex.Message.ToString());
                 clsConnection.RollbackTransaction();
             }
         }
@@ -290,34 +290,34 @@ public sealed class SalesChannelForm : Form
                 // Trimmed text is used for the length, empty and duplicate checks; the comparison
                 // against the stored value above uses the untrimmed text.
                 string str = e.FormattedValue.ToString().Trim();
-                int maxLength = this.dataSet.ksf().ojs().MaxLength;
+                int maxLength = this.dataSet.GetSalesChannels().GetDescriptionColumn().MaxLength;
                 if (str.Length == 0)
                 {
                     e.Cancel = true;
-                    UiHelper.jfy("Description field can't be empty");
+                    UiHelper.ShowError("Description field can't be empty");
                 }
                 else if (str.Length > maxLength)
                 {
                     e.Cancel = true;
-                    UiHelper.jfy("Description field can't be longer than " + maxLength.ToString() + " characters");
+                    UiHelper.ShowError("Description field can't be longer than " + maxLength.ToString() + " characters");
                 }
                 else
                 {
-                    foreach (PublishingDataSet.solvoliaSalesChannelsRow row2 in this.dataSet.ksf())
+                    foreach (PublishingDataSet.solvoliaSalesChannelsRow row2 in this.dataSet.GetSalesChannels())
                     {
                         // Duplicates are matched without regard to case, for example "Retail" and
-                        // "retail". Rows that jhn excludes and the row being edited are not
+                        // "retail". Rows that IsRowDeleted excludes and the row being edited are not
                         // compared.
-                        if (!UiHelper.jhn(row2) && ((row2.SalesChannelID != tag.SalesChannelID) && (string.Compare(row2.Description, str, true) == 0)))
+                        if (!UiHelper.IsRowDeleted(row2) && ((row2.SalesChannelID != tag.SalesChannelID) && (string.Compare(row2.Description, str, true) == 0)))
                         {
-                            UiHelper.jfy("Description already exists");
+                            UiHelper.ShowError("Description already exists");
                             e.Cancel = true;
                             return;
                         }
                     }
                     // For a channel in use, OK accepts the rename and Cancel keeps the cell in
                     // edit.
-                    if (this.IsInUse(tag) && (UiHelper.jge("This Sales Channel is in use somewhere, cannot change Description.\r\nClick on OK to restore it.", MessageBoxButtons.OKCancel) == DialogResult.Cancel))
+                    if (this.IsInUse(tag) && (UiHelper.ShowQuestion("This Sales Channel is in use somewhere, cannot change Description.\r\nClick on OK to restore it.", MessageBoxButtons.OKCancel) == DialogResult.Cancel))
                     {
                         e.Cancel = true;
                     }
@@ -510,13 +510,13 @@ public sealed class SalesChannelForm : Form
         this.Text = "10. Sales Channels";
         base.Load += delegate (object sender, EventArgs e) {
             this.isLoading = true;
-            for (int i = 0; i < this.dataSet.ksf().Rows.Count; i++)
+            for (int i = 0; i < this.dataSet.GetSalesChannels().Rows.Count; i++)
             {
-                if (this.dataSet.ksf().ojv(i).RowState != DataRowState.Deleted)
+                if (this.dataSet.GetSalesChannels().GetRowAt(i).RowState != DataRowState.Deleted)
                 {
                     int num2 = this.salesChannelsGrid.Rows.Add();
-                    this.salesChannelsGrid[this.descriptionColumn.Index, num2].Value = this.dataSet.ksf().ojv(i).Description;
-                    if (this.dataSet.ksf().ojv(i).UseAsDefault)
+                    this.salesChannelsGrid[this.descriptionColumn.Index, num2].Value = this.dataSet.GetSalesChannels().GetRowAt(i).Description;
+                    if (this.dataSet.GetSalesChannels().GetRowAt(i).UseAsDefault)
                     {
                         this.salesChannelsGrid[this.defaultColumn.Index, num2].Value = CheckState.Checked;
                     }
@@ -524,7 +524,7 @@ public sealed class SalesChannelForm : Form
                     {
                         this.salesChannelsGrid[this.defaultColumn.Index, num2].Value = CheckState.Unchecked;
                     }
-                    this.salesChannelsGrid.Rows[num2].Tag = this.dataSet.ksf().ojv(i);
+                    this.salesChannelsGrid.Rows[num2].Tag = this.dataSet.GetSalesChannels().GetRowAt(i);
                 }
             }
             this.isLoading = false;

@@ -172,19 +172,19 @@ public sealed class SearchForm : Form
 				this.searchText = this.nameTextBox.Text.Trim().Replace("'", "''");
 				string query = ResourceStrings.ResolveString(-1285053956) + this.searchText + ResourceStrings.ResolveString(-1285054148);
 				PublishingDataSet dsSOLVOLIA = new PublishingDataSet();
-				clsConnection.FillTableFromQuery(dsSOLVOLIA.ksp(), query);
+				clsConnection.FillTableFromQuery(dsSOLVOLIA.GetContacts(), query);
 				this.resultsTextBox.Clear();
 				this.rowIds = new Hashtable();
 				this.currentLine = 0;
 				StringBuilder stringBuilder = new StringBuilder(32768);
-				for (int i = 0; i < dsSOLVOLIA.ksp().Rows.Count; i++)
+				for (int i = 0; i < dsSOLVOLIA.GetContacts().Rows.Count; i++)
 				{
 					if (this.searchPending || this.cancelled)
 					{
 						return;
 					}
-					this.rowIds.Add(i, dsSOLVOLIA.ksp().lqn(i).ContactID);
-					stringBuilder.Append(dsSOLVOLIA.ksp().lqn(i).Name.PadRight(this.lineWidth));
+					this.rowIds.Add(i, dsSOLVOLIA.GetContacts().lqn(i).ContactID);
+					stringBuilder.Append(dsSOLVOLIA.GetContacts().lqn(i).Name.PadRight(this.lineWidth));
 					stringBuilder.Append(Environment.NewLine);
 				}
 				if (stringBuilder.Length > 3)
@@ -193,11 +193,11 @@ public sealed class SearchForm : Form
 				}
 				this.resultsTextBox.Text = stringBuilder.ToString();
 				this.lineCount = this.resultsTextBox.Lines.Length;
-				if (dsSOLVOLIA.ksp().lqm() <= 100 && this.nameTextBox.Text.Length > 0)
+				if (dsSOLVOLIA.GetContacts().lqm() <= 100 && this.nameTextBox.Text.Length > 0)
 				{
 					this.HighlightLine(this.currentLine, this.currentLine);
 				}
-				this.okButton.Enabled = (dsSOLVOLIA.ksp().Rows.Count > 0);
+				this.okButton.Enabled = (dsSOLVOLIA.GetContacts().Rows.Count > 0);
 				dsSOLVOLIA.Dispose();
 			}
 			finally

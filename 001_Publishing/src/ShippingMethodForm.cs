@@ -42,8 +42,8 @@ public sealed class ShippingMethodForm : Form
 		InitializeComponent();
 		new FormBinder(this);
 		this.dataSet= new Publishing.PublishingDataSet();
-		Publishing.clsConnection.LoadTableByName(this.dataSet.ksi(), this.connection);
-		Publishing.clsConnection.LoadTableByName(this.dataSet.ksw(), this.connection);
+		Publishing.clsConnection.LoadTableByName(this.dataSet.GetShippingMethod(), this.connection);
+		Publishing.clsConnection.LoadTableByName(this.dataSet.GetPublisherInfo(), this.connection);
 
 		// The designer code already hooks UserDeletingRow, so with this second hook the handler
 		// runs twice per keyboard delete; the second run finds the Tag cleared and does nothing.
@@ -118,25 +118,25 @@ public sealed class ShippingMethodForm : Form
                     if (e.FormattedValue.ToString() != shipRow.ShipMethod)
                     {
                         string upperText = e.FormattedValue.ToString().ToUpper();
-                        int maxLength = dataSet.ksi().kzk().MaxLength;
+                        int maxLength = dataSet.GetShippingMethod().GetNameColumn().MaxLength;
 
                         if (text.Length > maxLength)
                         {
                             e.Cancel = true;
-                            UiHelper.jfy("Maximum length is " + maxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
+                            UiHelper.ShowError("Maximum length is " + maxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
                             return;
                         }
                         if (text.Length == 0)
                         {
                             e.Cancel = true;
-                            UiHelper.jfy("The '" + this.shippingGrid.Columns[0].HeaderText + "' must be filled in");
+                            UiHelper.ShowError("The '" + this.shippingGrid.Columns[0].HeaderText + "' must be filled in");
                             return;
                         }
-                        foreach (PublishingDataSet.solvoliaShippingMethodRow row in dataSet.ksi().Rows)
+                        foreach (PublishingDataSet.solvoliaShippingMethodRow row in dataSet.GetShippingMethod().Rows)
                         {
-                            if (!UiHelper.jhn(row) && row.ShipMethodID != shipRow.ShipMethodID && upperText == row.ShipMethod.ToUpper())
+                            if (!UiHelper.IsRowDeleted(row) && row.ShipMethodID != shipRow.ShipMethodID && upperText == row.ShipMethod.ToUpper())
                             {
-                                UiHelper.jfy("This ship method already exists" );
+                                UiHelper.ShowError("This ship method already exists" );
                                 e.Cancel = true;
                                 return;
                             }
@@ -144,7 +144,7 @@ public sealed class ShippingMethodForm : Form
 
                         if (this.IsUsedInOrders(shipRow) == true)//in case of existing rows changed without passing the rows validating
                         {
-                            DialogResult answer = UiHelper.jge("Changing this row will reset the row's number of order items, can I proceed. \nDo you wish to continue?", MessageBoxButtons.OKCancel);
+                            DialogResult answer = UiHelper.ShowQuestion("Changing this row will reset the row's number of order items, can I proceed. \nDo you wish to continue?", MessageBoxButtons.OKCancel);
                             if (answer == DialogResult.Cancel)
                             {
                                 e.Cancel = true;
@@ -266,29 +266,29 @@ public sealed class ShippingMethodForm : Form
 			        }
 
                     // delete and add all in one go
-                    clsConnection.SaveTableWithConnection(dataSet.ksi(), dataSet.ksi().kzj(), connection);
+                    clsConnection.SaveTableWithConnection(dataSet.GetShippingMethod(), dataSet.GetShippingMethod().GetCodeColumn(), connection);
 
                     if (defaultIndex >= 0)
                     {
                         defaultRow = (Publishing.PublishingDataSet.solvoliaShippingMethodRow)shippingGrid.Rows[defaultIndex].Tag;
-                        dataSet.ksw().nqn(0).DefaultShipmentID = defaultRow.ShipMethodID;
+                        dataSet.GetPublisherInfo().GetPublisherInfoRow(0).DefaultShipmentID = defaultRow.ShipMethodID;
                     }
                     else
                     {
-                        dataSet.ksw().nqn(0).DefaultShipmentID = -1;
+                        dataSet.GetPublisherInfo().GetPublisherInfoRow(0).DefaultShipmentID = -1;
                     }
 
-                    clsConnection.UpdateRowWithConnection(dataSet.ksw().nqn(0), null, connection);
+                    clsConnection.UpdateRowWithConnection(dataSet.GetPublisherInfo().GetPublisherInfoRow(0), null, connection);
 
                     saved = true;
                 }
                 catch (System.Data.DBConcurrencyException)
                 {
-                    UiHelper.jfy("All rows in the dataset have been changed since you last refreshed, refresh your browser to re-read the records");
+                    UiHelper.ShowError("All rows in the dataset have been changed since you last refreshed, refresh your browser to re-read the records");
                 }
                 catch (Exception ex)
                 {
-                    UiHelper.jfy(ex.Message.ToString());
+                    UiHelper.ShowError(ex.Message.ToString());
                 }
                 finally
                 {
@@ -400,7 +400,7 @@ public sealed class ShippingMethodForm : Form
             if (this.shippingGrid[0, e.RowIndex].Value == null)
             {
                 this.shippingGrid.CurrentCell = this.shippingGrid[0, e.RowIndex];
-                UiHelper.jfy("The '" + this.shippingGrid.Columns[0].HeaderText + "' must be filled in");
+                UiHelper.ShowError("The '" + this.shippingGrid.Columns[0].HeaderText + "' must be filled in");
                 e.Cancel = true;
                 return;
             }
@@ -436,7 +436,7 @@ public sealed class ShippingMethodForm : Form
 
 	private PublishingDataSet.solvoliaShippingMethodRow AddNewShippingRow(int rowIndex)
 	{
-		PublishingDataSet.solvoliaShippingMethodRow newRow = dataSet.ksi().lac();
+		PublishingDataSet.solvoliaShippingMethodRow newRow = dataSet.GetShippingMethod().NewShippingMethodRow();
 		newRow.ShipMethod = string.Empty;
 		newRow.URL = string.Empty;
 
@@ -447,7 +447,7 @@ public sealed class ShippingMethodForm : Form
         // Rows created here are deletable; only loaded rows can carry CanDelete false.
         newRow.CanDelete = true;
         
-        dataSet.ksi().Rows.Add(newRow);
+        dataSet.GetShippingMethod().Rows.Add(newRow);
 
         this.shippingGrid.Rows[rowIndex].Tag = newRow;
 
@@ -465,14 +465,14 @@ public sealed class ShippingMethodForm : Form
             // the system are refused without a database round trip.
             if (!shipRow.CanDelete)
             {
-                UiHelper.jga("Cannot delete this Ship Method as it is used by other parts of the system.");
+                UiHelper.ShowWarning("Cannot delete this Ship Method as it is used by other parts of the system.");
                 e.Cancel = true;
                 return;
             }
 
             if (this.IsUsedInOrders(shipRow) == true)
             {
-                UiHelper.jga("You cannot delete a Ship Method if it has been used in Orders");
+                UiHelper.ShowWarning("You cannot delete a Ship Method if it has been used in Orders");
                 e.Cancel = true;
                 return;
             }
@@ -503,20 +503,20 @@ public sealed class ShippingMethodForm : Form
 	private void ShippingMethodForm_Load(object sender, System.EventArgs e)
 	{
         DataGridViewRow row;
-		for(int i = 0;i < dataSet.ksi().Rows.Count;i++)
+		for(int i = 0;i < dataSet.GetShippingMethod().Rows.Count;i++)
 		{
-            if (dataSet.ksi().kzo(i).RowState != System.Data.DataRowState.Deleted)
+            if (dataSet.GetShippingMethod().GetShippingMethod(i).RowState != System.Data.DataRowState.Deleted)
             {
                 row = this.shippingGrid.Rows[this.shippingGrid.Rows.Add()];
-                row.Cells[0].Value = dataSet.ksi().kzo(i).ShipMethod;
+                row.Cells[0].Value = dataSet.GetShippingMethod().GetShippingMethod(i).ShipMethod;
 
-                row.Cells[1].Value = dataSet.ksi().kzo(i).URL;
+                row.Cells[1].Value = dataSet.GetShippingMethod().GetShippingMethod(i).URL;
 
-                row.Tag = dataSet.ksi().kzo(i);
+                row.Tag = dataSet.GetShippingMethod().GetShippingMethod(i);
 
                 // Only the row whose ID equals the stored default is checked; if no ID matches, no
                 // box is ticked and OK asks for one.
-                if (dataSet.ksw().nqn(0).DefaultShipmentID == dataSet.ksi().kzo(i).ShipMethodID)
+                if (dataSet.GetPublisherInfo().GetPublisherInfoRow(0).DefaultShipmentID == dataSet.GetShippingMethod().GetShippingMethod(i).ShipMethodID)
                 {
                     row.Cells[this.defaultColumn.Index].Value = CheckState.Checked;
                 }
@@ -566,7 +566,7 @@ public sealed class ShippingMethodForm : Form
 			return;
 		} 
 
-        // Rows that cannot be deleted are drawn in UiHelper.jez colours, so the user can see which
+        // Rows that cannot be deleted are drawn in UiHelper.LockedRowColor colours, so the user can see which
         // methods are locked.
         if (e.RowIndex >= 0 && !this.shippingGrid.Rows[e.RowIndex].IsNewRow)
         {
@@ -575,11 +575,11 @@ public sealed class ShippingMethodForm : Form
             {
                 if (shipRow.CanDelete)
                 {
-                    this.shippingGrid.Rows[e.RowIndex].DefaultCellStyle.ForeColor = UiHelper.jey;//(Color.Black);
+                    this.shippingGrid.Rows[e.RowIndex].DefaultCellStyle.ForeColor = UiHelper.ActiveRowColor;//(Color.Black);
                 }
                 else
                 {
-                    this.shippingGrid.Rows[e.RowIndex].DefaultCellStyle.ForeColor = UiHelper.jez;//(Color.Gray);
+                    this.shippingGrid.Rows[e.RowIndex].DefaultCellStyle.ForeColor = UiHelper.LockedRowColor;//(Color.Gray);
                 }
             }
         }
@@ -598,7 +598,7 @@ public sealed class ShippingMethodForm : Form
 		string sql = "SELECT COUNT(*) FROM solvoliaOrderItems WHERE ShipmentMethodID=" + shipRow.ShipMethodID.ToString();
 
 		object result = DatabaseHelper.ExecuteScalarOrNull(sql);
-		if (UiHelper.jif(result)) //no order items use this ship method
+		if (UiHelper.IsNullOrEmpty(result)) //no order items use this ship method
 			return false;
 		else
 			return true;			

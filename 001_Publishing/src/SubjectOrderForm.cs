@@ -26,7 +26,7 @@ public sealed class SubjectOrderForm : Form
         InitializeComponent();
         new FormBinder(this);
         SubjectsDataSet = new Publishing.PublishingDataSet();
-        Publishing.clsConnection.FillTableFromQuery(SubjectsDataSet.solvoliaSubjects, ResourceStrings.ResolveString(-1285553365));
+        Publishing.clsConnection.FillTableFromQuery(SubjectsDataSet.GetSubjects(), ResourceStrings.ResolveString(-1285553365));
         subjectsGrid.RowValidated += new DataGridViewCellEventHandler(SubjectsGrid_RowValidated);
     }
 
@@ -194,7 +194,7 @@ public sealed class SubjectOrderForm : Form
             if (e.FormattedValue.ToString() != row.Description)
             {
                 string description = e.FormattedValue.ToString().Trim();
-                if (!UiHelper.ValidateMaxLength(e, SubjectsDataSet.solvoliaSubjectsLookup.DescriptionColumn, new CancelEventArgs()))
+                if (!UiHelper.ValidateMaxLength(e, SubjectsDataSet.GetSubjects().GetDescriptionColumn(), new CancelEventArgs()))
                     return;
                 if (description.Length == 0)
                 {
@@ -202,7 +202,7 @@ public sealed class SubjectOrderForm : Form
                     UiHelper.ShowError(ResourceStrings.ResolveString(-1285357064));
                     return;
                 }
-                foreach (Publishing.PublishingDataSet.solvoliaSubjectsRow other in SubjectsDataSet.solvoliaSubjects)
+                foreach (Publishing.PublishingDataSet.solvoliaSubjectsRow other in SubjectsDataSet.GetSubjects())
                 {
                     if (!UiHelper.IsRowDeleted(other) && other.ID != row.ID && string.Compare(other.Description, description, true) == 0)
                     {
@@ -240,7 +240,7 @@ public sealed class SubjectOrderForm : Form
                     sortOrder++;
                 }
             }
-            Publishing.clsConnection.SaveTable(SubjectsDataSet.solvoliaSubjects, SubjectsDataSet.solvoliaSubjects.IDColumn);
+            Publishing.clsConnection.SaveTable(SubjectsDataSet.GetSubjects(), SubjectsDataSet.GetSubjects().GetIDColumn());
             Publishing.clsConnection.CommitTransaction();
             Saved = false;
             if (PendingRow != null && UiHelper.IsRowDeleted(PendingRow))
@@ -292,7 +292,7 @@ public sealed class SubjectOrderForm : Form
             return false;
         if (DataHost != null)
         {
-            if (DataHost.dataSet.solvoliaProductSubjects.Select(ResourceStrings.ResolveString(-1285176226) + row.ID.ToString()).Length > 0)
+            if (DataHost.dataSet.GetProductSubjects().Select(ResourceStrings.ResolveString(-1285176226) + row.ID.ToString()).Length > 0)
                 return true;
         }
         string sql = ResourceStrings.ResolveString(-1285176269) + row.ID.ToString();
@@ -321,13 +321,13 @@ public sealed class SubjectOrderForm : Form
 
     private void SubjectOrderForm_Load(object sender, EventArgs e)
     {
-        for (int i = 0; i < SubjectsDataSet.solvoliaSubjects.Rows.Count; i++)
+        for (int i = 0; i < SubjectsDataSet.GetSubjects().Rows.Count; i++)
         {
-            if (SubjectsDataSet.solvoliaSubjects[i].RowState != DataRowState.Deleted)
+            if (SubjectsDataSet.GetSubjects()[i].RowState != DataRowState.Deleted)
             {
                 int rowIndex = subjectsGrid.Rows.Add();
-                subjectsGrid[0, rowIndex].Value = SubjectsDataSet.solvoliaSubjects[i].Description;
-                subjectsGrid.Rows[rowIndex].Tag = SubjectsDataSet.solvoliaSubjects[i];
+                subjectsGrid[0, rowIndex].Value = SubjectsDataSet.GetSubjects()[i].Description;
+                subjectsGrid.Rows[rowIndex].Tag = SubjectsDataSet.GetSubjects()[i];
             }
         }
     }
@@ -367,9 +367,9 @@ public sealed class SubjectOrderForm : Form
 
     private Publishing.PublishingDataSet.solvoliaSubjectsRow CreateSubjectRow(int rowIndex)
     {
-        Publishing.PublishingDataSet.solvoliaSubjectsRow row = SubjectsDataSet.solvoliaSubjects.NewdbkSubjectsRow();
+        Publishing.PublishingDataSet.solvoliaSubjectsRow row = SubjectsDataSet.GetSubjects().NewSubjectsRow();
         row.Description = string.Empty;
-        SubjectsDataSet.solvoliaSubjects.Rows.Add(row);
+        SubjectsDataSet.GetSubjects().Rows.Add(row);
         subjectsGrid.Rows[rowIndex].Tag = row;
         PendingRow = row;
         return row;

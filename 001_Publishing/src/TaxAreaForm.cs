@@ -19,7 +19,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
         new FormBinder(this);
 
         dataSet = new PublishingDataSet();
-        clsConnection.LoadTableByName(dataSet.solvoliaTaxArea, conn);
+        clsConnection.LoadTableByName(dataSet.GetTaxArea(), conn);
 
         grdMain.RowValidating += new DataGridViewCellCancelEventHandler(grdMain_RowValidating);
         grdMain.UserDeletingRow += new DataGridViewRowCancelEventHandler(grdMain_UserDeletingRow);
@@ -103,13 +103,13 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                     else
                     {
                         string nameUC = newName.ToUpper();
-                        if (newName.Length > dataSet.solvoliaTaxArea.TaxAreaColumn.MaxLength)
+                        if (newName.Length > dataSet.GetTaxArea().GetTaxAreaColumn().MaxLength)
                         {
                             e.Cancel = true;
-                            UiHelper.ToUI(ResourceStrings.ResolveString(-1285357094) + dataSet.solvoliaTaxArea.TaxAreaColumn.MaxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
+                            UiHelper.ToUI(ResourceStrings.ResolveString(-1285357094) + dataSet.GetTaxArea().GetTaxAreaColumn().MaxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
                             return;
                         }
-                        foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow row in dataSet.solvoliaTaxArea)
+                        foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow row in dataSet.GetTaxArea())
                         {
                             if (!UiHelper.IsDataRowMarkedDeleted(row))
                             {
@@ -237,7 +237,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             bool blnDone = false;
             try
             {
-                Publishing.clsConnection.SaveTableWithConnection(dataSet.solvoliaTaxArea, dataSet.solvoliaTaxArea.TaxAreaIDColumn, conn);
+                Publishing.clsConnection.SaveTableWithConnection(dataSet.GetTaxArea(), dataSet.GetTaxArea().TaxAreaIdColumn(), conn);
                 blnDone = true;
             }
             catch (System.Data.DBConcurrencyException)
@@ -431,14 +431,14 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
     /// </summary>
     private Publishing.PublishingDataSet.solvoliaTaxAreaRow NewTaxArea(int RowIndex)
     {
-        Publishing.PublishingDataSet.solvoliaTaxAreaRow taxArea = dataSet.solvoliaTaxArea.NewdbkTaxAreaRow();
+        Publishing.PublishingDataSet.solvoliaTaxAreaRow taxArea = dataSet.GetTaxArea().NewTaxAreaRow();
         taxArea.TaxArea = string.Empty;
         // Math.Max keeps the ID at 1 or more. With a generated ID of -3 the row gets 1, and with 7
         // it keeps 7.
         taxArea.TaxAreaID = Math.Max(1, taxArea.TaxAreaID);
         taxArea.CanDelete = true;
         taxArea.TaxRate = 0;
-        dataSet.solvoliaTaxArea.Rows.Add(taxArea);
+        dataSet.GetTaxArea().Rows.Add(taxArea);
         grdMain.Rows[RowIndex].Tag = taxArea;
         newRow = taxArea;
         return taxArea;
@@ -516,17 +516,17 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
     private void TaxAreaForm_Load(object sender, System.EventArgs e)
     {
         int intRow;
-        for (int i = 0; i <= dataSet.solvoliaTaxArea.Rows.Count - 1; i++)
+        for (int i = 0; i <= dataSet.GetTaxArea().Rows.Count - 1; i++)
         {
-            if (dataSet.solvoliaTaxArea[i].RowState != System.Data.DataRowState.Deleted)
+            if (dataSet.GetTaxArea()[i].RowState != System.Data.DataRowState.Deleted)
             {
                 // The grid is filled by hand and is not data-bound, so the Tag is the only link
                 // between a grid row and its data row.
                 intRow = grdMain.Rows.Add();
-                grdMain[0, intRow].Value = dataSet.solvoliaTaxArea[i].TaxArea;
-                grdMain[1, intRow].Value = UiHelper.LocalizeNumber(dataSet.solvoliaTaxArea[i].TaxRate, true);
+                grdMain[0, intRow].Value = dataSet.GetTaxArea()[i].TaxArea;
+                grdMain[1, intRow].Value = UiHelper.LocalizeNumber(dataSet.GetTaxArea()[i].TaxRate, true);
                 // the .Tag property is used to connect the grid row to the data set row
-                grdMain.Rows[intRow].Tag = dataSet.solvoliaTaxArea[i];
+                grdMain.Rows[intRow].Tag = dataSet.GetTaxArea()[i];
             }
         }
     }

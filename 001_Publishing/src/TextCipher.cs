@@ -43,8 +43,6 @@ public sealed class TextCipher
         int length = text.Length * 5 / 8;
         byte[] result = new byte[length];
 
-        text = text.ToUpper();
-
         if (text.Length < 3)
         {
             result[0] = (byte)(Alphabet.IndexOf(text[0]) | (Alphabet.IndexOf(text[1]) << 5));
@@ -69,12 +67,34 @@ public sealed class TextCipher
         return result;
     }
 
+    /// <summary>
+    /// The 128-bit key that CryptoAPI's CryptDeriveKey makes from the SHA1 hash of the password
+    /// (what PasswordDeriveBytes.CryptDeriveKey("TripleDES", "SHA1", 128, ...) returns on
+    /// Windows), computed here because Mono does not implement that call.
+    /// </summary>
+    private static byte[] DeriveKey(string password)
+    {
+        using (var sha1 = System.Security.Cryptography.SHA1.Create())
+        {
+            byte[] hash = sha1.ComputeHash(System.Text.Encoding.UTF8.GetBytes(password));
+            // The key is the first bytes of SHA1 over 64 bytes of 0x36 XOR the hash; 16 bytes
+            // need no second block.
+            byte[] inner = new byte[64];
+            for (int i = 0; i < 64; i++)
+            {
+                inner[i] = (byte)(0x36 ^ (i < hash.Length ? hash[i] : 0));
+            }
+            byte[] key = new byte[16];
+            System.Array.Copy(sha1.ComputeHash(inner), key, 16);
+            return key;
+        }
+    }
+
     public static string Encrypt(string text, string password)
     {
         System.Security.Cryptography.TripleDESCryptoServiceProvider provider = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
         provider.IV = new byte[8];
-        var deriveBytes = new System.Security.Cryptography.PasswordDeriveBytes(password, new byte[0]);
-        provider.Key = deriveBytes.CryptDeriveKey("TripleDES", "SHA1", 128, new byte[8]);
+        provider.Key = DeriveKey(password);
 
         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(text.Length * 2);
         System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(memoryStream, provider.CreateEncryptor(), System.Security.Cryptography.CryptoStreamMode.Write);
@@ -94,8 +114,7 @@ public sealed class TextCipher
         {
             System.Security.Cryptography.TripleDESCryptoServiceProvider provider = new System.Security.Cryptography.TripleDESCryptoServiceProvider();
             provider.IV = new byte[8];
-            var deriveBytes = new System.Security.Cryptography.PasswordDeriveBytes(password, new byte[0]);
-            provider.Key = deriveBytes.CryptDeriveKey("TripleDES", "SHA1", 128, new byte[8]);
+            provider.Key = DeriveKey(password);
 
             byte[] encryptedBytes = DecodeBase32(text);
 

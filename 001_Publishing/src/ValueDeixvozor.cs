@@ -4,13 +4,13 @@ using System;
 /// One expression for ExpressionChecker: its result type, the expression text (Name) and the name
 /// of the method that returns it (Description).
 /// </summary>
-internal sealed class ValueDeixvozor
+public sealed class ValueDeixvozor
 {
-    internal Type ValueType;
-    internal string Name;
-    internal string Description;
+    public Type ValueType;
+    public string Name;
+    public string Description;
 
-    internal ValueDeixvozor(Type valueType, string name, string description)
+    public ValueDeixvozor(Type valueType, string name, string description)
     {
         ValueType = valueType;
         Name = name;

@@ -71,7 +71,7 @@ using System.Data.OleDb;
       // reloaded because row tags still point into the old table.
       myDataSet = new PublishingDataSet();
       
-      clsConnection.LoadTableByName(myDataSet.GetWarehouseListTable(), myConnection);
+      clsConnection.LoadTableByName(myDataSet.GetWarehouseList(), myConnection);
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ using System.Data.OleDb;
             //  trim it down..
             string name = e.FormattedValue.ToString().Trim();
             // The limit comes from the name column of the table schema.
-            int maxLength = myDataSet.GetWarehouseListTable().GetWarehouseNameColumn().MaxLength;
+            int maxLength = myDataSet.GetWarehouseList().WarehouseNameColumn().MaxLength;
 
             if (name.Length > maxLength)
             {
@@ -173,7 +173,7 @@ using System.Data.OleDb;
             }
 
             //  check unique name for table (ignore own row)
-            foreach (PublishingDataSet.solvoliaWarehouseListRow tbRow in myDataSet.GetWarehouseListTable())
+            foreach (PublishingDataSet.solvoliaWarehouseListRow tbRow in myDataSet.GetWarehouseList())
             {
               // Deleted rows and the row being edited are skipped by ID, so re-entering a row's
               // own name is not a duplicate. The comparison is case-sensitive, so names differing
@@ -343,7 +343,7 @@ using System.Data.OleDb;
 
             //  update from all changes
 
-            clsConnection.SaveTableWithConnection(myDataSet.GetWarehouseListTable(), myDataSet.GetWarehouseListTable().GetWarehouseNameIDColumn(), myConnection);
+            clsConnection.SaveTableWithConnection(myDataSet.GetWarehouseList(), myDataSet.GetWarehouseList().WarehouseNameIDColumn(), myConnection);
 
             bResult = true;
 
@@ -525,14 +525,14 @@ using System.Data.OleDb;
       /// <returns></returns>
       private PublishingDataSet.solvoliaWarehouseListRow addNewWarehouseRow(int index)
       {
-        PublishingDataSet.solvoliaWarehouseListRow aRow = myDataSet.GetWarehouseListTable().NewWarehouseListRow();
+        PublishingDataSet.solvoliaWarehouseListRow aRow = myDataSet.GetWarehouseList().NewWarehouseListRow();
 
         //  add required fields..      
         ResetRow(aRow);
 
         // The row is added to the table before the grid row gets its tag, so the tag never points
         // at a detached row.
-        myDataSet.GetWarehouseListTable().Rows.Add(aRow);
+        myDataSet.GetWarehouseList().Rows.Add(aRow);
         warehouseListGridView.Rows[index].Tag = aRow;
         // Tracks the last row added so the caller can read it.
         selectedRow = aRow;
@@ -565,9 +565,9 @@ using System.Data.OleDb;
         warehouseListGridView.Rows.Clear();
 
         //  load the warehouse dataset into the dataview
-        for (int i = 0; i < myDataSet.GetWarehouseListTable().Rows.Count; i++)
+        for (int i = 0; i < myDataSet.GetWarehouseList().Rows.Count; i++)
         {
-          PublishingDataSet.solvoliaWarehouseListRow aRow = myDataSet.GetWarehouseListTable().GetRow(i);
+          PublishingDataSet.solvoliaWarehouseListRow aRow = myDataSet.GetWarehouseList().GetRowAt(i);
 
           if (aRow.RowState != DataRowState.Deleted)
           {

@@ -136,9 +136,9 @@ internal sealed class ReturnOrder
         string selectCommand;
         if (returnId < 0)
         {
-            PublishingDataSet.solvoliaReturnsRow temp2 = Data.solvoliaReturns.NewdbkReturnsRow();
+            PublishingDataSet.solvoliaReturnsRow temp2 = Data.GetReturns().NewReturnsRow();
             OrderForm.SetReturnDefaults(temp2);
-            Data.solvoliaReturns.Rows.Add(temp2);
+            Data.GetReturns().Rows.Add(temp2);
             temp2.ReturnID = Math.Abs(returnId);
             temp2.ReturnNumber = DatabaseHelper.GetNextNumber(0x3, false);
             returnId = temp2.ReturnID;
@@ -147,11 +147,11 @@ internal sealed class ReturnOrder
         {
             // An existing return must be found here. Otherwise the lookup below leaves Return
             // null.
-            clsConnection.FillTableFromQuery(Data.solvoliaReturns, ResourceStrings.ResolveString(-1285226198) + returnId.ToString());
+            clsConnection.FillTableFromQuery(Data.GetReturns(), ResourceStrings.ResolveString(-1285226198) + returnId.ToString());
             selectCommand = ResourceStrings.ResolveString(-1285226247) + returnId.ToString();
-            clsConnection.FillTableFromQuery(Data.solvoliaReturnItemsToInvoiceItems, selectCommand);
+            clsConnection.FillTableFromQuery(Data.GetReturnItemsToInvoiceItems(), selectCommand);
         }
-        Return = Data.solvoliaReturns.FindByReturnID(returnId);
+        Return = Data.GetReturns().FindByReturnID(returnId);
         Lines = new List<ReturnLine>();
     }
 
@@ -197,7 +197,7 @@ internal sealed class ReturnOrder
     /// </summary>
     internal void LoadOrderItems(PublishingDataSet.OrderItemsDataTable orderItems)
     {
-        clsConnection.FillTableFromQuery(Data.solvoliaReturnItems, ResourceStrings.ResolveString(-1285329746) + Return.ReturnID.ToString());
+        clsConnection.FillTableFromQuery(Data.GetReturnItems(), ResourceStrings.ResolveString(-1285329746) + Return.ReturnID.ToString());
         foreach (PublishingDataSet.solvoliaOrderItemsRow temp in orderItems)
         {
             if (temp.OrderID == Order.OrderID)
@@ -208,12 +208,12 @@ internal sealed class ReturnOrder
                 // skipped.
                 int int2 = (int)DatabaseHelper.ExecuteScalarOrDefault(ResourceStrings.ResolveString(-1285119525) + Return.ReturnID.ToString() + ResourceStrings.ResolveString(-1285226360) + temp.OrderItemsID.ToString(), -1);
                 int index = int2;
-                if ((temp3 = Data.solvoliaReturnItems.FindByReturnItemsID(index)) != null)
+                if ((temp3 = Data.GetReturnItems().FindByReturnItemsID(index)) != null)
                 {
                     ReturnOrder.ReturnLine temp5 = new ReturnOrder.ReturnLine(this, temp, temp3);
                     int int3 = (int)DatabaseHelper.ExecuteScalarOrDefault(ResourceStrings.ResolveString(-1285226395) + index.ToString() + ResourceStrings.ResolveString(-1285226474) + Return.ReturnID.ToString(), -1);
                     circleNode = GetProduct(temp.ProductID);
-                    temp5.InventoryChange = circleNode.dataSet.solvoliaInventoryChanges.FindByInventoryChangeID(int3);
+                    temp5.InventoryChange = circleNode.dataSet.GetInventoryChanges().FindByInventoryChangeID(int3);
                     if (temp5.InventoryChange == null)
                     {
                         throw new Exception(ResourceStrings.ResolveString(-1285226481));
@@ -231,7 +231,7 @@ internal sealed class ReturnOrder
     /// </summary>
     internal ReturnOrder.ReturnLine AddReturnItem(PublishingDataSet.solvoliaOrderItemsRow orderItem)
     {
-        PublishingDataSet.solvoliaReturnItemsRow temp = Data.solvoliaReturnItems.NewdbkReturnItemsRow();
+        PublishingDataSet.solvoliaReturnItemsRow temp = Data.GetReturnItems().NewReturnItemsRow();
         OrderForm.SetReturnItemDefaults(temp);
         temp.OrderItemsID = orderItem.OrderItemsID;
         temp.ReturnID = Return.ReturnID;
@@ -249,7 +249,7 @@ internal sealed class ReturnOrder
                 }
             }
         }
-        Data.solvoliaReturnItems.Rows.Add(temp);
+        Data.GetReturnItems().Rows.Add(temp);
         ReturnOrder.ReturnLine temp2 = new ReturnOrder.ReturnLine(this, orderItem, temp);
         Lines.Add(temp2);
         return temp2;
@@ -288,14 +288,14 @@ internal sealed class ReturnOrder
             {
                 clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
             }
-            Data.solvoliaReturns.BeginLoadData();
-            Data.solvoliaReturnItems.BeginLoadData();
+            Data.GetReturns().BeginLoadData();
+            Data.GetReturnItems().BeginLoadData();
             if (UiHelper.IsRowDeleted(Return) == false)
             {
                 Return.OrderID = Order.OrderID;
             }
-            clsConnection.UpdateRowCurrent(Return, Data.solvoliaReturns.ReturnIDColumn);
-            foreach (PublishingDataSet.solvoliaReturnItemsToInvoiceItemsRow temp4 in Data.solvoliaReturnItemsToInvoiceItems)
+            clsConnection.UpdateRowCurrent(Return, Data.GetReturns().GetReturnIDColumn());
+            foreach (PublishingDataSet.solvoliaReturnItemsToInvoiceItemsRow temp4 in Data.GetReturnItemsToInvoiceItems())
             {
                 if ((UiHelper.IsRowDeleted(Return) == false) && (UiHelper.IsRowDeleted(temp4) == false))
                 {
@@ -306,7 +306,7 @@ internal sealed class ReturnOrder
             // Saving can give a new item a different ID. The pairs let the loop below point the
             // links at the saved ID.
             object[] objArray = new object[0];
-            foreach (PublishingDataSet.solvoliaReturnItemsToInvoiceItemsRow temp5 in Data.solvoliaReturnItemsToInvoiceItems)
+            foreach (PublishingDataSet.solvoliaReturnItemsToInvoiceItemsRow temp5 in Data.GetReturnItemsToInvoiceItems())
             {
                 if (UiHelper.IsRowDeleted(temp5) == false)
                 {
@@ -331,7 +331,7 @@ internal sealed class ReturnOrder
                     // A deleted return item has no ID to carry over, so -1 skips the relinking.
                     num = -1;
                 }
-                clsConnection.UpdateRowCurrent(temp2, Data.solvoliaReturnItems.ReturnItemsIDColumn);
+                clsConnection.UpdateRowCurrent(temp2, Data.GetReturnItems().KeyColumn());
                 if (num != -1)
                 {
                     for (int j = 0; j < objArray.Length; j++)
@@ -361,14 +361,14 @@ internal sealed class ReturnOrder
                     }
                     if (clsConnection.HasTransaction())
                     {
-                        clsConnection.UpdateRow(temp3, Data.solvoliaInventoryChanges.InventoryChangeIDColumn, true);
+                        clsConnection.UpdateRow(temp3, Data.GetInventoryChanges().InventoryChangeIDColumn, true);
                     }
                 }
             }
             // Links are saved last, once every item ID they refer to is final.
-            clsConnection.SaveTable(Data.solvoliaReturnItemsToInvoiceItems, null);
-            Data.solvoliaReturns.EndLoadData();
-            Data.solvoliaReturnItems.EndLoadData();
+            clsConnection.SaveTable(Data.GetReturnItemsToInvoiceItems(), null);
+            Data.GetReturns().EndLoadData();
+            Data.GetReturnItems().EndLoadData();
             if (flag2 == false)
             {
                 clsConnection.CommitTransaction();
@@ -415,7 +415,7 @@ internal sealed class ReturnOrder
             temp.ReturnItem.UnitsToRestock = 0;
             ProductEditor.ApplyInventoryChange(temp.InventoryChange, 0, temp.ReturnItem.RestockWarehouse, circleNode.dataSet);
         }
-        PaymentAllocator.Allocate(this, null, null);
+        PaymentAllocator.AllocateReturn(this, null, null);
         foreach (ReturnOrder.ReturnLine temp2 in Lines)
         {
             temp2.InventoryChange.Delete();
@@ -477,18 +477,18 @@ internal sealed class ReturnOrder
             this.invoices = new List<OrderForm.InvoiceEntry>();
             List<PublishingDataSet.solvoliaInvoiceItemsRow> list;
             string selectCommand = ResourceStrings.ResolveString(-1285334604) + Order.OrderID.ToString();
-            clsConnection.FillTableFromQuery(Data.solvoliaInvoice, selectCommand);
+            clsConnection.FillTableFromQuery(Data.GetInvoice(), selectCommand);
             // num is not reset between invoices. Each invoice therefore gets only the item rows
             // appended after the rows taken for earlier invoices.
             int num = 0;
-            foreach (PublishingDataSet.solvoliaInvoiceRow temp in Data.solvoliaInvoice)
+            foreach (PublishingDataSet.solvoliaInvoiceRow temp in Data.GetInvoice())
             {
                 selectCommand = ResourceStrings.ResolveString(-1285334662) + temp.InvoiceID.ToString();
-                clsConnection.FillTableFromQuery(Data.solvoliaInvoiceItems, selectCommand);
+                clsConnection.FillTableFromQuery(Data.GetInvoiceItems(), selectCommand);
                 list = new List<PublishingDataSet.solvoliaInvoiceItemsRow>();
-                while (num < Data.solvoliaInvoiceItems.Count)
+                while (num < Data.GetInvoiceItems().Count)
                 {
-                    list.Add(Data.solvoliaInvoiceItems[num]);
+                    list.Add(Data.GetInvoiceItems()[num]);
                     num++;
                 }
                 this.invoices.Add(new OrderForm.InvoiceEntry(temp, list.ToArray()));

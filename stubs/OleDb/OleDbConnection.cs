@@ -1,6 +1,6 @@
 // Stands in for System.Data.OleDb.OleDbConnection (the OLE DB provider for Access/Jet and SQL Server),
 // whose Mono build throws NotImplementedException. It hands on to SQLite through Mono.Data.Sqlite: the
-// database file is the connection string's Initial Catalog, else its Data Source; Open creates the file.
+// database file is the connection string's Data Source, else its Initial Catalog; Open creates the file.
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
@@ -49,7 +49,7 @@ namespace System.Data.OleDb
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
             builder.ConnectionString = connectionString;
             object file;
-            if (builder.TryGetValue("Initial Catalog", out file) || builder.TryGetValue("Data Source", out file))
+            if (builder.TryGetValue("Data Source", out file) || builder.TryGetValue("Initial Catalog", out file))
             {
                 return file.ToString();
             }

@@ -1,8 +1,7 @@
-namespace Publishing
-{
-    using Import;
-    using System.ComponentModel;
-    using System.Windows.Forms;
+using Publishing;
+using Publishing.Import;
+using System.ComponentModel;
+using System.Windows.Forms;
 
     public sealed partial class ImportMapForm : Form
     {
@@ -45,6 +44,7 @@ namespace Publishing
         private Button applyFieldButton;
         private DataGridViewTextBoxColumn fieldMapColumn;
         private ComboBox primaryCombo;
+        private ComboBox defaultCustomerCombo;
         private Label transformLabel;
         private TextBox transformBox;
         private GroupBox transformOptionsGroup;
@@ -356,4 +356,3 @@ namespace Publishing
             base.Dispose(disposing);
         }
     }
-}

@@ -249,135 +249,135 @@ namespace Publishing {
                 return this.idColumn;
             }
             
-            public global::System.Data.DataColumn GetTextColumn2() {
+            public global::System.Data.DataColumn GetISBNColumn() {
                 return this.textColumn2;
             }
             
-            public global::System.Data.DataColumn GetTextColumn3() {
+            public global::System.Data.DataColumn GetTitleColumn() {
                 return this.textColumn3;
             }
 
-            public global::System.Data.DataColumn GetTextColumn4() {
+            public global::System.Data.DataColumn GetSubTitleColumn() {
                 return this.textColumn4;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn5() {
+            public global::System.Data.DataColumn GetRetailPriceColumn() {
                 return this.numberColumn5;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn6() {
+            public global::System.Data.DataColumn GetWeightColumn() {
                 return this.numberColumn6;
             }
             
-            public global::System.Data.DataColumn GetTextColumn7() {
+            public global::System.Data.DataColumn GetNotesColumn() {
                 return this.textColumn7;
             }
 
-            public global::System.Data.DataColumn GetIntColumn8() {
+            public global::System.Data.DataColumn GetDefaultWarehouseNameIDColumn() {
                 return this.intColumn8;
             }
             
-            public global::System.Data.DataColumn GetIntColumn9() {
+            public global::System.Data.DataColumn GetWeightTypeColumn() {
                 return this.intColumn9;
             }
             
-            public global::System.Data.DataColumn GetIntColumn10() {
+            public global::System.Data.DataColumn GetProductTypeIDColumn() {
                 return this.intColumn10;
             }
             
-            public global::System.Data.DataColumn GetFlagColumn11() {
+            public global::System.Data.DataColumn GetInActiveColumn() {
                 return this.flagColumn11;
             }
             
-            public global::System.Data.DataColumn GetTextColumn12() {
+            public global::System.Data.DataColumn GetOnixMediaTypeColumn() {
                 return this.textColumn12;
             }
 
-            public global::System.Data.DataColumn GetTextColumn13() {
+            public global::System.Data.DataColumn GetOnixEBookTypeColumn() {
                 return this.textColumn13;
             }
             
-            public global::System.Data.DataColumn GetDateColumn14() {
+            public global::System.Data.DataColumn GetPublicationDateColumn() {
                 return this.dateColumn14;
             }
             
-            public global::System.Data.DataColumn GetTextColumn15() {
+            public global::System.Data.DataColumn GetOnixEditionColumn() {
                 return this.textColumn15;
             }
             
-            public global::System.Data.DataColumn GetTextColumn16() {
+            public global::System.Data.DataColumn GetEditionNumberColumn() {
                 return this.textColumn16;
             }
             
-            public global::System.Data.DataColumn GetTextColumn17() {
+            public global::System.Data.DataColumn GetDescriptionColumn() {
                 return this.textColumn17;
             }
 
-            public global::System.Data.DataColumn GetNumberColumn18() {
+            public global::System.Data.DataColumn GetProductHeightColumn() {
                 return this.numberColumn18;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn19() {
+            public global::System.Data.DataColumn GetProductLengthColumn() {
                 return this.numberColumn19;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn20() {
+            public global::System.Data.DataColumn GetProductWidthColumn() {
                 return this.numberColumn20;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn21() {
+            public global::System.Data.DataColumn GetProductsPerCartonColumn() {
                 return this.numberColumn21;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn22() {
+            public global::System.Data.DataColumn GetCartonHeightColumn() {
                 return this.numberColumn22;
             }
 
-            public global::System.Data.DataColumn GetNumberColumn23() {
+            public global::System.Data.DataColumn GetCartonLengthColumn() {
                 return this.numberColumn23;
             }
             
-            public global::System.Data.DataColumn GetNumberColumn24() {
+            public global::System.Data.DataColumn GetCartonWidthColumn() {
                 return this.numberColumn24;
             }
             
-            public global::System.Data.DataColumn GetFlagColumn25() {
+            public global::System.Data.DataColumn GetCanOverrideColumn() {
                 return this.flagColumn25;
             }
             
-            public global::System.Data.DataColumn GetIntColumn26() {
+            public global::System.Data.DataColumn GetImageIDColumn() {
                 return this.intColumn26;
             }
             
-            public global::System.Data.DataColumn GetFlagColumn27() {
+            public global::System.Data.DataColumn GetSubscriptionColumn() {
                 return this.flagColumn27;
             }
             
-            public global::System.Data.DataColumn GetIntColumn28() {
+            public global::System.Data.DataColumn GetPageLengthColumn() {
                 return this.intColumn28;
             }
             
-            public global::System.Data.DataColumn GetTextColumn29() {
+            public global::System.Data.DataColumn GetPlayLengthColumn() {
                 return this.textColumn29;
             }
             
-            public global::System.Data.DataColumn GetFlagColumn30() {
+            public global::System.Data.DataColumn GetHasComponentsColumn() {
                 return this.flagColumn30;
             }
             
-            public global::System.Data.DataColumn GetFlagColumn31() {
+            public global::System.Data.DataColumn GetNotIndividuallyForSaleColumn() {
                 return this.flagColumn31;
             }
             
-            public global::System.Data.DataColumn GetTextColumn32() {
+            public global::System.Data.DataColumn GetProductCodeNameColumn() {
                 return this.textColumn32;
             }
             
-            public global::System.Data.DataColumn GetIntColumn33() {
+            public global::System.Data.DataColumn GetImprintIDColumn() {
                 return this.intColumn33;
             }
 
-            public global::System.Data.DataColumn GetIntColumn34() {
+            public global::System.Data.DataColumn GetPublisherIDColumn() {
                 return this.intColumn34;
             }
             
@@ -738,6 +738,13 @@ namespace Publishing {
                 }
                 schemaSet.Add(dsSchema);
                 return type;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public solvoliaProductInfoRow this[int index] {
+                get {
+                    return ((solvoliaProductInfoRow)(this.Rows[index]));
+                }
             }
         }
         

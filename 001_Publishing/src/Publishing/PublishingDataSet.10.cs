@@ -689,7 +689,7 @@ namespace Publishing {
         
         public delegate void RowChangeHandler15(object sender, PayableDetailRowChangeEvent e);
         
-        public delegate void RowChangeHandler16(object sender, RowChangeEvent16 e);
+        public delegate void RowChangeHandler16(object sender, PaymentRowChangeEvent e);
         
         public delegate void RowChangeHandler17(object sender, RoyaltyBreakPointsRowChangeEvent e);
         
@@ -703,7 +703,7 @@ namespace Publishing {
         
         public delegate void RowChangeHandler22(object sender, InvoiceRowChangeEvent e);
         
-        public delegate void RowChangeHandler23(object sender, RowChangeEvent23 e);
+        public delegate void RowChangeHandler23(object sender, PaymentTypesRowChangeEventArgs e);
         
         public delegate void ContactsRowChangeEventHandler(object sender, ContactsRowChangeEvent e);
         
@@ -713,13 +713,13 @@ namespace Publishing {
         
         public delegate void RowChangeHandler27(object sender, RoyaltyProductsRowChangeEvent e);
         
-        public delegate void RowChangeHandler28(object sender, RowChangeEvent28 e);
+        public delegate void RowChangeHandler28(object sender, PayPalRowChangeEvent e);
         
         public delegate void RowChangeHandler29(object sender, IsbnRowChangeEventArgs e);
         
         public delegate void ContactTypeRowChangeEventHandler(object sender, ContactTypesRowChangeEvent e);
         
-        public delegate void RowChangeHandler31(object sender, RowChangeEvent31 e);
+        public delegate void RowChangeHandler31(object sender, ReportQueryRowChangeEvent e);
         
         /// <summary>
         /// This is the handler for changes to solvoliaWarehouseInventoryRow records.
@@ -732,7 +732,7 @@ namespace Publishing {
         
         public delegate void RowChangeHandler35(object sender, ShippingRowChangeEvent e);
         
-        public delegate void RowChangeHandler36(object sender, RowChangeEvent36 e);
+        public delegate void RowChangeHandler36(object sender, OrderCommissionRowChangeEventArgs e);
         
         public delegate void RowChangeHandler37(object sender, ProductInfoRowChangeEvent e);
         
@@ -748,11 +748,11 @@ namespace Publishing {
         
         public delegate void RowChangeHandler43(object sender, ShippingMethodRowChangeEvent e);
         
-        public delegate void RowChangeHandler44(object sender, RowChangeEvent44 e);
+        public delegate void RowChangeHandler44(object sender, LinkParametersRowChangeEvent e);
         
         public delegate void RowChangeHandler45(object sender, InventoryValuesRowChangeEvent e);
         
-        public delegate void RowChangeHandler46(object sender, RowChangeEvent46 e);
+        public delegate void RowChangeHandler46(object sender, ReturnsRowChangeEvent e);
         
         /// <summary>
         /// This is the handler for ONIX code-list row changes. RowChangeHandler62 below serves the
@@ -760,7 +760,7 @@ namespace Publishing {
         /// </summary>
         public delegate void RowChangeHandler47(object sender, ONIX_CodeListRowChangeEvent e);
         
-        public delegate void RowChangeHandler48(object sender, RowChangeEvent48 e);
+        public delegate void RowChangeHandler48(object sender, SalesChannelsRowChangeEvent e);
         
         public delegate void RowChangeHandler49(object sender, ProductCodeValuesRowChangeEvent e);
         
@@ -791,7 +791,7 @@ namespace Publishing {
         /// </summary>
         public delegate void ReturnItemsRowChangeEventHandler2(object sender, ReturnItemsRowChangeEvent e);
         
-        public delegate void RowChangeHandler60(object sender, RowChangeEvent60 e);
+        public delegate void RowChangeHandler60(object sender, ShippingItemsRowChangeEvent e);
         
         public delegate void RowChangeHandler61(object sender, ContactTypeRowChangeEvent e);
         

@@ -136,17 +136,17 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TaxAreaNameColumn() {
+            public global::System.Data.DataColumn GetTaxAreaColumn() {
                 return this.taxAreaNameColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RateColumn() {
+            public global::System.Data.DataColumn GetTaxRateColumn() {
                 return this.rateColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsActiveColumn() {
+            public global::System.Data.DataColumn GetCanDeleteColumn() {
                 return this.isActiveColumn;
             }
             
@@ -305,6 +305,13 @@ namespace Publishing {
                     this.taxAreaRowDeleted(this, new PublishingDataSet.TaxAreaRowChangeEvent(((PublishingDataSet.solvoliaTaxAreaRow)(e.Row)), e.Action));
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public solvoliaTaxAreaRow this[int index] {
+                get {
+                    return ((solvoliaTaxAreaRow)(this.Rows[index]));
+                }
+            }
         }
         
         /// <summary>
@@ -393,7 +400,7 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PublisherIdColumn() {
+            public global::System.Data.DataColumn GetPublisherInfoIDColumn() {
                 return this.publisherIdColumn;
             }
             
@@ -408,82 +415,82 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CompanyNameColumn() {
+            public global::System.Data.DataColumn GetOrderNumberPrefixColumn() {
                 return this.companyNameColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StreetColumn() {
+            public global::System.Data.DataColumn GetCustomerNumberPrefixColumn() {
                 return this.streetColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CityColumn() {
+            public global::System.Data.DataColumn GetInvoiceNumberPrefixColumn() {
                 return this.cityColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StateIdColumn() {
+            public global::System.Data.DataColumn GetDefaultShipmentIDColumn() {
                 return this.stateIdColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CountryIdColumn() {
+            public global::System.Data.DataColumn GetDefaultPaymentIDColumn() {
                 return this.countryIdColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TaxAreaIdColumn() {
+            public global::System.Data.DataColumn GetInventoryCalcMethodColumn() {
                 return this.taxAreaIdColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ProductTypeIdColumn() {
+            public global::System.Data.DataColumn GetInventoryPeriodicityColumn() {
                 return this.productTypeIdColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NotesColumn() {
+            public global::System.Data.DataColumn GetReportStyleSheetColumn() {
                 return this.notesColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PriorityColumn() {
+            public global::System.Data.DataColumn GetAutoCloseOrdersColumn() {
                 return this.priorityColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsActiveColumn() {
+            public global::System.Data.DataColumn GetAllowDeletionsColumn() {
                 return this.isActiveColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RatingColumn() {
+            public global::System.Data.DataColumn GetJournalPaymentTypeColumn() {
                 return this.ratingColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PhoneColumn() {
+            public global::System.Data.DataColumn GetReturnNumberPrefixColumn() {
                 return this.phoneColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsPreferredColumn() {
+            public global::System.Data.DataColumn GetCalculateZeroRoyaltyLinesColumn() {
                 return this.isPreferredColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CodeColumn() {
+            public global::System.Data.DataColumn GetPayPalMassPayIDColumn() {
                 return this.codeColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn WebsiteColumn() {
+            public global::System.Data.DataColumn GetRoyaltyNumberPrefixColumn() {
                 return this.websiteColumn;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PositionColumn() {
+            public global::System.Data.DataColumn GetDefaultRoyaltyIDColumn() {
                 return this.positionColumn;
             }
             
@@ -785,6 +792,13 @@ namespace Publishing {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public solvoliaPublisherInfoRow this[int index] {
+                get {
+                    return ((solvoliaPublisherInfoRow)(this.Rows[index]));
+                }
             }
         }
         

@@ -17,14 +17,14 @@ namespace Publishing {
             public int SortOrder {
                 get {
                     try {
-                        return ((int)(this[this.phonesEmailsTable.SortOrderColumn()]));
+                        return ((int)(this[this.phonesEmailsTable.GetSortOrderColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285379601), e);
                     }
                 }
                 set {
-                    this[this.phonesEmailsTable.SortOrderColumn()] = value;
+                    this[this.phonesEmailsTable.GetSortOrderColumn()] = value;
                 }
             }
             
@@ -40,52 +40,52 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsContactNameIDNull() {
-                return this.IsNull(this.phonesEmailsTable.ContactNameIdColumn());
+                return this.IsNull(this.phonesEmailsTable.GetContactNameIDColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetContactNameIDNull() {
-                this[this.phonesEmailsTable.ContactNameIdColumn()] = global::System.Convert.DBNull;
+                this[this.phonesEmailsTable.GetContactNameIDColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDescriptionNull() {
-                return this.IsNull(this.phonesEmailsTable.DescriptionColumn());
+                return this.IsNull(this.phonesEmailsTable.GetDescriptionColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDescriptionNull() {
-                this[this.phonesEmailsTable.DescriptionColumn()] = global::System.Convert.DBNull;
+                this[this.phonesEmailsTable.GetDescriptionColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsPhoneNull() {
-                return this.IsNull(this.phonesEmailsTable.PhoneColumn());
+                return this.IsNull(this.phonesEmailsTable.GetPhoneColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetPhoneNull() {
-                this[this.phonesEmailsTable.PhoneColumn()] = global::System.Convert.DBNull;
+                this[this.phonesEmailsTable.GetPhoneColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsEmailNull() {
-                return this.IsNull(this.phonesEmailsTable.EmailColumn());
+                return this.IsNull(this.phonesEmailsTable.GetEmailColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetEmailNull() {
-                this[this.phonesEmailsTable.EmailColumn()] = global::System.Convert.DBNull;
+                this[this.phonesEmailsTable.GetEmailColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSortOrderNull() {
-                return this.IsNull(this.phonesEmailsTable.SortOrderColumn());
+                return this.IsNull(this.phonesEmailsTable.GetSortOrderColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSortOrderNull() {
-                this[this.phonesEmailsTable.SortOrderColumn()] = global::System.Convert.DBNull;
+                this[this.phonesEmailsTable.GetSortOrderColumn()] = global::System.Convert.DBNull;
             }
         }
         
@@ -1046,10 +1046,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public int ContactTypeDescriptionID {
                 get {
-                    return ((int)(this[this.contactTypeDescriptionsColumns.ContactTypeDescriptionIdColumn()]));
+                    return ((int)(this[this.contactTypeDescriptionsColumns.GetContactTypeIdColumn()]));
                 }
                 set {
-                    this[this.contactTypeDescriptionsColumns.ContactTypeDescriptionIdColumn()] = value;
+                    this[this.contactTypeDescriptionsColumns.GetContactTypeIdColumn()] = value;
                 }
             }
             
@@ -1057,14 +1057,14 @@ namespace Publishing {
             public string Description {
                 get {
                     try {
-                        return ((string)(this[this.contactTypeDescriptionsColumns.DescriptionColumn()]));
+                        return ((string)(this[this.contactTypeDescriptionsColumns.GetDescriptionColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285379709), e);
                     }
                 }
                 set {
-                    this[this.contactTypeDescriptionsColumns.DescriptionColumn()] = value;
+                    this[this.contactTypeDescriptionsColumns.GetDescriptionColumn()] = value;
                 }
             }
             
@@ -1072,14 +1072,14 @@ namespace Publishing {
             public int SortOrder {
                 get {
                     try {
-                        return ((int)(this[this.contactTypeDescriptionsColumns.SortOrderColumn()]));
+                        return ((int)(this[this.contactTypeDescriptionsColumns.GetSortOrderColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285379783), e);
                     }
                 }
                 set {
-                    this[this.contactTypeDescriptionsColumns.SortOrderColumn()] = value;
+                    this[this.contactTypeDescriptionsColumns.GetSortOrderColumn()] = value;
                 }
             }
         }

@@ -20,10 +20,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int InventoryValuesID {
                 get {
-                    return ((int)(this[this.inventoryValuesTable.InventoryValuesIDColumn()]));
+                    return ((int)(this[this.inventoryValuesTable.GetIdColumn()]));
                 }
                 set {
-                    this[this.inventoryValuesTable.InventoryValuesIDColumn()] = value;
+                    this[this.inventoryValuesTable.GetIdColumn()] = value;
                 }
             }
 
@@ -31,14 +31,14 @@ namespace Publishing {
             public int ProductID {
                 get {
                     try {
-                        return ((int)(this[this.inventoryValuesTable.ProductIDColumn()]));
+                        return ((int)(this[this.inventoryValuesTable.GetSecondIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374557), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.ProductIDColumn()] = value;
+                    this[this.inventoryValuesTable.GetSecondIntColumn()] = value;
                 }
             }
 
@@ -46,14 +46,14 @@ namespace Publishing {
             public System.DateTime StartDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.inventoryValuesTable.StartDateColumn()]));
+                        return ((global::System.DateTime)(this[this.inventoryValuesTable.GetDateColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374637), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.StartDateColumn()] = value;
+                    this[this.inventoryValuesTable.GetDateColumn()] = value;
                 }
             }
 
@@ -61,14 +61,14 @@ namespace Publishing {
             public System.DateTime EndDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.inventoryValuesTable.EndDateColumn()]));
+                        return ((global::System.DateTime)(this[this.inventoryValuesTable.GetSecondDateColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374717), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.EndDateColumn()] = value;
+                    this[this.inventoryValuesTable.GetSecondDateColumn()] = value;
                 }
             }
 
@@ -76,14 +76,14 @@ namespace Publishing {
             public int BegQuantity {
                 get {
                     try {
-                        return ((int)(this[this.inventoryValuesTable.BegQuantityColumn()]));
+                        return ((int)(this[this.inventoryValuesTable.GetThirdIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374771), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.BegQuantityColumn()] = value;
+                    this[this.inventoryValuesTable.GetThirdIntColumn()] = value;
                 }
             }
 
@@ -91,14 +91,14 @@ namespace Publishing {
             public int EndQuantity {
                 get {
                     try {
-                        return ((int)(this[this.inventoryValuesTable.EndQuantityColumn()]));
+                        return ((int)(this[this.inventoryValuesTable.GetFourthIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374877), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.EndQuantityColumn()] = value;
+                    this[this.inventoryValuesTable.GetFourthIntColumn()] = value;
                 }
             }
 
@@ -106,14 +106,14 @@ namespace Publishing {
             public double BegCost {
                 get {
                     try {
-                        return ((double)(this[this.inventoryValuesTable.BegCostColumn()]));
+                        return ((double)(this[this.inventoryValuesTable.GetFirstAmountColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374959), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.BegCostColumn()] = value;
+                    this[this.inventoryValuesTable.GetFirstAmountColumn()] = value;
                 }
             }
 
@@ -121,14 +121,14 @@ namespace Publishing {
             public double EndCost {
                 get {
                     try {
-                        return ((double)(this[this.inventoryValuesTable.EndCostColumn()]));
+                        return ((double)(this[this.inventoryValuesTable.GetSecondAmountColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374013), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.EndCostColumn()] = value;
+                    this[this.inventoryValuesTable.GetSecondAmountColumn()] = value;
                 }
             }
 
@@ -136,14 +136,14 @@ namespace Publishing {
             public int PurchaseQuantity {
                 get {
                     try {
-                        return ((int)(this[this.inventoryValuesTable.PurchaseQuantityColumn()]));
+                        return ((int)(this[this.inventoryValuesTable.GetFifthIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374067), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.PurchaseQuantityColumn()] = value;
+                    this[this.inventoryValuesTable.GetFifthIntColumn()] = value;
                 }
             }
 
@@ -151,105 +151,105 @@ namespace Publishing {
             public double PurchaseCost {
                 get {
                     try {
-                        return ((double)(this[this.inventoryValuesTable.PurchaseCostColumn()]));
+                        return ((double)(this[this.inventoryValuesTable.GetThirdAmountColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285374170), e);
                     }
                 }
                 set {
-                    this[this.inventoryValuesTable.PurchaseCostColumn()] = value;
+                    this[this.inventoryValuesTable.GetThirdAmountColumn()] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductIDNull() {
-                return this.IsNull(this.inventoryValuesTable.ProductIDColumn());
+                return this.IsNull(this.inventoryValuesTable.GetSecondIntColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductIDNull() {
-                this[this.inventoryValuesTable.ProductIDColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetSecondIntColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartDateNull() {
-                return this.IsNull(this.inventoryValuesTable.StartDateColumn());
+                return this.IsNull(this.inventoryValuesTable.GetDateColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartDateNull() {
-                this[this.inventoryValuesTable.StartDateColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetDateColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEndDateNull() {
-                return this.IsNull(this.inventoryValuesTable.EndDateColumn());
+                return this.IsNull(this.inventoryValuesTable.GetSecondDateColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndDateNull() {
-                this[this.inventoryValuesTable.EndDateColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetSecondDateColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBegQuantityNull() {
-                return this.IsNull(this.inventoryValuesTable.BegQuantityColumn());
+                return this.IsNull(this.inventoryValuesTable.GetThirdIntColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBegQuantityNull() {
-                this[this.inventoryValuesTable.BegQuantityColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetThirdIntColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEndQuantityNull() {
-                return this.IsNull(this.inventoryValuesTable.EndQuantityColumn());
+                return this.IsNull(this.inventoryValuesTable.GetFourthIntColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndQuantityNull() {
-                this[this.inventoryValuesTable.EndQuantityColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetFourthIntColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBegCostNull() {
-                return this.IsNull(this.inventoryValuesTable.BegCostColumn());
+                return this.IsNull(this.inventoryValuesTable.GetFirstAmountColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBegCostNull() {
-                this[this.inventoryValuesTable.BegCostColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetFirstAmountColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEndCostNull() {
-                return this.IsNull(this.inventoryValuesTable.EndCostColumn());
+                return this.IsNull(this.inventoryValuesTable.GetSecondAmountColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndCostNull() {
-                this[this.inventoryValuesTable.EndCostColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetSecondAmountColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPurchaseQuantityNull() {
-                return this.IsNull(this.inventoryValuesTable.PurchaseQuantityColumn());
+                return this.IsNull(this.inventoryValuesTable.GetFifthIntColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseQuantityNull() {
-                this[this.inventoryValuesTable.PurchaseQuantityColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetFifthIntColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPurchaseCostNull() {
-                return this.IsNull(this.inventoryValuesTable.PurchaseCostColumn());
+                return this.IsNull(this.inventoryValuesTable.GetThirdAmountColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseCostNull() {
-                this[this.inventoryValuesTable.PurchaseCostColumn()] = global::System.Convert.DBNull;
+                this[this.inventoryValuesTable.GetThirdAmountColumn()] = global::System.Convert.DBNull;
             }
         }
         
@@ -1020,10 +1020,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ParameterID {
                 get {
-                    return ((int)(this[this.linkParametersTable.ParameterIDColumn()]));
+                    return ((int)(this[this.linkParametersTable.GetParameterColumn1()]));
                 }
                 set {
-                    this[this.linkParametersTable.ParameterIDColumn()] = value;
+                    this[this.linkParametersTable.GetParameterColumn1()] = value;
                 }
             }
 
@@ -1031,14 +1031,14 @@ namespace Publishing {
             public int LinkID {
                 get {
                     try {
-                        return ((int)(this[this.linkParametersTable.LinkIDColumn()]));
+                        return ((int)(this[this.linkParametersTable.GetParameterColumn2()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285372141), e);
                     }
                 }
                 set {
-                    this[this.linkParametersTable.LinkIDColumn()] = value;
+                    this[this.linkParametersTable.GetParameterColumn2()] = value;
                 }
             }
 
@@ -1046,14 +1046,14 @@ namespace Publishing {
             public string ParameterName {
                 get {
                     try {
-                        return ((string)(this[this.linkParametersTable.ParameterNameColumn()]));
+                        return ((string)(this[this.linkParametersTable.GetParameterColumn3()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285372193), e);
                     }
                 }
                 set {
-                    this[this.linkParametersTable.ParameterNameColumn()] = value;
+                    this[this.linkParametersTable.GetParameterColumn3()] = value;
                 }
             }
 
@@ -1061,45 +1061,45 @@ namespace Publishing {
             public int ParameterValue {
                 get {
                     try {
-                        return ((int)(this[this.linkParametersTable.ParameterValueColumn()]));
+                        return ((int)(this[this.linkParametersTable.GetParameterColumn4()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285372276), e);
                     }
                 }
                 set {
-                    this[this.linkParametersTable.ParameterValueColumn()] = value;
+                    this[this.linkParametersTable.GetParameterColumn4()] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLinkIDNull() {
-                return this.IsNull(this.linkParametersTable.LinkIDColumn());
+                return this.IsNull(this.linkParametersTable.GetParameterColumn2());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLinkIDNull() {
-                this[this.linkParametersTable.LinkIDColumn()] = global::System.Convert.DBNull;
+                this[this.linkParametersTable.GetParameterColumn2()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParameterNameNull() {
-                return this.IsNull(this.linkParametersTable.ParameterNameColumn());
+                return this.IsNull(this.linkParametersTable.GetParameterColumn3());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParameterNameNull() {
-                this[this.linkParametersTable.ParameterNameColumn()] = global::System.Convert.DBNull;
+                this[this.linkParametersTable.GetParameterColumn3()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParameterValueNull() {
-                return this.IsNull(this.linkParametersTable.ParameterValueColumn());
+                return this.IsNull(this.linkParametersTable.GetParameterColumn4());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParameterValueNull() {
-                this[this.linkParametersTable.ParameterValueColumn()] = global::System.Convert.DBNull;
+                this[this.linkParametersTable.GetParameterColumn4()] = global::System.Convert.DBNull;
             }
         }
         

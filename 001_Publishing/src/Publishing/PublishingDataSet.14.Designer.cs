@@ -44,14 +44,14 @@ namespace Publishing {
             public int OrderID {
                 get {
                     try {
-                        return ((int)(this[this.paymentTable.GetOrderIdColumn()]));
+                        return ((int)(this[this.paymentTable.OrderIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285368496), e);
                     }
                 }
                 set {
-                    this[this.paymentTable.GetOrderIdColumn()] = value;
+                    this[this.paymentTable.OrderIdColumn()] = value;
                 }
             }
             
@@ -104,14 +104,14 @@ namespace Publishing {
             public int PaymentTypeID {
                 get {
                     try {
-                        return ((int)(this[this.paymentTable.GetPaymentTypeIdColumn()]));
+                        return ((int)(this[this.paymentTable.PaymentTypeIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285368783), e);
                     }
                 }
                 set {
-                    this[this.paymentTable.GetPaymentTypeIdColumn()] = value;
+                    this[this.paymentTable.PaymentTypeIdColumn()] = value;
                 }
             }
             
@@ -307,12 +307,12 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIDNull() {
-                return this.IsNull(this.paymentTable.GetOrderIdColumn());
+                return this.IsNull(this.paymentTable.OrderIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIDNull() {
-                this[this.paymentTable.GetOrderIdColumn()] = global::System.Convert.DBNull;
+                this[this.paymentTable.OrderIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -347,12 +347,12 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPaymentTypeIDNull() {
-                return this.IsNull(this.paymentTable.GetPaymentTypeIdColumn());
+                return this.IsNull(this.paymentTable.PaymentTypeIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPaymentTypeIDNull() {
-                this[this.paymentTable.GetPaymentTypeIdColumn()] = global::System.Convert.DBNull;
+                this[this.paymentTable.PaymentTypeIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -805,237 +805,237 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinalInvoiceDateNull() {
-                this[this.orderTable.GetFinalInvoiceDateColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn37()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinalShipDateNull() {
-                return this.IsNull(this.orderTable.GetFinalShipDateColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn38());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinalShipDateNull() {
-                this[this.orderTable.GetFinalShipDateColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn38()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCFeesNull() {
-                return this.IsNull(this.orderTable.GetCCFeesColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn39());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCFeesNull() {
-                this[this.orderTable.GetCCFeesColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn39()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShipToDifferentNull() {
-                return this.IsNull(this.orderTable.GetShipToDifferentColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn40());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShipToDifferentNull() {
-                this[this.orderTable.GetShipToDifferentColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn40()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingNameNull() {
-                return this.IsNull(this.orderTable.GetShippingNameColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn41());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingNameNull() {
-                this[this.orderTable.GetShippingNameColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn41()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingContactIDNull() {
-                return this.IsNull(this.orderTable.GetShippingContactIdColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn42());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingContactIDNull() {
-                this[this.orderTable.GetShippingContactIdColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn42()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingContactNull() {
-                return this.IsNull(this.orderTable.GetShippingContactColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn43());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingContactNull() {
-                this[this.orderTable.GetShippingContactColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn43()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingPhoneNull() {
-                return this.IsNull(this.orderTable.GetShippingPhoneColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn44());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingPhoneNull() {
-                this[this.orderTable.GetShippingPhoneColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn44()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingEmailNull() {
-                return this.IsNull(this.orderTable.GetShippingEmailColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn45());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingEmailNull() {
-                this[this.orderTable.GetShippingEmailColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn45()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingAddressIDNull() {
-                return this.IsNull(this.orderTable.GetShippingAddressIdColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn46());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingAddressIDNull() {
-                this[this.orderTable.GetShippingAddressIdColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn46()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingStreetNull() {
-                return this.IsNull(this.orderTable.GetShippingStreetColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn47());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingStreetNull() {
-                this[this.orderTable.GetShippingStreetColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn47()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingCityNull() {
-                return this.IsNull(this.orderTable.GetShippingCityColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn48());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingCityNull() {
-                this[this.orderTable.GetShippingCityColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn48()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingStateNull() {
-                return this.IsNull(this.orderTable.GetShippingStateColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn49());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingStateNull() {
-                this[this.orderTable.GetShippingStateColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn49()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingZipNull() {
-                return this.IsNull(this.orderTable.GetShippingZipColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn50());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingZipNull() {
-                this[this.orderTable.GetShippingZipColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn50()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingCountryNull() {
-                return this.IsNull(this.orderTable.GetShippingCountryColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn51());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingCountryNull() {
-                this[this.orderTable.GetShippingCountryColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn51()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsAutofulfilledNull() {
-                return this.IsNull(this.orderTable.GetIsAutofulfilledColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn52());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsAutofulfilledNull() {
-                this[this.orderTable.GetIsAutofulfilledColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn52()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsCustomerLockedNull() {
-                return this.IsNull(this.orderTable.GetIsCustomerLockedColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn53());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsCustomerLockedNull() {
-                this[this.orderTable.GetIsCustomerLockedColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn53()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderTypeNull() {
-                return this.IsNull(this.orderTable.GetOrderTypeColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn54());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderTypeNull() {
-                this[this.orderTable.GetOrderTypeColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn54()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxShippingAndHandlingNull() {
-                return this.IsNull(this.orderTable.GetTaxShippingAndHandlingColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn55());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxShippingAndHandlingNull() {
-                this[this.orderTable.GetTaxShippingAndHandlingColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn55()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMessageNull() {
-                return this.IsNull(this.orderTable.GetMessageColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn56());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMessageNull() {
-                this[this.orderTable.GetMessageColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn56()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSalesChannelIDNull() {
-                return this.IsNull(this.orderTable.GetSalesChannelIdColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn57());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSalesChannelIDNull() {
-                this[this.orderTable.GetSalesChannelIdColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn57()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxAreaIDNull() {
-                return this.IsNull(this.orderTable.GetTaxAreaIdColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn58());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxAreaIDNull() {
-                this[this.orderTable.GetTaxAreaIdColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn58()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCalcRoyaltiesNull() {
-                return this.IsNull(this.orderTable.GetCalcRoyaltiesColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn59());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCalcRoyaltiesNull() {
-                this[this.orderTable.GetCalcRoyaltiesColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn59()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDirtyFlagNull() {
-                return this.IsNull(this.orderTable.GetDirtyFlagColumn());
+                return this.IsNull(this.orderTable.GetDetailColumn60());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDirtyFlagNull() {
-                this[this.orderTable.GetDirtyFlagColumn()] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn60()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

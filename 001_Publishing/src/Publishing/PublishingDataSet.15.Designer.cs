@@ -10,17 +10,17 @@ namespace Publishing {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIDNull() {
-                this[this.publisherInfoColumns.GetContactIDColumn()] = global::System.Convert.DBNull;
+                this[this.publisherInfoColumns.ContactIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefaultTermsIDNull() {
-                return this.IsNull(this.publisherInfoColumns.GetDefaultTermsIDColumn());
+                return this.IsNull(this.publisherInfoColumns.PaymentTermsIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDefaultTermsIDNull() {
-                this[this.publisherInfoColumns.GetDefaultTermsIDColumn()] = global::System.Convert.DBNull;
+                this[this.publisherInfoColumns.PaymentTermsIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

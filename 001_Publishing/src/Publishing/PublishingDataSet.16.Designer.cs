@@ -767,92 +767,92 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReimbursedShippingNull() {
-                return this.IsNull(this.returnsColumns.ReimbursedShippingColumn);
+                return this.IsNull(this.returnsColumns.GetReimbursedShippingColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReimbursedShippingNull() {
-                this[this.returnsColumns.ReimbursedShippingColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetReimbursedShippingColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReimbursedHandlingNull() {
-                return this.IsNull(this.returnsColumns.ReimbursedHandlingColumn);
+                return this.IsNull(this.returnsColumns.GetReimbursedHandlingColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReimbursedHandlingNull() {
-                this[this.returnsColumns.ReimbursedHandlingColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetReimbursedHandlingColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxShippingAndHandlingNull() {
-                return this.IsNull(this.returnsColumns.TaxShippingAndHandlingColumn);
+                return this.IsNull(this.returnsColumns.GetTaxShippingAndHandlingColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxShippingAndHandlingNull() {
-                this[this.returnsColumns.TaxShippingAndHandlingColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetTaxShippingAndHandlingColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubTotalNull() {
-                return this.IsNull(this.returnsColumns.SubTotalColumn);
+                return this.IsNull(this.returnsColumns.GetSubTotalColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubTotalNull() {
-                this[this.returnsColumns.SubTotalColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetSubTotalColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxRateNull() {
-                return this.IsNull(this.returnsColumns.TaxRateColumn);
+                return this.IsNull(this.returnsColumns.GetTaxRateColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxRateNull() {
-                this[this.returnsColumns.TaxRateColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetTaxRateColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxesNull() {
-                return this.IsNull(this.returnsColumns.TaxesColumn);
+                return this.IsNull(this.returnsColumns.GetTaxesColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxesNull() {
-                this[this.returnsColumns.TaxesColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetTaxesColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreditTotalNull() {
-                return this.IsNull(this.returnsColumns.CreditTotalColumn);
+                return this.IsNull(this.returnsColumns.GetCreditTotalColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreditTotalNull() {
-                this[this.returnsColumns.CreditTotalColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetCreditTotalColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReturnBalanceNull() {
-                return this.IsNull(this.returnsColumns.ReturnBalanceColumn);
+                return this.IsNull(this.returnsColumns.GetReturnBalanceColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReturnBalanceNull() {
-                this[this.returnsColumns.ReturnBalanceColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetReturnBalanceColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRowPosNull() {
-                return this.IsNull(this.returnsColumns.RowPosColumn);
+                return this.IsNull(this.returnsColumns.GetRowPosColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRowPosNull() {
-                this[this.returnsColumns.RowPosColumn] = global::System.Convert.DBNull;
+                this[this.returnsColumns.GetRowPosColumn()] = global::System.Convert.DBNull;
             }
         }
         
@@ -1127,7 +1127,7 @@ namespace Publishing {
             public int AuthorID {
                 get {
                     try {
-                        return ((int)(this[this.paymentsTable.AuthorIDColumn]));
+                        return ((int)(this[this.paymentsTable.AuthorIDColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value is not a valid value for \'global%3a%2f%2ftempuri.org%2fdsSOLVOLIA.xsd%23dbkRoyaltyPay" +
@@ -1135,7 +1135,7 @@ namespace Publishing {
                     }
                 }
                 set {
-                    this[this.paymentsTable.AuthorIDColumn] = value;
+                    this[this.paymentsTable.AuthorIDColumn()] = value;
                 }
             }
             
@@ -1143,7 +1143,7 @@ namespace Publishing {
             public int ProductID {
                 get {
                     try {
-                        return ((int)(this[this.paymentsTable.ProductIDColumn]));
+                        return ((int)(this[this.paymentsTable.ProductIDColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value is not a valid value for \'global%3a%2f%2ftempuri.org%2fdsSOLVOLIA.xsd%23dbkRoyaltyPay" +
@@ -1151,7 +1151,7 @@ namespace Publishing {
                     }
                 }
                 set {
-                    this[this.paymentsTable.ProductIDColumn] = value;
+                    this[this.paymentsTable.ProductIDColumn()] = value;
                 }
             }
         }

@@ -3,39 +3,39 @@ using System;
 namespace Publishing {
 	public sealed partial class PublishingDataSet : global::System.Data.DataSet {
 		public sealed partial class SysVerDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-			public global::System.Data.DataColumn GetMajorColumn() {
+			public global::System.Data.DataColumn GetMinorVerColumn() {
 				return this.majorColumn;
 			}
 			
-			public global::System.Data.DataColumn GetMinorColumn() {
+			public global::System.Data.DataColumn GetBuildPartColumn() {
 				return this.minorColumn;
 			}
 			
-			public global::System.Data.DataColumn GetBuildColumn() {
+			public global::System.Data.DataColumn GetPrivatePartColumn() {
 				return this.buildColumn;
 			}
 			
-			public global::System.Data.DataColumn GetDescriptionColumn() {
+			public global::System.Data.DataColumn GetBackupLocationColumn() {
 				return this.descriptionColumn;
 			}
 			
-			public global::System.Data.DataColumn GetSortOrderColumn() {
+			public global::System.Data.DataColumn GetDaysToPromptColumn() {
 				return this.sixthColumn;
 			}
 			
-			public global::System.Data.DataColumn GetIsActiveColumn() {
+			public global::System.Data.DataColumn GetPromptBackUpColumn() {
 				return this.isActiveColumn;
 			}
 			
-			public global::System.Data.DataColumn GetCreatedDateColumn() {
+			public global::System.Data.DataColumn GetLastBackUpDateColumn() {
 				return this.createdDateColumn;
 			}
 			
-			public global::System.Data.DataColumn GetCodeColumn() {
+			public global::System.Data.DataColumn GetOnixVersionColumn() {
 				return this.codeColumn;
 			}
 			
-			public global::System.Data.DataColumn GetNameColumn() {
+			public global::System.Data.DataColumn GetMechanicalRoyaltyVersionColumn() {
 				return this.nameColumn;
 			}
 			

@@ -145,48 +145,48 @@ namespace Publishing {
             this.tableOrder = new OrderDataTable();
             base.Tables.Add(tableOrder);
             this.relationContactNamesContactAddresses = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285378910), new System.Data.DataColumn[] {
-                        this.tableContactNames.IdColumn()}, new System.Data.DataColumn[] {
+                        this.tableContactNames.GetContactNameIDColumn()}, new System.Data.DataColumn[] {
                         this.tableContactAddresses.GetContactIdColumn()}, false);
             this.GetRelations().Add(this.relationContactNamesContactAddresses);
             this.relationContactNamesContactPhonesEmails = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285378223), new System.Data.DataColumn[] {
-                        this.tableContactNames.IdColumn()}, new System.Data.DataColumn[] {
-                        this.tableContactPhonesEmails.ContactIdColumn()}, false);
+                        this.tableContactNames.GetContactNameIDColumn()}, new System.Data.DataColumn[] {
+                        this.tableContactPhonesEmails.GetContactNameIDColumn()}, false);
             this.GetRelations().Add(this.relationContactNamesContactPhonesEmails);
             this.relationContactTypeDescriptionsContactTypes = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285379119), new System.Data.DataColumn[] {
                         this.tableContactTypeDescriptions.GetContactTypeIdColumn()}, new System.Data.DataColumn[] {
                         this.tableContactTypes.GetTypeCodeColumn()}, false);
             this.GetRelations().Add(this.relationContactTypeDescriptionsContactTypes);
             this.relationContactUserFieldDescriptionsContactUserFields = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285379531), new System.Data.DataColumn[] {
-                        this.tableContactUserFieldDescriptions.IdColumn()}, new System.Data.DataColumn[] {
+                        this.tableContactUserFieldDescriptions.GetFieldIdColumn()}, new System.Data.DataColumn[] {
                         this.tableContactUserFields.GetDescriptionIdColumn()}, false);
             this.GetRelations().Add(this.relationContactUserFieldDescriptionsContactUserFields);
             this.relationInventoryCostsInventoryCostDetail = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285377423), new System.Data.DataColumn[] {
-                        this.tableInventoryCosts.IdColumn()}, new System.Data.DataColumn[] {
+                        this.tableInventoryCosts.GetInventoryCostIdColumn()}, new System.Data.DataColumn[] {
                         this.tableInventoryCostDetail.InventoryCostIdColumn()}, false);
             this.GetRelations().Add(this.relationInventoryCostsInventoryCostDetail);
             this.relationPaymentTermsInvoice = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285375480), new System.Data.DataColumn[] {
                         this.tablePaymentTerms.GetTermsIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableInvoice.PaymentTermsIdColumn()}, false);
+                        this.tableInvoice.TermsIDColumn()}, false);
             this.GetRelations().Add(this.relationPaymentTermsInvoice);
             this.relationInvoiceInvoiceItems = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285372473), new System.Data.DataColumn[] {
-                        this.tableInvoice.IdColumn()}, new System.Data.DataColumn[] {
+                        this.tableInvoice.InvoiceIDColumn()}, new System.Data.DataColumn[] {
                         this.tableInvoiceItems.IntColumn2()}, false);
             this.GetRelations().Add(this.relationInvoiceInvoiceItems);
             this.relationOrderItemsInvoiceItems = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285372021), new System.Data.DataColumn[] {
-                        this.tableOrderItems.GetItemIdColumn()}, new System.Data.DataColumn[] {
+                        this.tableOrderItems.OrderItemsIDColumn}, new System.Data.DataColumn[] {
                         this.tableInvoiceItems.IntColumn3()}, false);
             this.GetRelations().Add(this.relationOrderItemsInvoiceItems);
             this.relationOrderTypeOrderItems = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285371395), new System.Data.DataColumn[] {
                         this.tableOrderType.GetOrderTypeIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableOrderItems.GetIntColumn8()}, false);
+                        this.tableOrderItems.OrderTypeIDColumn}, false);
             this.GetRelations().Add(this.relationOrderTypeOrderItems);
             this.relationPaymentTypesPayment = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285369574), new System.Data.DataColumn[] {
-                        this.tablePaymentTypes.IdColumn()}, new System.Data.DataColumn[] {
+                        this.tablePaymentTypes.PaymentTypeIDColumn}, new System.Data.DataColumn[] {
                         this.tablePayment.PaymentTypeIdColumn()}, false);
             this.GetRelations().Add(this.relationPaymentTypesPayment);
             this.relationWarehouseListWarehouseInventory = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285360986), new System.Data.DataColumn[] {
-                        this.tableWarehouseList.WarehouseIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableWarehouseInventory.WarehouseIdColumn()}, false);
+                        this.tableWarehouseList.WarehouseNameIDColumn()}, new System.Data.DataColumn[] {
+                        this.tableWarehouseInventory.WarehouseNameIDColumn()}, false);
             this.GetRelations().Add(this.relationWarehouseListWarehouseInventory);
             this.relationContactsContactAddresses = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285378935), new System.Data.DataColumn[] {
                         this.tableContacts.IdColumn()}, new System.Data.DataColumn[] {
@@ -194,7 +194,7 @@ namespace Publishing {
             this.GetRelations().Add(this.relationContactsContactAddresses);
             this.relationContactsContactNames = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285378190), new System.Data.DataColumn[] {
                         this.tableContacts.IdColumn()}, new System.Data.DataColumn[] {
-                        this.tableContactNames.ContactIdColumn()}, false);
+                        this.tableContactNames.GetContactIDColumn()}, false);
             this.GetRelations().Add(this.relationContactsContactNames);
             this.relationContactsContactTypes = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285379302), new System.Data.DataColumn[] {
                         this.tableContacts.IdColumn()}, new System.Data.DataColumn[] {
@@ -206,10 +206,10 @@ namespace Publishing {
             this.GetRelations().Add(this.relationContactsContactUserFields);
             this.relationContactsProductContact = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285367309), new System.Data.DataColumn[] {
                         this.tableContacts.IdColumn()}, new System.Data.DataColumn[] {
-                        this.tableProductContact.RoleColumn()}, false);
+                        this.tableProductContact.ContactIDColumn}, false);
             this.GetRelations().Add(this.relationContactsProductContact);
             this.relationImagesContacts = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285376036), new System.Data.DataColumn[] {
-                        this.tableImages.GetIdColumn()}, new System.Data.DataColumn[] {
+                        this.tableImages.GetImageIdColumn()}, new System.Data.DataColumn[] {
                         this.tableContacts.ImageRowIdColumn()}, false);
             this.GetRelations().Add(this.relationImagesContacts);
             this.relationTaxAreaContacts = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285360695), new System.Data.DataColumn[] {
@@ -218,15 +218,15 @@ namespace Publishing {
             this.GetRelations().Add(this.relationTaxAreaContacts);
             this.relationProductInfoOrderItems = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285371427), new System.Data.DataColumn[] {
                         this.tableProductInfo.GetIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableOrderItems.GetIntColumn5()}, false);
+                        this.tableOrderItems.ProductIDColumn}, false);
             this.GetRelations().Add(this.relationProductInfoOrderItems);
             this.relationProductInfoProductContact = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285367344), new System.Data.DataColumn[] {
                         this.tableProductInfo.GetIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableProductContact.ContactIdColumn()}, false);
+                        this.tableProductContact.ProductIDColumn}, false);
             this.GetRelations().Add(this.relationProductInfoProductContact);
             this.relationProductInfoWarehouseInventory = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285361038), new System.Data.DataColumn[] {
                         this.tableProductInfo.GetIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableWarehouseInventory.ProductIdColumn()}, false);
+                        this.tableWarehouseInventory.ProductIDColumn()}, false);
             this.GetRelations().Add(this.relationProductInfoWarehouseInventory);
             this.relationContactsPublisherInfo = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285422869), new System.Data.DataColumn[] {
                         this.tableContacts.IdColumn()}, new System.Data.DataColumn[] {
@@ -237,32 +237,32 @@ namespace Publishing {
                         this.tablePublisherInfo.PaymentTermsIdColumn()}, false);
             this.GetRelations().Add(this.relationPaymentTermsPublisherInfo);
             this.relationRoyaltyRoyaltyBreakPoints = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285361829), new System.Data.DataColumn[] {
-                        this.tableRoyalty.GetIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableRoyaltyBreakPoints.RoyaltyIdColumn()}, false);
+                        this.tableRoyalty.RoyaltyIDColumn()}, new System.Data.DataColumn[] {
+                        this.tableRoyaltyBreakPoints.RoyaltyIDColumn}, false);
             this.GetRelations().Add(this.relationRoyaltyRoyaltyBreakPoints);
             this.relationContactsRoyalty = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285422903), new System.Data.DataColumn[] {
                         this.tableContacts.IdColumn()}, new System.Data.DataColumn[] {
-                        this.tableRoyalty.GetContactIdColumn()}, false);
+                        this.tableRoyalty.AuthorIDColumn()}, false);
             this.GetRelations().Add(this.relationContactsRoyalty);
             this.relationProductInfoRoyalty = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285420416), new System.Data.DataColumn[] {
                         this.tableProductInfo.GetIdColumn()}, new System.Data.DataColumn[] {
-                        this.tableRoyalty.GetIdColumn()}, false);
+                        this.tableRoyalty.ProductIDColumn()}, false);
             this.GetRelations().Add(this.relationProductInfoRoyalty);
             this.relationOrderInvoice = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285372440), new System.Data.DataColumn[] {
-                        this.tableOrder.DetailColumn01()}, new System.Data.DataColumn[] {
-                        this.tableInvoice.OrderIdColumn()}, false);
+                        this.tableOrder.GetDetailColumn01()}, new System.Data.DataColumn[] {
+                        this.tableInvoice.OrderIDColumn()}, false);
             this.GetRelations().Add(this.relationOrderInvoice);
             this.relationOrderOrderItems = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285371485), new System.Data.DataColumn[] {
-                        this.tableOrder.DetailColumn01()}, new System.Data.DataColumn[] {
-                        this.tableOrderItems.GetIntColumn4()}, false);
+                        this.tableOrder.GetDetailColumn01()}, new System.Data.DataColumn[] {
+                        this.tableOrderItems.OrderIDColumn}, false);
             this.GetRelations().Add(this.relationOrderOrderItems);
             this.relationOrderPayment = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285369606), new System.Data.DataColumn[] {
-                        this.tableOrder.DetailColumn01()}, new System.Data.DataColumn[] {
+                        this.tableOrder.GetDetailColumn01()}, new System.Data.DataColumn[] {
                         this.tablePayment.OrderIdColumn()}, false);
             this.GetRelations().Add(this.relationOrderPayment);
             this.relationOrderShipping = new System.Data.DataRelation(global::ResourceStrings.ResolveString(-1285363074), new System.Data.DataColumn[] {
-                        this.tableOrder.DetailColumn01()}, new System.Data.DataColumn[] {
-                        this.tableShipping.OrderIdColumn()}, false);
+                        this.tableOrder.GetDetailColumn01()}, new System.Data.DataColumn[] {
+                        this.tableShipping.GetOrderIDColumn()}, false);
             this.GetRelations().Add(this.relationOrderShipping);
         }
         

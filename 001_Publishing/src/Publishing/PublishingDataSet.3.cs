@@ -177,10 +177,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountID {
                 get {
-                    return ((int)(this[this.accountsTable.GetAccountIDColumn()]));
+                    return ((int)(this[this.accountsTable.GetAccountIdColumn()]));
                 }
                 set {
-                    this[this.accountsTable.GetAccountIDColumn()] = value;
+                    this[this.accountsTable.GetAccountIdColumn()] = value;
                 }
             }
             
@@ -193,7 +193,7 @@ namespace Publishing {
             public string Description {
                 get {
                     try {
-                        return ((string)(this[this.accountsTable.GetDescriptionColumn()]));
+                        return ((string)(this[this.accountsTable.GetAccountNameColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285381092), e);
@@ -202,7 +202,7 @@ namespace Publishing {
                 // Assigning null here stores a null reference through the indexer. To mark the
                 // column empty in the database sense, use SetDescriptionNull, which writes DBNull.
                 set {
-                    this[this.accountsTable.GetDescriptionColumn()] = value;
+                    this[this.accountsTable.GetAccountNameColumn()] = value;
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
-                return this.IsNull(this.accountsTable.GetDescriptionColumn());
+                return this.IsNull(this.accountsTable.GetAccountNameColumn());
             }
             
             /// <summary>
@@ -231,7 +231,7 @@ namespace Publishing {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
-                this[this.accountsTable.GetDescriptionColumn()] = global::System.Convert.DBNull;
+                this[this.accountsTable.GetAccountNameColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -265,10 +265,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AttachmentID {
                 get {
-                    return ((int)(this[this.attachmentsTable.GetAttachmentIDColumn()]));
+                    return ((int)(this[this.attachmentsTable.GetKeyColumn()]));
                 }
                 set {
-                    this[this.attachmentsTable.GetAttachmentIDColumn()] = value;
+                    this[this.attachmentsTable.GetKeyColumn()] = value;
                 }
             }
             
@@ -473,10 +473,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
-                    return ((int)(this[this.balanceTable.GetIDColumn()]));
+                    return ((int)(this[this.balanceTable.GetIdColumn()]));
                 }
                 set {
-                    this[this.balanceTable.GetIDColumn()] = value;
+                    this[this.balanceTable.GetIdColumn()] = value;
                 }
             }
             
@@ -484,14 +484,14 @@ namespace Publishing {
             public int AuthorID {
                 get {
                     try {
-                        return ((int)(this[this.balanceTable.GetAuthorIDColumn()]));
+                        return ((int)(this[this.balanceTable.GetProductIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285417862), e);
                     }
                 }
                 set {
-                    this[this.balanceTable.GetAuthorIDColumn()] = value;
+                    this[this.balanceTable.GetProductIdColumn()] = value;
                 }
             }
             
@@ -499,14 +499,14 @@ namespace Publishing {
             public int ProductID {
                 get {
                     try {
-                        return ((int)(this[this.balanceTable.GetProductIDColumn()]));
+                        return ((int)(this[this.balanceTable.GetAuthorIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285417938), e);
                     }
                 }
                 set {
-                    this[this.balanceTable.GetProductIDColumn()] = value;
+                    this[this.balanceTable.GetAuthorIdColumn()] = value;
                 }
             }
             
@@ -532,22 +532,22 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAuthorIDNull() {
-                return this.IsNull(this.balanceTable.GetAuthorIDColumn());
+                return this.IsNull(this.balanceTable.GetProductIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAuthorIDNull() {
-                this[this.balanceTable.GetAuthorIDColumn()] = global::System.Convert.DBNull;
+                this[this.balanceTable.GetProductIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductIDNull() {
-                return this.IsNull(this.balanceTable.GetProductIDColumn());
+                return this.IsNull(this.balanceTable.GetAuthorIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductIDNull() {
-                this[this.balanceTable.GetProductIDColumn()] = global::System.Convert.DBNull;
+                this[this.balanceTable.GetAuthorIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -761,10 +761,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AddressID {
                 get {
-                    return ((int)(this[this.addressesTable.GetAddressIDColumn()]));
+                    return ((int)(this[this.addressesTable.GetAddressIdColumn()]));
                 }
                 set {
-                    this[this.addressesTable.GetAddressIDColumn()] = value;
+                    this[this.addressesTable.GetAddressIdColumn()] = value;
                 }
             }
             
@@ -772,14 +772,14 @@ namespace Publishing {
             public int ContactNameID {
                 get {
                     try {
-                        return ((int)(this[this.addressesTable.GetContactNameIDColumn()]));
+                        return ((int)(this[this.addressesTable.GetContactIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285381331), e);
                     }
                 }
                 set {
-                    this[this.addressesTable.GetContactNameIDColumn()] = value;
+                    this[this.addressesTable.GetContactIdColumn()] = value;
                 }
             }
             
@@ -787,14 +787,14 @@ namespace Publishing {
             public string Name {
                 get {
                     try {
-                        return ((string)(this[this.addressesTable.GetNameColumn()]));
+                        return ((string)(this[this.addressesTable.GetLine1Column()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285381440), e);
                     }
                 }
                 set {
-                    this[this.addressesTable.GetNameColumn()] = value;
+                    this[this.addressesTable.GetLine1Column()] = value;
                 }
             }
             
@@ -802,14 +802,14 @@ namespace Publishing {
             public string Street {
                 get {
                     try {
-                        return ((string)(this[this.addressesTable.GetStreetColumn()]));
+                        return ((string)(this[this.addressesTable.GetLine2Column()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285381492), e);
                     }
                 }
                 set {
-                    this[this.addressesTable.GetStreetColumn()] = value;
+                    this[this.addressesTable.GetLine2Column()] = value;
                 }
             }
             
@@ -832,14 +832,14 @@ namespace Publishing {
             public string State {
                 get {
                     try {
-                        return ((string)(this[this.addressesTable.GetStateColumn()]));
+                        return ((string)(this[this.addressesTable.GetRegionColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285378582), e);
                     }
                 }
                 set {
-                    this[this.addressesTable.GetStateColumn()] = value;
+                    this[this.addressesTable.GetRegionColumn()] = value;
                 }
             }
             
@@ -847,14 +847,14 @@ namespace Publishing {
             public string Zip {
                 get {
                     try {
-                        return ((string)(this[this.addressesTable.GetZipColumn()]));
+                        return ((string)(this[this.addressesTable.GetPostalCodeColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285378667), e);
                     }
                 }
                 set {
-                    this[this.addressesTable.GetZipColumn()] = value;
+                    this[this.addressesTable.GetPostalCodeColumn()] = value;
                 }
             }
             
@@ -881,14 +881,14 @@ namespace Publishing {
             public int SortOrder {
                 get {
                     try {
-                        return ((int)(this[this.addressesTable.GetSortOrderColumn()]));
+                        return ((int)(this[this.addressesTable.GetPhoneColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285378829), e);
                     }
                 }
                 set {
-                    this[this.addressesTable.GetSortOrderColumn()] = value;
+                    this[this.addressesTable.GetPhoneColumn()] = value;
                 }
             }
             
@@ -925,32 +925,32 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNameIDNull() {
-                return this.IsNull(this.addressesTable.GetContactNameIDColumn());
+                return this.IsNull(this.addressesTable.GetContactIdColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNameIDNull() {
-                this[this.addressesTable.GetContactNameIDColumn()] = global::System.Convert.DBNull;
+                this[this.addressesTable.GetContactIdColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
-                return this.IsNull(this.addressesTable.GetNameColumn());
+                return this.IsNull(this.addressesTable.GetLine1Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
-                this[this.addressesTable.GetNameColumn()] = global::System.Convert.DBNull;
+                this[this.addressesTable.GetLine1Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStreetNull() {
-                return this.IsNull(this.addressesTable.GetStreetColumn());
+                return this.IsNull(this.addressesTable.GetLine2Column());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStreetNull() {
-                this[this.addressesTable.GetStreetColumn()] = global::System.Convert.DBNull;
+                this[this.addressesTable.GetLine2Column()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -965,22 +965,22 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateNull() {
-                return this.IsNull(this.addressesTable.GetStateColumn());
+                return this.IsNull(this.addressesTable.GetRegionColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateNull() {
-                this[this.addressesTable.GetStateColumn()] = global::System.Convert.DBNull;
+                this[this.addressesTable.GetRegionColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
-                return this.IsNull(this.addressesTable.GetZipColumn());
+                return this.IsNull(this.addressesTable.GetPostalCodeColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
-                this[this.addressesTable.GetZipColumn()] = global::System.Convert.DBNull;
+                this[this.addressesTable.GetPostalCodeColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -995,12 +995,12 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSortOrderNull() {
-                return this.IsNull(this.addressesTable.GetSortOrderColumn());
+                return this.IsNull(this.addressesTable.GetPhoneColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSortOrderNull() {
-                this[this.addressesTable.GetSortOrderColumn()] = global::System.Convert.DBNull;
+                this[this.addressesTable.GetPhoneColumn()] = global::System.Convert.DBNull;
             }
         }
         

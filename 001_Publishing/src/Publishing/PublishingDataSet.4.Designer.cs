@@ -675,7 +675,7 @@ namespace Publishing
             public ShippingMethodDataTable() {
                 this.TableName = "solvoliaShippingMethod";
                 this.BeginInit();
-                this.lab();
+                this.InitClass();
                 this.EndInit();
             }
             
@@ -698,7 +698,7 @@ namespace Publishing
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected ShippingMethodDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
-                this.laa();
+                this.InitVars();
             }
             
             public global::System.Data.DataColumn GetCodeColumn() {

@@ -11,7 +11,7 @@ namespace Publishing {
     					// InvalidCastException is rethrown as StrongTypingException with the
     					// original kept as the inner exception. Callers should test
     					// IsCanDeleteNull first.
-    					return ((bool)(this[this.contactTypeDescriptionsColumns.GetCanDeleteColumn()]));
+    					return ((bool)(this[this.contactTypeDescriptionsColumns.GetIsActiveColumn()]));
     				}
     				catch (global::System.InvalidCastException e) {
     					// The message comes from the resource table rather than a literal. Only
@@ -21,7 +21,7 @@ namespace Publishing {
     				}
     			}
     			set {
-    				this[this.contactTypeDescriptionsColumns.GetCanDeleteColumn()] = value;
+    				this[this.contactTypeDescriptionsColumns.GetIsActiveColumn()] = value;
     			}
     		}
     		
@@ -31,14 +31,14 @@ namespace Publishing {
     				try {
     					// Type is nullable in this table. Reading it while it holds DBNull throws
     					// StrongTypingException, so check IsTypeNull before reading.
-    					return ((int)(this[this.contactTypeDescriptionsColumns.GetTypeColumn()]));
+    					return ((int)(this[this.contactTypeDescriptionsColumns.GetCodeColumn()]));
     				}
     				catch (global::System.InvalidCastException e) {
     					throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285379959), e);
     				}
     			}
     			set {
-    				this[this.contactTypeDescriptionsColumns.GetTypeColumn()] = value;
+    				this[this.contactTypeDescriptionsColumns.GetCodeColumn()] = value;
     			}
     		}
     		
@@ -48,14 +48,14 @@ namespace Publishing {
     				try {
     					// OnMenu follows the same rule: read it only after IsOnMenuNull returns
     					// false.
-    					return ((bool)(this[this.contactTypeDescriptionsColumns.GetOnMenuColumn()]));
+    					return ((bool)(this[this.contactTypeDescriptionsColumns.GetIsDefaultColumn()]));
     				}
     				catch (global::System.InvalidCastException e) {
     					throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285380034), e);
     				}
     			}
     			set {
-    				this[this.contactTypeDescriptionsColumns.GetOnMenuColumn()] = value;
+    				this[this.contactTypeDescriptionsColumns.GetIsDefaultColumn()] = value;
     			}
     		}
     		
@@ -83,32 +83,32 @@ namespace Publishing {
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     		public bool IsCanDeleteNull() {
-    			return this.IsNull(this.contactTypeDescriptionsColumns.GetCanDeleteColumn());
+    			return this.IsNull(this.contactTypeDescriptionsColumns.GetIsActiveColumn());
     		}
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     		public void SetCanDeleteNull() {
-    			this[this.contactTypeDescriptionsColumns.GetCanDeleteColumn()] = global::System.Convert.DBNull;
+    			this[this.contactTypeDescriptionsColumns.GetIsActiveColumn()] = global::System.Convert.DBNull;
     		}
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     		public bool IsTypeNull() {
-    			return this.IsNull(this.contactTypeDescriptionsColumns.GetTypeColumn());
+    			return this.IsNull(this.contactTypeDescriptionsColumns.GetCodeColumn());
     		}
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     		public void SetTypeNull() {
-    			this[this.contactTypeDescriptionsColumns.GetTypeColumn()] = global::System.Convert.DBNull;
+    			this[this.contactTypeDescriptionsColumns.GetCodeColumn()] = global::System.Convert.DBNull;
     		}
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     		public bool IsOnMenuNull() {
-    			return this.IsNull(this.contactTypeDescriptionsColumns.GetOnMenuColumn());
+    			return this.IsNull(this.contactTypeDescriptionsColumns.GetIsDefaultColumn());
     		}
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     		public void SetOnMenuNull() {
-    			this[this.contactTypeDescriptionsColumns.GetOnMenuColumn()] = global::System.Convert.DBNull;
+    			this[this.contactTypeDescriptionsColumns.GetIsDefaultColumn()] = global::System.Convert.DBNull;
     		}
     		
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -30,10 +30,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderID {
                 get {
-                    return ((int)(this[this.orderTable.OrderIDColumn]));
+                    return ((int)(this[this.orderTable.GetDetailColumn01()]));
                 }
                 set {
-                    this[this.orderTable.OrderIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn01()] = value;
                 }
             }
 
@@ -46,7 +46,7 @@ namespace Publishing {
             public int ContactID {
                 get {
                     try {
-                        return ((int)(this[this.orderTable.ContactIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn02()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The message is looked up by a numeric key at throw time. The original
@@ -55,7 +55,7 @@ namespace Publishing {
                     }
                 }
                 set {
-                    this[this.orderTable.ContactIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn02()] = value;
                 }
             }
 
@@ -67,14 +67,14 @@ namespace Publishing {
             public string OrderNumber {
                 get {
                     try {
-                        return ((string)(this[this.orderTable.OrderNumberColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn03()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285412077), e);
                     }
                 }
                 set {
-                    this[this.orderTable.OrderNumberColumn] = value;
+                    this[this.orderTable.GetDetailColumn03()] = value;
                 }
             }
             
@@ -82,14 +82,14 @@ namespace Publishing {
             public string CustomerNumber {
                 get {
                     try {
-                        return ((string)(this[this.orderTable.CustomerNumberColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn04()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285412133), e);
                     }
                 }
                 set {
-                    this[this.orderTable.CustomerNumberColumn] = value;
+                    this[this.orderTable.GetDetailColumn04()] = value;
                 }
             }
             
@@ -97,14 +97,14 @@ namespace Publishing {
             public string BillingName {
                 get {
                     try {
-                        return ((string)(this[this.orderTable.BillingNameColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn05()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285412224), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingNameColumn] = value;
+                    this[this.orderTable.GetDetailColumn05()] = value;
                 }
             }
             
@@ -115,14 +115,14 @@ namespace Publishing {
             public int BillingContactID {
                 get {
                     try {
-                        return ((int)(this[this.orderTable.BillingContactIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn06()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285412280), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingContactIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn06()] = value;
                 }
             }
             
@@ -130,14 +130,14 @@ namespace Publishing {
             public string BillingContact {
                 get {
                     try {
-                        return ((string)(this[this.orderTable.BillingContactColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn07()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409285), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingContactColumn] = value;
+                    this[this.orderTable.GetDetailColumn07()] = value;
                 }
             }
             
@@ -145,14 +145,14 @@ namespace Publishing {
             public string BillingPhone {
                 get {
                     try {
-                        return ((string)(this[this.orderTable.BillingPhoneColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn08()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409376), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingPhoneColumn] = value;
+                    this[this.orderTable.GetDetailColumn08()] = value;
                 }
             }
             
@@ -160,14 +160,14 @@ namespace Publishing {
             public string BillingEmail {
                 get {
                     try {
-                        return ((string)(this[this.orderTable.BillingEmailColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn09()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409425), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingEmailColumn] = value;
+                    this[this.orderTable.GetDetailColumn09()] = value;
                 }
             }
         }
@@ -914,10 +914,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
-                    return ((int)(this[this.orderCommissionTable.IDColumn]));
+                    return ((int)(this[this.orderCommissionTable.GetIdColumn()]));
                 }
                 set {
-                    this[this.orderCommissionTable.IDColumn] = value;
+                    this[this.orderCommissionTable.GetIdColumn()] = value;
                 }
             }
 
@@ -929,14 +929,14 @@ namespace Publishing {
             public int OrderID {
                 get {
                     try {
-                        return ((int)(this[this.orderCommissionTable.OrderIDColumn]));
+                        return ((int)(this[this.orderCommissionTable.GetSecondIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285420447), e);
                     }
                 }
                 set {
-                    this[this.orderCommissionTable.OrderIDColumn] = value;
+                    this[this.orderCommissionTable.GetSecondIntColumn()] = value;
                 }
             }
             
@@ -944,14 +944,14 @@ namespace Publishing {
             public int ContactID {
                 get {
                     try {
-                        return ((int)(this[this.orderCommissionTable.ContactIDColumn]));
+                        return ((int)(this[this.orderCommissionTable.GetThirdIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285420525), e);
                     }
                 }
                 set {
-                    this[this.orderCommissionTable.ContactIDColumn] = value;
+                    this[this.orderCommissionTable.GetThirdIntColumn()] = value;
                 }
             }
             
@@ -962,14 +962,14 @@ namespace Publishing {
             public int CommissionCalcMethod {
                 get {
                     try {
-                        return ((int)(this[this.orderCommissionTable.CommissionCalcMethodColumn]));
+                        return ((int)(this[this.orderCommissionTable.GetFourthIntColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285417533), e);
                     }
                 }
                 set {
-                    this[this.orderCommissionTable.CommissionCalcMethodColumn] = value;
+                    this[this.orderCommissionTable.GetFourthIntColumn()] = value;
                 }
             }
             
@@ -981,14 +981,14 @@ namespace Publishing {
             public double CommissionAmount {
                 get {
                     try {
-                        return ((double)(this[this.orderCommissionTable.CommissionAmountColumn]));
+                        return ((double)(this[this.orderCommissionTable.GetFirstDoubleColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285417608), e);
                     }
                 }
                 set {
-                    this[this.orderCommissionTable.CommissionAmountColumn] = value;
+                    this[this.orderCommissionTable.GetFirstDoubleColumn()] = value;
                 }
             }
             
@@ -1000,14 +1000,14 @@ namespace Publishing {
             public double CommissionCalculated {
                 get {
                     try {
-                        return ((double)(this[this.orderCommissionTable.CommissionCalculatedColumn]));
+                        return ((double)(this[this.orderCommissionTable.GetSecondDoubleColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285417711), e);
                     }
                 }
                 set {
-                    this[this.orderCommissionTable.CommissionCalculatedColumn] = value;
+                    this[this.orderCommissionTable.GetSecondDoubleColumn()] = value;
                 }
             }
             
@@ -1015,14 +1015,14 @@ namespace Publishing {
             public string Notes {
                 get {
                     try {
-                        return ((string)(this[this.orderCommissionTable.NotesColumn]));
+                        return ((string)(this[this.orderCommissionTable.GetTextColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285417778), e);
                     }
                 }
                 set {
-                    this[this.orderCommissionTable.NotesColumn] = value;
+                    this[this.orderCommissionTable.GetTextColumn()] = value;
                 }
             }
             
@@ -1032,62 +1032,62 @@ namespace Publishing {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIDNull() {
-                return this.IsNull(this.orderCommissionTable.OrderIDColumn);
+                return this.IsNull(this.orderCommissionTable.GetSecondIntColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIDNull() {
-                this[this.orderCommissionTable.OrderIDColumn] = global::System.Convert.DBNull;
+                this[this.orderCommissionTable.GetSecondIntColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIDNull() {
-                return this.IsNull(this.orderCommissionTable.ContactIDColumn);
+                return this.IsNull(this.orderCommissionTable.GetThirdIntColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIDNull() {
-                this[this.orderCommissionTable.ContactIDColumn] = global::System.Convert.DBNull;
+                this[this.orderCommissionTable.GetThirdIntColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommissionCalcMethodNull() {
-                return this.IsNull(this.orderCommissionTable.CommissionCalcMethodColumn);
+                return this.IsNull(this.orderCommissionTable.GetFourthIntColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommissionCalcMethodNull() {
-                this[this.orderCommissionTable.CommissionCalcMethodColumn] = global::System.Convert.DBNull;
+                this[this.orderCommissionTable.GetFourthIntColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommissionAmountNull() {
-                return this.IsNull(this.orderCommissionTable.CommissionAmountColumn);
+                return this.IsNull(this.orderCommissionTable.GetFirstDoubleColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommissionAmountNull() {
-                this[this.orderCommissionTable.CommissionAmountColumn] = global::System.Convert.DBNull;
+                this[this.orderCommissionTable.GetFirstDoubleColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommissionCalculatedNull() {
-                return this.IsNull(this.orderCommissionTable.CommissionCalculatedColumn);
+                return this.IsNull(this.orderCommissionTable.GetSecondDoubleColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommissionCalculatedNull() {
-                this[this.orderCommissionTable.CommissionCalculatedColumn] = global::System.Convert.DBNull;
+                this[this.orderCommissionTable.GetSecondDoubleColumn()] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNotesNull() {
-                return this.IsNull(this.orderCommissionTable.NotesColumn);
+                return this.IsNull(this.orderCommissionTable.GetTextColumn());
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNotesNull() {
-                this[this.orderCommissionTable.NotesColumn] = global::System.Convert.DBNull;
+                this[this.orderCommissionTable.GetTextColumn()] = global::System.Convert.DBNull;
             }
         }
         

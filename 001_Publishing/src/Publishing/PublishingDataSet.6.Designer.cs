@@ -578,20 +578,28 @@ namespace Publishing {
 				this.InitVars();
 			}
 
-			public global::System.Data.DataColumn GetIdColumn() {
-				return this.idColumn;
+			public global::System.Data.DataColumn IDColumn {
+				get {
+				    return this.idColumn;
+			    }
 			}
 
-			public global::System.Data.DataColumn GetFirstIntColumn() {
-				return this.firstIntColumn;
+			public global::System.Data.DataColumn ProductCodeIDColumn {
+				get {
+				    return this.firstIntColumn;
+			    }
 			}
 
-			public global::System.Data.DataColumn GetSecondIntColumn() {
-				return this.secondIntColumn;
+			public global::System.Data.DataColumn ProductIDColumn {
+				get {
+				    return this.secondIntColumn;
+			    }
 			}
 
-			public global::System.Data.DataColumn GetTextColumn() {
-				return this.textColumn;
+			public global::System.Data.DataColumn DescriptionColumn {
+				get {
+				    return this.textColumn;
+			    }
 			}
 
 			public int RowCount() {

@@ -20,7 +20,7 @@ namespace Publishing {
                         // Unboxing needs the stored object to be exactly an Int32, so a DBNull in
                         // this column fails here rather than coming back as zero. Call
                         // IsBillingAddressIDNull first whenever the column may be empty.
-                        return ((int)(this[this.orderTable.BillingAddressIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn10()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The InvalidCastException is wrapped in a StrongTypingException so
@@ -35,7 +35,7 @@ namespace Publishing {
                     // The value is boxed and stored through the DataRow indexer, so the row's
                     // usual change events and column constraints apply to it. A typed int can
                     // never carry a null; use SetBillingAddressIDNull to clear the column.
-                    this[this.orderTable.BillingAddressIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn10()] = value;
                 }
             }
 
@@ -49,7 +49,7 @@ namespace Publishing {
                         // A string cast of DBNull throws rather than giving null or an empty
                         // string, so an empty street always reaches the catch below. Check
                         // IsBillingStreetNull first when the column is optional.
-                        return ((string)(this[this.orderTable.BillingStreetColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn11()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // This wraps the failed cast so callers catch one StrongTypingException
@@ -60,7 +60,7 @@ namespace Publishing {
                 set {
                     // This writes through the DataRow indexer, so change events and any edit
                     // already open on the row apply as they do for untyped writes.
-                    this[this.orderTable.BillingStreetColumn] = value;
+                    this[this.orderTable.GetDetailColumn11()] = value;
                 }
             }
 
@@ -73,7 +73,7 @@ namespace Publishing {
                     try {
                         // A DBNull here throws instead of reading as an empty city, so test
                         // IsBillingCityNull before reading.
-                        return ((string)(this[this.orderTable.BillingCityColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn12()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // This uses the same wrapping rule as the other typed getters: one
@@ -82,7 +82,7 @@ namespace Publishing {
                     }
                 }
                 set {
-                    this[this.orderTable.BillingCityColumn] = value;
+                    this[this.orderTable.GetDetailColumn12()] = value;
                 }
             }
 
@@ -95,14 +95,14 @@ namespace Publishing {
                     try {
                         // The cast fails on DBNull. IsBillingStateNull is the guard to call before
                         // this read.
-                        return ((string)(this[this.orderTable.BillingStateColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn13()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409737), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingStateColumn] = value;
+                    this[this.orderTable.GetDetailColumn13()] = value;
                 }
             }
 
@@ -116,14 +116,14 @@ namespace Publishing {
                         // The zip is held as a string, so leading zeros and letters survive. An
                         // empty column still throws on this cast, so guard it with
                         // IsBillingZipNull.
-                        return ((string)(this[this.orderTable.BillingZipColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn14()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408770), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingZipColumn] = value;
+                    this[this.orderTable.GetDetailColumn14()] = value;
                 }
             }
 
@@ -136,14 +136,14 @@ namespace Publishing {
                     try {
                         // The cast throws when the column holds DBNull. Use IsBillingCountryNull
                         // to tell an unset country apart from a real value.
-                        return ((string)(this[this.orderTable.BillingCountryColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn15()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408857), e);
                     }
                 }
                 set {
-                    this[this.orderTable.BillingCountryColumn] = value;
+                    this[this.orderTable.GetDetailColumn15()] = value;
                 }
             }
 
@@ -156,14 +156,14 @@ namespace Publishing {
                     try {
                         // Notes is free text that is often unset. This read throws for DBNull, so
                         // callers should check IsNotesNull first.
-                        return ((string)(this[this.orderTable.NotesColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn16()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408916), e);
                     }
                 }
                 set {
-                    this[this.orderTable.NotesColumn] = value;
+                    this[this.orderTable.GetDetailColumn16()] = value;
                 }
             }
 
@@ -177,7 +177,7 @@ namespace Publishing {
                         // Unboxing to double needs a boxed Double. DBNull, or a boxed value of
                         // another numeric type, fails the cast and ends in the
                         // StrongTypingException below.
-                        return ((double)(this[this.orderTable.ProductTotalColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn17()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // A missing amount surfaces as this exception and is never read as 0.0, so
@@ -188,7 +188,7 @@ namespace Publishing {
                 set {
                     // The double is boxed and stored as it is. Clearing the amount is done with
                     // SetProductTotalNull, not by writing zero.
-                    this[this.orderTable.ProductTotalColumn] = value;
+                    this[this.orderTable.GetDetailColumn17()] = value;
                 }
             }
 
@@ -201,14 +201,14 @@ namespace Publishing {
                     try {
                         // The discount reads like the other money columns: the unbox fails on
                         // DBNull, so check IsTotalDiscountNull before reading.
-                        return ((double)(this[this.orderTable.TotalDiscountColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn18()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409063), e);
                     }
                 }
                 set {
-                    this[this.orderTable.TotalDiscountColumn] = value;
+                    this[this.orderTable.GetDetailColumn18()] = value;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace Publishing {
                         // OrderTotal is stored on its own and not worked out here. Reading it
                         // gives only what was last written or loaded, even if ProductTotal or
                         // TotalDiscount have changed since.
-                        return ((double)(this[this.orderTable.OrderTotalColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn19()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409145), e);
@@ -231,7 +231,7 @@ namespace Publishing {
                 set {
                     // Writing this column does not change ProductTotal, TotalDiscount or
                     // OrderTotalPlusSH. Callers that keep these in step must update each one.
-                    this[this.orderTable.OrderTotalColumn] = value;
+                    this[this.orderTable.GetDetailColumn19()] = value;
                 }
             }
 
@@ -244,14 +244,14 @@ namespace Publishing {
                     try {
                         // InvoiceTotal is read from its own column. An empty column throws here,
                         // so guard it with IsInvoiceTotalNull.
-                        return ((double)(this[this.orderTable.InvoiceTotalColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn20()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409208), e);
                     }
                 }
                 set {
-                    this[this.orderTable.InvoiceTotalColumn] = value;
+                    this[this.orderTable.GetDetailColumn20()] = value;
                 }
             }
 
@@ -264,14 +264,14 @@ namespace Publishing {
                     try {
                         // An unpaid order may leave this column empty. Reading DBNull throws, so
                         // call IsOrderPaidNull before reading.
-                        return ((double)(this[this.orderTable.OrderPaidColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn21()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410313), e);
                     }
                 }
                 set {
-                    this[this.orderTable.OrderPaidColumn] = value;
+                    this[this.orderTable.GetDetailColumn21()] = value;
                 }
             }
 
@@ -284,14 +284,14 @@ namespace Publishing {
                     try {
                         // ReturnCredit is a stored amount and not a derived one. DBNull fails the
                         // unbox the same way as in the other money getters.
-                        return ((double)(this[this.orderTable.ReturnCreditColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn22()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410375), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ReturnCreditColumn] = value;
+                    this[this.orderTable.GetDetailColumn22()] = value;
                 }
             }
 
@@ -304,7 +304,7 @@ namespace Publishing {
                     try {
                         // The balance is not worked out from InvoiceTotal and OrderPaid in this
                         // class. It holds whatever was last stored, and DBNull throws.
-                        return ((double)(this[this.orderTable.InvoiceBalanceColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn23()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410464), e);
@@ -313,7 +313,7 @@ namespace Publishing {
                 set {
                     // Storing a balance here does not update the paid or total columns. Keeping
                     // them consistent is the caller's job.
-                    this[this.orderTable.InvoiceBalanceColumn] = value;
+                    this[this.orderTable.GetDetailColumn23()] = value;
                 }
             }
 
@@ -326,14 +326,14 @@ namespace Publishing {
                     try {
                         // An empty tax column throws on this cast. Check IsInvoiceTaxesNull before
                         // reading.
-                        return ((double)(this[this.orderTable.InvoiceTaxesColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn24()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410515), e);
                     }
                 }
                 set {
-                    this[this.orderTable.InvoiceTaxesColumn] = value;
+                    this[this.orderTable.GetDetailColumn24()] = value;
                 }
             }
 
@@ -346,14 +346,14 @@ namespace Publishing {
                     try {
                         // The name ends in "InvoicesSH" with an "s". Keep it as it is, because the
                         // column accessor and the null helpers use the same spelling.
-                        return ((double)(this[this.orderTable.InvoicesSHColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn25()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410604), e);
                     }
                 }
                 set {
-                    this[this.orderTable.InvoicesSHColumn] = value;
+                    this[this.orderTable.GetDetailColumn25()] = value;
                 }
             }
 
@@ -366,14 +366,14 @@ namespace Publishing {
                     try {
                         // This value is stored and read as it stands. Nothing in this class adds
                         // the shipping and handling amount to OrderTotal.
-                        return ((double)(this[this.orderTable.OrderTotalPlusSHColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn26()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410659), e);
                     }
                 }
                 set {
-                    this[this.orderTable.OrderTotalPlusSHColumn] = value;
+                    this[this.orderTable.GetDetailColumn26()] = value;
                 }
             }
 
@@ -386,14 +386,14 @@ namespace Publishing {
                     try {
                         // OSBalance is another stored amount. Reading it while the column holds
                         // DBNull throws the wrapped exception.
-                        return ((double)(this[this.orderTable.OSBalanceColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn27()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410744), e);
                     }
                 }
                 set {
-                    this[this.orderTable.OSBalanceColumn] = value;
+                    this[this.orderTable.GetDetailColumn27()] = value;
                 }
             }
 
@@ -406,14 +406,14 @@ namespace Publishing {
                     try {
                         // The stored commission amount is only read here, not worked out. DBNull
                         // fails the unbox.
-                        return ((double)(this[this.orderTable.CommissionCalculatedColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn28()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409806), e);
                     }
                 }
                 set {
-                    this[this.orderTable.CommissionCalculatedColumn] = value;
+                    this[this.orderTable.GetDetailColumn28()] = value;
                 }
             }
 
@@ -426,7 +426,7 @@ namespace Publishing {
                     try {
                         // Unboxing to DateTime fails on DBNull. An unset order date never reads as
                         // DateTime.MinValue; it throws, so check IsOrderDateNull.
-                        return ((global::System.DateTime)(this[this.orderTable.OrderDateColumn]));
+                        return ((global::System.DateTime)(this[this.orderTable.GetDetailColumn29()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409887), e);
@@ -435,7 +435,7 @@ namespace Publishing {
                 set {
                     // DateTime is a value type, so this setter cannot clear the date. Use
                     // SetOrderDateNull to do that.
-                    this[this.orderTable.OrderDateColumn] = value;
+                    this[this.orderTable.GetDetailColumn29()] = value;
                 }
             }
 
@@ -448,14 +448,14 @@ namespace Publishing {
                     try {
                         // Purchase order numbers are strings and may be unset. Check
                         // IsPurchaseOrderNumberNull before this cast.
-                        return ((string)(this[this.orderTable.PurchaseOrderNumberColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn30()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285409941), e);
                     }
                 }
                 set {
-                    this[this.orderTable.PurchaseOrderNumberColumn] = value;
+                    this[this.orderTable.GetDetailColumn30()] = value;
                 }
             }
 
@@ -468,14 +468,14 @@ namespace Publishing {
                     try {
                         // WeightType holds a raw integer code, and no range check is made on read
                         // or write. DBNull fails the unbox.
-                        return ((int)(this[this.orderTable.WeightTypeColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn31()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410021), e);
                     }
                 }
                 set {
-                    this[this.orderTable.WeightTypeColumn] = value;
+                    this[this.orderTable.GetDetailColumn31()] = value;
                 }
             }
 
@@ -488,7 +488,7 @@ namespace Publishing {
                     try {
                         // OrderStatus is a raw int code, read without any check on its value. An
                         // empty column throws, so guard it with IsOrderStatusNull.
-                        return ((int)(this[this.orderTable.OrderStatusColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn32()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410084), e);
@@ -497,7 +497,7 @@ namespace Publishing {
                 set {
                     // Any int is accepted and stored. No check is made here against a set of
                     // allowed status codes.
-                    this[this.orderTable.OrderStatusColumn] = value;
+                    this[this.orderTable.GetDetailColumn32()] = value;
                 }
             }
 
@@ -510,14 +510,14 @@ namespace Publishing {
                     try {
                         // ShippingStatus follows the same rules as OrderStatus: a raw code, and
                         // DBNull throws.
-                        return ((int)(this[this.orderTable.ShippingStatusColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn33()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410172), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingStatusColumn] = value;
+                    this[this.orderTable.GetDetailColumn33()] = value;
                 }
             }
 
@@ -530,14 +530,14 @@ namespace Publishing {
                     try {
                         // The invoice status code is read unchecked. Guard it with
                         // IsInvoiceStatusNull.
-                        return ((int)(this[this.orderTable.InvoiceStatusColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn34()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285410255), e);
                     }
                 }
                 set {
-                    this[this.orderTable.InvoiceStatusColumn] = value;
+                    this[this.orderTable.GetDetailColumn34()] = value;
                 }
             }
 
@@ -549,14 +549,14 @@ namespace Publishing {
                 get {
                     try {
                         // The paid status code is read unchecked, and DBNull fails the unbox.
-                        return ((int)(this[this.orderTable.PaidStatusColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn35()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407233), e);
                     }
                 }
                 set {
-                    this[this.orderTable.PaidStatusColumn] = value;
+                    this[this.orderTable.GetDetailColumn35()] = value;
                 }
             }
 
@@ -569,7 +569,7 @@ namespace Publishing {
                     try {
                         // The final pay date stays empty until a value is set. Reading it before
                         // then throws, so test IsFinalPayDateNull first.
-                        return ((global::System.DateTime)(this[this.orderTable.FinalPayDateColumn]));
+                        return ((global::System.DateTime)(this[this.orderTable.GetDetailColumn36()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407328), e);
@@ -578,7 +578,7 @@ namespace Publishing {
                 set {
                     // To return to "not yet paid", call SetFinalPayDateNull. No DateTime value
                     // stands for empty here.
-                    this[this.orderTable.FinalPayDateColumn] = value;
+                    this[this.orderTable.GetDetailColumn36()] = value;
                 }
             }
 
@@ -591,14 +591,14 @@ namespace Publishing {
                     try {
                         // Reading the final invoice date while the column is DBNull throws.
                         // IsFinalInvoiceDateNull is the guard.
-                        return ((global::System.DateTime)(this[this.orderTable.FinalInvoiceDateColumn]));
+                        return ((global::System.DateTime)(this[this.orderTable.GetDetailColumn37()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407377), e);
                     }
                 }
                 set {
-                    this[this.orderTable.FinalInvoiceDateColumn] = value;
+                    this[this.orderTable.GetDetailColumn37()] = value;
                 }
             }
 
@@ -611,14 +611,14 @@ namespace Publishing {
                     try {
                         // FinalShipDate has no null helpers in this class. The only sign of an
                         // unset value is the StrongTypingException thrown here.
-                        return ((global::System.DateTime)(this[this.orderTable.FinalShipDateColumn]));
+                        return ((global::System.DateTime)(this[this.orderTable.GetDetailColumn38()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407462), e);
                     }
                 }
                 set {
-                    this[this.orderTable.FinalShipDateColumn] = value;
+                    this[this.orderTable.GetDetailColumn38()] = value;
                 }
             }
 
@@ -631,14 +631,14 @@ namespace Publishing {
                     try {
                         // The credit card fees amount is stored as given. An empty column throws
                         // when cast to double.
-                        return ((double)(this[this.orderTable.CCFeesColumn]));
+                        return ((double)(this[this.orderTable.GetDetailColumn39()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407552), e);
                     }
                 }
                 set {
-                    this[this.orderTable.CCFeesColumn] = value;
+                    this[this.orderTable.GetDetailColumn39()] = value;
                 }
             }
 
@@ -651,7 +651,7 @@ namespace Publishing {
                     try {
                         // Unboxing to bool fails on DBNull, so a flag that was never set throws
                         // instead of reading as false.
-                        return ((bool)(this[this.orderTable.ShipToDifferentColumn]));
+                        return ((bool)(this[this.orderTable.GetDetailColumn40()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407611), e);
@@ -660,7 +660,7 @@ namespace Publishing {
                 set {
                     // Setting this flag does not copy or clear the shipping address columns. It
                     // only stores the bool.
-                    this[this.orderTable.ShipToDifferentColumn] = value;
+                    this[this.orderTable.GetDetailColumn40()] = value;
                 }
             }
 
@@ -673,14 +673,14 @@ namespace Publishing {
                     try {
                         // When ShipToDifferent is false this column may still hold data or be
                         // empty. Reading DBNull throws either way.
-                        return ((string)(this[this.orderTable.ShippingNameColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn41()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407695), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingNameColumn] = value;
+                    this[this.orderTable.GetDetailColumn41()] = value;
                 }
             }
 
@@ -693,14 +693,14 @@ namespace Publishing {
                     try {
                         // The shipping contact ID is an int, so DBNull fails the unbox. This class
                         // has no IsShippingContactIDNull guard to call first.
-                        return ((int)(this[this.orderTable.ShippingContactIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn42()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285406728), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingContactIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn42()] = value;
                 }
             }
 
@@ -713,14 +713,14 @@ namespace Publishing {
                     try {
                         // The shipping contact string is cast directly, and an empty column
                         // throws.
-                        return ((string)(this[this.orderTable.ShippingContactColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn43()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285406806), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingContactColumn] = value;
+                    this[this.orderTable.GetDetailColumn43()] = value;
                 }
             }
 
@@ -733,14 +733,14 @@ namespace Publishing {
                     try {
                         // The phone number is kept as a string, so its formatting is stored as
                         // entered. DBNull throws.
-                        return ((string)(this[this.orderTable.ShippingPhoneColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn44()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285406890), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingPhoneColumn] = value;
+                    this[this.orderTable.GetDetailColumn44()] = value;
                 }
             }
 
@@ -752,14 +752,14 @@ namespace Publishing {
                 get {
                     try {
                         // The email is read as a string with no format check. DBNull throws.
-                        return ((string)(this[this.orderTable.ShippingEmailColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn45()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285406948), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingEmailColumn] = value;
+                    this[this.orderTable.GetDetailColumn45()] = value;
                 }
             }
 
@@ -772,14 +772,14 @@ namespace Publishing {
                     try {
                         // The int unbox fails on DBNull. Code that may load orders without a
                         // shipping address must catch StrongTypingException.
-                        return ((int)(this[this.orderTable.ShippingAddressIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn46()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407030), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingAddressIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn46()] = value;
                 }
             }
 
@@ -791,14 +791,14 @@ namespace Publishing {
                 get {
                     try {
                         // An empty shipping street throws here, as the billing fields do.
-                        return ((string)(this[this.orderTable.ShippingStreetColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn47()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407116), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingStreetColumn] = value;
+                    this[this.orderTable.GetDetailColumn47()] = value;
                 }
             }
 
@@ -810,14 +810,14 @@ namespace Publishing {
                 get {
                     try {
                         // An empty shipping city throws on the string cast.
-                        return ((string)(this[this.orderTable.ShippingCityColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn48()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407199), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingCityColumn] = value;
+                    this[this.orderTable.GetDetailColumn48()] = value;
                 }
             }
 
@@ -829,14 +829,14 @@ namespace Publishing {
                 get {
                     try {
                         // An empty shipping state throws on the string cast.
-                        return ((string)(this[this.orderTable.ShippingStateColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn49()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408280), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingStateColumn] = value;
+                    this[this.orderTable.GetDetailColumn49()] = value;
                 }
             }
 
@@ -848,14 +848,14 @@ namespace Publishing {
                 get {
                     try {
                         // The shipping zip is a string, which keeps leading zeros. DBNull throws.
-                        return ((string)(this[this.orderTable.ShippingZipColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn50()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408362), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingZipColumn] = value;
+                    this[this.orderTable.GetDetailColumn50()] = value;
                 }
             }
 
@@ -867,14 +867,14 @@ namespace Publishing {
                 get {
                     try {
                         // An empty shipping country throws on the string cast.
-                        return ((string)(this[this.orderTable.ShippingCountryColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn51()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408418), e);
                     }
                 }
                 set {
-                    this[this.orderTable.ShippingCountryColumn] = value;
+                    this[this.orderTable.GetDetailColumn51()] = value;
                 }
             }
 
@@ -887,14 +887,14 @@ namespace Publishing {
                     try {
                         // The flag must hold a boxed Boolean. DBNull or another type ends in the
                         // StrongTypingException.
-                        return ((bool)(this[this.orderTable.IsAutofulfilledColumn]));
+                        return ((bool)(this[this.orderTable.GetDetailColumn52()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408502), e);
                     }
                 }
                 set {
-                    this[this.orderTable.IsAutofulfilledColumn] = value;
+                    this[this.orderTable.GetDetailColumn52()] = value;
                 }
             }
 
@@ -907,7 +907,7 @@ namespace Publishing {
                     try {
                         // The lock flag is read like the other bools, and an unset value throws
                         // instead of reading as false.
-                        return ((bool)(this[this.orderTable.IsCustomerLockedColumn]));
+                        return ((bool)(this[this.orderTable.GetDetailColumn53()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408586), e);
@@ -916,7 +916,7 @@ namespace Publishing {
                 set {
                     // Only the flag is stored. Nothing in this class enforces a lock when it is
                     // set.
-                    this[this.orderTable.IsCustomerLockedColumn] = value;
+                    this[this.orderTable.GetDetailColumn53()] = value;
                 }
             }
 
@@ -928,14 +928,14 @@ namespace Publishing {
                 get {
                     try {
                         // OrderType is a raw int code, read without checking its range.
-                        return ((int)(this[this.orderTable.OrderTypeColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn54()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408671), e);
                     }
                 }
                 set {
-                    this[this.orderTable.OrderTypeColumn] = value;
+                    this[this.orderTable.GetDetailColumn54()] = value;
                 }
             }
 
@@ -948,14 +948,14 @@ namespace Publishing {
                     try {
                         // Only the flag itself is read here. Whether tax is applied to shipping
                         // and handling is worked out elsewhere, if at all. DBNull throws.
-                        return ((bool)(this[this.orderTable.TaxShippingAndHandlingColumn]));
+                        return ((bool)(this[this.orderTable.GetDetailColumn55()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408725), e);
                     }
                 }
                 set {
-                    this[this.orderTable.TaxShippingAndHandlingColumn] = value;
+                    this[this.orderTable.GetDetailColumn55()] = value;
                 }
             }
 
@@ -967,14 +967,14 @@ namespace Publishing {
                 get {
                     try {
                         // Message is a free-text string, and reading it while empty throws.
-                        return ((string)(this[this.orderTable.MessageColumn]));
+                        return ((string)(this[this.orderTable.GetDetailColumn56()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407784), e);
                     }
                 }
                 set {
-                    this[this.orderTable.MessageColumn] = value;
+                    this[this.orderTable.GetDetailColumn56()] = value;
                 }
             }
 
@@ -986,14 +986,14 @@ namespace Publishing {
                 get {
                     try {
                         // The channel ID is an int key. DBNull fails the unbox.
-                        return ((int)(this[this.orderTable.SalesChannelIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn57()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407844), e);
                     }
                 }
                 set {
-                    this[this.orderTable.SalesChannelIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn57()] = value;
                 }
             }
 
@@ -1005,14 +1005,14 @@ namespace Publishing {
                 get {
                     try {
                         // The tax area ID is an int key. DBNull fails the unbox.
-                        return ((int)(this[this.orderTable.TaxAreaIDColumn]));
+                        return ((int)(this[this.orderTable.GetDetailColumn58()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285407927), e);
                     }
                 }
                 set {
-                    this[this.orderTable.TaxAreaIDColumn] = value;
+                    this[this.orderTable.GetDetailColumn58()] = value;
                 }
             }
 
@@ -1024,14 +1024,14 @@ namespace Publishing {
                 get {
                     try {
                         // This flag is only read. Nothing here works out royalties. DBNull throws.
-                        return ((bool)(this[this.orderTable.CalcRoyaltiesColumn]));
+                        return ((bool)(this[this.orderTable.GetDetailColumn59()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408013), e);
                     }
                 }
                 set {
-                    this[this.orderTable.CalcRoyaltiesColumn] = value;
+                    this[this.orderTable.GetDetailColumn59()] = value;
                 }
             }
 
@@ -1044,7 +1044,7 @@ namespace Publishing {
                     try {
                         // DirtyFlag is a stored column of its own and is separate from
                         // DataRow.RowState. Writing other columns does not set it.
-                        return ((bool)(this[this.orderTable.DirtyFlagColumn]));
+                        return ((bool)(this[this.orderTable.GetDetailColumn60()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285408071), e);
@@ -1053,7 +1053,7 @@ namespace Publishing {
                 set {
                     // Setting this flag leaves RowState to the DataRow's own tracking; it does not
                     // mark or accept changes itself.
-                    this[this.orderTable.DirtyFlagColumn] = value;
+                    this[this.orderTable.GetDetailColumn60()] = value;
                 }
             }
 
@@ -1063,7 +1063,7 @@ namespace Publishing {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIDNull() {
-                return this.IsNull(this.orderTable.ContactIDColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn02());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1071,380 +1071,380 @@ namespace Publishing {
                 // Convert.DBNull is the DBNull.Value singleton, so this stores the same marker
                 // that IsContactIDNull tests for. The write fails if the column does not allow
                 // nulls.
-                this[this.orderTable.ContactIDColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn02()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderNumberNull() {
                 // Checking for DBNull here is the only way to tell a missing order number apart
                 // from a stored one.
-                return this.IsNull(this.orderTable.OrderNumberColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn03());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderNumberNull() {
                 // This clears the order number by writing DBNull through the indexer, so the row's
                 // change events fire as for any write.
-                this[this.orderTable.OrderNumberColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn03()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerNumberNull() {
-                return this.IsNull(this.orderTable.CustomerNumberColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn04());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerNumberNull() {
                 // Writing DBNull requires the column to allow nulls, or the DataRow indexer
                 // rejects it.
-                this[this.orderTable.CustomerNumberColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn04()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingNameNull() {
-                return this.IsNull(this.orderTable.BillingNameColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn05());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingNameNull() {
-                this[this.orderTable.BillingNameColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn05()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingContactIDNull() {
                 // This is the guard to call before reading the billing contact ID as an int.
-                return this.IsNull(this.orderTable.BillingContactIDColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn06());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingContactIDNull() {
-                this[this.orderTable.BillingContactIDColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn06()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingContactNull() {
-                return this.IsNull(this.orderTable.BillingContactColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn07());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingContactNull() {
-                this[this.orderTable.BillingContactColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn07()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingPhoneNull() {
-                return this.IsNull(this.orderTable.BillingPhoneColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn08());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingPhoneNull() {
-                this[this.orderTable.BillingPhoneColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn08()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingEmailNull() {
-                return this.IsNull(this.orderTable.BillingEmailColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn09());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingEmailNull() {
-                this[this.orderTable.BillingEmailColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn09()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingAddressIDNull() {
                 // Call this before BillingAddressID, whose getter throws on DBNull.
-                return this.IsNull(this.orderTable.BillingAddressIDColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn10());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingAddressIDNull() {
                 // After this call, BillingAddressID throws until a new int is assigned.
-                this[this.orderTable.BillingAddressIDColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn10()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingStreetNull() {
                 // Call this before BillingStreet, whose getter throws on DBNull.
-                return this.IsNull(this.orderTable.BillingStreetColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn11());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingStreetNull() {
-                this[this.orderTable.BillingStreetColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn11()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingCityNull() {
-                return this.IsNull(this.orderTable.BillingCityColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn12());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingCityNull() {
-                this[this.orderTable.BillingCityColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn12()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingStateNull() {
-                return this.IsNull(this.orderTable.BillingStateColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn13());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingStateNull() {
-                this[this.orderTable.BillingStateColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn13()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingZipNull() {
-                return this.IsNull(this.orderTable.BillingZipColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn14());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingZipNull() {
-                this[this.orderTable.BillingZipColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn14()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBillingCountryNull() {
-                return this.IsNull(this.orderTable.BillingCountryColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn15());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBillingCountryNull() {
-                this[this.orderTable.BillingCountryColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn15()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNotesNull() {
                 // Call this before Notes, whose getter throws on DBNull.
-                return this.IsNull(this.orderTable.NotesColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn16());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNotesNull() {
-                this[this.orderTable.NotesColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn16()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductTotalNull() {
-                return this.IsNull(this.orderTable.ProductTotalColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn17());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductTotalNull() {
                 // After clearing, ProductTotal reads throw, which keeps "unknown" apart from a
                 // stored 0.0.
-                this[this.orderTable.ProductTotalColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn17()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalDiscountNull() {
-                return this.IsNull(this.orderTable.TotalDiscountColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn18());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalDiscountNull() {
-                this[this.orderTable.TotalDiscountColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn18()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderTotalNull() {
                 // This guards the OrderTotal getter, which throws on DBNull.
-                return this.IsNull(this.orderTable.OrderTotalColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn19());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderTotalNull() {
                 // Clearing OrderTotal does not clear any dependent amount. Each money column is
                 // cleared on its own.
-                this[this.orderTable.OrderTotalColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn19()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceTotalNull() {
-                return this.IsNull(this.orderTable.InvoiceTotalColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn20());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceTotalNull() {
-                this[this.orderTable.InvoiceTotalColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn20()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderPaidNull() {
-                return this.IsNull(this.orderTable.OrderPaidColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn21());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderPaidNull() {
-                this[this.orderTable.OrderPaidColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn21()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReturnCreditNull() {
-                return this.IsNull(this.orderTable.ReturnCreditColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn22());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReturnCreditNull() {
-                this[this.orderTable.ReturnCreditColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn22()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceBalanceNull() {
                 // This guards InvoiceBalance. An empty balance means unset, not zero.
-                return this.IsNull(this.orderTable.InvoiceBalanceColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn23());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceBalanceNull() {
-                this[this.orderTable.InvoiceBalanceColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn23()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceTaxesNull() {
-                return this.IsNull(this.orderTable.InvoiceTaxesColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn24());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceTaxesNull() {
-                this[this.orderTable.InvoiceTaxesColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn24()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoicesSHNull() {
-                return this.IsNull(this.orderTable.InvoicesSHColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn25());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoicesSHNull() {
-                this[this.orderTable.InvoicesSHColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn25()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderTotalPlusSHNull() {
-                return this.IsNull(this.orderTable.OrderTotalPlusSHColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn26());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderTotalPlusSHNull() {
-                this[this.orderTable.OrderTotalPlusSHColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn26()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOSBalanceNull() {
-                return this.IsNull(this.orderTable.OSBalanceColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn27());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOSBalanceNull() {
-                this[this.orderTable.OSBalanceColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn27()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommissionCalculatedNull() {
-                return this.IsNull(this.orderTable.CommissionCalculatedColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn28());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommissionCalculatedNull() {
-                this[this.orderTable.CommissionCalculatedColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn28()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderDateNull() {
                 // Call this before OrderDate, because the DateTime unbox throws on DBNull.
-                return this.IsNull(this.orderTable.OrderDateColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn29());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderDateNull() {
                 // This is the only way to empty OrderDate, because the typed setter takes a
                 // non-nullable DateTime.
-                this[this.orderTable.OrderDateColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn29()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPurchaseOrderNumberNull() {
-                return this.IsNull(this.orderTable.PurchaseOrderNumberColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn30());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseOrderNumberNull() {
-                this[this.orderTable.PurchaseOrderNumberColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn30()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightTypeNull() {
-                return this.IsNull(this.orderTable.WeightTypeColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn31());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightTypeNull() {
-                this[this.orderTable.WeightTypeColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn31()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderStatusNull() {
                 // This guards the OrderStatus getter. An empty status is not the same as status
                 // code 0.
-                return this.IsNull(this.orderTable.OrderStatusColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn32());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderStatusNull() {
-                this[this.orderTable.OrderStatusColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn32()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShippingStatusNull() {
-                return this.IsNull(this.orderTable.ShippingStatusColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn33());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetShippingStatusNull() {
-                this[this.orderTable.ShippingStatusColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn33()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceStatusNull() {
-                return this.IsNull(this.orderTable.InvoiceStatusColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn34());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceStatusNull() {
-                this[this.orderTable.InvoiceStatusColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn34()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPaidStatusNull() {
-                return this.IsNull(this.orderTable.PaidStatusColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn35());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPaidStatusNull() {
-                this[this.orderTable.PaidStatusColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn35()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinalPayDateNull() {
                 // A true result means no final pay date has been recorded yet. Reading
                 // FinalPayDate would throw.
-                return this.IsNull(this.orderTable.FinalPayDateColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn36());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinalPayDateNull() {
                 // This returns the final pay date to its unset state. The typed setter cannot do
                 // this.
-                this[this.orderTable.FinalPayDateColumn] = global::System.Convert.DBNull;
+                this[this.orderTable.GetDetailColumn36()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinalInvoiceDateNull() {
                 // A true result means no final invoice date has been recorded yet. Reading
                 // FinalInvoiceDate would throw.
-                return this.IsNull(this.orderTable.FinalInvoiceDateColumn);
+                return this.IsNull(this.orderTable.GetDetailColumn37());
             }
         }
     }

@@ -207,11 +207,11 @@ namespace Publishing {
                 this.InitColumnReferences();
             }
 
-            public global::System.Data.DataColumn PaymentIdColumn() {
+            public global::System.Data.DataColumn GetPaymentIdColumn() {
                 return this.paymentId;
             }
 
-            public global::System.Data.DataColumn PayerIdColumn() {
+            public global::System.Data.DataColumn GetStatusColumn() {
                 return this.payerId;
             }
 
@@ -219,15 +219,15 @@ namespace Publishing {
                 return this.orderId;
             }
 
-            public global::System.Data.DataColumn PaymentDateColumn() {
+            public global::System.Data.DataColumn GetPaymentDateColumn() {
                 return this.paymentDate;
             }
 
-            public global::System.Data.DataColumn ProviderIdColumn() {
+            public global::System.Data.DataColumn GetInvoiceIdColumn() {
                 return this.providerId;
             }
 
-            public global::System.Data.DataColumn BatchIdColumn() {
+            public global::System.Data.DataColumn GetReturnIdColumn() {
                 return this.batchId;
             }
 
@@ -235,43 +235,43 @@ namespace Publishing {
                 return this.paymentTypeId;
             }
 
-            public global::System.Data.DataColumn AmountColumn() {
+            public global::System.Data.DataColumn GetAmountColumn() {
                 return this.amount;
             }
 
-            public global::System.Data.DataColumn SequenceNumberColumn() {
+            public global::System.Data.DataColumn GetCheckNumColumn() {
                 return this.sequenceNumber;
             }
 
-            public global::System.Data.DataColumn PaymentReferenceColumn() {
+            public global::System.Data.DataColumn GetCCNumberColumn() {
                 return this.paymentReference;
             }
 
-            public global::System.Data.DataColumn ProcessedDateColumn() {
+            public global::System.Data.DataColumn GetCCExpirationColumn() {
                 return this.processedDate;
             }
 
-            public global::System.Data.DataColumn NoteColumn() {
+            public global::System.Data.DataColumn GetCCSecurityCodeColumn() {
                 return this.note;
             }
 
-            public global::System.Data.DataColumn StatusColumn() {
+            public global::System.Data.DataColumn GetCCApprovalCodeColumn() {
                 return this.status;
             }
 
-            public global::System.Data.DataColumn IsVoidedColumn() {
+            public global::System.Data.DataColumn GetCCCapturedColumn() {
                 return this.isVoided;
             }
 
-            public global::System.Data.DataColumn DescriptionColumn() {
+            public global::System.Data.DataColumn GetNotesColumn() {
                 return this.description;
             }
 
-            public global::System.Data.DataColumn FeeColumn() {
+            public global::System.Data.DataColumn GetCCFixedFeesColumn() {
                 return this.fee;
             }
 
-            public global::System.Data.DataColumn NetAmountColumn() {
+            public global::System.Data.DataColumn GetCCPercentFeesColumn() {
                 return this.netAmount;
             }
 
@@ -564,6 +564,13 @@ namespace Publishing {
                 xs.Add(dsSchema);
                 return type;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public solvoliaPaymentRow this[int index] {
+                get {
+                    return ((solvoliaPaymentRow)(this.Rows[index]));
+                }
+            }
         }
         
         /// <summary>
@@ -671,19 +678,19 @@ namespace Publishing {
                 this.InitColumnReferences();
             }
 
-            public global::System.Data.DataColumn ProductSubjectIdColumn() {
+            public global::System.Data.DataColumn GetIDColumn() {
                 return this.productSubjectId;
             }
 
-            public global::System.Data.DataColumn ProductIdColumn() {
+            public global::System.Data.DataColumn GetProductIDColumn() {
                 return this.productId;
             }
 
-            public global::System.Data.DataColumn SubjectIdColumn() {
+            public global::System.Data.DataColumn GetSubjectIDColumn() {
                 return this.subjectId;
             }
 
-            public global::System.Data.DataColumn SortOrderColumn() {
+            public global::System.Data.DataColumn GetSortOrderColumn() {
                 return this.sortOrder;
             }
 

@@ -14,107 +14,107 @@ namespace Publishing {
             public bool IsCCNumberNull() {
                 // Call this before reading CCNumber. A typed getter on a DBNull cell throws
                 // instead of returning a default value.
-                return this.IsNull(this.paymentTable.CCNumberColumn);
+                return this.IsNull(this.paymentTable.GetCCNumberColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCNumberNull() {
                 // Storing DBNull marks the column empty. Later reads of the typed property will
                 // throw until a real value is assigned.
-                this[this.paymentTable.CCNumberColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCNumberColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCExpirationNull() {
                 // Check this before reading the expiration value, because a DBNull cell cannot be
                 // cast to the property type.
-                return this.IsNull(this.paymentTable.CCExpirationColumn);
+                return this.IsNull(this.paymentTable.GetCCExpirationColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCExpirationNull() {
                 // Clearing the expiration leaves the other card columns as they are. Each card
                 // column is emptied on its own.
-                this[this.paymentTable.CCExpirationColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCExpirationColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCSecurityCodeNull() {
                 // Guard the security code read with this check. An empty cell holds DBNull, not
                 // null or an empty string.
-                return this.IsNull(this.paymentTable.CCSecurityCodeColumn);
+                return this.IsNull(this.paymentTable.GetCCSecurityCodeColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCSecurityCodeNull() {
                 // Writing DBNull here is the only way to clear the column through the typed row.
                 // Assigning null to a string property is a different thing from DBNull.
-                this[this.paymentTable.CCSecurityCodeColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCSecurityCodeColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCApprovalCodeNull() {
                 // The approval code may be missing on rows that have no card approval, so test it
                 // before reading.
-                return this.IsNull(this.paymentTable.CCApprovalCodeColumn);
+                return this.IsNull(this.paymentTable.GetCCApprovalCodeColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCApprovalCodeNull() {
                 // Clears the approval code only. The captured flag and the fees keep their values.
-                this[this.paymentTable.CCApprovalCodeColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCApprovalCodeColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCCapturedNull() {
                 // Captured is tested separately from approval, so a row can have one set without
                 // the other.
-                return this.IsNull(this.paymentTable.CCCapturedColumn);
+                return this.IsNull(this.paymentTable.GetCCCapturedColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCCapturedNull() {
                 // After this call, IsCCCapturedNull returns true until a value is written again.
-                this[this.paymentTable.CCCapturedColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCCapturedColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNotesNull() {
                 // Notes is optional. Check this before reading it so the typed getter does not
                 // throw.
-                return this.IsNull(this.paymentTable.NotesColumn);
+                return this.IsNull(this.paymentTable.GetNotesColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNotesNull() {
                 // Clears the notes cell back to DBNull rather than to an empty string.
-                this[this.paymentTable.NotesColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetNotesColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCFixedFeesNull() {
                 // Fixed and percent fees are stored in separate nullable columns. Either one can
                 // be empty while the other holds a value.
-                return this.IsNull(this.paymentTable.CCFixedFeesColumn);
+                return this.IsNull(this.paymentTable.GetCCFixedFeesColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCFixedFeesNull() {
                 // Clearing the fixed fee does not change CCPercentFees.
-                this[this.paymentTable.CCFixedFeesColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCFixedFeesColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCPercentFeesNull() {
                 // Check this before reading the percent fee. A DBNull cell cannot be unboxed to a
                 // numeric type.
-                return this.IsNull(this.paymentTable.CCPercentFeesColumn);
+                return this.IsNull(this.paymentTable.GetCCPercentFeesColumn());
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCPercentFeesNull() {
                 // Clears the percent fee only. The fixed fee column keeps its value.
-                this[this.paymentTable.CCPercentFeesColumn] = global::System.Convert.DBNull;
+                this[this.paymentTable.GetCCPercentFeesColumn()] = global::System.Convert.DBNull;
             }
         }
 
@@ -141,10 +141,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TermsID {
                 get {
-                    return ((int)(this[this.paymentTermsTable.TermsIDColumn]));
+                    return ((int)(this[this.paymentTermsTable.GetTermsIdColumn()]));
                 }
                 set {
-                    this[this.paymentTermsTable.TermsIDColumn] = value;
+                    this[this.paymentTermsTable.GetTermsIdColumn()] = value;
                 }
             }
 
@@ -997,10 +997,10 @@ namespace Publishing {
             public int ProductID {
                 // Key getter with no guard. DBNull throws InvalidCastException.
                 get {
-                    return ((int)(this[this.productInfoTable.ProductIDColumn]));
+                    return ((int)(this[this.productInfoTable.GetIdColumn()]));
                 }
                 set {
-                    this[this.productInfoTable.ProductIDColumn] = value;
+                    this[this.productInfoTable.GetIdColumn()] = value;
                 }
             }
 
@@ -1010,14 +1010,14 @@ namespace Publishing {
                     // The ISBN is returned as stored, with no format check. DBNull throws
                     // StrongTypingException.
                     try {
-                        return ((string)(this[this.productInfoTable.ISBNColumn]));
+                        return ((string)(this[this.productInfoTable.GetISBNColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422939), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.ISBNColumn] = value;
+                    this[this.productInfoTable.GetISBNColumn()] = value;
                 }
             }
 
@@ -1025,14 +1025,14 @@ namespace Publishing {
             public string Title {
                 get {
                     try {
-                        return ((string)(this[this.productInfoTable.TitleColumn]));
+                        return ((string)(this[this.productInfoTable.GetTitleColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422994), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.TitleColumn] = value;
+                    this[this.productInfoTable.GetTitleColumn()] = value;
                 }
             }
 
@@ -1040,14 +1040,14 @@ namespace Publishing {
             public string SubTitle {
                 get {
                     try {
-                        return ((string)(this[this.productInfoTable.SubTitleColumn]));
+                        return ((string)(this[this.productInfoTable.GetSubTitleColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285423082), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.SubTitleColumn] = value;
+                    this[this.productInfoTable.GetSubTitleColumn()] = value;
                 }
             }
 
@@ -1057,14 +1057,14 @@ namespace Publishing {
                     // The price is a double. An empty cell throws StrongTypingException instead of
                     // giving 0.
                     try {
-                        return ((double)(this[this.productInfoTable.RetailPriceColumn]));
+                        return ((double)(this[this.productInfoTable.GetRetailPriceColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422141), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.RetailPriceColumn] = value;
+                    this[this.productInfoTable.GetRetailPriceColumn()] = value;
                 }
             }
 
@@ -1074,14 +1074,14 @@ namespace Publishing {
                     // Weight has no unit of its own. WeightType is kept in a separate column, so
                     // the two are read together.
                     try {
-                        return ((double)(this[this.productInfoTable.WeightColumn]));
+                        return ((double)(this[this.productInfoTable.GetWeightColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422195), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.WeightColumn] = value;
+                    this[this.productInfoTable.GetWeightColumn()] = value;
                 }
             }
 
@@ -1089,14 +1089,14 @@ namespace Publishing {
             public string Notes {
                 get {
                     try {
-                        return ((string)(this[this.productInfoTable.NotesColumn]));
+                        return ((string)(this[this.productInfoTable.GetNotesColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422284), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.NotesColumn] = value;
+                    this[this.productInfoTable.GetNotesColumn()] = value;
                 }
             }
 
@@ -1105,14 +1105,14 @@ namespace Publishing {
                 get {
                     // An unset warehouse ID throws StrongTypingException rather than giving 0.
                     try {
-                        return ((int)(this[this.productInfoTable.DefaultWarehouseNameIDColumn]));
+                        return ((int)(this[this.productInfoTable.GetDefaultWarehouseNameIDColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422340), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.DefaultWarehouseNameIDColumn] = value;
+                    this[this.productInfoTable.GetDefaultWarehouseNameIDColumn()] = value;
                 }
             }
 
@@ -1122,14 +1122,14 @@ namespace Publishing {
                     // WeightType is a plain int with no fixed set of values in this code. DBNull
                     // throws StrongTypingException.
                     try {
-                        return ((int)(this[this.productInfoTable.WeightTypeColumn]));
+                        return ((int)(this[this.productInfoTable.GetWeightTypeColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422437), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.WeightTypeColumn] = value;
+                    this[this.productInfoTable.GetWeightTypeColumn()] = value;
                 }
             }
 
@@ -1137,14 +1137,14 @@ namespace Publishing {
             public int ProductTypeID {
                 get {
                     try {
-                        return ((int)(this[this.productInfoTable.ProductTypeIDColumn]));
+                        return ((int)(this[this.productInfoTable.GetProductTypeIDColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285422522), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.ProductTypeIDColumn] = value;
+                    this[this.productInfoTable.GetProductTypeIDColumn()] = value;
                 }
             }
 
@@ -1154,14 +1154,14 @@ namespace Publishing {
                     // InActive is read as a plain bool. An empty cell throws rather than meaning
                     // active.
                     try {
-                        return ((bool)(this[this.productInfoTable.InActiveColumn]));
+                        return ((bool)(this[this.productInfoTable.GetInActiveColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285419530), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.InActiveColumn] = value;
+                    this[this.productInfoTable.GetInActiveColumn()] = value;
                 }
             }
             
@@ -1171,14 +1171,14 @@ namespace Publishing {
                     // The media type string is returned as stored, with no check against any code
                     // list.
                     try {
-                        return ((string)(this[this.productInfoTable.OnixMediaTypeColumn]));
+                        return ((string)(this[this.productInfoTable.GetOnixMediaTypeColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285419613), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.OnixMediaTypeColumn] = value;
+                    this[this.productInfoTable.GetOnixMediaTypeColumn()] = value;
                 }
             }
             
@@ -1186,14 +1186,14 @@ namespace Publishing {
             public string OnixEBookType {
                 get {
                     try {
-                        return ((string)(this[this.productInfoTable.OnixEBookTypeColumn]));
+                        return ((string)(this[this.productInfoTable.GetOnixEBookTypeColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285419693), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.OnixEBookTypeColumn] = value;
+                    this[this.productInfoTable.GetOnixEBookTypeColumn()] = value;
                 }
             }
             
@@ -1203,14 +1203,14 @@ namespace Publishing {
                     // The publication date is unboxed directly. A DBNull cell throws
                     // StrongTypingException, so no default date is ever returned.
                     try {
-                        return ((global::System.DateTime)(this[this.productInfoTable.PublicationDateColumn]));
+                        return ((global::System.DateTime)(this[this.productInfoTable.GetPublicationDateColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285419773), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.PublicationDateColumn] = value;
+                    this[this.productInfoTable.GetPublicationDateColumn()] = value;
                 }
             }
             
@@ -1218,14 +1218,14 @@ namespace Publishing {
             public string OnixEdition {
                 get {
                     try {
-                        return ((string)(this[this.productInfoTable.OnixEditionColumn]));
+                        return ((string)(this[this.productInfoTable.GetOnixEditionColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285419855), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.OnixEditionColumn] = value;
+                    this[this.productInfoTable.GetOnixEditionColumn()] = value;
                 }
             }
             
@@ -1234,14 +1234,14 @@ namespace Publishing {
                 get {
                     // EditionNumber is a string, so values are not limited to numbers here.
                     try {
-                        return ((string)(this[this.productInfoTable.EditionNumberColumn]));
+                        return ((string)(this[this.productInfoTable.GetEditionNumberColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285419933), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.EditionNumberColumn] = value;
+                    this[this.productInfoTable.GetEditionNumberColumn()] = value;
                 }
             }
             
@@ -1250,14 +1250,14 @@ namespace Publishing {
                 get {
                     // Throws StrongTypingException when the description is DBNull.
                     try {
-                        return ((string)(this[this.productInfoTable.DescriptionColumn]));
+                        return ((string)(this[this.productInfoTable.GetDescriptionColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285420013), e);
                     }
                 }
                 set {
-                    this[this.productInfoTable.DescriptionColumn] = value;
+                    this[this.productInfoTable.GetDescriptionColumn()] = value;
                 }
             }
         }

@@ -683,7 +683,7 @@ namespace Publishing {
             public PaymentsTable() {
                 this.TableName = global::ResourceStrings.ResolveString(-1285382155);
                 this.BeginInit();
-                this.InitializeColumns();
+                this.CreateColumns();
                 this.EndInit();
             }
             
@@ -706,51 +706,60 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected PaymentsTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
-                this.InitializeColumnRefs();
+                this.BindColumns();
             }
 
-            public global::System.Data.DataColumn GetIdColumn() {
-                return this.idColumn;
+            public global::System.Data.DataColumn PaymentIDColumn {
+                get {
+                    return this.idColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetSecondColumn() {
+            public global::System.Data.DataColumn AuthorIDColumn() {
                 return this.secondColumn;
             }
             
-            public global::System.Data.DataColumn GetThirdColumn() {
+            public global::System.Data.DataColumn ProductIDColumn() {
                 return this.thirdColumn;
             }
             
-            public global::System.Data.DataColumn GetFourthColumn() {
+            public global::System.Data.DataColumn PaymentDateColumn() {
                 return this.fourthColumn;
             }
             
-            public global::System.Data.DataColumn GetFifthColumn() {
+            public global::System.Data.DataColumn PaymentTypeIDColumn() {
                 return this.fifthColumn;
             }
             
-            public global::System.Data.DataColumn GetSixthColumn() {
+            public global::System.Data.DataColumn AmountColumn() {
                 return this.sixthColumn;
             }
             
-            public global::System.Data.DataColumn GetSeventhColumn() {
+            public global::System.Data.DataColumn CheckNumColumn() {
                 return this.seventhColumn;
             }
             
-            public global::System.Data.DataColumn GetEighthColumn() {
+            public global::System.Data.DataColumn NotesColumn() {
                 return this.eighthColumn;
             }
             
-            public global::System.Data.DataColumn GetNinthColumn() {
+            public global::System.Data.DataColumn StatusColumn() {
                 return this.ninthColumn;
             }
             
-            public global::System.Data.DataColumn GetTenthColumn() {
+            public global::System.Data.DataColumn AdvanceColumn() {
                 return this.tenthColumn;
             }
             
             public int GetRowCount() {
                 return this.Rows.Count;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public solvoliaRoyaltyPaymentsRow this[int index] {
+                get {
+                    return ((solvoliaRoyaltyPaymentsRow)(this.Rows[index]));
+                }
             }
         }
     }

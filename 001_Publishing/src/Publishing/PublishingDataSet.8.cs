@@ -911,14 +911,14 @@ namespace Publishing {
                     try {
                         // This throws StrongTypingException on DBNull. IsContactIDNull is the only
                         // null check this row offers for its columns.
-                        return ((int)(this[this.publisherInfoColumns.GetContactIDColumn()]));
+                        return ((int)(this[this.publisherInfoColumns.ContactIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285416426), e);
                     }
                 }
                 set {
-                    this[this.publisherInfoColumns.GetContactIDColumn()] = value;
+                    this[this.publisherInfoColumns.ContactIdColumn()] = value;
                 }
             }
             
@@ -928,14 +928,14 @@ namespace Publishing {
                     try {
                         // Only a null check for ContactID exists on this row, so reading this on
                         // DBNull can only be guarded by catching StrongTypingException.
-                        return ((int)(this[this.publisherInfoColumns.GetDefaultTermsIDColumn()]));
+                        return ((int)(this[this.publisherInfoColumns.PaymentTermsIdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::ResourceStrings.ResolveString(-1285413440), e);
                     }
                 }
                 set {
-                    this[this.publisherInfoColumns.GetDefaultTermsIDColumn()] = value;
+                    this[this.publisherInfoColumns.PaymentTermsIdColumn()] = value;
                 }
             }
             
@@ -1218,7 +1218,7 @@ namespace Publishing {
             public bool IsContactIDNull() {
                 // Call this before reading ContactID or solvoliaContactsRow's key, because the typed
                 // getter throws on DBNull.
-                return this.IsNull(this.publisherInfoColumns.GetContactIDColumn());
+                return this.IsNull(this.publisherInfoColumns.ContactIdColumn());
             }
         }
     }

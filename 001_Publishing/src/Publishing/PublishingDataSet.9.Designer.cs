@@ -207,8 +207,8 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.nav != null)) {
-                    this.nav(this, new RoyaltiesAccruedRowChangeEvent(((PublishingDataSet.solvoliaRoyaltiesAccruedRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new RoyaltiesAccruedRowChangeEvent(((PublishingDataSet.solvoliaRoyaltiesAccruedRow)(e.Row)), e.Action));
                 }
             }
             
@@ -682,16 +682,22 @@ namespace Publishing {
                 return this.idColumn;
             }
             
-            public global::System.Data.DataColumn GetTermsNameColumn() {
-                return this.nameColumn;
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.nameColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetDaysDueColumn() {
-                return this.countColumn;
+            public global::System.Data.DataColumn TermLengthColumn {
+                get {
+                    return this.countColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetDiscountColumn() {
-                return this.discountColumn;
+            public global::System.Data.DataColumn CanDeleteColumn {
+                get {
+                    return this.discountColumn;
+                }
             }
             
             public int GetRowCount() {

@@ -1238,10 +1238,10 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxAreaID {
                 get {
-                    return ((int)(this[this.taxAreaTable.GetTaxAreaIDColumn()]));
+                    return ((int)(this[this.taxAreaTable.TaxAreaIdColumn()]));
                 }
                 set {
-                    this[this.taxAreaTable.GetTaxAreaIDColumn()] = value;
+                    this[this.taxAreaTable.TaxAreaIdColumn()] = value;
                 }
             }
             

@@ -817,120 +817,178 @@ namespace Publishing {
             /// not the int and amount numbering. For example, 26 returns isPaid, and 27 to 29
             /// return the tenth to twelfth int columns.
             /// </summary>
-            public global::System.Data.DataColumn GetAccruedColumn01() {
-                return this.royaltiesIdColumn;
+            public global::System.Data.DataColumn RoyaltyAccruedIDColumn {
+                get {
+                    return this.royaltiesIdColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn02() {
-                return this.firstIntColumn;
+            public global::System.Data.DataColumn AccrueTypeColumn {
+                get {
+                    return this.firstIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn03() {
-                return this.startDateColumn;
+            public global::System.Data.DataColumn AccrueDateColumn {
+                get {
+                    return this.startDateColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn04() {
-                return this.endDateColumn;
+            public global::System.Data.DataColumn CalcDateColumn {
+                get {
+                    return this.endDateColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn05() {
-                return this.secondIntColumn;
+            public global::System.Data.DataColumn RoyaltyIDColumn {
+                get {
+                    return this.secondIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn06() {
-                return this.thirdIntColumn;
+            public global::System.Data.DataColumn RoyaltyRevisionColumn {
+                get {
+                    return this.thirdIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn07() {
-                return this.fourthIntColumn;
+            public global::System.Data.DataColumn BreakPointIDColumn {
+                get {
+                    return this.fourthIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn08() {
-                return this.fifthIntColumn;
+            public global::System.Data.DataColumn OrderIDColumn {
+                get {
+                    return this.fifthIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn09() {
-                return this.sixthIntColumn;
+            public global::System.Data.DataColumn OrderItemsIDColumn {
+                get {
+                    return this.sixthIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn10() {
-                return this.seventhIntColumn;
+            public global::System.Data.DataColumn InvoiceItemsIDColumn {
+                get {
+                    return this.seventhIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn11() {
-                return this.eighthIntColumn;
+            public global::System.Data.DataColumn ReturnItemsIDColumn {
+                get {
+                    return this.eighthIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn12() {
-                return this.ninthIntColumn;
+            public global::System.Data.DataColumn PaymentIDColumn {
+                get {
+                    return this.ninthIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn13() {
-                return this.firstAmountColumn;
+            public global::System.Data.DataColumn LowVolumeColumn {
+                get {
+                    return this.firstAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn14() {
-                return this.secondAmountColumn;
+            public global::System.Data.DataColumn HighVolumeColumn {
+                get {
+                    return this.secondAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn15() {
-                return this.thirdAmountColumn;
+            public global::System.Data.DataColumn LowDiscountColumn {
+                get {
+                    return this.thirdAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn16() {
-                return this.fourthAmountColumn;
+            public global::System.Data.DataColumn HighDiscountColumn {
+                get {
+                    return this.fourthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn17() {
-                return this.fifthAmountColumn;
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.fifthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn18() {
-                return this.sixthAmountColumn;
+            public global::System.Data.DataColumn GrossColumn {
+                get {
+                    return this.sixthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn19() {
-                return this.seventhAmountColumn;
+            public global::System.Data.DataColumn LessDiscountColumn {
+                get {
+                    return this.seventhAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn20() {
-                return this.eighthAmountColumn;
+            public global::System.Data.DataColumn LessCCFeesColumn {
+                get {
+                    return this.eighthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn21() {
-                return this.ninthAmountColumn;
+            public global::System.Data.DataColumn LessSalesCommissionsColumn {
+                get {
+                    return this.ninthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn22() {
-                return this.tenthAmountColumn;
+            public global::System.Data.DataColumn LessOtherColumn {
+                get {
+                    return this.tenthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn23() {
-                return this.eleventhAmountColumn;
+            public global::System.Data.DataColumn NetAmountColumn {
+                get {
+                    return this.eleventhAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn24() {
-                return this.twelfthAmountColumn;
+            public global::System.Data.DataColumn AccruedPercentColumn {
+                get {
+                    return this.twelfthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn25() {
-                return this.thirteenthAmountColumn;
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.thirteenthAmountColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn26() {
-                return this.isPaidColumn;
+            public global::System.Data.DataColumn isDeletedColumn {
+                get {
+                    return this.isPaidColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn27() {
-                return this.tenthIntColumn;
+            public global::System.Data.DataColumn ProductIDColumn {
+                get {
+                    return this.tenthIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn28() {
-                return this.eleventhIntColumn;
+            public global::System.Data.DataColumn AuthorIDColumn {
+                get {
+                    return this.eleventhIntColumn;
+                }
             }
             
-            public global::System.Data.DataColumn GetAccruedColumn29() {
-                return this.twelfthIntColumn;
+            public global::System.Data.DataColumn GenericIDColumn {
+                get {
+                    return this.twelfthIntColumn;
+                }
             }
             
             public int Count() {

@@ -23,5 +23,25 @@ namespace Publishing.Properties {
                 return ((string)(this["publishingConnectionString1"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ImportMapConnectionString {
+            get {
+                return ((string)(this["ImportMapConnectionString"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string solvoliaLangConnectionString1 {
+            get {
+                return ((string)(this["solvoliaLangConnectionString1"]));
+            }
+        }
     }
 }
