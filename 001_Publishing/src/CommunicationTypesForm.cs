@@ -118,7 +118,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
         clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
         try
         {
-            clsConnection.SaveTable(this.commTypesData.GetCommunicationTypes(), this.commTypesData.GetCommunicationTypes().nyk());
+            clsConnection.SaveTable(this.commTypesData.GetCommunicationTypes(), this.commTypesData.GetCommunicationTypes().GetTypeIDColumn());
             saved = true;
         }
         catch (Exception ex)
@@ -198,13 +198,13 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
         for (int i = 0; i < this.commTypesData.GetCommunicationTypes().Rows.Count; i++)
         {
             // Deleted rows are skipped because reading Description from a deleted DataRow throws.
-            if (commTypesData.GetCommunicationTypes().nyn(i).RowState != DataRowState.Deleted)
+            if (commTypesData.GetCommunicationTypes().GetRow(i).RowState != DataRowState.Deleted)
             {
                 index = this.dgvTypes.Rows.Add();
-                this.dgvTypes[0, index].Value = commTypesData.GetCommunicationTypes().nyn(i).Description;
+                this.dgvTypes[0, index].Value = commTypesData.GetCommunicationTypes().GetRow(i).Description;
                 // The tag links each grid row to its table row; the other handlers rely on it to
                 // find the row.
-                this.dgvTypes.Rows[index].Tag = commTypesData.GetCommunicationTypes().nyn(i);
+                this.dgvTypes.Rows[index].Tag = commTypesData.GetCommunicationTypes().GetRow(i);
             }
         }
     }
@@ -290,7 +290,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
                     string value = e.FormattedValue.ToString().Trim();
                     /// ignore wrong data type
                     /// 
-                    if (!UiHelper.ValidateLength(e, this.commTypesData.GetCommunicationTypes().nyl(), new CancelEventArgs()))
+                    if (!UiHelper.ValidateLength(e, this.commTypesData.GetCommunicationTypes().GetDescriptionColumn(), new CancelEventArgs()))
                     {
                         return;
                     }
@@ -414,7 +414,7 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
     /// </summary>
     private PublishingDataSet.solvoliaCommunicationTypesRow CreateTypeRow(int rowIndex)
     {
-        PublishingDataSet.solvoliaCommunicationTypesRow row = this.commTypesData.GetCommunicationTypes().nzb();
+        PublishingDataSet.solvoliaCommunicationTypesRow row = this.commTypesData.GetCommunicationTypes().NewCommunicationTypesRow();
         // Description starts empty so the following validation sees the edited text as a change.
         row.Description = String.Empty;
         this.commTypesData.GetCommunicationTypes().Rows.Add(row);

@@ -47,7 +47,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         userFieldGrid.Rows.Clear();
         foreach (PublishingDataSet.solvoliaContactUserFieldsRow userField in contact.GetUserFields())
         {
-            PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDescription = dataSet.GetContactUserFieldDescriptions().mox(userField.FieldID);
+            PublishingDataSet.solvoliaContactUserFieldDescriptionsRow fieldDescription = dataSet.GetContactUserFieldDescriptions().FindById(userField.FieldID);
             int rowIndex = userFieldGrid.Rows.Add();
             userFieldGrid.Rows[rowIndex].Tag = (object)userField;
             userFieldGrid[0, rowIndex].Value = (object)fieldDescription.Description;

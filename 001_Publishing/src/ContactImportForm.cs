@@ -54,7 +54,7 @@ public sealed class ContactImportForm : Form
 		DataTable ctl = null;//control table (fieldID/value pairs) for the user fields added to every imported contact record
 
 		clsConnection.LoadTable(ds.GetContacts());
-		nextContactID = ds.GetContacts().lrb().ContactID;
+		nextContactID = ds.GetContacts().NewContactsRow().ContactID;
 
 		int recordsAdded = 0;//# of records added
 
@@ -98,7 +98,7 @@ public sealed class ContactImportForm : Form
 				//use the items listed in the gridview to populate the userfield fieldID mapping
 				for (int row = 0; row < dgvUserFieldAssignments.Rows.Count - 1; row++)
 				{
-					int fieldID = userFieldDescriptions.mom(((DataGridViewComboBoxCell)dgvUserFieldAssignments[0, row]).Items.IndexOf(((DataGridViewComboBoxCell)dgvUserFieldAssignments[0, row]).Value)).FieldID;
+					int fieldID = userFieldDescriptions.GetRow(((DataGridViewComboBoxCell)dgvUserFieldAssignments[0, row]).Items.IndexOf(((DataGridViewComboBoxCell)dgvUserFieldAssignments[0, row]).Value)).FieldID;
 					object fieldValue = dgvUserFieldAssignments[1, row].Value;
 					ctl.Rows.Add(fieldID, fieldValue);
 				}
@@ -155,10 +155,10 @@ public sealed class ContactImportForm : Form
 							{
 								name += csv[lastNamePartColumn];
 							}
-							name = UiHelper.FitToColumn(name.Trim(), ds.GetContacts().lpf());
+							name = UiHelper.FitToColumn(name.Trim(), ds.GetContacts().TextColumn1());
 							if (headers.Contains(billingNameColumn))
 							{
-								billingName = UiHelper.FitToColumn(csv[billingNameColumn], ds.GetContacts().lph());
+								billingName = UiHelper.FitToColumn(csv[billingNameColumn], ds.GetContacts().TextColumn3());
 							}
 
 							if (name.Length > 0 || billingName.Length > 0)
@@ -200,31 +200,31 @@ public sealed class ContactImportForm : Form
 								contact.GetCurrentContact().BillingName = contactBillingName;
 								if (headers.Contains(billingEmailColumn))
 								{
-									contact.GetCurrentContact().BillingEmail = UiHelper.FitToColumn(csv[billingEmailColumn], ds.GetContacts().lpj());
+									contact.GetCurrentContact().BillingEmail = UiHelper.FitToColumn(csv[billingEmailColumn], ds.GetContacts().TextColumn5());
 								}
 								if (headers.Contains(billingPhoneColumn))
 								{
-									contact.GetCurrentContact().BillingPhone = UiHelper.FitToColumn(csv[billingPhoneColumn], ds.GetContacts().lpi());
+									contact.GetCurrentContact().BillingPhone = UiHelper.FitToColumn(csv[billingPhoneColumn], ds.GetContacts().TextColumn4());
 								}
 								if (headers.Contains(billingStreetColumn))
 								{
-									contact.GetCurrentContact().BillingStreet = UiHelper.FitToColumn(csv[billingStreetColumn], ds.GetContacts().lpk());
+									contact.GetCurrentContact().BillingStreet = UiHelper.FitToColumn(csv[billingStreetColumn], ds.GetContacts().TextColumn6());
 								}
 								if (headers.Contains(billingCityColumn))
 								{
-									contact.GetCurrentContact().BillingCity = UiHelper.FitToColumn(csv[billingCityColumn], ds.GetContacts().lpl());
+									contact.GetCurrentContact().BillingCity = UiHelper.FitToColumn(csv[billingCityColumn], ds.GetContacts().TextColumn7());
 								}
 								if (headers.Contains(billingStateColumn))
 								{
-									contact.GetCurrentContact().BillingState = UiHelper.FitToColumn(csv[billingStateColumn], ds.GetContacts().lpm());
+									contact.GetCurrentContact().BillingState = UiHelper.FitToColumn(csv[billingStateColumn], ds.GetContacts().TextColumn8());
 								}
 								if (headers.Contains(billingZipColumn))
 								{
-									contact.GetCurrentContact().BillingZip = UiHelper.FitToColumn(csv[billingZipColumn], ds.GetContacts().lpn());
+									contact.GetCurrentContact().BillingZip = UiHelper.FitToColumn(csv[billingZipColumn], ds.GetContacts().TextColumn9());
 								}
 								if (headers.Contains(billingCountryColumn))
 								{
-									contact.GetCurrentContact().BillingCountry = UiHelper.FitToColumn(csv[billingCountryColumn], ds.GetContacts().lpo());
+									contact.GetCurrentContact().BillingCountry = UiHelper.FitToColumn(csv[billingCountryColumn], ds.GetContacts().TextColumn10());
 								}
 
 								foreach (int contactType in contactTypes)
@@ -398,7 +398,7 @@ public sealed class ContactImportForm : Form
 							DataGridViewComboBoxCell cell = this.dgvUserFieldAssignments[0, row] as DataGridViewComboBoxCell;
 							if (cell.Value != null)
 							{
-								int fieldID = userFieldDescriptions.mom(((DataGridViewComboBoxCell)this.dgvUserFieldAssignments[0, row]).Items.IndexOf(cell.Value)).FieldID;
+								int fieldID = userFieldDescriptions.GetRow(((DataGridViewComboBoxCell)this.dgvUserFieldAssignments[0, row]).Items.IndexOf(cell.Value)).FieldID;
 								picker.bgv.Add(fieldID);
 							}
 						}
@@ -429,7 +429,7 @@ public sealed class ContactImportForm : Form
 					}
 					else if (!cmbUserField.DroppedDown)
 					{
-						cmbUserField.Tag = userFieldDescriptions.mom(cmbUserField.SelectedIndex).FieldID;
+						cmbUserField.Tag = userFieldDescriptions.GetRow(cmbUserField.SelectedIndex).FieldID;
 					}
 				}
 			}
@@ -675,7 +675,7 @@ public sealed class ContactImportForm : Form
 					case 1:
 						// Description column
 						var descriptionTable = new PublishingDataSet.ContactUserFieldDescriptionsColumns();
-						int DescriptionLength = descriptionTable.moj().MaxLength;
+						int DescriptionLength = descriptionTable.GetDescriptionColumn().MaxLength;
 						if (e.FormattedValue.ToString().Length > DescriptionLength) {
 							UiHelper.ShowValidationError("Error: no more than " + DescriptionLength.ToString() + " characters allowed (Description column).", e, this);
 							e.Cancel = true;

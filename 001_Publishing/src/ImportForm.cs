@@ -234,7 +234,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 					string isbn = isbnNode.Attributes.GetNamedItem(ResourceStrings.ResolveString(-1285537571)).Value;
 					if (isbn.Length > 0)
 					{
-						maxLength = products.GetIsbn().nmv().MaxLength;
+						maxLength = products.GetIsbn().ISBNColumn().MaxLength;
 						if (isbn.Length > maxLength)
 						{
 							isbn = isbn.Substring(0, maxLength);
@@ -288,7 +288,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 				if (contactNode != null)
 				{
 					string contactName = contactNode.Attributes.GetNamedItem(ResourceStrings.ResolveString(-1285537571)).Value;
-					maxLength = products.GetContacts().lpf().MaxLength;
+					maxLength = products.GetContacts().TextColumn1().MaxLength;
 					if (contactName.Length > maxLength)
 					{
 						contactName = contactName.Substring(0, maxLength);

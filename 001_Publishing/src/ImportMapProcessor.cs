@@ -1338,17 +1338,17 @@ internal sealed class ImportMapProcessor
                     sql = ResourceStrings.ResolveString(-1285145806) + productId.ToString() + ResourceStrings.ResolveString(-1285145876);
                     id = (int) DatabaseHelper.ExecuteScalarOrNull(sql);
                     Publishing.clsConnection.FillTableFromQuery(changes, ResourceStrings.ResolveString(-1285145916) + id.ToString());
-                    change = changes.mib(id);
+                    change = changes.FindByInventoryChangeID(id);
                 }
                 else
                 {
-                    change = changes.mie();
+                    change = changes.NewInventoryChangesRow();
                     ProductEditorForm.InitializeInventoryChangeDefaults(change);
                     change.ChangeType = 1;
                     change.ProductID = productId;
                     change.WarehouseNameID = (int) DatabaseHelper.ExecuteScalarOrDefault(ResourceStrings.ResolveString(-1285145975) + productId.ToString(), 1);
                     changes.Rows.Add(change);
-                    Publishing.clsConnection.UpdateRow(change, changes.mhb(), true);
+                    Publishing.clsConnection.UpdateRow(change, changes.GetInventoryChangeIdColumn(), true);
                 }
                 foreach (string key in cells.Keys)
                 {
@@ -1425,7 +1425,7 @@ internal sealed class ImportMapProcessor
                     Publishing.clsConnection.ExecuteCommand(sql);
                 }
                 SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285143395) + rowIndex.ToString() + ResourceStrings.ResolveString(-1285327049) + table.Rows.Count.ToString());
-                Publishing.clsConnection.UpdateRow(change, changes.mhb(), false);
+                Publishing.clsConnection.UpdateRow(change, changes.GetInventoryChangeIdColumn(), false);
             }
         }
         return result;
@@ -2003,7 +2003,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154697))
                     {
-                        order.GetOrder().PurchaseOrderNumber = UiHelper.FitToColumn(value, order.DataSet.GetOrder().lgf());
+                        order.GetOrder().PurchaseOrderNumber = UiHelper.FitToColumn(value, order.DataSet.GetOrder().GetDetailColumn30());
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285345367))
                     {
@@ -2012,7 +2012,7 @@ internal sealed class ImportMapProcessor
                     else if (fieldName == ResourceStrings.ResolveString(-1285308687))
                     {
                         // This passes the title variable itself rather than the cell value.
-                        title = UiHelper.FitToColumn(title, order.DataSet.GetOrderItems().otq());
+                        title = UiHelper.FitToColumn(title, order.DataSet.GetOrderItems().TitleColumn);
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285543990))
                     {
@@ -2088,7 +2088,7 @@ internal sealed class ImportMapProcessor
                     if (invoiceId == -1)
                     {
                         invoice = order.AddInvoice();
-                        invoice.RowPos = order.DataSet.GetInvoice().muj() + order.DataSet.GetInvoiceItems().orm() - 1;
+                        invoice.RowPos = order.DataSet.GetInvoice().RowCount() + order.DataSet.GetInvoiceItems().RowCount() - 1;
                         invoice.InvoiceNumber = order.GetOrder().OrderNumber;
                         invoice.InvoiceStatus = 2;
                         invoiceId = invoice.InvoiceID;

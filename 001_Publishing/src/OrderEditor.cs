@@ -47,7 +47,7 @@ internal sealed class OrderEditor
         if (orderid == -1)
         {
             // create a new order
-            order = DataSet.GetOrder().lhz();
+            order = DataSet.GetOrder().NewOrderRow();
             OrderForm.InitializeOrderDefaults(order);
             // The row is added to the table before the number and weight unit are set, and only
             // then written with UpdateRow, so the stored order already carries both.
@@ -65,7 +65,7 @@ internal sealed class OrderEditor
             {
                 order.WeightType = 1;
             }
-            Publishing.clsConnection.UpdateRow(GetOrder(), DataSet.GetOrder().lfc(), true);
+            Publishing.clsConnection.UpdateRow(GetOrder(), DataSet.GetOrder().GetDetailColumn01(), true);
         }
         else
         {
@@ -225,7 +225,7 @@ internal sealed class OrderEditor
     {
         // The constructor argument is the int from oui(), which becomes the list's initial
         // capacity. No rows are copied in this step.
-        List<Publishing.PublishingDataSet.solvoliaOrderItemsRow> temp = new List<Publishing.PublishingDataSet.solvoliaOrderItemsRow>(DataSet.GetOrderItems().oui());
+        List<Publishing.PublishingDataSet.solvoliaOrderItemsRow> temp = new List<Publishing.PublishingDataSet.solvoliaOrderItemsRow>(DataSet.GetOrderItems().GetRowCount());
 
         foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow rw in DataSet.GetOrderItems())
         {
@@ -243,22 +243,22 @@ internal sealed class OrderEditor
         List<Publishing.PublishingDataSet.solvoliaInvoiceItemsRow> inv = new List<Publishing.PublishingDataSet.solvoliaInvoiceItemsRow>();
         // The result holds one entry per invoice, in table order. Each entry holds only the
         // invoice item rows whose InvoiceID matches that invoice.
-        OrderForm.InvoiceEntry[] activeInvoices = new OrderForm.InvoiceEntry[DataSet.GetInvoice().muj()];
+        OrderForm.InvoiceEntry[] activeInvoices = new OrderForm.InvoiceEntry[DataSet.GetInvoice().RowCount()];
 
-        for (int i = 0; i < DataSet.GetInvoice().muj(); i++)
+        for (int i = 0; i < DataSet.GetInvoice().RowCount(); i++)
         {
             inv.Clear();
 
             foreach (Publishing.PublishingDataSet.solvoliaInvoiceItemsRow rw in DataSet.GetInvoiceItems())
             {
-                if (rw.InvoiceID == DataSet.GetInvoice().muk(i).InvoiceID)
+                if (rw.InvoiceID == DataSet.GetInvoice().GetRow(i).InvoiceID)
                 {
                     inv.Add(rw);
                 }
             }
             // inv is cleared and reused on every pass. ToArray takes a separate snapshot for each
             // invoice, so later passes do not change earlier entries.
-            activeInvoices[i] = new OrderForm.InvoiceEntry(DataSet.GetInvoice().muk(i), inv.ToArray());
+            activeInvoices[i] = new OrderForm.InvoiceEntry(DataSet.GetInvoice().GetRow(i), inv.ToArray());
         }
 
         return activeInvoices;
@@ -277,7 +277,7 @@ internal sealed class OrderEditor
 
         // Both print paths pass an empty return list, so invoices and confirmations never show
         // return data.
-        PaymentAllocator.CalculateOrderTotals(DataSet.GetOrder().lhl(0), activeInvoices, paying.ToArray(), DataSet.GetPaymentTerms(),
+        PaymentAllocator.CalculateOrderTotals(DataSet.GetOrder().GetOrderRowAt(0), activeInvoices, paying.ToArray(), DataSet.GetPaymentTerms(),
                             DataSet.GetPaymentTypes(), DataSet.GetOrderItems(), new ReturnOrder[0], TotalQuantity());
     }
 
@@ -293,7 +293,7 @@ internal sealed class OrderEditor
             paying.Add(rw);
         }
 
-        PaymentAllocator.AllocatePayments(DataSet.GetOrder().lhl(0), activeInvoices, paying.ToArray(), DataSet.GetPaymentTypes(), new ReturnOrder[0]);
+        PaymentAllocator.AllocatePayments(DataSet.GetOrder().GetOrderRowAt(0), activeInvoices, paying.ToArray(), DataSet.GetPaymentTypes(), new ReturnOrder[0]);
     }
 
 
@@ -330,13 +330,13 @@ internal sealed class OrderEditor
         try
         {
 
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrder(), DataSet.GetOrder().lfc(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrderCommission(), DataSet.GetOrderCommission().lwx(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrderItems(), DataSet.GetOrderItems().otk(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrder(), DataSet.GetOrder().GetDetailColumn01(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrderCommission(), DataSet.GetOrderCommission().GetIdColumn(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetOrderItems(), DataSet.GetOrderItems().OrderItemsIDColumn, true);
             Publishing.clsConnection.SaveTableAndAccept(DataSet.GetShipping(), DataSet.GetShipping().GetShippingIDColumn(), true);
             Publishing.clsConnection.SaveTableAndAccept(DataSet.GetShippingItems(), DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetInvoice(), DataSet.GetInvoice().mtr(), true);
-            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetInvoiceItems(), DataSet.GetInvoiceItems().ore(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetInvoice(), DataSet.GetInvoice().InvoiceIDColumn(), true);
+            Publishing.clsConnection.SaveTableAndAccept(DataSet.GetInvoiceItems(), DataSet.GetInvoiceItems().KeyColumn(), true);
             Publishing.clsConnection.SaveTableAndAccept(DataSet.GetPayment(), DataSet.GetPayment().GetPaymentIdColumn(), true);
 
             foreach (ReturnOrder rtn in returnCases)
@@ -364,18 +364,18 @@ internal sealed class OrderEditor
     internal Publishing.PublishingDataSet.solvoliaOrderRow GetOrder()
     {
         // Assumes exactly one order row is loaded. Calling this on an empty table throws.
-        return DataSet.GetOrder().lhl(0);
+        return DataSet.GetOrder().GetOrderRowAt(0);
     }
 
 
     internal Publishing.PublishingDataSet.solvoliaOrderItemsRow AddOrderItem()
     {
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow oirw = DataSet.GetOrderItems().ouy();
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow oirw = DataSet.GetOrderItems().NewOrderItemsRow();
         OrderForm.InitializeOrderItem(oirw);
         DataSet.GetOrderItems().Rows.Add(oirw);
         // SortID is the item's zero-based position after the add. For example, the third row gets
         // SortID 2.
-        oirw.SortID = DataSet.GetOrderItems().oui() - 1;
+        oirw.SortID = DataSet.GetOrderItems().GetRowCount() - 1;
         oirw.OrderID = GetOrder().OrderID;
         oirw.OrderDate = System.DateTime.Now;
 
@@ -384,7 +384,7 @@ internal sealed class OrderEditor
 
         // Writing the row immediately gives it its database key, so shipment, invoice and return
         // rows can reference it before SaveAll runs.
-        Publishing.clsConnection.UpdateRow(oirw, DataSet.GetOrderItems().otk(), true);
+        Publishing.clsConnection.UpdateRow(oirw, DataSet.GetOrderItems().OrderItemsIDColumn, true);
 
         return oirw;
     }
@@ -423,7 +423,7 @@ internal sealed class OrderEditor
 
     internal void LoadProductInfo(int orderitemsid, int productid, int authorid)
     {
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow rw = DataSet.GetOrderItems().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow rw = DataSet.GetOrderItems().FindByOrderItemsID(orderitemsid);
 
         Publishing.PublishingDataSet.ProductInfoDataTable dt = new Publishing.PublishingDataSet.ProductInfoDataTable();
         Publishing.clsConnection.FillTableFromQuery(dt, ResourceStrings.ResolveString(-1285326898)
@@ -482,7 +482,7 @@ internal sealed class OrderEditor
         Publishing.PublishingDataSet.solvoliaShippingRow shiprw = DataSet.GetShipping().FindByShippingID(shipid);
         Publishing.PublishingDataSet.solvoliaShippingItemsRow sirw;
 
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderitemsrow = DataSet.GetOrderItems().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderitemsrow = DataSet.GetOrderItems().FindByOrderItemsID(orderitemsid);
 
         sirw = DataSet.GetShippingItems().NewShippingItemsRow();
         OrderForm.ResetShipmentItem(sirw);
@@ -551,7 +551,7 @@ internal sealed class OrderEditor
 
     internal void AddCommission(int contactid, int calcmethod, double comamount)
     {
-        Publishing.PublishingDataSet.solvoliaOrderCommissionRow commrw = DataSet.GetOrderCommission().lxt();
+        Publishing.PublishingDataSet.solvoliaOrderCommissionRow commrw = DataSet.GetOrderCommission().NewOrderCommissionRow();
         OrderForm.InitializeCommissionRow(commrw);
         commrw.ContactID = contactid;
         commrw.CommissionCalcMethod = calcmethod;
@@ -559,7 +559,7 @@ internal sealed class OrderEditor
         commrw.OrderID = GetOrder().OrderID;
         DataSet.GetOrderCommission().Rows.Add(commrw);
 
-        Publishing.clsConnection.UpdateRow(commrw, DataSet.GetOrderCommission().lwx(), true);
+        Publishing.clsConnection.UpdateRow(commrw, DataSet.GetOrderCommission().GetIdColumn(), true);
     }
 
 
@@ -584,11 +584,11 @@ internal sealed class OrderEditor
 
         // As with the other new rows, the invoice is written right after creation to obtain
         // InvoiceID. The fields set afterwards are saved in SaveAll.
-        invoicerw = DataSet.GetInvoice().muy();
+        invoicerw = DataSet.GetInvoice().NewInvoiceRow();
         DataSet.GetInvoice().Rows.Add(invoicerw);
         OrderForm.ResetInvoice(invoicerw);
 
-        Publishing.clsConnection.UpdateRow(invoicerw, DataSet.GetInvoice().mtr(), true);
+        Publishing.clsConnection.UpdateRow(invoicerw, DataSet.GetInvoice().InvoiceIDColumn(), true);
 
         invoicerw.InvoiceDate = orderrw.OrderDate;
         invoicerw.OrderID = orderrw.OrderID;
@@ -647,16 +647,16 @@ internal sealed class OrderEditor
     {
         Publishing.PublishingDataSet.solvoliaInvoiceItemsRow iitemrw;
 
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.GetOrderItems().ouv(orderitemsid);
-        Publishing.PublishingDataSet.solvoliaInvoiceRow invrw = DataSet.GetInvoice().muv(invid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.GetOrderItems().FindByOrderItemsID(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaInvoiceRow invrw = DataSet.GetInvoice().FindById(invid);
 
-        iitemrw = DataSet.GetInvoiceItems().osb();
+        iitemrw = DataSet.GetInvoiceItems().NewInvoiceItemsRow();
         OrderForm.ResetInvoiceItem(iitemrw);
         DataSet.GetInvoiceItems().Rows.Add(iitemrw);
 
-        Publishing.clsConnection.UpdateRow(iitemrw, DataSet.GetInvoiceItems().ore(), true);
+        Publishing.clsConnection.UpdateRow(iitemrw, DataSet.GetInvoiceItems().KeyColumn(), true);
 
-        iitemrw.RowPos = invrw.RowPos + DataSet.GetInvoiceItems().orm();
+        iitemrw.RowPos = invrw.RowPos + DataSet.GetInvoiceItems().RowCount();
         iitemrw.InvoiceID = invid;
         iitemrw.OrderItemsID = orderrow.OrderItemsID;
         iitemrw.Quantity = quantity;
@@ -785,7 +785,7 @@ internal sealed class OrderEditor
     {
         Publishing.PublishingDataSet.solvoliaReturnItemsRow rtnitemrw;
 
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.GetOrderItems().ouv(orderitemsid);
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow orderrow = DataSet.GetOrderItems().FindByOrderItemsID(orderitemsid);
 
         ProductEditor pr = GetProduct(orderrow.ProductID);
         ReturnOrder.ReturnLine f = rtn.AddReturnItem(orderrow);

@@ -14,7 +14,7 @@ public sealed partial class OrderForm : Form
     private void ValidateShippingState(object sender, System.ComponentModel.CancelEventArgs e)
     {
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.GetOrder().lgy().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn49().MaxLength;
         // Text longer than the column's MaxLength is reported and the order field is left
         // unchanged.
         if (kd212.Text.Length > maxLength)
@@ -50,7 +50,7 @@ public sealed partial class OrderForm : Form
     }
     private void ValidateShippingZip(object sender, System.ComponentModel.CancelEventArgs e)
     {
-        int maxLength = DataSet.GetOrder().lgz().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn50().MaxLength;
         if (kd211.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
@@ -61,7 +61,7 @@ public sealed partial class OrderForm : Form
     }
     private void ValidateShippingEmail(object sender, System.ComponentModel.CancelEventArgs e)
     {
-        int maxLength = DataSet.GetOrder().lgu().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn45().MaxLength;
         if (kd53.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
@@ -73,7 +73,7 @@ public sealed partial class OrderForm : Form
     private void ValidateBillingCountry(object sender, System.ComponentModel.CancelEventArgs e)
     {
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.GetOrder().lfq().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn15().MaxLength;
         if (billingCountryBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
@@ -94,7 +94,7 @@ public sealed partial class OrderForm : Form
         // back into the order.
         if (suppressEvents) { return; }
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.GetOrder().lfp().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn14().MaxLength;
         if (billingZipBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
@@ -111,7 +111,7 @@ public sealed partial class OrderForm : Form
     {
         if (suppressEvents) { return; }
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.GetOrder().lfo().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn13().MaxLength;
         if (billingStateBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
@@ -128,7 +128,7 @@ public sealed partial class OrderForm : Form
     {
         if (suppressEvents) { return;}
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-        int maxLength = DataSet.GetOrder().lfm().MaxLength;
+        int maxLength = DataSet.GetOrder().GetDetailColumn11().MaxLength;
         if (billingStreetBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
@@ -437,12 +437,12 @@ public sealed partial class OrderForm : Form
     private Publishing.PublishingDataSet.solvoliaOrderItemsRow AddOrderItem(int sortID)
     {
         GetCurrentOrder();
-        Publishing.PublishingDataSet.solvoliaOrderItemsRow item = DataSet.GetOrderItems().ouy();
+        Publishing.PublishingDataSet.solvoliaOrderItemsRow item = DataSet.GetOrderItems().NewOrderItemsRow();
         // The row is added to the table before the defaults are set, then written through
         // UpdateRow. SortID, OrderID and date are assigned after that call.
         DataSet.GetOrderItems().Rows.Add(item);
         InitializeOrderItem(item);
-        clsConnection.UpdateRow(item, DataSet.GetOrderItems().otk(), true);
+        clsConnection.UpdateRow(item, DataSet.GetOrderItems().OrderItemsIDColumn, true);
         item.SortID = sortID;
         item.OrderID = GetCurrentOrder().OrderID;
         item.OrderDate = System.DateTime.Now;

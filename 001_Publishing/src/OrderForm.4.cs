@@ -782,7 +782,7 @@ public sealed partial class OrderForm : Form
 			// the next new order gets the following number.
 			drw.OrderNumber = DatabaseHelper.GetNextNumber(1, false);
 
-			DataSet.GetOrder().GetOrderRowAt(0).OrderNumberPrefix = DatabaseHelper.IncrementNumber(drw.OrderNumber);
+			DataSet.GetPublisherInfo().GetPublisherInfoRow(0).OrderNumberPrefix = DatabaseHelper.IncrementNumber(drw.OrderNumber);
 
 			// Weight units follow the current culture: metric regions get weight type 2, others 1,
 			// overriding the default set above.
@@ -962,7 +962,7 @@ public sealed partial class OrderForm : Form
 
 			// Deleting is allowed for any row when the sales settings allow it, otherwise only for
 			// rows with status 1.
-			if (DataSet.GetOrder().GetOrderRowAt(0).AllowDeletions)
+			if (DataSet.GetPublisherInfo().GetPublisherInfoRow(0).AllowDeletions)
 			{
 				canDelete = true;
 			}

@@ -477,9 +477,9 @@ public sealed partial class OrderForm : Form
                         clsConnection.LoadTableInNewConnection(DataSet.GetWarehouseList());
                         RefreshWarehouseLists();
                     }
-                    if (grid2.addedWarehouse != null)
+                    if (grid2.selectedRow != null)
                     {
-                        comboBox502.SelectedItem = grid2.addedWarehouse.WarehouseName;
+                        comboBox502.SelectedItem = grid2.selectedRow.WarehouseName;
                     }
                     else if (row5.WarehouseNameID == -1)
                     {

@@ -227,7 +227,7 @@ public sealed partial class OrderForm : Form
     /// </summary>
     int GetAvailableUnits(int orderItemId, out int creditable, out int restockable)
     {
-        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().ouv(orderItemId);
+        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().FindByOrderItemsID(orderItemId);
         int credited = 0;
         int restocked = 0;
 
@@ -511,7 +511,7 @@ public sealed partial class OrderForm : Form
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                     PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                    orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
+                    orderItem = DataSet.GetOrderItems().FindByOrderItemsID(item.OrderItemsID);
                     int unitsReturned = UiHelper.ParseInteger(value.ToString(), out invalid);
                     if (invalid)
                     {
@@ -619,7 +619,7 @@ public sealed partial class OrderForm : Form
                             item.UnitsToCredit = unitsToCredit;
 
                             PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                            orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
+                            orderItem = DataSet.GetOrderItems().FindByOrderItemsID(item.OrderItemsID);
                             // The returned count shrinks to match when both credit and restock end
                             // up below it. For example, with 5 returned, 3 credited and 2
                             // restocked, the returned count becomes 3 and the order item's return
@@ -657,7 +657,7 @@ public sealed partial class OrderForm : Form
                     else
                     {
                         PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                        orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
+                        orderItem = DataSet.GetOrderItems().FindByOrderItemsID(item.OrderItemsID);
                         int creditable, restockable;
                         GetAvailableUnits(item.OrderItemsID, out creditable, out restockable);
                         // The restock count this item already holds is added back before the limit
@@ -808,7 +808,7 @@ public sealed partial class OrderForm : Form
                 {
                     PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                     PublishingDataSet.solvoliaOrderItemsRow orderItem;
-                    orderItem = DataSet.GetOrderItems().ouv(item.OrderItemsID);
+                    orderItem = DataSet.GetOrderItems().FindByOrderItemsID(item.OrderItemsID);
                     double netCredit = UiHelper.ParseAmount(value.ToString(), out invalid);
                     if (invalid)
                     {
@@ -1031,7 +1031,7 @@ public sealed partial class OrderForm : Form
     {
         invoiced = 0;
         credited = 0;
-        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().ouv(orderItemId);
+        PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().FindByOrderItemsID(orderItemId);
         foreach (PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem in GetInvoiceItems(orderItemId, true))
         {
             invoiced = invoiced + invoiceItem.Quantity;

@@ -629,7 +629,7 @@ public sealed class PayablesForm : Form {
 						break;
 					case 2:
 						int accountIndex = ((ComboBox) gridDetails.EditingControl).SelectedIndex;
-						detail.AccountID = dataSet.GetAccounts().myw(accountIndex).AccountID;
+						detail.AccountID = dataSet.GetAccounts().GetRowAt(accountIndex).AccountID;
 						break;
 					case 3:
 						double amount = UiHelper.ParseAmount(e.FormattedValue.ToString(), out invalid);
@@ -949,7 +949,7 @@ public sealed class PayablesForm : Form {
 		suppressEvents = true;
 		DataTable table = new DataTable();
 		cboPayeeFilter.Items.Clear();
-		List<String> items = new List<string>(dataSet.GetContacts().lqm());
+		List<String> items = new List<string>(dataSet.GetContacts().RowCount());
 		items.Add("Don't Use");
 		foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.GetContacts())
 			items.Add(contact.Name);
@@ -993,7 +993,7 @@ public sealed class PayablesForm : Form {
 		if (payable.PayeeID == -1)
 			gridRow.Cells[colPayee.Index].Value = string.Empty;
 		else
-			gridRow.Cells[colPayee.Index].Value = dataSet.GetContacts().lqy(payable.PayeeID).Name;
+			gridRow.Cells[colPayee.Index].Value = dataSet.GetContacts().FindByContactsId(payable.PayeeID).Name;
 		gridRow.Cells[colBalance.Index].Value = UiHelper.FormatCurrency(payable.Balance, true);
 	}
 
@@ -1071,7 +1071,7 @@ public sealed class PayablesForm : Form {
 				if (detail.AccountID == -1)
 					cell.Value = string.Empty;
 				else
-					cell.Value = dataSet.GetAccounts().mzh(detail.AccountID).Description;
+					cell.Value = dataSet.GetAccounts().FindByAccountId(detail.AccountID).Description;
 				cell = gridRow.Cells[colDetailDescription.Index];
 				cell.Value = detail.Description;
 				cell = gridRow.Cells[colDetailDate.Index];
@@ -1150,7 +1150,7 @@ public sealed class PayablesForm : Form {
 				System.Windows.Forms.DataGridViewRow gridRow;
 				if (reloadLists) {
 					cboPayee.Items.Clear();
-					List<String> items = new List<string>(dataSet.GetContacts().lqm());
+					List<String> items = new List<string>(dataSet.GetContacts().RowCount());
 					foreach (PublishingDataSet.solvoliaContactsRow contact in dataSet.GetContacts())
 						items.Add(contact.Name);
 					cboPayee.Items.AddRange(items.ToArray());
@@ -1160,7 +1160,7 @@ public sealed class PayablesForm : Form {
 						items.Add(paymentType.Description);
 					colPaymentType.Items.AddRange(items.ToArray());
 					colDetailAccount.Items.Clear();
-					items = new List<string>(dataSet.GetAccounts().myv());
+					items = new List<string>(dataSet.GetAccounts().Count());
 					foreach (PublishingDataSet.solvoliaAccountsRow account in dataSet.GetAccounts())
 						items.Add(account.Description);
 					items.Add("Edit Accounts...");
@@ -1177,7 +1177,7 @@ public sealed class PayablesForm : Form {
 				if (payable.PayeeID == -1)
 					cboPayee.SelectedIndex = -1;
 				else
-					cboPayee.SelectedItem = dataSet.GetContacts().lqy(payable.PayeeID).Name;
+					cboPayee.SelectedItem = dataSet.GetContacts().FindByContactsId(payable.PayeeID).Name;
 				UpdateTotals(payable);
 				gridDetails.Rows.Clear();
 				gridRows = new List<DataGridViewRow>();
@@ -1319,7 +1319,7 @@ public sealed class PayablesForm : Form {
 		if (suppressEvents)
 			return;
 		MarkDirty();
-		GetCurrentPayable().PayeeID = dataSet.GetContacts().lqn(cboPayee.SelectedIndex).ContactID;
+		GetCurrentPayable().PayeeID = dataSet.GetContacts().GetContactsRow(cboPayee.SelectedIndex).ContactID;
 	}
 
 	private void gridDetails_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
@@ -1395,7 +1395,7 @@ public sealed class PayablesForm : Form {
 				List<String> items = new List<String>();
 				editingCombo.Items.Clear();
 				colDetailAccount.Items.Clear();
-				items = new List<String>(dataSet.GetAccounts().myv());
+				items = new List<String>(dataSet.GetAccounts().Count());
 				foreach (PublishingDataSet.solvoliaAccountsRow account in dataSet.GetAccounts())
 					items.Add(account.Description);
 				items.Add("Edit Accounts...");
@@ -1405,11 +1405,11 @@ public sealed class PayablesForm : Form {
 			if (accountsForm.addedRow != null)
 				editingCombo.SelectedItem = accountsForm.addedRow.Description;
 			else
-				editingCombo.Text = dataSet.GetAccounts().mzh(detail.AccountID).Description;
+				editingCombo.Text = dataSet.GetAccounts().FindByAccountId(detail.AccountID).Description;
 			accountsForm.Dispose();
 		} else {
 			if (detail != null)
-				detail.AccountID = dataSet.GetAccounts().myw(selectedIndex).AccountID;
+				detail.AccountID = dataSet.GetAccounts().GetRowAt(selectedIndex).AccountID;
 		}
 	}
 
@@ -1417,7 +1417,7 @@ public sealed class PayablesForm : Form {
 		PublishingDataSet.solvoliaContactTypeDescriptionsRow contactType = null;
 		dataSet.GetContactTypeDescriptions().Rows.Clear();
 		clsConnection.FillTableFromQuery(dataSet.GetContactTypeDescriptions(), "SELECT `ContactTypeDescriptions`.* FROM `ContactTypeDescriptions` WHERE(((`ContactTypeDescriptions`.`ContactTypeDescription`)='Company' Or (`ContactTypeDescriptions`.`ContactTypeDescription`)='Person'))");
-		contactType = dataSet.GetContactTypeDescriptions().ndk(0);
+		contactType = dataSet.GetContactTypeDescriptions().GetContactTypeRow(0);
 		ContactEditForm contactForm = new ContactEditForm(String.Empty, -1, contactType);
 		UiHelper.BeginDialog(contactForm);
 		contactForm.ShowDialog(this);
@@ -1432,11 +1432,11 @@ public sealed class PayablesForm : Form {
 			cboPayee.Items.AddRange(names.ToArray());
 		}
 		if (contactForm.SelectedContact != null) {
-			cboPayee.SelectedItem = dataSet.GetContacts().lqy(contactForm.SelectedContact.GetContactId()).Name;
+			cboPayee.SelectedItem = dataSet.GetContacts().FindByContactsId(contactForm.SelectedContact.GetContactId()).Name;
 			return;
 		}
 		if (cboPayee.Items.Count > 0)
-			cboPayee.SelectedItem = dataSet.GetContacts().lqy(GetCurrentPayable().PayeeID).Name;
+			cboPayee.SelectedItem = dataSet.GetContacts().FindByContactsId(GetCurrentPayable().PayeeID).Name;
 	}
 
 	private void gridPayments_Validating(Object sender, System.ComponentModel.CancelEventArgs e) {

@@ -547,9 +547,9 @@ public sealed partial class ProductEditorForm : Form
             if (filterComboTwo.SelectedIndex == filterComboTwo.Items.Count - 1)
             {
                 WarehouseDialog dialog = new WarehouseDialog();
-                dialog.InitialWarehouseNameId = change == null ? -1 : change.WarehouseNameID;
+                dialog.reservedNameId = change == null ? -1 : change.WarehouseNameID;
                 dialog.ShowDialog(this);
-                if (dialog.Cancelled)
+                if (dialog.cancelled)
                 {
                     if (change == null)
                         filterComboTwo.SelectedIndex = -1;
@@ -560,8 +560,8 @@ public sealed partial class ProductEditorForm : Form
                 {
                     if (change == null)
                         change = GetOrCreateInventoryChange(InventoryChangesGrid.CurrentCell.RowIndex);
-                    if (dialog.SelectedWarehouse != null)
-                        change.WarehouseNameID = dialog.SelectedWarehouse.WarehouseNameID;
+                    if (dialog.selectedRow != null)
+                        change.WarehouseNameID = dialog.selectedRow.WarehouseNameID;
                     productData.GetWarehouseList().Rows.Clear();
                     clsConnection.LoadTable(productData.GetWarehouseList());
                     RefreshWarehouseColumn(-1);

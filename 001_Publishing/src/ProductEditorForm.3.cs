@@ -1031,7 +1031,7 @@ public sealed partial class ProductEditorForm : Form {
 				// candidate and cached on the row, while an existing row only has its component ID
 				// replaced. The play length is recalculated either way.
 				componentsRow = (PublishingDataSet.solvoliaProductComponentsRow)componentsGrid.Rows[e.RowIndex].Tag;
-				bookRow = componentCandidates[componentCombo.SelectedIndex];
+				bookRow = componentCandidates[comboPlayLength.SelectedIndex];
 
 				if (componentsRow == null) {
 					componentsRow = oProduct.AddComponent(bookRow);
@@ -2497,17 +2497,17 @@ public sealed partial class ProductEditorForm : Form {
 				int iWarehouseID;
 
 				WarehouseDialog fm = new WarehouseDialog();
-				fm.SelectedWarehouseId = dbTableProduct.DefaultWarehouseNameID;
+				fm.reservedNameId = dbTableProduct.DefaultWarehouseNameID;
 				UiHelper.BeginDialog(fm);
 				fm.ShowDialog(this);
 				UiHelper.EndDialog(fm);
 
-				if (fm.AddedWarehouse != null) {
-					iWarehouseID = fm.AddedWarehouse.WarehouseNameID;
+				if (fm.selectedRow != null) {
+					iWarehouseID = fm.selectedRow.WarehouseNameID;
 				} else {
 					iWarehouseID = dbTableProduct.DefaultWarehouseNameID;
 				}
-				if (!fm.Cancelled) {
+				if (!fm.cancelled) {
 					// Refresh - a warehouse was added
 					productData.GetWarehouseList().Rows.Clear();
 					clsConnection.LoadTableInNewConnection(productData.GetWarehouseList());

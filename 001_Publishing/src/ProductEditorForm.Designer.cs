@@ -124,11 +124,12 @@ public sealed partial class ProductEditorForm : Form
     Label publicationDateLabel;
     Panel weightContainerPanel;
     TextBox widthTextBox;
-    Label widthLabel;
+    Label ouncesLabel;
     Label lengthLabel;
     TextBox lengthTextBox;
     Label heightLabel;
     ComboBox weightTypeCombo;
+    ComboBox comboPlayLength;
     Label weightTypeLabel;
     ComboBox editionCombo;
     TextBox editionNumberTextBox;

@@ -44,7 +44,7 @@ public sealed class ProductSelectionForm : Form
         var adapter = new OleDbDataAdapter(query, Publishing.clsConnection.GetConnection());
         var table = new Publishing.PublishingDataSet.ContactTypeDescriptionsColumns();
         adapter.Fill(table);
-        var row = table.ndk(0);
+        var row = table.GetContactTypeRow(0);
         table.Dispose();
 
         return row;
@@ -125,7 +125,7 @@ public sealed class ProductSelectionForm : Form
                 }
 
                 this.SelectedProduct = this.dataSet.GetProductInfo().GetRow(this.productComboBox.SelectedIndex);
-                this.SelectedContact = this.dataSet.GetContacts().lqn(this.contactComboBox.SelectedIndex);
+                this.SelectedContact = this.dataSet.GetContacts().GetContactsRow(this.contactComboBox.SelectedIndex);
                 this.Confirmed = false;
                 this.Close();
             });
@@ -261,7 +261,7 @@ public sealed class ProductSelectionForm : Form
 
         if (this.contactComboBox.SelectedItem != null)
         {
-            int contactId = this.dataSet.GetContacts().lqn(this.contactComboBox.SelectedIndex).ContactID;
+            int contactId = this.dataSet.GetContacts().GetContactsRow(this.contactComboBox.SelectedIndex).ContactID;
 
             this.dataSet.GetProductInfo().Rows.Clear();
 
@@ -289,13 +289,13 @@ public sealed class ProductSelectionForm : Form
         Publishing.clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), query);
 
         System.Collections.Generic.List<string> names =
-            new System.Collections.Generic.List<string>(this.dataSet.GetContacts().lqm());
+            new System.Collections.Generic.List<string>(this.dataSet.GetContacts().RowCount());
 
-        for (int i = 0; i < this.dataSet.GetContacts().lqm(); i++)
+        for (int i = 0; i < this.dataSet.GetContacts().RowCount(); i++)
         {
-            if (this.dataSet.GetContacts().lqn(i).Name.Length > 0)
+            if (this.dataSet.GetContacts().GetContactsRow(i).Name.Length > 0)
             {
-                names.Add(this.dataSet.GetContacts().lqn(i).Name);
+                names.Add(this.dataSet.GetContacts().GetContactsRow(i).Name);
             }
             else
             {

@@ -47,7 +47,7 @@ public sealed class ProductTypesForm : Form
         this.btnDelete = new Button();
         this.chId = new DataGridViewTextBoxColumn();
         this.chDescription = new DataGridViewTextBoxColumn();
-        this.dgvProductTypes.BeginInit();
+        ((ISupportInitialize)this.dgvProductTypes).BeginInit();
         base.SuspendLayout();
         this.dgvProductTypes.Anchor = AnchorStyles.Bottom | AnchorStyles.Right | AnchorStyles.Left | AnchorStyles.Top;
         this.dgvProductTypes.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -125,7 +125,7 @@ public sealed class ProductTypesForm : Form
                 this.dgvProductTypes.Rows[index].Tag = this.dataSet.GetProductTypes().GetRowAt(i);
             }
         };
-        this.dgvProductTypes.EndInit();
+        ((ISupportInitialize)this.dgvProductTypes).EndInit();
         base.ResumeLayout(false);
     }
 

@@ -158,7 +158,7 @@ sealed class PublishingImporter
       if (nextDebit != 0)
       {
         if (mNextSalesAnalysisToUpdate == null)
-          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.GetContactTypeDescriptions().ndy());
+          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.GetContactTypeDescriptions().NewContactTypeRow());
         mNextProductSalesHistory = new ContactModel(_dr_.ContactID);
         ContactEditForm.AllocatePaymentsByInvoice(mNextProductSalesHistory, mNextSalesAnalysisToUpdate);
         mNextProductSalesHistory.SaveContact(false, true);
@@ -170,7 +170,7 @@ sealed class PublishingImporter
         if (mNextProductSalesHistory == null)
           mNextProductSalesHistory = new ContactModel(_dr_.ContactID);
         if (mNextSalesAnalysisToUpdate == null)
-          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.GetContactTypeDescriptions().ndy());
+          mNextSalesAnalysisToUpdate = new ContactEditForm(string.Empty, -1, mDS.GetContactTypeDescriptions().NewContactTypeRow());
         ContactEditForm.AllocatePaymentsByOrder(mNextProductSalesHistory, mNextSalesAnalysisToUpdate);
         mNextProductSalesHistory.SaveContact(false, true);
       }
@@ -367,25 +367,25 @@ sealed class PublishingImporter
       for (j = 0; j < dia.Length; j++)
       {
         t = 0;
-        dcn = mTableContactNames.mjq();
+        dcn = mTableContactNames.NewContactNamesRow();
         if (dcn.ContactNameID == 0)
-          dcn = mTableContactNames.mjq();
+          dcn = mTableContactNames.NewContactNamesRow();
         dcn.ContactID = dr.ContactID;
-        dcn.Name = FitToColumn(mTableContactNames.miz(), dia[j][ResourceStrings.ResolveString(-1285163480)]);
+        dcn.Name = FitToColumn(mTableContactNames.GetNameColumn(), dia[j][ResourceStrings.ResolveString(-1285163480)]);
         if (!dia[j].IsNull(ResourceStrings.ResolveString(-1285163499)))
-          dcn.Name = dcn.Name + ResourceStrings.ResolveString(-1285316962) + FitToColumn(mTableContactNames.miz(), dia[j][ResourceStrings.ResolveString(-1285163499)]);
+          dcn.Name = dcn.Name + ResourceStrings.ResolveString(-1285316962) + FitToColumn(mTableContactNames.GetNameColumn(), dia[j][ResourceStrings.ResolveString(-1285163499)]);
         dcn.SortOrder = j;
         mTableContactNames.Rows.Add(dcn);
         //add phones and emails
-        dpe = mTablePhonesAndEmails.ljp();
+        dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
         if (dpe.PhonesAndEmailsID == 0)
-          dpe = mTablePhonesAndEmails.ljp();
+          dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
         dpe.ContactNameID = dcn.ContactNameID;
         dpe.Description = ResourceStrings.ResolveString(-1285163518);
-        dpe.Phone = FitToColumn(mTablePhonesAndEmails.lix(), dia[j][ResourceStrings.ResolveString(-1285163409)]);
+        dpe.Phone = FitToColumn(mTablePhonesAndEmails.GetPhoneColumn(), dia[j][ResourceStrings.ResolveString(-1285163409)]);
         if (!dia[j].IsNull(ResourceStrings.ResolveString(-1285164549)))
-          dpe.Phone = dpe.Phone + ResourceStrings.ResolveString(-1285164576) + FitToColumn(mTablePhonesAndEmails.lix(), dia[j][ResourceStrings.ResolveString(-1285164549)]);
-        dpe.Email = FitToColumn(mTablePhonesAndEmails.liy(), dia[j][ResourceStrings.ResolveString(-1285164561)]);
+          dpe.Phone = dpe.Phone + ResourceStrings.ResolveString(-1285164576) + FitToColumn(mTablePhonesAndEmails.GetPhoneColumn(), dia[j][ResourceStrings.ResolveString(-1285164549)]);
+        dpe.Email = FitToColumn(mTablePhonesAndEmails.GetEmailColumn(), dia[j][ResourceStrings.ResolveString(-1285164561)]);
         if (dpe.Email != string.Empty || dpe.Phone != string.Empty)
         {
           dpe.SortOrder = t++;
@@ -393,36 +393,36 @@ sealed class PublishingImporter
         }
         if (!dia[j].IsNull(ResourceStrings.ResolveString(-1285164582)))
         {
-          dpe = mTablePhonesAndEmails.ljp();
+          dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
           if (dpe.PhonesAndEmailsID == 0)
-            dpe = mTablePhonesAndEmails.ljp();
+            dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
           dpe.ContactNameID = dcn.ContactNameID;
           dpe.Description = ResourceStrings.ResolveString(-1285181028);
-          dpe.Phone = FitToColumn(mTablePhonesAndEmails.lix(), dia[j][ResourceStrings.ResolveString(-1285164582)]);
+          dpe.Phone = FitToColumn(mTablePhonesAndEmails.GetPhoneColumn(), dia[j][ResourceStrings.ResolveString(-1285164582)]);
           dpe.Email = string.Empty;
           dpe.SortOrder = t++;
           mTablePhonesAndEmails.Rows.Add(dpe);
         }
         if (!dia[j].IsNull(ResourceStrings.ResolveString(-1285164601)))
         {
-          dpe = mTablePhonesAndEmails.ljp();
+          dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
           if (dpe.PhonesAndEmailsID == 0)
-            dpe = mTablePhonesAndEmails.ljp();
+            dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
           dpe.ContactNameID = dcn.ContactNameID;
           dpe.Description = ResourceStrings.ResolveString(-1285164622);
-          dpe.Phone = FitToColumn(mTablePhonesAndEmails.lix(), dia[j][ResourceStrings.ResolveString(-1285164601)]);
+          dpe.Phone = FitToColumn(mTablePhonesAndEmails.GetPhoneColumn(), dia[j][ResourceStrings.ResolveString(-1285164601)]);
           dpe.Email = string.Empty;
           dpe.SortOrder = t++;
           mTablePhonesAndEmails.Rows.Add(dpe);
         }
         if (!dia[j].IsNull(ResourceStrings.ResolveString(-1285164610)))
         {
-          dpe = mTablePhonesAndEmails.ljp();
+          dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
           if (dpe.PhonesAndEmailsID == 0)
-            dpe = mTablePhonesAndEmails.ljp();
+            dpe = mTablePhonesAndEmails.NewContactPhonesEmailsRow();
           dpe.ContactNameID = dcn.ContactNameID;
           dpe.Description = ResourceStrings.ResolveString(-1285164630);
-          dpe.Phone = FitToColumn(mTablePhonesAndEmails.lix(), dia[j][ResourceStrings.ResolveString(-1285164610)]);
+          dpe.Phone = FitToColumn(mTablePhonesAndEmails.GetPhoneColumn(), dia[j][ResourceStrings.ResolveString(-1285164610)]);
           dpe.Email = string.Empty;
           dpe.SortOrder = t++;
           mTablePhonesAndEmails.Rows.Add(dpe);
@@ -561,9 +561,9 @@ sealed class PublishingImporter
       dpi = (PublishingDataSet.solvoliaProductInfoRow)products[(UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164649)]))];
       dpc.ProductID = dpi.ProductID;
       dpc.ONIXRoleCode = ResourceStrings.ResolveString(-1285549215);
-      dapb = mTableProductAuthorBalance.oht();
+      dapb = mTableProductAuthorBalance.NewRow2();
       if (dapb.ID == 0)
-        dapb = mTableProductAuthorBalance.oht();
+        dapb = mTableProductAuthorBalance.NewRow2();
       dapb.AuthorID = dr.ContactID;
       dapb.ProductID = dpi.ProductID;
       dapb.Balance = 0;
@@ -815,11 +815,11 @@ sealed class PublishingImporter
       }
       // When the code already exists in the ISBN table, the product is stored with an empty ISBN
       // and gets no ISBN row.
-      if (mDS.GetIsbn().nnj(tmp) != null)
+      if (mDS.GetIsbn().FindByISBN(tmp) != null)
         tmp = string.Empty;
       else if (tmp.Length > 0)
       {
-        disb = mDS.GetIsbn().nnm();
+        disb = mDS.GetIsbn().NewIsbnRow();
         disb.ProductID = dpi.ProductID;
         disb.ISBN = tmp;
         mDS.GetIsbn().Rows.Add(disb);
@@ -851,9 +851,9 @@ sealed class PublishingImporter
         i = Convert.ToInt32(UiHelper.jhf(dia[0][(ResourceStrings.ResolveString(-1285164278))], 0));
         if (i != 0)
         {
-          dicr = mTableInventoryChanges.mie();
+          dicr = mTableInventoryChanges.NewInventoryChangesRow();
           if (dicr.InventoryChangeID == 0)
-            dicr = mTableInventoryChanges.mie();
+            dicr = mTableInventoryChanges.NewInventoryChangesRow();
           ProductEditorForm.InitializeInventoryChangeDefaults(dicr);
           dicr.ChangeType = 1;
           dicr.ChangeDate = DateTime.Now;
@@ -1018,13 +1018,13 @@ sealed class PublishingImporter
     {
       currentOrderItems = new List<PublishingDataSet.solvoliaOrderItemsRow>();
       isVoid = Convert.ToBoolean(oldOrderRow[(ResourceStrings.ResolveString(-1285161536))]);
-      dor = mTableOrders.lhz();
+      dor = mTableOrders.NewOrderRow();
       if (dor.OrderID == 0)
-        dor = mTableOrders.lhz();
+        dor = mTableOrders.NewOrderRow();
       OrderForm.InitializeOrderDefaults(dor);
-      dinr = mTableInvoice.muy();
+      dinr = mTableInvoice.NewInvoiceRow();
       if (dinr.InvoiceID == 0)
-        dinr = mTableInvoice.muy();
+        dinr = mTableInvoice.NewInvoiceRow();
       // rowPos and RowPos restart at 0 for every order, so invoice item positions count from 1
       // within each invoice.
       dinr.RowPos = 0;
@@ -1069,7 +1069,7 @@ sealed class PublishingImporter
       else
         shipToDifferent = true;
       #endregion
-      dor.OrderNumber = FitToColumn(mTableOrders.lfe(), oldOrderRow[ResourceStrings.ResolveString(-1285161677)]);
+      dor.OrderNumber = FitToColumn(mTableOrders.GetDetailColumn03(), oldOrderRow[ResourceStrings.ResolveString(-1285161677)]);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285175863) + dor.OrderNumber);
       #region Check if OrderNumber Already Exists
       dia = mDS.GetOrder().Select(ResourceStrings.ResolveString(-1285130606) + dor.OrderNumber + ResourceStrings.ResolveString(-1285315723));
@@ -1086,32 +1086,32 @@ sealed class PublishingImporter
       }
       #endregion
       #region BillingName,Phone,Email,Street,Zip,City,State,Country,ShipToDifferent,ShippingName, ...
-      dor.BillingName = FitToColumn(mTableOrders.lfg(), oldOrderRow[ResourceStrings.ResolveString(-1285161661)]);
-      dor.BillingPhone = FitToColumn(mTableOrders.lfj(), oldOrderRow[ResourceStrings.ResolveString(-1285164706)]);
-      dor.BillingEmail = FitToColumn(mTableOrders.lfk(), oldOrderRow[ResourceStrings.ResolveString(-1285161694)]);
-      dor.BillingStreet = FitToColumn(mTableOrders.lfm(), oldOrderRow[ResourceStrings.ResolveString(-1285161587)]);
-      dor.BillingCity = FitToColumn(mTableOrders.lfn(), oldOrderRow[ResourceStrings.ResolveString(-1285164746)]);
-      dor.BillingState = FitToColumn(mTableOrders.lfo(), oldOrderRow[ResourceStrings.ResolveString(-1285164765)]);
-      dor.BillingZip = FitToColumn(mTableOrders.lfp(), oldOrderRow[ResourceStrings.ResolveString(-1285161566)]);
-      dor.BillingCountry = FitToColumn(mTableOrders.lfq(), oldOrderRow[ResourceStrings.ResolveString(-1285163405)]);
+      dor.BillingName = FitToColumn(mTableOrders.GetDetailColumn05(), oldOrderRow[ResourceStrings.ResolveString(-1285161661)]);
+      dor.BillingPhone = FitToColumn(mTableOrders.GetDetailColumn08(), oldOrderRow[ResourceStrings.ResolveString(-1285164706)]);
+      dor.BillingEmail = FitToColumn(mTableOrders.GetDetailColumn09(), oldOrderRow[ResourceStrings.ResolveString(-1285161694)]);
+      dor.BillingStreet = FitToColumn(mTableOrders.GetDetailColumn11(), oldOrderRow[ResourceStrings.ResolveString(-1285161587)]);
+      dor.BillingCity = FitToColumn(mTableOrders.GetDetailColumn12(), oldOrderRow[ResourceStrings.ResolveString(-1285164746)]);
+      dor.BillingState = FitToColumn(mTableOrders.GetDetailColumn13(), oldOrderRow[ResourceStrings.ResolveString(-1285164765)]);
+      dor.BillingZip = FitToColumn(mTableOrders.GetDetailColumn14(), oldOrderRow[ResourceStrings.ResolveString(-1285161566)]);
+      dor.BillingCountry = FitToColumn(mTableOrders.GetDetailColumn15(), oldOrderRow[ResourceStrings.ResolveString(-1285163405)]);
       dor.ShipToDifferent = shipToDifferent;
-      dor.ShippingName = FitToColumn(mTableOrders.lgq(), oldOrderRow[ResourceStrings.ResolveString(-1285161602)]);
-      dor.ShippingPhone = FitToColumn(mTableOrders.lgt(), oldOrderRow[ResourceStrings.ResolveString(-1285164706)]);
-      dor.ShippingEmail = FitToColumn(mTableOrders.lgu(), oldOrderRow[ResourceStrings.ResolveString(-1285161694)]);
-      dor.ShippingStreet = FitToColumn(mTableOrders.lgw(), oldOrderRow[ResourceStrings.ResolveString(-1285164700)]);
-      dor.ShippingCity = FitToColumn(mTableOrders.lgx(), oldOrderRow[ResourceStrings.ResolveString(-1285161618)]);
-      dor.ShippingState = FitToColumn(mTableOrders.lgy(), oldOrderRow[ResourceStrings.ResolveString(-1285161644)]);
-      dor.ShippingZip = FitToColumn(mTableOrders.lgz(), oldOrderRow[ResourceStrings.ResolveString(-1285164687)]);
-      dor.ShippingCountry = FitToColumn(mTableOrders.lha(), oldOrderRow[ResourceStrings.ResolveString(-1285163340)]);
+      dor.ShippingName = FitToColumn(mTableOrders.GetDetailColumn41(), oldOrderRow[ResourceStrings.ResolveString(-1285161602)]);
+      dor.ShippingPhone = FitToColumn(mTableOrders.GetDetailColumn44(), oldOrderRow[ResourceStrings.ResolveString(-1285164706)]);
+      dor.ShippingEmail = FitToColumn(mTableOrders.GetDetailColumn45(), oldOrderRow[ResourceStrings.ResolveString(-1285161694)]);
+      dor.ShippingStreet = FitToColumn(mTableOrders.GetDetailColumn47(), oldOrderRow[ResourceStrings.ResolveString(-1285164700)]);
+      dor.ShippingCity = FitToColumn(mTableOrders.GetDetailColumn48(), oldOrderRow[ResourceStrings.ResolveString(-1285161618)]);
+      dor.ShippingState = FitToColumn(mTableOrders.GetDetailColumn49(), oldOrderRow[ResourceStrings.ResolveString(-1285161644)]);
+      dor.ShippingZip = FitToColumn(mTableOrders.GetDetailColumn50(), oldOrderRow[ResourceStrings.ResolveString(-1285164687)]);
+      dor.ShippingCountry = FitToColumn(mTableOrders.GetDetailColumn51(), oldOrderRow[ResourceStrings.ResolveString(-1285163340)]);
       #endregion
-      dor.Notes = FitToColumn(mTableOrders.lfr(), oldOrderRow[ResourceStrings.ResolveString(-1285164245)]);
+      dor.Notes = FitToColumn(mTableOrders.GetDetailColumn16(), oldOrderRow[ResourceStrings.ResolveString(-1285164245)]);
       if (UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161709)], out dt))
         dor.OrderDate = dt;
       else
         if (UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161699)], out dt))
           dor.OrderDate = dt;
       #region Get mNextContact (via ContactID)
-      dor.CustomerNumber = FitToColumn(mTableOrders.lff(), oldOrderRow[ResourceStrings.ResolveString(-1285161714)]);
+      dor.CustomerNumber = FitToColumn(mTableOrders.GetDetailColumn04(), oldOrderRow[ResourceStrings.ResolveString(-1285161714)]);
       // Orders are linked through the map built from type 1 contacts only, keyed by the old
       // customer value. A miss gives -1.
       dor.ContactID = Convert.ToInt32(UiHelper.jhf(mOldToNewIds_Contacts[(dor.CustomerNumber)], -1));
@@ -1215,7 +1215,7 @@ sealed class PublishingImporter
       else
         dor.ShippingAddressID = -2;
       #region PurchaseOrderNumber, taxable
-      dor.PurchaseOrderNumber = FitToColumn(mTableOrders.lgf(), oldOrderRow[ResourceStrings.ResolveString(-1285161767)]);
+      dor.PurchaseOrderNumber = FitToColumn(mTableOrders.GetDetailColumn30(), oldOrderRow[ResourceStrings.ResolveString(-1285161767)]);
       taxable = UiHelper.NotNull(oldOrderRow[ResourceStrings.ResolveString(-1285161783)]);
       isTaxable = taxable == ResourceStrings.ResolveString(-1285536851) || taxable == ResourceStrings.ResolveString(-1285164927);
       #endregion
@@ -1379,9 +1379,9 @@ sealed class PublishingImporter
       doir = null;
       foreach (DataRow d in dia)
       {
-        doir = mTableOrderItems.ouy();
+        doir = mTableOrderItems.NewOrderItemsRow();
         if (doir.OrderItemsID == 0)
-          doir = mTableOrderItems.ouy();
+          doir = mTableOrderItems.NewOrderItemsRow();
         OrderForm.InitializeOrderItem(doir);
         if (isNew)
           doir.Status = 3;
@@ -1422,7 +1422,7 @@ sealed class PublishingImporter
             mOldToNewIds_Products.Add(dpi.ISBN, dpi);
           doir.ProductID = dpi.ProductID;
         }
-        doir.Title = FitToColumn(mTableOrderItems.otq(), d[(ResourceStrings.ResolveString(-1285164143))]);
+        doir.Title = FitToColumn(mTableOrderItems.TitleColumn, d[(ResourceStrings.ResolveString(-1285164143))]);
         // Two item kinds are negated in both price and quantity, which gives those lines a
         // negative price and a negative quantity.
         nextRowPos = where == ResourceStrings.ResolveString(-1285328144) || 
@@ -1542,7 +1542,7 @@ sealed class PublishingImporter
           else
             dwir = (PublishingDataSet.solvoliaWarehouseInventoryRow)dia2[0];
           dwir.Quantity -= dis.QuantityShipped;
-          dicr = mDS.GetInventoryChanges().mie();
+          dicr = mDS.GetInventoryChanges().NewInventoryChangesRow();
           ProductEditorForm.InitializeInventoryChangeDefaults(dicr);
           mDS.GetInventoryChanges().Rows.Add(dicr);
           dicr.ChangeDate = disr.ShipDate;

@@ -53,10 +53,10 @@ internal sealed class PublishingImporter2
 		// An empty user field description table gets a row created but not added; a later row is
 		// only added by GetOrCreateContactUserField.
 		if( m_dsSOLVOLIA.GetContactUserFieldDescriptions().Rows.Count == 0)
-			m_dsSOLVOLIA.GetContactUserFieldDescriptions().mpa();
+			m_dsSOLVOLIA.GetContactUserFieldDescriptions().NewContactUserFieldDescriptionsRow();
 		clsConnection.LoadTable( m_dsSOLVOLIA.GetContactUserFields() );
 		if( m_dsSOLVOLIA.GetContactUserFields().Rows.Count == 0)
-			m_dsSOLVOLIA.GetContactUserFields().lup();
+			m_dsSOLVOLIA.GetContactUserFields().NewContactUserFieldsRow();
 		clsConnection.LoadTable( m_dsSOLVOLIA.GetProductInfo() );
 		clsConnection.LoadTable( m_dsSOLVOLIA.GetProductContact() );
 		clsConnection.LoadTable( m_dsSOLVOLIA.GetAuthorProductBalance() );
@@ -175,7 +175,7 @@ internal sealed class PublishingImporter2
 			if( amtPaidToEditor != 0d )
 				{
 				if( commissionCalculation == null )
-					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.GetContactTypeDescriptions().ndy() );
+					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.GetContactTypeDescriptions().NewContactTypeRow() );
 
 				ct          = new ContactModel(solvoliaContactRow.ContactID );
 				ContactEditForm.AllocatePaymentsByInvoice(ct , commissionCalculation );
@@ -193,7 +193,7 @@ internal sealed class PublishingImporter2
 					ct = new ContactModel(solvoliaContactRow.ContactID );
 
 				if( commissionCalculation == null )
-					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.GetContactTypeDescriptions().ndy() );
+					commissionCalculation = new ContactEditForm(string.Empty , -1 , m_dsSOLVOLIA.GetContactTypeDescriptions().NewContactTypeRow() );
 
 				// A contact may be allocated both by invoice and by order; the model is reused and
 				// saved again after each.
@@ -357,8 +357,8 @@ internal sealed class PublishingImporter2
 						}
 				// The second phone is stored as a contact user field, whose description row is
 				// created on first use.
-				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().lup();
-				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().ltz() , strPhone2 );
+				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().NewContactUserFieldsRow();
+				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().GetValueColumn() , strPhone2 );
 				fieldsRow.FieldID     = GetOrCreateContactUserField( ResourceStrings.ResolveString(-1285181028) ).FieldID;
 				fieldsRow.ContactID   = contactsRow.ContactID;
 				m_dsSOLVOLIA.GetContactUserFields().Rows.Add( fieldsRow );
@@ -510,8 +510,8 @@ internal sealed class PublishingImporter2
 					catch
 						{
 						}
-				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().lup();
-				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().ltz() , strPhone );
+				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().NewContactUserFieldsRow();
+				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().GetValueColumn() , strPhone );
 				fieldsRow.FieldID     = GetOrCreateContactUserField( ResourceStrings.ResolveString(-1285181028) ).FieldID;
 				fieldsRow.ContactID   = authorRow.ContactID;
 				m_dsSOLVOLIA.GetContactUserFields().Rows.Add( fieldsRow );
@@ -520,8 +520,8 @@ internal sealed class PublishingImporter2
 			strComment = FitToColumn(contactData.TextColumn22(), dr[ResourceStrings.ResolveString(-1285181351)]);
 			if( strComment.Length > 0 )
 				{
-				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().lup();
-				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().ltz() , strComment );
+				fieldsRow = m_dsSOLVOLIA.GetContactUserFields().NewContactUserFieldsRow();
+				fieldsRow.Description = FitToColumn( m_dsSOLVOLIA.GetContactUserFields().GetValueColumn() , strComment );
 				fieldsRow.FieldID     = GetOrCreateContactUserField( ResourceStrings.ResolveString(-1285181390) ).FieldID;
 				fieldsRow.ContactID   = authorRow.ContactID;
 				m_dsSOLVOLIA.GetContactUserFields().Rows.Add( fieldsRow );
@@ -612,11 +612,11 @@ internal sealed class PublishingImporter2
 				authorRow = (PublishingDataSet.solvoliaContactsRow) htAuthors[intAuthorKey];
 
 				productContactRow = productContactData.NewProductContactRow();
-				balanceRow = balanceData.oht();
+				balanceRow = balanceData.NewRow2();
 				if( productContactRow.ProductContactID == 0 )
 					productContactRow = productContactData.NewProductContactRow();
 				if( balanceRow.ID == 0 )
-					balanceRow = balanceData.oht();
+					balanceRow = balanceData.NewRow2();
 				productContactRow.ContactID = authorRow.ContactID;
 				productContactRow.ProductID = productRow.ProductID;
 				productContactRow.ONIXRoleCode = ResourceStrings.ResolveString(-1285549215);
@@ -840,11 +840,11 @@ internal sealed class PublishingImporter2
 
 			strISBN = FitToColumn(productData.GetISBNColumn(), dr[ResourceStrings.ResolveString(-1285180843)]);
 			// An ISBN already on file is cleared so no product gets a duplicate ISBN row.
-			if( m_dsSOLVOLIA.GetIsbn().nnj(strISBN) != null )
+			if( m_dsSOLVOLIA.GetIsbn().FindByISBN(strISBN) != null )
 				strISBN = string.Empty;
 			else if( strISBN.Length > 0 )
 				{
-				isbnRow = m_dsSOLVOLIA.GetIsbn().nnm();
+				isbnRow = m_dsSOLVOLIA.GetIsbn().NewIsbnRow();
 				isbnRow.ProductID = productRow.ProductID;
 				isbnRow.ISBN = strISBN;
 				m_dsSOLVOLIA.GetIsbn().Rows.Add(isbnRow);
@@ -896,9 +896,9 @@ internal sealed class PublishingImporter2
 					// when orders are imported.
 					whseRow.Quantity = 0;
 
-					changeRow = inventoryChanges.mie();
+					changeRow = inventoryChanges.NewInventoryChangesRow();
 					if( changeRow.InventoryChangeID == 0 )
-						changeRow = inventoryChanges.mie();
+						changeRow = inventoryChanges.NewInventoryChangesRow();
 					ProductEditorForm.InitializeInventoryChangeDefaults(changeRow);
 					changeRow.ChangeType = 1;
 					changeRow.ChangeDate = DateTime.Now;
@@ -1077,7 +1077,7 @@ internal sealed class PublishingImporter2
 				return rowFind;
 			}
 
-		row = m_dsSOLVOLIA.GetContactUserFieldDescriptions().mpa();
+		row = m_dsSOLVOLIA.GetContactUserFieldDescriptions().NewContactUserFieldDescriptionsRow();
 		row.Description = strDescription;
 		row.CanDelete = true;
 
@@ -1214,16 +1214,16 @@ internal sealed class PublishingImporter2
 					}
 
 				//Generate OrderRow
-				orderRow = orderData.lhz();
+				orderRow = orderData.NewOrderRow();
 				if (orderRow.OrderID == 0)
-						orderRow = orderData.lhz();
+						orderRow = orderData.NewOrderRow();
 				OrderForm.InitializeOrderDefaults(orderRow);
 				orderData.Rows.Add(orderRow);
 
 				//Generate Invoice Row
-				invoicesRow                 = invoicesData.muy();
+				invoicesRow                 = invoicesData.NewInvoiceRow();
 				if (invoicesRow.InvoiceID == 0)
-						invoicesRow = invoicesData.muy();
+						invoicesRow = invoicesData.NewInvoiceRow();
 				intInvoicePos = 0;
 				invoicesRow.RowPos          = intInvoicePos;
 				OrderForm.ResetInvoice(invoicesRow);
@@ -1244,13 +1244,13 @@ internal sealed class PublishingImporter2
 
 				orderRow.ShipToDifferent    = true;
 
-				orderRow.ShippingName       = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178798)] , m_dsSOLVOLIA.GetOrder().lgq() );
-				orderRow.ShippingStreet     = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178813)] , m_dsSOLVOLIA.GetOrder().lgw() );
-				orderRow.ShippingCity       = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178831)] , m_dsSOLVOLIA.GetOrder().lgx() );
-				orderRow.ShippingState      = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178846)] , m_dsSOLVOLIA.GetOrder().lgy() );
-				orderRow.ShippingZip        = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178856)] , m_dsSOLVOLIA.GetOrder().lgz() );
-				orderRow.ShippingCountry    = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285175821)] , m_dsSOLVOLIA.GetOrder().lha() );
-				orderRow.ShippingPhone      = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285175839)] , m_dsSOLVOLIA.GetOrder().lgt() );
+				orderRow.ShippingName       = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178798)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn41() );
+				orderRow.ShippingStreet     = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178813)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn47() );
+				orderRow.ShippingCity       = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178831)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn48() );
+				orderRow.ShippingState      = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178846)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn49() );
+				orderRow.ShippingZip        = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285178856)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn50() );
+				orderRow.ShippingCountry    = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285175821)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn51() );
+				orderRow.ShippingPhone      = UiHelper.FitToColumn( r[ResourceStrings.ResolveString(-1285175839)] , m_dsSOLVOLIA.GetOrder().GetDetailColumn44() );
 
 				if (r[ResourceStrings.ResolveString(-1285175845)].ToString().Length > 0)
 					{
@@ -1271,11 +1271,11 @@ internal sealed class PublishingImporter2
 				else
 					blnAmountsDiffer = false;
 
-				orderRow.OrderNumber        = FitToColumn( orderData.lfe() , r[ResourceStrings.ResolveString(-1285330263)] );
+				orderRow.OrderNumber        = FitToColumn( orderData.GetDetailColumn03() , r[ResourceStrings.ResolveString(-1285330263)] );
 				invoicesRow.InvoiceNumber = orderRow.OrderNumber;
 				SplashScreen.ShowStatus( ResourceStrings.ResolveString(-1285175863) + orderRow.OrderNumber );
 
-				orderRow.PurchaseOrderNumber= FitToColumn( orderData.lgf() , r[ResourceStrings.ResolveString(-1285380800)] );
+				orderRow.PurchaseOrderNumber= FitToColumn( orderData.GetDetailColumn30() , r[ResourceStrings.ResolveString(-1285380800)] );
 				if( UiHelper.TryParseDate( r[ResourceStrings.ResolveString(-1285341750)] , out parsedDate ) )
 					orderRow.OrderDate          = parsedDate;
 				invoicesRow.OrderID        = orderRow.OrderID;
@@ -1289,7 +1289,7 @@ internal sealed class PublishingImporter2
 					// With a printed date the due date adds the term length of the invoice's
 					// terms; without one the invoice date and due date both fall back to the order
 					// date.
-					invoicesRow.DueDate          = invoicesRow.InvoiceDate.AddDays(m_dsSOLVOLIA.GetPaymentTerms().Rows.Count(invoicesRow.TermsID).TermLength);
+					invoicesRow.DueDate          = invoicesRow.InvoiceDate.AddDays(m_dsSOLVOLIA.GetPaymentTerms().FindByTermsID(invoicesRow.TermsID).TermLength);
 					}
 				else
 					{
@@ -1399,9 +1399,9 @@ internal sealed class PublishingImporter2
 				}
 
 			//add item data
-			orderItemsRow = orderItemsData.ouy();
+			orderItemsRow = orderItemsData.NewOrderItemsRow();
 			if (orderItemsRow.OrderItemsID == 0)
-				orderItemsRow = orderItemsData.ouy();
+				orderItemsRow = orderItemsData.NewOrderItemsRow();
 			OrderForm.InitializeOrderItem(orderItemsRow);
 
 			orderItemsRow.Status = 2;
@@ -1521,7 +1521,7 @@ internal sealed class PublishingImporter2
 
 				whseRow.Quantity -= shippingItemsRow.QuantityShipped;
 
-				changeRow = m_dsSOLVOLIA.GetInventoryChanges().mie();
+				changeRow = m_dsSOLVOLIA.GetInventoryChanges().NewInventoryChangesRow();
 				ProductEditorForm.InitializeInventoryChangeDefaults(changeRow);
 				m_dsSOLVOLIA.GetInventoryChanges().Rows.Add( changeRow );
 				changeRow.ChangeDate = shippingRow.ShipDate;

@@ -2876,9 +2876,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 							this.SyncListAdd();
 						}
 
-						if (warehouseDialog.selectedWarehouse != null)
+						if (warehouseDialog.selectedRow != null)
 						{
-							this._editingCombo.SelectedItem = warehouseDialog.selectedWarehouse.WarehouseName;
+							this._editingCombo.SelectedItem = warehouseDialog.selectedRow.WarehouseName;
 						}
 						else if (itemrow2.RestockWarehouse == -1)
 						{
@@ -3652,7 +3652,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		// Tax settings come from the order's first invoice when one exists.
 		if (clsReturn.GetInvoices().Count > 0)
 		{
-			clsReturn.Return.TaxRate = clsReturn.GetInvoices()[0].InvoiceRow.TaxRate;
+			clsReturn.Return.TaxRate = clsReturn.GetInvoices()[0].Invoice.TaxRate;
 			clsReturn.Return.TaxShippingAndHandling = clsReturn.Order.TaxShippingAndHandling;
 		}
 		this.dgr_Products.Rows[this.dgr_Products.CurrentCell.RowIndex].Cells[1].Value = clsReturn.Order.BillingName;

@@ -544,11 +544,11 @@ public sealed class RoyaltyForm : Form {
         foreach ( PublishingDataSet.solvoliaRoyaltiesAccruedRow accrued in accruedData.GetRoyaltyAccrued()) {
             rowIndex = accruedGrid.Rows.Add();
             order = null;
-            order = accruedData.GetOrder().lhw(accrued.OrderID);
+            order = accruedData.GetOrder().FindById(accrued.OrderID);
             if( order == null) {
                 query = "SELECT * FROM solvoliaOrders WHERE OrderID=" + accrued.OrderID.ToString();
                 clsConnection.FillTableFromQuery( accruedData.GetOrder(), query);
-                order = accruedData.GetOrder().lhw(accrued.OrderID);
+                order = accruedData.GetOrder().FindById(accrued.OrderID);
             }
             // Orders of type 2, and orders that cannot be found, show "n/a" instead of an order
             // number.
@@ -557,7 +557,7 @@ public sealed class RoyaltyForm : Form {
             } else {
                 accruedGrid[orderColumn.Index, rowIndex].Value = "n/a";
             }
-            accruedGrid[authorColumn.Index, rowIndex].Value = Data.GetContacts().lqy( accrued.AuthorID).Name;
+            accruedGrid[authorColumn.Index, rowIndex].Value = Data.GetContacts().FindByContactsId( accrued.AuthorID).Name;
             string titleQuery = "SELECT Title FROM solvoliaProductInfo WHERE ProductID=" + accrued.ProductID.ToString();
             accruedGrid[titleColumn.Index, rowIndex].Value = DatabaseHelper.ExecuteScalarOrDefault(titleQuery, string.Empty);
             accruedGrid[dateColumn.Index, rowIndex].Value = accrued.AccrueDate.ToShortDateString();
@@ -1425,7 +1425,7 @@ public sealed class RoyaltyForm : Form {
         Data.GetProductInfo().Clear();
         if( authorCombo.SelectedItem != null) {
             string query;
-            int authorId = Data.GetContacts().lqn( authorCombo.SelectedIndex).ContactID;
+            int authorId = Data.GetContacts().GetContactsRow( authorCombo.SelectedIndex).ContactID;
             Data.GetProductInfo().Rows.Clear();
             query = string.Concat( ResourceStrings.ResolveString(-1285317927), UiHelper.GetTableName( Data.GetProductInfo()), ResourceStrings.ResolveString(-1285312862), authorId.ToString(), ResourceStrings.ResolveString(-1285312999));
             clsConnection.FillTableFromQuery( Data.GetProductInfo(), query);
@@ -1460,9 +1460,9 @@ public sealed class RoyaltyForm : Form {
         Data.GetContacts().Clear();
         clsConnection.FillTableFromQuery( Data.GetContacts(), "SELECT * FROM ccContacts WHERE ContactID IN (SELECT AuID FROM tblProductContributors WHERE AuType=1)");
         int selectedIndex = -1;
-        for( int i = 0; i < Data.GetContacts().lqm(); i++) {
-            int itemIndex = authorCombo.Items.Add( Data.GetContacts().lqn( i).Name);
-            if( Data.GetContacts().lqn( i).ContactID == contactId) {
+        for( int i = 0; i < Data.GetContacts().RowCount(); i++) {
+            int itemIndex = authorCombo.Items.Add( Data.GetContacts().GetContactsRow( i).Name);
+            if( Data.GetContacts().GetContactsRow( i).ContactID == contactId) {
                 selectedIndex = itemIndex;
             }
         }
@@ -1732,7 +1732,7 @@ public sealed class RoyaltyForm : Form {
         RoyaltyContract item = GetSelectedItem();
         RoyaltyBreaksForm breaks = new RoyaltyBreaksForm( item.Royalty.RoyaltyID, ( PublishingDataSet) item.Data.Copy());
         breaks.ShowDialog( this);
-        if( !breaks.ctx) {
+        if( !breaks.cancelled) {
             UiHelper.MergeExceptionTable( item.Data.GetRoyaltyBreakPoints(), breaks.RoyaltyData.GetRoyaltyBreakPoints());
             UiHelper.MergeExceptionTable( item.Data.GetRoyalty(), breaks.RoyaltyData.GetRoyalty());
             previousVolumeTextBox.Text = UiHelper.FormatNumber( breaks.RoyaltyData.GetRoyalty().FindByRoyaltyID( item.Royalty.RoyaltyID).PreviousVolume, false);
@@ -1850,7 +1850,7 @@ public sealed class RoyaltyForm : Form {
         MarkDirty();
         string query;
         RoyaltyContract item = GetSelectedItem();
-        int authorId = Data.GetContacts().lqn( authorCombo.SelectedIndex).ContactID;
+        int authorId = Data.GetContacts().GetContactsRow( authorCombo.SelectedIndex).ContactID;
         item.LoadAuthor( authorId);
         Data.GetProductContact().Clear();
         query = ResourceStrings.ResolveString(-1285314241) + authorId.ToString();
@@ -1899,13 +1899,13 @@ public sealed class RoyaltyForm : Form {
         string query = ResourceStrings.ResolveString(-1285314314);
         clsConnection.FillTableFromQuery( contactTypes, query);
         if( contactTypes.Rows.Count > 0) {
-            int authorId = authorCombo.SelectedIndex >= 0 ? Data.GetContacts().lqn( authorCombo.SelectedIndex).ContactID : -1;
+            int authorId = authorCombo.SelectedIndex >= 0 ? Data.GetContacts().GetContactsRow( authorCombo.SelectedIndex).ContactID : -1;
             if( authorId >= 0) {
-                authorName = Data.GetContacts().lqn( authorCombo.SelectedIndex).Name;
+                authorName = Data.GetContacts().GetContactsRow( authorCombo.SelectedIndex).Name;
             } else {
                 authorName = string.Empty;
             }
-            ContactEditForm editor = new ContactEditForm( authorName, -5, contactTypes.ndk( 0));
+            ContactEditForm editor = new ContactEditForm( authorName, -5, contactTypes.GetContactTypeRow( 0));
             editor.IsUpdating = true;
             editor.ViewFilterCombo.SelectedIndex = 1;
             editor.IsUpdating = false;

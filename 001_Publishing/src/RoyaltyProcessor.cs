@@ -222,7 +222,7 @@ internal sealed class RoyaltyProcessor
         // below so that price scaling never changes the loaded order items.
         using (PublishingDataSet.OrderItemsDataTable solvoliaOrderItemsTableAdapter1 = new PublishingDataSet.OrderItemsDataTable())
         {
-            solvoliaOrderItemRow1 = solvoliaOrderItemsTableAdapter1.ouy();
+            solvoliaOrderItemRow1 = solvoliaOrderItemsTableAdapter1.NewOrderItemsRow();
         }
 
         PublishingDataSet.solvoliaRoyaltyRow solvoliaRoyaltyRow2;
@@ -232,7 +232,7 @@ internal sealed class RoyaltyProcessor
         string sqlcmd;
 
         RoyaltyProcessor.AccrualInfo _inner = default(RoyaltyProcessor.AccrualInfo);
-        dsSOLVOLIA1.GetRoyaltyAccrued().Rows.Count;
+        dsSOLVOLIA1.GetRoyaltyAccrued().Count();
 
         List<int> lstIntAuthor = new List<int>();
 
@@ -253,7 +253,7 @@ internal sealed class RoyaltyProcessor
                 if (solvoliaRoyaltyRow2 != null)
                 {
                     PublishingDataSet.solvoliaOrderItemsRow solvoliaOrderItemLine;
-                    solvoliaOrderItemLine = dsSOLVOLIA1.GetOrderItems().ouv(solvoliaRoyaltiesAccruedRow1.OrderItemsID);
+                    solvoliaOrderItemLine = dsSOLVOLIA1.GetOrderItems().FindByOrderItemsID(solvoliaRoyaltiesAccruedRow1.OrderItemsID);
 
                     bool blnRecalc = false;
 
@@ -264,7 +264,7 @@ internal sealed class RoyaltyProcessor
                         // The row is reversed when its source no longer loads for this order, or
                         // when the royalty excludes sales to the author and the author is the
                         // customer.
-                        if (dsSOLVOLIA1.GetInvoiceItems().ory(solvoliaRoyaltiesAccruedRow1.InvoiceItemsID) == null ||
+                        if (dsSOLVOLIA1.GetInvoiceItems().FindByInvoiceItemsID(solvoliaRoyaltiesAccruedRow1.InvoiceItemsID) == null ||
                             ((solvoliaRoyaltyRow2.NoRoyaltyOnSalesToAuthor) && (solvoliaRoyaltyRow2.AuthorID == solvoliaOrderRow1.ContactID)))
                         {
                             _inner.AccrueType = (int)AccrueTypeEnum.InvoiceAdjust;
@@ -346,7 +346,7 @@ internal sealed class RoyaltyProcessor
                         // and price, then saved.
                         double discount = solvoliaOrderItemLine.Discount;
 
-                        dsSOLVOLIA1.GetContacts().lqy(solvoliaRoyaltiesAccruedRow1.AuthorID);
+                        dsSOLVOLIA1.GetContacts().FindByContactsId(solvoliaRoyaltiesAccruedRow1.AuthorID);
 
                         // For channel-based royalties, the percent is re-read for the order's
                         // sales channel. OtherSalesChannelPercent is used when the channel has no
@@ -469,7 +469,7 @@ internal sealed class RoyaltyProcessor
                                                     if (solvoliaInvoiceItemRow1.OrderItemsID == solvoliaOrderItemRow1.OrderItemsID)
                                                     {
                                                         PublishingDataSet.solvoliaInvoiceRow solvoliaInvoiceRow1 = 
-                                                            dsSOLVOLIA1.GetInvoice().muv(solvoliaInvoiceItemRow1.InvoiceID);
+                                                            dsSOLVOLIA1.GetInvoice().FindById(solvoliaInvoiceItemRow1.InvoiceID);
 
                                                         // Pending invoices create no accrual until their
                                                         // status changes.
@@ -753,9 +753,9 @@ internal sealed class RoyaltyProcessor
         System.Collections.Hashtable hsh1 = new System.Collections.Hashtable();
         int intAuthor;
 
-        for (int intLoop = 0; intLoop < authorBalances.ohe(); intLoop++)
+        for (int intLoop = 0; intLoop < authorBalances.RowCount(); intLoop++)
         {
-            intAuthor = authorBalances.ohf(intLoop).AuthorID;
+            intAuthor = authorBalances.GetRow(intLoop).AuthorID;
 
             if (!hsh1.ContainsKey(intAuthor))
             {
@@ -1323,7 +1323,7 @@ internal sealed class RoyaltyProcessor
         }
 
         // Only the first rate row returned is used. If the query returns no row this throws.
-        resultAmt = Math.Max(UiHelper.Round((intMins * solvoliaComponentAccumTableAdapter1.noe(0).PerMinuteRate), 8), solvoliaComponentAccumTableAdapter1.noe(0).MinimumAmt);
+        resultAmt = Math.Max(UiHelper.Round((intMins * solvoliaComponentAccumTableAdapter1.GetRow(0).PerMinuteRate), 8), solvoliaComponentAccumTableAdapter1.GetRow(0).MinimumAmt);
         solvoliaComponentAccumTableAdapter1.Dispose();
         return resultAmt;
     }
@@ -1396,7 +1396,7 @@ internal sealed class RoyaltyProcessor
         // The per-unit minimum applies to every line type except returned lines. Example: 5 units
         // × minimum 0.5 = 2.5 against a computed 6 keeps 6. For negative amounts, Math.Min keeps
         // the floor mirrored.
-        if (dsSOLVOLIA1.GetOrderItems().ouv(solvoliaRoyaltiesAccruedRow1.OrderItemsID).OrderTypeID != (Int16)OrderTypeE.Returned)
+        if (dsSOLVOLIA1.GetOrderItems().FindByOrderItemsID(solvoliaRoyaltiesAccruedRow1.OrderItemsID).OrderTypeID != (Int16)OrderTypeE.Returned)
         {
             if (solvoliaRoyaltiesAccruedRow1.Amount > 0)
             {

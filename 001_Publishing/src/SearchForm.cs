@@ -183,8 +183,8 @@ public sealed class SearchForm : Form
 					{
 						return;
 					}
-					this.rowIds.Add(i, dsSOLVOLIA.GetContacts().lqn(i).ContactID);
-					stringBuilder.Append(dsSOLVOLIA.GetContacts().lqn(i).Name.PadRight(this.lineWidth));
+					this.rowIds.Add(i, dsSOLVOLIA.GetContacts().GetContactsRow(i).ContactID);
+					stringBuilder.Append(dsSOLVOLIA.GetContacts().GetContactsRow(i).Name.PadRight(this.lineWidth));
 					stringBuilder.Append(Environment.NewLine);
 				}
 				if (stringBuilder.Length > 3)
@@ -193,7 +193,7 @@ public sealed class SearchForm : Form
 				}
 				this.resultsTextBox.Text = stringBuilder.ToString();
 				this.lineCount = this.resultsTextBox.Lines.Length;
-				if (dsSOLVOLIA.GetContacts().lqm() <= 100 && this.nameTextBox.Text.Length > 0)
+				if (dsSOLVOLIA.GetContacts().RowCount() <= 100 && this.nameTextBox.Text.Length > 0)
 				{
 					this.HighlightLine(this.currentLine, this.currentLine);
 				}

@@ -1007,20 +1007,28 @@ internal static partial class UiHelper
     }
 
     /// <summary>
-    /// Writes a file embedded in the program, such as the template database, to the path.
+    /// Writes a file embedded in the program, such as the template database, to the path. A
+    /// missing resource or a failed write is reported over the owner, and no file is written.
     /// </summary>
     internal static void CreateFileFromResource(IWin32Window owner, string resourceName, string path)
     {
-        using (Stream source = typeof(UiHelper).Assembly.GetManifestResourceStream(resourceName))
+        try
         {
-            if (source == null)
+            using (Stream source = typeof(UiHelper).Assembly.GetManifestResourceStream(resourceName))
             {
-                throw new FileNotFoundException(ResourceStrings.ResolveString(-1285137882), resourceName);
+                if (source == null)
+                {
+                    throw new FileNotFoundException(ResourceStrings.ResolveString(-1285137882), resourceName);
+                }
+                using (FileStream target = File.Create(path))
+                {
+                    source.CopyTo(target);
+                }
             }
-            using (FileStream target = File.Create(path))
-            {
-                source.CopyTo(target);
-            }
+        }
+        catch (Exception ex)
+        {
+            Show(owner, ex.Message + Environment.NewLine + resourceName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 

@@ -118,7 +118,7 @@ public sealed class ValueEntryForm : System.Windows.Forms.Form
 		try
 		{
 			// The dialog closes only when this check passes; otherwise it stays open.
-			if (UiHelper.ValidateLength(txtLogin.Text, data.GetOrderItems().otq(), new System.ComponentModel.CancelEventArgs()))
+			if (UiHelper.ValidateLength(txtLogin.Text, data.GetOrderItems().TitleColumn, new System.ComponentModel.CancelEventArgs()))
 			{
 				cancelled = false;
 				Result = txtLogin.Text;

@@ -135,7 +135,6 @@ namespace Publishing {
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Reflection.DefaultMemberAttribute("Item")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public sealed class ProductInfoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -217,7 +216,7 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductInfoDataTable() {
-                this.TableName = "solvoliaProductInfo";
+                this.TableName = global::ResourceStrings.ResolveString(-1285385496);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -81,7 +81,6 @@ namespace Publishing {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Reflection.DefaultMemberAttribute("Item")]
         public sealed partial class TaxAreaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn taxAreaIdColumn;
@@ -102,7 +101,7 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxAreaDataTable() {
-                this.TableName = "solvoliaTaxArea";
+                this.TableName = global::ResourceStrings.ResolveString(-1285384477);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();
@@ -320,7 +319,6 @@ namespace Publishing {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Reflection.DefaultMemberAttribute("Item")]
         public sealed class PublisherInfoColumns : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn publisherIdColumn;
@@ -371,7 +369,7 @@ namespace Publishing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublisherInfoColumns() {
-                this.TableName = "solvoliaPublisherInfo";
+                this.TableName = global::ResourceStrings.ResolveString(-1285382596);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();

@@ -328,7 +328,7 @@ namespace Publishing
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ReturnItemsToInvoiceItemsColumns() {
-                this.TableName = "solvoliaReturnItemsToInvoiceItems";
+                this.TableName = global::ResourceStrings.ResolveString(-1285387373);
                 this.BeginInit();
                 this.CreateReturnItemColumns();
                 this.EndInit();
@@ -651,7 +651,6 @@ namespace Publishing
         
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Reflection.DefaultMember("Item")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public sealed partial class ShippingMethodDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -673,7 +672,7 @@ namespace Publishing
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ShippingMethodDataTable() {
-                this.TableName = "solvoliaShippingMethod";
+                this.TableName = global::ResourceStrings.ResolveString(-1285385210);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -647,7 +647,6 @@ namespace Publishing {
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Reflection.DefaultMemberAttribute("Item")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public sealed partial class PaymentsTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
