@@ -197,7 +197,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
             var accountsTable = this.accountsData.GetAccounts();
             for (int i = 0; i < accountsTable.Rows.Count; i++)
             {
-                Publishing.PublishingDataSet.solvoliaAccountsRow accountsRow = accountsTable.GetRow(i);
+                Publishing.PublishingDataSet.solvoliaAccountsRow accountsRow = accountsTable.GetRowAt(i);
                 if (accountsRow.RowState != System.Data.DataRowState.Deleted)
                 {
                     int rowIndex = this.accountsGridView.Rows.Add();
@@ -309,7 +309,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
         Publishing.clsConnection.SetTransaction(Publishing.clsConnection.GetConnection().BeginTransaction());
         try
         {
-            Publishing.clsConnection.SaveTable(this.accountsData.GetAccounts(), this.accountsData.GetAccounts().GetAccountIDColumn());
+            Publishing.clsConnection.SaveTable(this.accountsData.GetAccounts(), this.accountsData.GetAccounts().GetAccountIdColumn());
             flag = true;
         }
         catch (System.Exception value)
@@ -362,7 +362,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
             {
                 // Checks run on the trimmed text, so a value of only blanks counts as empty.
                 string text = e.FormattedValue.ToString().Trim();
-                int maxLength = this.accountsData.GetAccounts().GetDescriptionColumn().MaxLength;
+                int maxLength = this.accountsData.GetAccounts().GetAccountNameColumn().MaxLength;
                 if (text.Length > maxLength)
                 {
                     e.Cancel = true;

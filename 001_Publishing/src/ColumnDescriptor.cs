@@ -7,7 +7,7 @@ using System;
 /// and its Value is the bracketed name itself, so the query text keeps it unchanged.
 /// Extra holds the value the user entered; empty means the default Value applies.
 /// </summary>
-internal sealed class ColumnDescriptor
+public sealed class ColumnDescriptor
 {
     private const char Separator = ';';
 

@@ -822,7 +822,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				case 0:
 					//Here is Description value validation
 					//------------------------------------
-					i = this.dataSet.GetContactPhonesEmails().DescriptionColumn().MaxLength;
+					i = this.dataSet.GetContactPhonesEmails().GetPhoneColumn().MaxLength;
 					if (e.FormattedValue.ToString().Length > i)
 					{
 						//This ensures the focus remains in this cell.
@@ -838,7 +838,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				case 1:
 					//Here is Phone value validation
 					//------------------------------
-					i = this.dataSet.GetContactPhonesEmails().PhoneColumn().MaxLength;
+					i = this.dataSet.GetContactPhonesEmails().GetEmailColumn().MaxLength;
 					if (e.FormattedValue.ToString().Length > i)
 					{
 						//This ensures the focus remains in this cell.
@@ -854,7 +854,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				case 2:
 					//Here is Email value validation
 					//------------------------------
-					i = this.dataSet.GetContactPhonesEmails().EmailColumn().MaxLength;
+					i = this.dataSet.GetContactPhonesEmails().GetSortOrderColumn().MaxLength;
 					if (e.FormattedValue.ToString().Length > i)
 					{
 						//This ensures the focus remains in this cell.

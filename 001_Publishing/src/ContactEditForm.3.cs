@@ -92,7 +92,7 @@ internal sealed partial class ContactEditForm : Form
 
 		// The length limit comes from the dataset column, so the UI check follows schema changes;
 		// on failure e.Cancel keeps focus in the field.
-		int maxLength=dataSet.GetContacts().GetBillingStreetColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn6().MaxLength;
 		if(notesTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -130,7 +130,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetBillingCountryColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn10().MaxLength;
 		if(postalTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -170,7 +170,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetBillingEmailColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn5().MaxLength;
 		if(hoursTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -234,7 +234,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetShippingStateColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn17().MaxLength;
 		if(companyTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -254,7 +254,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetShippingZipColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn18().MaxLength;
 		if(lastNameTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -279,7 +279,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetShippingCountryColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn19().MaxLength;
 		if(firstNameTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -308,7 +308,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetShippingNameColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn12().MaxLength;
 		if(countryTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -328,7 +328,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(IsUpdating) return;
 
-		int maxLength=dataSet.GetContacts().GetShippingEmailColumn().MaxLength;
+		int maxLength=dataSet.GetContacts().TextColumn14().MaxLength;
 		if(zipTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
@@ -617,7 +617,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			// This index lookup assumes the combo items follow the order of the CommunicationTypes
 			// table, as RefreshCommunicationTypes builds them.
-			dr.CommunicationType=dataSet.GetCommunicationTypes().GetRowAt(filterCombo.SelectedIndex).TypeID;
+			dr.CommunicationType=dataSet.GetCommunicationTypes().GetRow(filterCombo.SelectedIndex).TypeID;
 		}
 
 		IsUpdating=false;
@@ -1127,7 +1127,7 @@ internal sealed partial class ContactEditForm : Form
 				{
 					// Payment type rows are looked up by the combo item index, which assumes the
 					// items follow the PaymentTypes table order; type 4 rows cannot be deleted.
-					isFixedPaymentType=dataSet.GetPaymentTypes().GetRowAt(index).Type == 4;
+					isFixedPaymentType=dataSet.GetPaymentTypes()[index].Type == 4;
 				}
 			}
 		}

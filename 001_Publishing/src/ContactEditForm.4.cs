@@ -111,7 +111,7 @@ internal sealed partial class ContactEditForm : Form
         else if(columnIndex == paymentTypeColumn.Index)
         {   i = paymentTypeColumn.Items.IndexOf(stringValue);
             if(i >= 0)
-            {   payment.PaymentTypeID = dataSet.GetPaymentTypes().GetRowAt(i).PaymentTypeID;
+            {   payment.PaymentTypeID = dataSet.GetPaymentTypes()[i].PaymentTypeID;
             }
             else
             {   payment.PaymentTypeID = -1;
@@ -749,7 +749,7 @@ internal sealed partial class ContactEditForm : Form
         cell = payWindow.ResultsGrid[payWindow.reportDateColumn.Index,rowIndex];
         // The invoice amount shows the original value, not edits made during allocation; this
         // throws if the row has no original version.
-        double invoiceAmount = Convert.ToDouble(invoice[order.DataSet.GetInvoice().GetInvoiceAmountColumn(),DataRowVersion.Original]);
+        double invoiceAmount = Convert.ToDouble(invoice[order.DataSet.GetInvoice().InvoiceTotalColumn(),DataRowVersion.Original]);
         cell.Value = UiHelper.FormatAmount(invoiceAmount,true);
         UiHelper.SetCellReadOnly(cell,true);
         cell = payWindow.ResultsGrid[payWindow.paymentAmountColumn.Index,rowIndex];

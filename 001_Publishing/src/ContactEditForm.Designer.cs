@@ -568,7 +568,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactAddresses().GetStateColumn().MaxLength;
+                                  int maxLength = dataSet.GetContactAddresses().GetRegionColumn().MaxLength;
 
                                   if (addressStateTextBox.Text.Length > maxLength)
                                       {
@@ -618,7 +618,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactAddresses().GetStreetColumn().MaxLength;
+                                  int maxLength = dataSet.GetContactAddresses().GetLine2Column().MaxLength;
 
                                   if (phoneTextBox.Text.Length > maxLength)
                                       {
@@ -644,7 +644,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContactAddresses().GetZipColumn().MaxLength;
+                                  int maxLength = dataSet.GetContactAddresses().GetPostalCodeColumn().MaxLength;
 
                                   if (addressTextBox.Text.Length > maxLength)
                                       {
@@ -736,7 +736,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetNameColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn1().MaxLength;
 
                                   if (typeNoteTextBox.Text.Length > maxLength)
                                       {
@@ -1117,7 +1117,7 @@ internal sealed partial class ContactEditForm
                                    CommunicationHistoryForm hf = new CommunicationHistoryForm();
                                    Publishing.PublishingDataSet.CommunicationHistoryDataTable recordedItem =
                                        new Publishing.PublishingDataSet.CommunicationHistoryDataTable();
-                                   hf.HistoryRow = recordedItem.NewHistoryRow();
+                                   hf.HistoryRow = recordedItem.NewCommunicationHistoryRow();
                                    ContactModel.ResetCommunicationHistory(hf.HistoryRow);
                                    // open the dialog
                                    UiHelper.BeginModal(hf);
@@ -1563,7 +1563,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetShippingCityColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn16().MaxLength;
 
                                   if (titleTextBox.Text.Length > maxLength)
                                       {
@@ -1620,7 +1620,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetShippingStreetColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn15().MaxLength;
 
                                   if (urlTextBox.Text.Length > maxLength)
                                       {
@@ -1667,7 +1667,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetShippingPhoneColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn13().MaxLength;
 
                                   if (stateTextBox.Text.Length > maxLength)
                                       {
@@ -1805,7 +1805,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetBillingZipColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn9().MaxLength;
 
                                   if (regionTextBox.Text.Length > maxLength)
                                       {
@@ -1839,7 +1839,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetBillingStateColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn8().MaxLength;
 
                                   if (faxTextBox.Text.Length > maxLength)
                                       {
@@ -1868,7 +1868,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetBillingCityColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn7().MaxLength;
 
                                   if (mobileTextBox.Text.Length > maxLength)
                                       {
@@ -1961,7 +1961,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetBillingPhoneColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn4().MaxLength;
 
                                   if (birthdayTextBox.Text.Length > maxLength)
                                       {
@@ -2013,7 +2013,7 @@ internal sealed partial class ContactEditForm
                                       {
                                           return;
                                       }
-                                  int maxLength = dataSet.GetContacts().GetBillingNameColumn().MaxLength;
+                                  int maxLength = dataSet.GetContacts().TextColumn3().MaxLength;
 
                                   if (secondaryTextBox.Text.Length > maxLength)
                                       {
@@ -2249,7 +2249,7 @@ internal sealed partial class ContactEditForm
         optionsTextBox.Validating += (sender, e) =>
                                      {
                                          if (UiHelper.ValidateFieldLength(optionsTextBox.Text,
-                                                                          dataSet.GetContacts().GetTaxIdColumn(), e))
+                                                                          dataSet.GetContacts().TextColumn23(), e))
                                          {
                                              GetCurrentContact().GetCurrentContact().TaxIDNum = optionsTextBox.Text;
                                          }
@@ -2297,7 +2297,7 @@ internal sealed partial class ContactEditForm
                                             }
                                         SetViewMode();
                                         GetCurrentContact().GetCurrentContact().SalesChannelID =
-                                            dataSet.GetSalesChannels().GetRowAt(optionsCombo.SelectedIndex).SalesChannelID;
+                                            dataSet.GetSalesChannels()[optionsCombo.SelectedIndex].SalesChannelID;
                                     };
         // 
         // mailingPostalTextBox
@@ -2439,7 +2439,7 @@ internal sealed partial class ContactEditForm
                                                   {
                                                       string text = e.FormattedValue.ToString();
                                                       int maxLength =
-                                                          dataSet.GetContactUserFields().GetDescriptionColumn().MaxLength;
+                                                          dataSet.GetContactUserFields().GetValueColumn().MaxLength;
 
                                                       if (text.Length > maxLength)
                                                           {
@@ -2539,7 +2539,7 @@ internal sealed partial class ContactEditForm
                               {
                                   if (!IsUpdating)
                                       {
-                                          int maxLength = dataSet.GetContacts().GetSanColumn().MaxLength;
+                                          int maxLength = dataSet.GetContacts().TextColumn21().MaxLength;
 
                                           if (photoPathTextBox.Text.Length > maxLength)
                                               {

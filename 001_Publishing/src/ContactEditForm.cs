@@ -1029,7 +1029,7 @@ internal sealed partial class ContactEditForm : Form
 			{
 				value = ResourceStrings.ResolveString(-1285315051) + productContact.ProductID;
 				text += DatabaseHelper.ExecuteScalarOrDefault(value, string.Empty).ToString();
-				text = ((!(productContact.ProductContactID == dataSet.GetProductContact().GetRowAt(dataSet.GetProductContact().Rows.Count - 1).ProductContactID)) ? (text + ResourceStrings.ResolveString(-1285315896)) : (text + ResourceStrings.ResolveString(-1285331270)));
+				text = ((!(productContact.ProductContactID == dataSet.GetProductContact()[dataSet.GetProductContact().Rows.Count - 1].ProductContactID)) ? (text + ResourceStrings.ResolveString(-1285315896)) : (text + ResourceStrings.ResolveString(-1285331270)));
 			}
 			UiHelper.ShowError(text);
 			result = true;

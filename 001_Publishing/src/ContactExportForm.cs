@@ -259,7 +259,7 @@ internal sealed class ContactExportForm : Form
     /// </summary>
     private void AddPhoneEmail(ContactModel.ContactName contactName, string strName, string strNum, string strE)
     {
-        dtrPhoneEmail = contactName.AddPhoneEmail(strName, UiHelper.NotNull(strNum, tblPhoneEmail.NumberColumn()), strE);
+        dtrPhoneEmail = contactName.AddPhoneEmail(strName, UiHelper.NotNull(strNum, tblPhoneEmail.GetEmailColumn()), strE);
         dtrPhoneEmail.ContactNameID = contactName.GetNameRow().ContactNameID;
         dtrPhoneEmail.SortOrder = iSortOrder++;
     }
@@ -277,9 +277,9 @@ internal sealed class ContactExportForm : Form
 
         dtrAddress.City = UiHelper.NotNull(City, tblAddress.GetCityColumn());
         dtrAddress.Country = UiHelper.NotNull(Country, tblAddress.GetCountryColumn());
-        dtrAddress.State = UiHelper.NotNull(State, tblAddress.StateColumn());
-        dtrAddress.Street = UiHelper.NotNull(Street, tblAddress.StreetColumn());
-        dtrAddress.Zip = UiHelper.NotNull(ZIP, tblAddress.ZipColumn());
+        dtrAddress.State = UiHelper.NotNull(State, tblAddress.GetRegionColumn());
+        dtrAddress.Street = UiHelper.NotNull(Street, tblAddress.GetLine2Column());
+        dtrAddress.Zip = UiHelper.NotNull(ZIP, tblAddress.GetPostalCodeColumn());
     }
 
     private void cmdOK_Click(object sender, EventArgs e)
@@ -316,7 +316,7 @@ internal sealed class ContactExportForm : Form
                     ContactModel.ContactName order = pe.AddContactName();
 
                     dtrName = order.GetNameRow();
-                    dtrName.Name = UiHelper.NotNull(pe.GetName(), tblName.NameColumn());
+                    dtrName.Name = UiHelper.NotNull(pe.GetName(), tblName.GetNameColumn());
                     dtrName.SortOrder = iSortOrderName++;
 
                     // The address chosen as the mailing address becomes the billing data, and the

@@ -139,7 +139,7 @@ internal sealed class ContactModel
         if (iContactID <= -1)
         {
             gContactTypes_List = new List<PublishingDataSet.solvoliaContactTypesRow>();
-            gContactsRow = DataSet.GetContacts().NewdbkContactsRow();
+            gContactsRow = DataSet.GetContacts().NewContactsRow();
             gContactsRow.ContactID = -iContactID;
             DataSet.GetContacts().Rows.Add(gContactsRow);
             ResetContact(gContactsRow);
@@ -541,7 +541,7 @@ internal sealed class ContactModel
     internal PublishingDataSet.solvoliaContactUserFieldsRow AddUserField()
     {
 
-        PublishingDataSet.solvoliaContactUserFieldsRow cuFieldsRow = DataSet.GetContactUserFields().NewdbkContactUserFieldsRow();
+        PublishingDataSet.solvoliaContactUserFieldsRow cuFieldsRow = DataSet.GetContactUserFields().NewContactUserFieldsRow();
         DataSet.GetContactUserFields().Rows.Add(cuFieldsRow);
         GetUserFields().Add(cuFieldsRow);
 
@@ -725,7 +725,7 @@ internal sealed class ContactModel
                         // The temporary ImageID is kept because the insert replaces it with the
                         // stored id. The contact is repointed only if it referenced this image.
                         temp = dr.ImageID;
-                        clsConnection.UpdateRowCurrent(dr, DataSet.GetImages().GetSOLVOLIAInsertCommand());
+                        clsConnection.UpdateRowCurrent(dr, DataSet.GetImages().GetImageIdColumn());
                         if (GetCurrentContact().ImageID == temp)
                             GetCurrentContact().ImageID = dr.ImageID;//get new imageID
                     }
@@ -761,7 +761,7 @@ internal sealed class ContactModel
                 // The Original version is read only for rows that are not Added. In ADO.NET an
                 // Added row has no Original version, so the bContactAdded test must come first.
                 if (!bContactAdded && !UiHelper.IsRowDeleted(this.gContactsRow) &&
-                    GetCurrentContact().PublisherContactID != (int)this.GetCurrentContact()[DataSet.GetContacts().solvoliaPublisherContactColumn, DataRowVersion.Original] &&
+                    GetCurrentContact().PublisherContactID != (int)this.GetCurrentContact()[DataSet.GetContacts().IntColumn4(), DataRowVersion.Original] &&
                     HasPublisherType())
                 {
                     cmd = "UPDATE solvoliaContactsVsTypes SET PublisherContactID = " + GetCurrentContact().PublisherContactID + " WHERE ContactID = " + GetCurrentContact().ContactID.ToString();
@@ -771,7 +771,7 @@ internal sealed class ContactModel
                 // The contact is written after the images and the PayPal row. This lets it carry
                 // their database-assigned ImageID and PayPalID, and it must precede names,
                 // addresses and other children that reference ContactID.
-                clsConnection.UpdateRowCurrent(this.GetCurrentContact(), DataSet.GetContacts().GetSOLVOLIAInsertCommand());
+                clsConnection.UpdateRowCurrent(this.GetCurrentContact(), DataSet.GetContacts().IdColumn());
 
                 // A new contact only gets its real ContactID from the insert. Every child row
                 // created against the temporary id is re-pointed here, before any child table is
@@ -818,7 +818,7 @@ internal sealed class ContactModel
                     if (drow.RowState == DataRowState.Added)
                     {
                         int iTempContactNameID = drow.ContactNameID;
-                        clsConnection.UpdateRowCurrent(drow, DataSet.GetContactNames().GetSOLVOLIAInsertCommand());
+                        clsConnection.UpdateRowCurrent(drow, DataSet.GetContactNames().GetContactNameIDColumn());
                         {
                             //the update doesn't change the contactnameid's of existing children, so carry the new id over
                             foreach (PublishingDataSet.solvoliaContactPhonesEmailsRow tempRow in DataSet.GetContactPhonesEmails())
@@ -842,19 +842,19 @@ internal sealed class ContactModel
                 {
                     // Modified and deleted names are written only after every added name has its
                     // real id.
-                    clsConnection.UpdateRowCurrent(drow, DataSet.GetContactNames().GetSOLVOLIAInsertCommand());//must save contactname updates after contacts
+                    clsConnection.UpdateRowCurrent(drow, DataSet.GetContactNames().GetContactNameIDColumn());//must save contactname updates after contacts
                 }
                 DataSet.GetContactNames().EndLoadData();
 
                 // Addresses and phones must be saved after the names, so their ContactNameID
                 // values are final.
-                clsConnection.SaveTable(DataSet.GetContactAddresses(), DataSet.GetContactAddresses().GetSOLVOLIAInsertCommand());				//addresses must be saved after contactnames update
+                clsConnection.SaveTable(DataSet.GetContactAddresses(), DataSet.GetContactAddresses().GetAddressIdColumn());				//addresses must be saved after contactnames update
 
-                clsConnection.SaveTable(DataSet.GetContactPhonesEmails(), DataSet.GetContactPhonesEmails().GetSOLVOLIAInsertCommand());		//phones/emails too
+                clsConnection.SaveTable(DataSet.GetContactPhonesEmails(), DataSet.GetContactPhonesEmails().GetPhonesAndEmailsIDColumn());		//phones/emails too
 
-                clsConnection.SaveTable(DataSet.GetContactUserFields(), DataSet.GetContactUserFields().GetSOLVOLIAInsertCommand());				// - user contact fields
+                clsConnection.SaveTable(DataSet.GetContactUserFields(), DataSet.GetContactUserFields().GetIdColumn());				// - user contact fields
 
-                clsConnection.SaveTable(this.DataSet.GetContactTypes(), this.DataSet.GetContactTypes().GetSOLVOLIAInsertCommand());		// - contact types
+                clsConnection.SaveTable(this.DataSet.GetContactTypes(), this.DataSet.GetContactTypes().GetContactTypeIdColumn());		// - contact types
 
                 // Each changed royalty row is saved between two history commands. The first uses
                 // the row's original check number and product, and the second uses the new amount
@@ -884,7 +884,7 @@ internal sealed class ContactModel
                     }
                 }
 
-                clsConnection.SaveTable(DataSet.GetCommunicationHistory(), DataSet.GetCommunicationHistory().GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetCommunicationHistory(), DataSet.GetCommunicationHistory().GetHistoryIDColumn());
 
                 // Now check for modified orders.
                 List<PublishingDataSet.solvoliaOrderRow> modifiedorders_list = new List<PublishingDataSet.solvoliaOrderRow>();
@@ -926,9 +926,9 @@ internal sealed class ContactModel
                 clsConnection.SaveTable(DataSet.solvoliaBusLog, null);
 
                 // Orders are saved before invoices, and both go before payments.
-                clsConnection.SaveTable(DataSet.GetOrder(), DataSet.GetInvoice().GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetOrder(), DataSet.GetInvoice().InvoiceIDColumn());
 
-                clsConnection.SaveTable(DataSet.GetInvoice(), DataSet.GetInvoice().GetSOLVOLIAInsertCommand());
+                clsConnection.SaveTable(DataSet.GetInvoice(), DataSet.GetInvoice().InvoiceIDColumn());
 
                 //delete any user entered $0 length payments if unused (not committed to an invoice somewhere)
                 for (int ii = 0; ii < DataSet.GetPayment().Rows.Count; ii++)
@@ -945,10 +945,10 @@ internal sealed class ContactModel
                 //if vendor, calculate the royalties due and save
                 if (HasVendorType())
                 {
-                    PublishingDataSet.AuthorProductBalanceDataTable Royalties_DueDataSet = DataSet.solvoliaRoyaltiesDue;
+                    PublishingDataSet.AuthorProductBalanceDataTable Royalties_DueDataSet = DataSet.GetAuthorProductBalance();
                     cmd = "EXEC solvoliaRoyaltiesDue ";
                     clsConnection.FillTableFromQuery(Royalties_DueDataSet, cmd + GetContactId().ToString());
-                    List<double> royalties = RoyaltyProcessor.GetAuthorBalances(DataSet.solvoliaRoyaltiesDue);
+                    List<double> royalties = RoyaltyProcessor.GetAuthorBalances(DataSet.GetAuthorProductBalance());
                     if (royalties.Count > 0)
                     {
                         DataSet.GetContacts().GetContactsRow(0).RoyaltiesDue = royalties[0];
@@ -1021,7 +1021,7 @@ internal sealed class ContactModel
     }
 
     internal string GetName() { return this.GetCurrentContact().Name; }
-    internal void SetName(string value) { this.GetCurrentContact().Name = UiHelper.TrimTrailingSpaces(value, DataSet.GetContacts().solvoliaNameColumn); }
+    internal void SetName(string value) { this.GetCurrentContact().Name = UiHelper.TrimTrailingSpaces(value, DataSet.GetContacts().TextColumn1()); }
 
     internal int GetContactId()
     {
@@ -1089,7 +1089,7 @@ internal sealed class ContactModel
             fstream.Read(image, 0, numBytes);
             fstream.Close();
 
-            PublishingDataSet.solvoliaImagesRow dr = DataSet.GetImages().NewdbkImagesRow();
+            PublishingDataSet.solvoliaImagesRow dr = DataSet.GetImages().NewImagesRow();
             dr.solvoliaImage = image;
             dr.FileName = filename;
             DataSet.GetImages().Rows.Add(dr);
@@ -1119,7 +1119,7 @@ internal sealed class ContactModel
             // ImageID.
             if (DataSet.GetImages().Rows.Count > 0)
             {
-                dimage = DataSet.GetImages()[0];
+                dimage = DataSet.GetImages().GetRow(0);
             }
             else if (GetCurrentContact().ImageID >= 0)
             {
@@ -1127,7 +1127,7 @@ internal sealed class ContactModel
                 clsConnection.FillTableFromQuery(DataSet.GetImages(), comm);
                 if (DataSet.GetImages().Rows.Count > 0)
                 {
-                    dimage = DataSet.GetImages()[0];
+                    dimage = DataSet.GetImages().GetRow(0);
                 }
             }
         }
@@ -1177,7 +1177,7 @@ internal sealed class ContactModel
                 return;		// don't add this type, already present
         }
 
-        PublishingDataSet.solvoliaContactTypesRow cvtRow = DataSet.GetContactTypes().NewdbkContactsVsTypesRow();
+        PublishingDataSet.solvoliaContactTypesRow cvtRow = DataSet.GetContactTypes().NewContactTypesRow();
         DataSet.GetContactTypes().Rows.Add(cvtRow);
         cvtRow.ContactID = this.GetContactId();
         cvtRow.TypeID = iTypeID;
@@ -1236,7 +1236,7 @@ internal sealed class ContactModel
             // -1 creates a new, unsaved name row with empty phone and address lists.
             if (iContactID == -1)
             {
-                gContactNameRow = dataSet.GetContactNames().NewdbkContactNamesRow();
+                gContactNameRow = dataSet.GetContactNames().NewContactNamesRow();
                 dataSet.GetContactNames().Rows.Add(gContactNameRow);
 
                 gPhonesEmails = new List<PublishingDataSet.solvoliaContactPhonesEmailsRow>();
@@ -1278,7 +1278,7 @@ internal sealed class ContactModel
 
         internal PublishingDataSet.solvoliaContactPhonesEmailsRow AddPhoneEmail(string description, string phone, string email)
         {
-            PublishingDataSet.solvoliaContactPhonesEmailsRow cpeRow = dataSet.GetContactPhonesEmails().NewdbkContactPhonesEmailsRow();
+            PublishingDataSet.solvoliaContactPhonesEmailsRow cpeRow = dataSet.GetContactPhonesEmails().NewContactPhonesEmailsRow();
             dataSet.GetContactPhonesEmails().Rows.Add(cpeRow);
 
             cpeRow.Description = description;
@@ -1313,7 +1313,7 @@ internal sealed class ContactModel
 
         internal PublishingDataSet.solvoliaContactAddressesRow AddAddress(string AddressName)
         {
-            PublishingDataSet.solvoliaContactAddressesRow cpaRow = dataSet.GetContactAddresses().NewdbkContactAddressesRow();
+            PublishingDataSet.solvoliaContactAddressesRow cpaRow = dataSet.GetContactAddresses().NewContactAddressesRow();
             dataSet.GetContactAddresses().Rows.Add(cpaRow);
 
             // An empty name is replaced with a name based on "Address" that is unique among this

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 		/// The grid is not data-bound. Each grid row keeps its data row in Tag, and this table is
 		/// what btnOk_Click saves.
 		/// </summary>
-		Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsDataTable m_dtContactTypes;
+		Publishing.PublishingDataSet.ContactTypeDescriptionsColumns m_dtContactTypes;
 		internal bool		OkClicked;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Description;
 		private System.Windows.Forms.DataGridViewTextBoxColumn colDescription;
@@ -96,7 +96,7 @@ using System.Windows.Forms;
         /// </summary>
         Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsRow NewRow( int iRowIndex )
         {
-             Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsRow rowContactType = m_dtContactTypes.NewdbkContactTypeDescriptionsRow();
+             Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsRow rowContactType = m_dtContactTypes.NewContactTypeRow();
 
             rowContactType.Description          = string.Empty;
             rowContactType.ContactTypeDescriptionID = Math.Max(1, rowContactType.ContactTypeDescriptionID);
@@ -176,7 +176,7 @@ using System.Windows.Forms;
 			{
                 // The more specific DBConcurrencyException is caught before the general handler so
                 // it gets its own message.
-                Publishing.clsConnection.SaveTable(m_dtContactTypes, m_dtContactTypes.ContactTypeDescriptionIDColumn);
+                Publishing.clsConnection.SaveTable(m_dtContactTypes, m_dtContactTypes.GetContactTypeIdColumn());
 				Publishing.clsConnection.ExecuteCommand(ResourceStrings.ResolveString(-1285357483));
 				blnTrans = true;
 			}
@@ -217,12 +217,12 @@ using System.Windows.Forms;
 			// Rows marked Deleted are skipped, so the grid shows only live contact types.
 			for(int i = 0; i< m_dtContactTypes.Rows.Count;i ++)
 			{
-				if (DataRowState.Deleted != m_dtContactTypes[i].RowState)
+				if (DataRowState.Deleted != m_dtContactTypes.GetContactTypeRow(i).RowState)
 				{
 					int iRow								= dgContactTypes.Rows.Add();
-					dgContactTypes[0, iRow].Value			= m_dtContactTypes[i].Description;
-					dgContactTypes[colHidden.Index, iRow].Value	= m_dtContactTypes[i].OnMenu;
-					dgContactTypes.Rows[iRow].Tag			= m_dtContactTypes[i];
+					dgContactTypes[0, iRow].Value			= m_dtContactTypes.GetContactTypeRow(i).Description;
+					dgContactTypes[colHidden.Index, iRow].Value	= m_dtContactTypes.GetContactTypeRow(i).OnMenu;
+					dgContactTypes.Rows[iRow].Tag			= m_dtContactTypes.GetContactTypeRow(i);
 				}
 			}
 		}
@@ -259,7 +259,7 @@ using System.Windows.Forms;
                     {
                         string strDescription = e.FormattedValue.ToString().Trim();
 
-                        int length = m_dtContactTypes.DescriptionColumn.MaxLength;
+                        int length = m_dtContactTypes.GetDescriptionColumn().MaxLength;
                         if (strDescription.Length > length)
                         {
                             e.Cancel = true;

@@ -256,7 +256,7 @@ internal sealed partial class DatabaseUpgrader
 								{
 									continue;
 								}
-								Publishing.PublishingDataSet.solvoliaOrderRow orderRow = dsSOLVOLIA2.GetOrder().GetRow(0);
+								Publishing.PublishingDataSet.solvoliaOrderRow orderRow = dsSOLVOLIA2.GetOrder().GetOrderRowAt(0);
 								ReturnOrder returnOrder = new ReturnOrder(solvoliaReturnsRow.ReturnID, orderRow, new System.Collections.Hashtable(), false);
 								query = ResourceStrings.ResolveString(-1285051698) + returnOrder.Order.OrderID.ToString();
 								Publishing.clsConnection.FillTableFromQuery(dsSOLVOLIA2.GetOrderItems(), query);

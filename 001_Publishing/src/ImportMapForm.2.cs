@@ -548,7 +548,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaContributionSettings[0].ReturnWarehouseID = sourceTable.GetRowAt(secondaryCombo.SelectedIndex).WarehouseNameID;
+        foMap.ImportData.solvoliaContributionSettings[0].ReturnWarehouseID = sourceTable[secondaryCombo.SelectedIndex].WarehouseNameID;
     }
 
     private void DefaultCustomerChanged(object sender, EventArgs e) {
@@ -559,7 +559,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaContributionSettings[0].DefaultCustomer = mappingTable.GetCustomer(defaultCustomerCombo.SelectedIndex).ContactID;
+        foMap.ImportData.solvoliaContributionSettings[0].DefaultCustomer = mappingTable.GetContactsRow(defaultCustomerCombo.SelectedIndex).ContactID;
     }
     #endregion
 

@@ -1059,7 +1059,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             ImportMapProcessor bo = CurrentImportMap();
             EnterEditMode();
-            bo.ImportData.solvoliaContributionSettings[0].DefaultPaymentType = targetTable.GetRowAt(validationTypeCombo.SelectedIndex).PaymentTypeID;
+            bo.ImportData.solvoliaContributionSettings[0].DefaultPaymentType = targetTable[validationTypeCombo.SelectedIndex].PaymentTypeID;
         }
         );
         // 
@@ -1248,7 +1248,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             if (isLoaded) return;
             EnterEditMode();
             ImportMapProcessor bo = CurrentImportMap();
-            bo.ImportData.solvoliaContributionSettings[0].DefaultWarehouseID = sourceTable.GetRowAt(primaryCombo.SelectedIndex).WarehouseNameID;
+            bo.ImportData.solvoliaContributionSettings[0].DefaultWarehouseID = sourceTable[primaryCombo.SelectedIndex].WarehouseNameID;
         }
         );
         // 

@@ -356,10 +356,10 @@
 			// Rows are bound by index, and deleted rows are skipped because reading Description
 			// from them would throw.
 			for (i=0; i<costData.GetInventoryCosts().Rows.Count; i++) {
-				if (costData.GetInventoryCosts()[i].RowState != DataRowState.Deleted) {
+				if (costData.GetInventoryCosts().GetRow(i).RowState != DataRowState.Deleted) {
 					row = gvDockCosts.Rows.Add();
-					gvDockCosts[0, row].Value = costData.GetInventoryCosts()[i].Description;
-					gvDockCosts.Rows[row].Tag = costData.GetInventoryCosts()[i];
+					gvDockCosts[0, row].Value = costData.GetInventoryCosts().GetRow(i).Description;
+					gvDockCosts.Rows[row].Tag = costData.GetInventoryCosts().GetRow(i);
 				}
 			}
 		}
@@ -442,7 +442,7 @@
 		/// 
 		/// </summary>
 		private PublishingDataSet.solvoliaInventoryCostsRow NewRow(int rowIndex) {
-			PublishingDataSet.solvoliaInventoryCostsRow r = costData.GetInventoryCosts().NewdbkInventoryCostsRow();
+			PublishingDataSet.solvoliaInventoryCostsRow r = costData.GetInventoryCosts().NewInventoryCostsRow();
 			r.Description = string.Empty;
 			// This keeps the ID at 1 or more when the table's default for the ID is zero or
 			// negative.

@@ -245,7 +245,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
                 if (this.LinkData.GetLinkParameters().Rows.Count == 0 || this._txt.Text != browse.SelectedPath)
                 {
                     this._txt.Text = browse.SelectedPath;
-                    this.LinkData.solvoliaLinks[0].LinkReport = browse.SelectedPath;
+                    this.LinkData.GetLinkReports().GetRow(0).LinkReport = browse.SelectedPath;
                     this.ShowLinkParameters();
                 }
             }
@@ -369,7 +369,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
             this.LinkData = new Publishing.PublishingDataSet();
 
             string vsSql = "SELECT * FROM solvoliaLinks WHERE LinkID = " + this.LinkId.ToString();
-            Publishing.clsConnection.FillTableFromQuery(this.LinkData.solvoliaLinks, vsSql);
+            Publishing.clsConnection.FillTableFromQuery(this.LinkData.GetLinkReports(), vsSql);
 
             vsSql = "SELECT * FROM solvoliaLinkReport WHERE LinkID = " + this.LinkId.ToString();
             Publishing.clsConnection.FillTableFromQuery(this.LinkData.GetLinkParameters(), vsSql);
@@ -495,13 +495,13 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
 
     private void ShowLinkReport()
     {
-        if (this.LinkData.solvoliaLinks.Count == 0)
+        if (this.LinkData.GetLinkReports().Count == 0)
         {
             this._txt.Text = string.Empty;
         }
         else
         {
-            this._txt.Text = this.LinkData.solvoliaLinks[0].LinkReport;
+            this._txt.Text = this.LinkData.GetLinkReports().GetRow(0).LinkReport;
         }
         this.ShowLinkParameters();
     }
@@ -515,8 +515,8 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
             Publishing.clsConnection.SetTransaction(Publishing.clsConnection.GetConnection().BeginTransaction());
             try
             {
-                Publishing.clsConnection.SaveTable(this.LinkData.solvoliaLinks, this.LinkData.solvoliaLinks.LinkIDColumn);
-                Publishing.clsConnection.SaveTable(this.LinkData.GetLinkParameters(), this.LinkData.GetLinkParameters().LinkParameterIDColumn);
+                Publishing.clsConnection.SaveTable(this.LinkData.GetLinkReports(), this.LinkData.GetLinkReports().LinkIDColumn);
+                Publishing.clsConnection.SaveTable(this.LinkData.GetLinkParameters(), this.LinkData.GetLinkParameters().GetParameterColumn1());
                 Publishing.clsConnection.CommitTransaction();
             }
             catch (Exception ex)
@@ -554,7 +554,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
         Publishing.PublishingDataSet.solvoliaLinkParametersRow dr;
         Publishing.clsReport r;
 
-        string s = GetReportPath(this.LinkData.solvoliaLinks[0].LinkReport);
+        string s = GetReportPath(this.LinkData.GetLinkReports().GetRow(0).LinkReport);
         r = new Publishing.clsReport(s, true);
         // 'Delete the parameters which is not in the template any more
         this._dgv.Rows.Clear();
@@ -576,7 +576,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
                 }
                 else
                 {//'Create new record
-                    dr = this.LinkData.GetLinkParameters().NewdbkLinkParametersRow();
+                    dr = this.LinkData.GetLinkParameters().NewLinkParametersRow();
                     dr.LinkID = this.LinkId;
                     dr.ParameterName = p.Schema;
                     if (p.Category == "Integer")
@@ -620,7 +620,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
 
     private void _btnApply_Click(object sender, EventArgs e)
     {
-        this.LinkData.solvoliaLinks.RejectChanges();
+        this.LinkData.GetLinkReports().RejectChanges();
         this.LinkData.GetLinkParameters().RejectChanges();
         this.ShowLinkReport();
         this.HideButtons();

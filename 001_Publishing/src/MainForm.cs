@@ -1528,7 +1528,7 @@ public sealed class MainForm : Form
 
         // -1 and an empty string open a new contact, read-only, with the first contact type
         // returned by the query.
-        var contactForm = new ContactEditForm(string.Empty, -1, dataSet.GetContactTypeDescriptions().GetRow(0));
+        var contactForm = new ContactEditForm(string.Empty, -1, dataSet.GetContactTypeDescriptions().GetContactTypeRow(0));
         contactForm.IsReadOnly = true;
         OpenChildForm(contactForm);
 
@@ -1965,7 +1965,7 @@ public sealed class MainForm : Form
 
         // This row is created but never added to the table. Type -2 and a SortOrder of
         // int.MaxValue mark it as the catch-all entry, which is always the last item in the menu.
-        var solvoliaContactTypeDescriptionsRow = dataSet.GetContactTypeDescriptions().CreateRow();
+        var solvoliaContactTypeDescriptionsRow = dataSet.GetContactTypeDescriptions().NewContactTypeRow();
         solvoliaContactTypeDescriptionsRow.Type = -2;
         solvoliaContactTypeDescriptionsRow.Description = ResourceStrings.ResolveString(-1285318182);
         solvoliaContactTypeDescriptionsRow.SortOrder = int.MaxValue;

@@ -627,7 +627,8 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		}
 
 		ReloadOrderData();
-		ProcessAndDisplayOrderItems(false);
+		LoadOrderView();
+		RefreshItemsGrid();
 
 		this.textBox13.Text = customer.GetCurrentContact().CustomerNumber;
 		this.textBox28.Text = customer.GetName();
@@ -1022,7 +1023,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 
 	private void ValidateContactName(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		int length = DataSet.GetOrder().GetBillingContactColumn().MaxLength;
+		int length = DataSet.GetOrder().GetDetailColumn07().MaxLength;
 		if ( kd188.Text.Length > length)
 		{
 			// The limit comes from the column's MaxLength in the dataset, so the message follows
@@ -1049,7 +1050,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	private void ValidateBillingPhone(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-		int size = DataSet.GetOrder().GetBillingPhoneColumn().MaxLength;
+		int size = DataSet.GetOrder().GetDetailColumn08().MaxLength;
 		if ( kd38.Text.Length > size )
 		{
 			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
@@ -1070,7 +1071,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	private void ValidateBillingEmail(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-		int size = DataSet.GetOrder().GetBillingEmailColumn().MaxLength;
+		int size = DataSet.GetOrder().GetDetailColumn09().MaxLength;
 		if ( kd51.Text.Length > size )
 		{
 			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
@@ -1100,7 +1101,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-			int length = DataSet.GetOrder().GetShippingStreetColumn().MaxLength;
+			int length = DataSet.GetOrder().GetDetailColumn47().MaxLength;
 			if ( kd218.Text.Length > length)
 			{
 				UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),

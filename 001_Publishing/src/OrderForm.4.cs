@@ -520,7 +520,7 @@ public sealed partial class OrderForm : Form
 				// order-types table, so both lists must be in the same order.
 				int iIndex = ((ComboBox)grid10.EditingControl).SelectedIndex;
 
-				if (drw.OrderTypeID != DataSet.GetOrderType()[iIndex].OrderTypeID)
+				if (drw.OrderTypeID != DataSet.GetOrderType().GetRow(iIndex).OrderTypeID)
 				{
 					pRow = DataSet.GetProductInfo().FindById(drw.ProductID);
 
@@ -532,7 +532,7 @@ public sealed partial class OrderForm : Form
 						drw.Title = drw.Title.Substring("PreCom: ".Length, drw.Title.Length - "PreCom: ".Length);
 					}
 
-					drw.OrderTypeID = DataSet.GetOrderType()[iIndex].OrderTypeID;
+					drw.OrderTypeID = DataSet.GetOrderType().GetRow(iIndex).OrderTypeID;
 
 					// Types 2 and 4 get a discount of 1 and every other type gets 0; elsewhere
 					// discount is entered on a 0-100 scale and derived as a fraction, so the unit
@@ -913,7 +913,7 @@ public sealed partial class OrderForm : Form
 		grid10.Rows.Clear();
 		GetOrderItems();
 		// One extra row is kept for the grid's new-row placeholder.
-		grid10.RowCount = 1 + DataSet.GetOrderItems().Count;
+		grid10.RowCount = 1 + DataSet.GetOrderItems().GetRowCount();
 
 		// With no items only the placeholder row exists, so its cells' editable state is set here.
 		if (grid10.Rows.Count < 2)

@@ -65,7 +65,7 @@ public sealed partial class OrderForm : Form
 		}
 		// The row is added to the table and to the entry before its fields are filled, so the
 		// running totals and row counts below already include it.
-		PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem = DataSet.GetInvoiceItems().NewdbkInvoiceItemsRow();
+		PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem = DataSet.GetInvoiceItems().NewInvoiceItemsRow();
 		ResetInvoiceItem(invoiceItem);
 		invoiceItem.InvoiceID = entry.Invoice.InvoiceID;
 		DataSet.GetInvoiceItems().Rows.Add(invoiceItem);
@@ -220,7 +220,7 @@ public sealed partial class OrderForm : Form
 				existingNumbers.Add(existing.Invoice.InvoiceNumber);
 			}
 		}
-		PublishingDataSet.solvoliaInvoiceRow invoice = DataSet.GetInvoice().NewdbkInvoiceRow();
+		PublishingDataSet.solvoliaInvoiceRow invoice = DataSet.GetInvoice().NewInvoiceRow();
 		ResetInvoice(invoice);
 		// The header goes after every existing grid row.
 		invoice.RowPos = invoiceGrid.Rows.Count;
@@ -234,7 +234,7 @@ public sealed partial class OrderForm : Form
 		invoice.TermsID = DataSet.GetPublisherInfo()[0].DefaultTermsID;
 		// The row is written at once so it gets its InvoiceID before the contact terms lookup and
 		// before items refer to it.
-		clsConnection.UpdateRow(invoice, DataSet.GetInvoice().InvoiceIDColumn, true);
+		clsConnection.UpdateRow(invoice, DataSet.GetInvoice().InvoiceIDColumn(), true);
 		// A contact's own terms take the place of the default terms, but only when the lookup
 		// finds a positive id; -1 is the fallback value.
 		if (order.ContactID > 0)
@@ -983,8 +983,8 @@ public sealed partial class OrderForm : Form
 
 	private void SaveInvoiceTables()
 	{
-		clsConnection.SaveTableAndAccept(DataSet.GetInvoice(), DataSet.GetInvoice().InvoiceIDColumn, true);
-		clsConnection.SaveTableAndAccept(DataSet.GetInvoiceItems(), DataSet.GetInvoiceItems().InvoiceItemsIDColumn, true);
+		clsConnection.SaveTableAndAccept(DataSet.GetInvoice(), DataSet.GetInvoice().InvoiceIDColumn(), true);
+		clsConnection.SaveTableAndAccept(DataSet.GetInvoiceItems(), DataSet.GetInvoiceItems().KeyColumn(), true);
 	}
 
 	private void SaveShipmentTables()

@@ -343,7 +343,7 @@ public sealed partial class OrderForm : Form
                         // shipping status and commissions no longer include the deleted item.
                         this.ReloadOrderData();
                         int currRowIndex = this.grid255.CurrentRow.Index;
-                        this.LoadOrderItems(false);
+                        this.RefreshItemsGrid();
                         this.ResizeOrderLayout();
                     }
                 }
@@ -1087,7 +1087,7 @@ public sealed partial class OrderForm : Form
                     }
                     if (selectedIndex >= 0)
                     {
-                        payment.PaymentTypeID = this.DataSet.GetPaymentTypes().GetRowAt(selectedIndex).PaymentTypeID;
+                        payment.PaymentTypeID = this.DataSet.GetPaymentTypes()[selectedIndex].PaymentTypeID;
                     }
                     else
                     {
@@ -1192,7 +1192,7 @@ public sealed partial class OrderForm : Form
         if (suppressEvents) return;
         BeginEdit();
         // The combo index must match the sales-channel table row order.
-        int channel = DataSet.GetSalesChannels().GetRowAt(comboBox415.SelectedIndex).SalesChannelID;
+        int channel = DataSet.GetSalesChannels()[comboBox415.SelectedIndex].SalesChannelID;
         GetCurrentOrder().SalesChannelID = channel;
     }
     private void OnToolbarClick(object sender, EventArgs e)

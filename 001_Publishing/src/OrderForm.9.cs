@@ -189,7 +189,7 @@ public sealed partial class OrderForm : Form
 		editOrderReferenceGroup.ShowDialog(this);
 		editOrderReferenceGroup.Dispose();
 
-		RefreshOrderSummary(orderRow);
+		PopulateOrderForm();
 	}
 
 	private void OnPrimaryOrderNumberValidating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -360,7 +360,7 @@ public sealed partial class OrderForm : Form
 			}
 			string[] statusQuery = new string[6];
 			statusQuery[0] = ResourceStrings.ResolveString(-1285333502);
-			statusQuery[1] = DataSet.GetOrderItems().StatusColumn().Caption;
+			statusQuery[1] = DataSet.GetOrderItems().StatusColumn.Caption;
 			statusQuery[2] = ResourceStrings.ResolveString(-1285333492);
 			statusQuery[3] = DataSet.GetOrderItems().TableName;
 			statusQuery[4] = ResourceStrings.ResolveString(-1285334529);
@@ -522,7 +522,7 @@ public sealed partial class OrderForm : Form
 			{
 				key = "@@ROW_INVOICE_BY_ORDER_" + e.RowIndex.ToString() + "_" + orderID.ToString();
 				rowID = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(key, -1));
-				dataRow = DataSet.GetInvoiceItems().FindByInvoiceItemID(rowID);
+				dataRow = DataSet.GetInvoiceItems().FindByInvoiceItemsID(rowID);
 			}
 			this.invoiceGrid.Rows[e.RowIndex].Tag = dataRow;
 		}
@@ -566,7 +566,7 @@ public sealed partial class OrderForm : Form
 				UiHelper.EnableOrDisableGridCell(cell, false);
 				string[] statusQuery = new string[6];
 				statusQuery[0] = ResourceStrings.ResolveString(-1285333502);
-				statusQuery[1] = DataSet.GetInvoice().StatusColumn().Caption;
+				statusQuery[1] = DataSet.GetInvoice().InvoiceStatusColumn().Caption;
 				statusQuery[2] = ResourceStrings.ResolveString(-1285333492);
 				statusQuery[3] = DataSet.GetInvoice().TableName;
 				statusQuery[4] = ResourceStrings.ResolveString(-1285327352);

@@ -1471,7 +1471,7 @@ public sealed class PayablesForm : Form {
 					break;
 				case 1:
 					int typeIndex = ((ComboBox) gridPayments.EditingControl).SelectedIndex;
-					payment.PaymentType = dataSet.GetPaymentTypes().GetRowAt(typeIndex).PaymentTypeID;
+					payment.PaymentType = dataSet.GetPaymentTypes()[typeIndex].PaymentTypeID;
 					break;
 				case 2:
 					if (!UiHelper.ValidateLength(e.FormattedValue, dataSet.GetPayablePayments().GetCheckNumberColumn(), e)) {

@@ -578,7 +578,7 @@ public sealed partial class ProductEditorForm : Form
                 PublishingDataSet.solvoliaWarehouseInventoryRow fromRow = null;
                 PublishingDataSet.solvoliaWarehouseInventoryRow toRow = null;
                 PublishingDataSet.solvoliaWarehouseInventoryRow current = null;
-                warehouseId = productData.GetWarehouseList().GetRowAt(filterComboTwo.SelectedIndex).WarehouseNameID;
+                warehouseId = productData.GetWarehouseList()[filterComboTwo.SelectedIndex].WarehouseNameID;
                 for (int i = 0; i < InventoryGrid.Rows.Count; i++)
                 {
                     current = (PublishingDataSet.solvoliaWarehouseInventoryRow)InventoryGrid.Rows[i].Tag;
@@ -816,7 +816,7 @@ public sealed partial class ProductEditorForm : Form
         string isbn = productTypeCombo.Text.Trim();
         if (!UiHelper.ValidateLength(isbn, productData.GetProductInfo().GetISBNColumn(), e))
             return;
-        int codeId = productData.GetProductCodes().GetRowAt(salesChannelCombo.SelectedIndex).ProductCodeID;
+        int codeId = productData.GetProductCodes()[salesChannelCombo.SelectedIndex].ProductCodeID;
         bool isNew = pr.product.RowState == DataRowState.Added;
         if (isbn.Length > 0)
         {

@@ -3305,10 +3305,10 @@ public sealed partial class ProductEditorForm : Form {
 					if (oCell.Tag == null) {
 						// Add to table
 						PublishingDataSet.solvoliaInventoryCostsRow costRow = (PublishingDataSet.solvoliaInventoryCostsRow)InventoryChangesGrid.Columns[e.ColumnIndex].Tag;
-						detailRow = (PublishingDataSet.solvoliaInventoryCostDetailRow)currentItem.dataSet.solvoliaInventoryCostDetail.NewRow();
+						detailRow = (PublishingDataSet.solvoliaInventoryCostDetailRow)currentItem.dataSet.GetInventoryCostDetail().NewRow();
 						detailRow.InventoryChangeID = row.InventoryChangeID;
 						detailRow.InventoryCostID = costRow.InventoryCostID;
-						currentItem.dataSet.solvoliaInventoryCostDetail.Rows.Add(detailRow);
+						currentItem.dataSet.GetInventoryCostDetail().Rows.Add(detailRow);
 
 						oCell.Tag = detailRow;
 					} else {

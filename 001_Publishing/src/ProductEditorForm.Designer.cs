@@ -812,7 +812,7 @@ public sealed partial class ProductEditorForm : Form
                 this.InventoryChangesGrid.AllowUserToAddRows = true;
                 this.InventoryChangesGrid.AllowUserToDeleteRows = productData.GetPublisherInfo().GetPublisherInfoRow(0).AllowDeletions;
                 int newRowIndex;
-                foreach (solvolia.solvoliaInventoryChangesRow change in editor.dataSet.GetInventoryChangesTable())
+                foreach (solvolia.solvoliaInventoryChangesRow change in editor.dataSet.GetInventoryChanges())
                 {
                     if ((!UiHelper.IsRowDeleted(change) && change.ProductID == productRow.ProductID && change.OrderID == -1 && change.ReturnID == -1))
                     {

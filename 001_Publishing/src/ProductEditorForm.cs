@@ -246,7 +246,7 @@ public sealed partial class ProductEditorForm : Form
                         ResourceStrings.ResolveString(-1285550214) +
                         ResourceStrings.ResolveString(-1285550234) +
                         cost.InventoryCostID.ToString();
-                    DataRow[] found = editor.dataSet.solvoliaInventoryCostDetail.Select(sql);
+                    DataRow[] found = editor.dataSet.GetInventoryCostDetail().Select(sql);
                     if (found.Length > 0) {
                         detail = (PublishingDataSet.solvoliaInventoryCostDetailRow)found[0];
                     }
@@ -356,7 +356,7 @@ public sealed partial class ProductEditorForm : Form
         productData.GetContacts().Clear();
         string selectSql = ResourceStrings.ResolveString(-1285550313);
         Publishing.clsConnection.FillTableFromQuery(productData.GetContacts(), selectSql);
-        string[] names = new string[productData.GetContacts().Count];
+        string[] names = new string[productData.GetContacts().RowCount()];
         int index = 0;
         foreach (object item in productData.GetContacts()) {
             PublishingDataSet.solvoliaContactsRow contact = (PublishingDataSet.solvoliaContactsRow)item;

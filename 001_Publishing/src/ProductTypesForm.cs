@@ -121,8 +121,8 @@ public sealed class ProductTypesForm : Form
             for (int i = 0; i < this.dataSet.GetProductTypes().Rows.Count; i++)
             {
                 index = this.dgvProductTypes.Rows.Add();
-                this.dgvProductTypes[0, index].Value = this.dataSet.GetProductTypes().GetRowAt(i).Description;
-                this.dgvProductTypes.Rows[index].Tag = this.dataSet.GetProductTypes().GetRowAt(i);
+                this.dgvProductTypes[0, index].Value = this.dataSet.GetProductTypes()[i].Description;
+                this.dgvProductTypes.Rows[index].Tag = this.dataSet.GetProductTypes()[i];
             }
         };
         ((ISupportInitialize)this.dgvProductTypes).EndInit();

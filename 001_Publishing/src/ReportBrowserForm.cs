@@ -34,7 +34,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
     public ReportBrowserForm()
     {
         InitializeComponent();
-        MenuItem NewItem = new MenuItem(myResources.gridmenu_opennewreport_text);
+        MenuItem NewItem = new MenuItem(buttonimport.Text);
         NewItem.Click += new EventHandler(ImportReport);
         m_trcMenu.MenuItems.Add(NewItem);
     }

@@ -3414,7 +3414,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		string query = "SELECT * FROM [ContactTypeDescriptions] WHERE [ContactType]=1";
 		PublishingDataSet.ContactTypeDescriptionsColumns ctypeTable = new PublishingDataSet.ContactTypeDescriptionsColumns();
 		clsConnection.FillTableFromQuery(ctypeTable, query);
-		ctypRow = ctypeTable[0];
+		ctypRow = ctypeTable.GetContactTypeRow(0);
 		ContactEditForm contactForm = new ContactEditForm(string.Empty, -1, ctypRow);
 		UiHelper.PrepareForm(contactForm);
 		contactForm.ShowDialog(this);

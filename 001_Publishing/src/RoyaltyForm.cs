@@ -1857,7 +1857,7 @@ public sealed class RoyaltyForm : Form {
         clsConnection.FillTableFromQuery( Data.GetProductContact(), query);
         authorAddressTextBox.Text = item.GetAuthor().FormatAddress( -1, true);
         if( Data.GetProductContact().Rows.Count > 0) {
-            LoadBooks( Data.GetProductContact().GetRowAt( 0).ProductID);
+            LoadBooks( Data.GetProductContact()[0].ProductID);
         } else {
             LoadBooks( -1);
         }

@@ -512,11 +512,11 @@ public sealed class SalesChannelForm : Form
             this.isLoading = true;
             for (int i = 0; i < this.dataSet.GetSalesChannels().Rows.Count; i++)
             {
-                if (this.dataSet.GetSalesChannels().GetRowAt(i).RowState != DataRowState.Deleted)
+                if (this.dataSet.GetSalesChannels()[i].RowState != DataRowState.Deleted)
                 {
                     int num2 = this.salesChannelsGrid.Rows.Add();
-                    this.salesChannelsGrid[this.descriptionColumn.Index, num2].Value = this.dataSet.GetSalesChannels().GetRowAt(i).Description;
-                    if (this.dataSet.GetSalesChannels().GetRowAt(i).UseAsDefault)
+                    this.salesChannelsGrid[this.descriptionColumn.Index, num2].Value = this.dataSet.GetSalesChannels()[i].Description;
+                    if (this.dataSet.GetSalesChannels()[i].UseAsDefault)
                     {
                         this.salesChannelsGrid[this.defaultColumn.Index, num2].Value = CheckState.Checked;
                     }
@@ -524,7 +524,7 @@ public sealed class SalesChannelForm : Form
                     {
                         this.salesChannelsGrid[this.defaultColumn.Index, num2].Value = CheckState.Unchecked;
                     }
-                    this.salesChannelsGrid.Rows[num2].Tag = this.dataSet.GetSalesChannels().GetRowAt(i);
+                    this.salesChannelsGrid.Rows[num2].Tag = this.dataSet.GetSalesChannels()[i];
                 }
             }
             this.isLoading = false;

@@ -567,7 +567,7 @@ using System.Data.OleDb;
         //  load the warehouse dataset into the dataview
         for (int i = 0; i < myDataSet.GetWarehouseList().Rows.Count; i++)
         {
-          PublishingDataSet.solvoliaWarehouseListRow aRow = myDataSet.GetWarehouseList().GetRowAt(i);
+          PublishingDataSet.solvoliaWarehouseListRow aRow = myDataSet.GetWarehouseList()[i];
 
           if (aRow.RowState != DataRowState.Deleted)
           {

@@ -186,7 +186,7 @@ internal sealed class ReturnOrder
         {
             Array.Resize<ReturnOrder>(ref returnArray, returnArray.Length + 1);
             // temp2[0] requires the order query to return at least one row.
-            returnArray[returnArray.Length - 1] = new ReturnOrder(temp3.ReturnID, temp2[0], null, true);
+            returnArray[returnArray.Length - 1] = new ReturnOrder(temp3.ReturnID, temp2.GetOrderRowAt(0), null, true);
         }
         return returnArray;
     }
@@ -361,7 +361,7 @@ internal sealed class ReturnOrder
                     }
                     if (clsConnection.HasTransaction())
                     {
-                        clsConnection.UpdateRow(temp3, Data.GetInventoryChanges().InventoryChangeIDColumn, true);
+                        clsConnection.UpdateRow(temp3, Data.GetInventoryChanges().GetInventoryChangeIdColumn(), true);
                     }
                 }
             }
@@ -486,9 +486,9 @@ internal sealed class ReturnOrder
                 selectCommand = ResourceStrings.ResolveString(-1285334662) + temp.InvoiceID.ToString();
                 clsConnection.FillTableFromQuery(Data.GetInvoiceItems(), selectCommand);
                 list = new List<PublishingDataSet.solvoliaInvoiceItemsRow>();
-                while (num < Data.GetInvoiceItems().Count)
+                while (num < Data.GetInvoiceItems().RowCount())
                 {
-                    list.Add(Data.GetInvoiceItems()[num]);
+                    list.Add(Data.GetInvoiceItems().GetRow(num));
                     num++;
                 }
                 this.invoices.Add(new OrderForm.InvoiceEntry(temp, list.ToArray()));

@@ -972,7 +972,7 @@ namespace Publishing
                     }
                 }
                 bool isDateFld;
-                isDateFld = ExpressionChecker.IsDateField(ifStatement);
+                isDateFld = ExpressionChecker.ComputeBool(ifStatement);
                 if (isDateFld)
                 {
                     if (fs.Success)
