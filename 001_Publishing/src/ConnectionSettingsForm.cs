@@ -727,7 +727,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
                 // String columns whose MaxLength equals the layout column's MaxLength become TEXT.
                 // Other string columns get a sized nvarchar; for example, MaxLength 50 gives
                 // "[nvarchar] (50)".
-                int solvoliaLayoutMaxLen = dsTables.GetLayoutTable().GetLayoutColumn().MaxLength;
+                int solvoliaLayoutMaxLen = dsTables.GetProductInfo().GetNotesColumn().MaxLength;
 
                 foreach (System.Data.DataTable table in dsTables.GetTables())
                 {

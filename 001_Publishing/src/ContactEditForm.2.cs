@@ -25,7 +25,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 			string command = ResourceStrings.ResolveString(-1285534032);
 			clsConnection.FillTableFromQuery(this.dataSet.GetPublisherInfo(), command);
-			clsConnection.LoadTable(this.dataSet.CustomerDiscountsTable());
+			clsConnection.LoadTable(this.dataSet.GetPaymentTypes());
 			clsConnection.LoadTable(this.dataSet.GetPaymentTerms());
 			command = ResourceStrings.ResolveString(-1285534053);
 			clsConnection.FillTableFromQuery(this.dataSet.GetContactUserFieldDescriptions(), command);

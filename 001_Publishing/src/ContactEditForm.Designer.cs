@@ -3379,7 +3379,7 @@ internal sealed partial class ContactEditForm
                                                  oInvoices.Add(i);
 
                                                  var oPayments = (List<Publishing.PublishingDataSet.solvoliaPaymentRow>) vals[1];
-                                                 PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrder().FindById(i.OrderID), oInvoices, oPayments, dataSet.GetAllocationTable(), ReturnOrder.LoadReturns(i.OrderID));
+                                                 PaymentAllocator.AllocatePayments(GetCurrentContact().DataSet.GetOrder().FindById(i.OrderID), oInvoices, oPayments, dataSet.GetPaymentTypes(), ReturnOrder.LoadReturns(i.OrderID));
                                                  RefreshInvoiceRow(oApplied.RowIndex, GetCurrentContact(), this);
                                              }
                                          }

@@ -151,7 +151,7 @@ internal sealed class ContactModel
 
             clsConnection.FillTableFromQuery(DataSet.GetPayments(), "SELECT * FROM solvoliaRoyaltyPayments WHERE AuthorID = " + iContactID.ToString());									//royalty payments
 
-            clsConnection.FillTableFromQuery(DataSet.solvoliaContactTypeLinks, ResourceStrings.ResolveString(-1285553456) + iContactID.ToString());
+            clsConnection.FillTableFromQuery(DataSet.GetRoyalty(), ResourceStrings.ResolveString(-1285553456) + iContactID.ToString());
 
             // This assumes the query returned the contact row.
             gContactsRow = DataSet.GetContacts().GetContactsRow(0);
@@ -902,10 +902,10 @@ internal sealed class ContactModel
                 // further down without asking.
                 if (!bSilently && modifiedorders_list.Count > 0)
                 {
-                    clsConnection.LoadTable(DataSet.solvoliaBusLog);
+                    clsConnection.LoadTable(DataSet.GetPublisherInfo());
                     // AutoCloseOrders equal to 1 skips the dialog and always proceeds to close
                     // ready orders.
-                    if (DataSet.solvoliaBusLog[0].AutoCloseOrders == 1)
+                    if (DataSet.GetPublisherInfo()[0].AutoCloseOrders == 1)
                     {
                         bPromptToCloseOrder = true;
                     }
@@ -917,13 +917,13 @@ internal sealed class ContactModel
                         {
                             // Stores the user's choice to stop asking. It is persisted by the save
                             // of solvoliaBusLog that follows.
-                            DataSet.solvoliaBusLog[0].AutoCloseOrders = 1;
+                            DataSet.GetPublisherInfo()[0].AutoCloseOrders = 1;
                         }
                         bPromptToCloseOrder = changeDialog.Accepted;
                     }
                 }
 
-                clsConnection.SaveTable(DataSet.solvoliaBusLog, null);
+                clsConnection.SaveTable(DataSet.GetPublisherInfo(), null);
 
                 // Orders are saved before invoices, and both go before payments.
                 clsConnection.SaveTable(DataSet.GetOrder(), DataSet.GetInvoice().InvoiceIDColumn());

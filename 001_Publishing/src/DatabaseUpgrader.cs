@@ -319,7 +319,7 @@ internal sealed partial class DatabaseUpgrader
 									// contact, then disposed once after the loop.
 									if (contactEditForm == null)
 									{
-										contactEditForm = new ContactEditForm(string.Empty, -1, dsSOLVOLIA2.GetSysInfoTable().GetAccountingCode());
+										contactEditForm = new ContactEditForm(string.Empty, -1, dsSOLVOLIA2.GetContactTypeDescriptions().NewContactTypeRow());
 									}
 									ContactModel contact = new ContactModel(item.ContactID);
 									ContactEditForm.AllocatePaymentsByInvoice(contact, contactEditForm);

@@ -1110,7 +1110,7 @@ internal sealed class ImportMapProcessor
                         {
                             var warehouses = new Publishing.PublishingDataSet.WarehouseListTable();
                             var warehouse = warehouses.NewWarehouseListRow();
-                            WarehouseDialog.jxl(warehouse);
+                            WarehouseDialog.ResetRow(warehouse);
                             warehouse.WarehouseName = value;
                             warehouses.Rows.Add(warehouse);
                             Publishing.clsConnection.UpdateRowCurrent(warehouse, warehouses.WarehouseNameIDColumn());

@@ -336,7 +336,7 @@ public sealed partial class OrderForm : Form
 						{
 							comboBox500.SelectedIndex = -1;
 
-							foreach (System.Data.DataRow dr in DataSet.AuthorTables["AuthorName"].Rows)
+							foreach (System.Data.DataRow dr in DataSet.GetTables()["AuthorName"].Rows)
 							{
 								if (drw.AuthorID == (int) dr["AuthorsID"])
 								{
@@ -598,7 +598,7 @@ public sealed partial class OrderForm : Form
 			else if (textColumn481.Index == j)
 			{
 				//Checks that length of the string
-				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.GetOrderItems().DiscountNotesColumn, e);
+				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.GetOrderItems().NotesColumn, e);
 
 				if (e.Cancel)
 				{

@@ -1002,7 +1002,7 @@ public sealed partial class OrderForm : Form
                 {
                     DataSet.GetShippingMethod().Rows.Clear();
                     clsConnection.LoadTableInNewConnection(DataSet.GetShippingMethod());
-                    clsConnection.LoadTableInNewConnection(DataSet.GetShipMethodRatesTable());
+                    clsConnection.LoadTableInNewConnection(DataSet.GetPublisherInfo());
                     RefreshShipMethods();
                 }
                 if (theme.editingRow != null)

@@ -919,7 +919,7 @@ public sealed partial class ProductEditorForm : Form
                         clsConnection.ExecuteCommand(mystring);
                     }
                     dsSubjects.Dispose();
-                    clsConnection.FillTableFromQuery(pr1.dataSet.GetSuppliersTable(), ResourceStrings.ResolveString(-1285547223) + pr1.product.ProductID.ToString());
+                    clsConnection.FillTableFromQuery(pr1.dataSet.GetProductSubjects(), ResourceStrings.ResolveString(-1285547223) + pr1.product.ProductID.ToString());
                 }
                 isRefreshing = true;
                 NewRowId = ProductGrid.Rows.Add();

@@ -25,7 +25,7 @@ public sealed partial class ProductEditorForm : Form
         // configured unit succeeds; a failed parse is presumably what cancels the event through e.
         if (widthString.Length == 0)
             GetCurrentItem().product.CartonWidth = 0;
-        else if (UiHelper.ParseMeasurement(widthString, productData.solvoliaParameters.GetMeasurementUnit(), e))
+        else if (UiHelper.ParseMeasurement(widthString, productData.GetProductInfo().GetCartonWidthColumn(), e))
             GetCurrentItem().product.CartonWidth = UiHelper.ExtractMeasurementValue(widthString);
     }
 

@@ -370,7 +370,7 @@ public sealed partial class ProductEditorForm : Form
         bool wasRefreshing = isRefreshing;
         isRefreshing = true;
         ProductEditor editor = GetCurrentItem();
-        List<string> isbns = new List<string>(productData.GetIsbn().GetDefaultIsbns());
+        List<string> isbns = new List<string>(productData.GetIsbn().Rows.Count);
         string currentIsbn = editor.GetCodeDescription(GetSelectedProductCodeId());
         foreach (PublishingDataSet.IsbnRow isbnRow in productData.GetIsbn()) {
             if (isbnRow.ProductID == -1 || isbnRow.ISBN == currentIsbn) {
@@ -491,15 +491,15 @@ public sealed partial class ProductEditorForm : Form
         string title = SearchTextBox.Text;
         productData.Clear();
         productTable.Rows.Clear();
-        Publishing.clsConnection.LoadTable(productData.ReferenceTableA);
+        Publishing.clsConnection.LoadTable(productData.GetContactTypeDescriptions());
         Publishing.clsConnection.LoadTable(productData.GetInventoryCosts());
-        Publishing.clsConnection.LoadTable(productData.ReferenceTableB);
+        Publishing.clsConnection.LoadTable(productData.GetPublisherInfo());
         Publishing.clsConnection.LoadTable(productData.GetWarehouseList());
         Publishing.clsConnection.LoadTable(productData.GetIsbn());
-        Publishing.clsConnection.LoadTable(productData.ReferenceTableC);
+        Publishing.clsConnection.LoadTable(productData.GetSubjects());
         Publishing.clsConnection.LoadTable(productData.GetProductTypes());
         Publishing.clsConnection.LoadTable(productData.GetProductCodes());
-        Publishing.clsConnection.LoadTable(productData.ReferenceTableD);
+        Publishing.clsConnection.LoadTable(productData.GetContacts());
         LoadRoyaltyTypes();
         RefreshSubjectLists();
         LoadContactRows();

@@ -2029,7 +2029,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			clsConnection.LoadTable(this.returnData.GetSalesChannels());
 			clsConnection.LoadTable(this.returnData.GetProductInfo());
 			clsConnection.LoadTable(this.returnData.GetWarehouseList());
-			clsConnection.LoadTable(this.returnData.solvoliaContactOrderTypeDefs);
+			clsConnection.LoadTable(this.returnData.GetOrderType());
 			this.dgr_Details.Rows.Clear();
 			this.SKUSelector.Items.Clear();
 
