@@ -1,0 +1,94 @@
+extern alias program;
+using System;
+using System.Data;
+using program::System.Data.OleDb;
+using System.IO;
+using Publishing;
+using Xunit;
+
+// The program's own data code on a SQLite file made by the test, through the OLE DB stand-in.
+// clsConnection is static, so every test class that sets its connection belongs to this collection.
+[Collection("clsConnection")]
+public class DataAccessTests : IDisposable
+{
+    readonly string file = Path.Combine(Path.GetTempPath(), "DataAccessTests-" + Guid.NewGuid().ToString("N") + ".db");
+    readonly OleDbConnection connection;
+
+    public DataAccessTests()
+    {
+        // The resource marker in the connection string is what makes clsConnection treat it as a
+        // file database rather than SQL Server.
+        connection = new OleDbConnection("Data Source=" + file + ";Provider=" + ResourceStrings.ResolveString(-1285183387));
+        connection.Open();
+        new OleDbCommand("CREATE TABLE Titles (TitleID INTEGER PRIMARY KEY, Title TEXT)", connection).ExecuteNonQuery();
+        clsConnection.SetConnection(connection);
+    }
+
+    public void Dispose()
+    {
+        clsConnection.SetTransaction(null);
+        clsConnection.SetConnection(null);
+        connection.Dispose();
+        File.Delete(file);
+    }
+
+    DataTable SaveNewTitleInTransaction()
+    {
+        clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
+        DataTable titles = new DataTable("Titles");
+        OleDbDataAdapter adapter = clsConnection.CreateTableAdapter(titles);
+        // The adapter's own select text is hidden; the test names the table in plain SQL.
+        adapter.SelectCommand.CommandText = "SELECT * FROM Titles";
+        adapter.Fill(titles);
+        titles.Rows.Add(1, "First");
+        clsConnection.SaveTableWithAdapter(titles, adapter, null);
+        return titles;
+    }
+
+    int StoredTitles()
+    {
+        return Convert.ToInt32(new OleDbCommand("SELECT COUNT(*) FROM Titles", connection).ExecuteScalar());
+    }
+
+    [Fact]
+    public void CommitStoresAndAcceptsTheRowsOfTheTablesWrittenInIt()
+    {
+        DataTable titles = SaveNewTitleInTransaction();
+        Assert.Equal(DataRowState.Added, titles.Rows[0].RowState);
+
+        clsConnection.CommitTransaction();
+
+        Assert.Equal(DataRowState.Unchanged, titles.Rows[0].RowState);
+        Assert.Equal(1, StoredTitles());
+        Assert.False(clsConnection.HasTransaction());
+    }
+
+    [Fact]
+    public void RollbackStoresNothingAndKeepsTheRowsPending()
+    {
+        DataTable titles = SaveNewTitleInTransaction();
+
+        clsConnection.RollbackTransaction();
+
+        Assert.Equal(DataRowState.Added, titles.Rows[0].RowState);
+        Assert.Equal(0, StoredTitles());
+        Assert.False(clsConnection.HasTransaction());
+    }
+
+    [Fact]
+    public void TableAdapterWritesBackTheRowsItFilled()
+    {
+        new OleDbCommand("CREATE TABLE cPh (PhID INTEGER PRIMARY KEY, PhSort INTEGER, PH TEXT, ConsPhID INTEGER)", connection).ExecuteNonQuery();
+        DataAccessAdapter adapter = new DataAccessAdapter();
+        adapter.SetConnection(new OleDbConnection(connection.ConnectionString));
+        adapter.InsertRecord(1, "Before", 7);
+
+        PublishingDataSet.LinkParametersTable table = adapter.GetData();
+        table.Rows[0]["PH"] = "After";
+        Assert.Equal(1, adapter.UpdateTable(table));
+
+        DataRow stored = adapter.GetData().Rows[0];
+        Assert.Equal("After", stored["PH"]);
+        Assert.Equal(7, Convert.ToInt32(stored["ConsPhID"]));
+    }
+}

@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// Dialogs that work out something from what the user enters, driven through their own controls.
+public class FormsTests
+{
+    static T Control<T>(Form form, string name)
+    {
+        return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+    }
+
+    static string Money(double value)
+    {
+        return value.ToString("0.00", CultureInfo.CurrentCulture);
+    }
+
+    [Fact]
+    public void PaymentsFormTotalsCheckedAmountsAndTheirPayPalFees()
+    {
+        using (var form = new PaymentsForm())
+        {
+            var grid = Control<DataGridView>(form, "authorsGrid");
+            grid.Rows.Add(true, "A", "a@example.org", "");
+            grid.Rows.Add(true, "B", "b@example.org", "");
+            grid.Rows.Add(false, "C", "c@example.org", "");
+            grid[3, 0].Value = Money(20);
+            grid[3, 1].Value = Money(80);
+            grid[3, 2].Value = Money(30);
+
+            // 2% of each amount, at most 1.00 per receiver; unchecked rows show a fee but are not paid.
+            Assert.Equal(Money(0.4), grid[4, 0].Value);
+            Assert.Equal(Money(1), grid[4, 1].Value);
+            Assert.Equal(Money(0.6), grid[4, 2].Value);
+            Assert.Equal(Money(100), Control<TextBox>(form, "totalTextBox").Text);
+            Assert.Equal(Money(1.4), Control<TextBox>(form, "feesTextBox").Text);
+
+            grid[0, 1].Value = false;
+            Assert.Equal(Money(20), Control<TextBox>(form, "totalTextBox").Text);
+            Assert.Equal(Money(0.4), Control<TextBox>(form, "feesTextBox").Text);
+        }
+    }
+
+    [Fact]
+    public void ReviewFormOkStoresEnteredValuesAndOnlyOkLetsTheReportRun()
+    {
+        var date = new ColumnDescriptor("Date from;Date;2020-01-01");
+        var records = new List<ColumnDescriptor> { new ColumnDescriptor("OrderID"), date };
+        using (var form = new ReviewForm())
+        {
+            form.records = records;
+            form.Show();
+            var grid = Control<DataGridView>(form, "parameterGrid");
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal("2020-01-01", grid[1, 0].Value);
+            grid[1, 0].Value = "2021-06-30";
+            Control<Button>(form, "okButton").PerformClick();
+            Assert.False(form.accepted);
+            Assert.Equal("2021-06-30", date.Extra);
+        }
+        using (var form = new ReviewForm())
+        {
+            form.records = records;
+            form.Show();
+            form.Close();
+            Assert.True(form.accepted);
+        }
+    }
+}
