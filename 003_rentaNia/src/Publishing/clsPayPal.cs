@@ -14,7 +14,7 @@ namespace Publishing
         /// GetBalance and MassPay both assign this to the binding's Url. It is the PayPalApiUrl
         /// setting, so a run can point these calls at another endpoint.
         /// </summary>
-        static string apiurl = global::rentaNia.Properties.Settings.Default.PayPalApiUrl;
+        static string apiurl { get { return global::rentaNia.Properties.Settings.Default.PayPalApiUrl; } }
 
         /// <summary>
         /// Get PayPal balance
