@@ -1,8 +1,8 @@
 // Stand-in for PerpetuumSoft Reporting's end-user designer (PerpetuumSoft.Reporting.Designer ReportDesigner
 // and its tool windows; PerpetuumSoft.Reporting.Windows.Forms Action, ExecutingEventArgs, ProviderType): only the
 // members the program calls. The design surface edits nothing, so a document attached to it is saved back
-// unchanged. The tool bar holds the New, Open and Save buttons, and the data sources window lists the
-// designer's data sources with their tables and columns on its second tab.
+// unchanged. The tool bar holds the New, Open and Save buttons (Save disabled), and the data sources window
+// lists the designer's data sources with their tables and columns on its second tab.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -126,7 +126,10 @@ namespace PerpetuumSoft.Reporting.Designer
             ToolBar toolBar = new ToolBar();
             toolBar.Buttons.Add("New");
             toolBar.Buttons.Add("Open");
-            toolBar.Buttons.Add("Save");
+            // Saving is offered once the document has changed, which the stand-in surface never does.
+            ToolBarButton save = new ToolBarButton("Save");
+            save.Enabled = false;
+            toolBar.Buttons.Add(save);
             toolBar.Dock = DockStyle.Fill;
             Controls.Add(toolBar);
         }
