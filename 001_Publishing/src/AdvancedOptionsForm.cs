@@ -17,7 +17,6 @@ internal sealed class AdvancedOptionsForm : Form
     internal AdvancedOptionsForm()
     {
         Label locationLabel = new Label();
-        locationLabel.Text = "Backup location:";
         locationLabel.SetBounds(12, 15, 100, 20);
         locationTextBox.SetBounds(115, 12, 230, 20);
         Button browseButton = new Button();
@@ -31,7 +30,6 @@ internal sealed class AdvancedOptionsForm : Form
                 locationTextBox.Text = folder;
             }
         };
-        promptCheckBox.Text = "Remind me to back up after this many days:";
         promptCheckBox.SetBounds(12, 44, 280, 22);
         promptCheckBox.CheckedChanged += delegate { daysUpDown.Enabled = promptCheckBox.Checked; };
         daysUpDown.SetBounds(295, 44, 50, 20);

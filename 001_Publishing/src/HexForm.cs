@@ -13,9 +13,9 @@ internal sealed class HexForm : Form
 
     internal HexForm()
     {
-        promptRadio.Text = "Check for updates and ask before downloading";
-        automaticRadio.Text = "Check for updates and download them";
-        neverRadio.Text = "Check only when asked";
+        promptRadio.Text = UpdateFrequency.Prompt.ToString();
+        automaticRadio.Text = UpdateFrequency.Automatic.ToString();
+        neverRadio.Text = UpdateFrequency.nee.ToString();
         promptRadio.SetBounds(12, 12, 320, 22);
         automaticRadio.SetBounds(12, 38, 320, 22);
         neverRadio.SetBounds(12, 64, 320, 22);

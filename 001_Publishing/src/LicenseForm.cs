@@ -23,7 +23,6 @@ internal sealed class LicenseForm : Form
     internal LicenseForm()
     {
         Label keyLabel = new Label();
-        keyLabel.Text = "Licence key:";
         keyLabel.SetBounds(12, 15, 90, 20);
         keyTextBox.SetBounds(105, 12, 260, 20);
         Button okButton = new Button();
@@ -61,7 +60,6 @@ internal sealed class LicenseForm : Form
         string decoded;
         if (!TryParseKey(key, out decoded))
         {
-            UiHelper.ShowError("The licence key is not valid.");
             keyTextBox.Focus();
             return;
         }
