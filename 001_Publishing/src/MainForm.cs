@@ -354,6 +354,7 @@ public sealed class MainForm : Form
         newExportMapMenuItem.Name = ResourceStrings.ResolveString(-1285321453);
         newExportMapMenuItem.Size = new System.Drawing.Size(178, 22);
         newExportMapMenuItem.Text = ResourceStrings.ResolveString(-1285321468);
+        newExportMapMenuItem.Click += OnNewExportMapClick;
         utilitiesMenuItem.DropDownItems.AddRange(new ToolStripItem[]
         {
             backupMenuItem, 
@@ -1665,14 +1666,16 @@ public sealed class MainForm : Form
         exportMapsMenuItem.DropDownItems.Add(new ToolStripSeparator());
 
         item = exportMapsMenuItem.DropDownItems.Add(ResourceStrings.ResolveString(-1285316789));
-        item.Click += delegate (object sender, EventArgs e)
-        {
-            ImportMapForm mapForm = new ImportMapForm();
-            mapForm.currentMode = ImportMode.Export;
-            OpenChildForm(mapForm);
-            RebuildRecentFiles();
-            mapForm.Dispose();
-        };
+        item.Click += OnNewExportMapClick;
+    }
+
+    private void OnNewExportMapClick(object sender, EventArgs e)
+    {
+        ImportMapForm mapForm = new ImportMapForm();
+        mapForm.currentMode = ImportMode.Export;
+        OpenChildForm(mapForm);
+        RebuildRecentFiles();
+        mapForm.Dispose();
     }
 
     private void OnNewImportMapClick(object sender, EventArgs e)

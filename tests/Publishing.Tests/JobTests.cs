@@ -1,0 +1,172 @@
+extern alias program;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using program::System.Data.OleDb;
+using Publishing;
+using Xunit;
+
+// Each job of the main window started through MainForm's own menu item, toolbar button or handler,
+// on a SQLite file made by the test. Dialogs are closed as they open; the forms that opened are
+// recorded, and so is any exception that left the program's code.
+[Collection("clsConnection")]
+public class JobTests : IDisposable
+{
+    static MainForm mainForm;
+    readonly string file = Path.Combine(Path.GetTempPath(), "JobTests-" + Guid.NewGuid().ToString("N") + ".db");
+    readonly OleDbConnection connection;
+    readonly string savedConnectionString;
+
+    public JobTests()
+    {
+        if (mainForm == null)
+        {
+            // As Main does: the main window is made and shown; its load runs the trial check and the
+            // connection attempt, which fails on the hidden connection text and opens the settings dialog.
+            Run(() => { mainForm = new MainForm(); mainForm.Show(); });
+        }
+        connection = new OleDbConnection("Data Source=" + file + ";Provider=" + ResourceStrings.ResolveString(-1285183387));
+        connection.Open();
+        clsConnection.SetConnection(connection);
+        // The load left the window disconnected; the toolbar's state says it was connected, so the
+        // program's own check only enables the menus for the open connection.
+        mainForm.Enabled = mainForm.mainToolStrip.Enabled = true;
+        typeof(MainForm).GetMethod("UpdateConnectionState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mainForm, null);
+        savedConnectionString = clsConnection.SavedConnectionString;
+        clsConnection.SavedConnectionString = connection.ConnectionString;
+    }
+
+    public void Dispose()
+    {
+        clsConnection.SavedConnectionString = savedConnectionString;
+        clsConnection.SetTransaction(null);
+        clsConnection.SetConnection(null);
+        connection.Dispose();
+        File.Delete(file);
+    }
+
+    // Runs the start of a job; returns the forms that opened, in order, and what went wrong.
+    static List<Form> Run(Action start, List<Exception> errors = null)
+    {
+        var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+        var opened = new List<Form>();
+        var timer = new Timer { Interval = 100 };
+        int tick = 0;
+        timer.Tick += (sender, e) =>
+        {
+            // Closing is posted, so that what a closing form shows gets closed by later ticks; a form
+            // that stays open is asked again every second, and disposed after three
+            // (a dialog disposed while open leaves the main window disabled: the next test enables it).
+            tick++;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (before.Contains(form) || !form.Visible || form is MainForm || !form.IsHandleCreated) continue;
+                if (!opened.Contains(form)) opened.Add(form);
+                else if (tick % 10 != 0) continue;
+                form.BeginInvoke(tick % 30 == 0 ? (Action)form.Dispose : form.Close);
+            }
+        };
+        System.Threading.ThreadExceptionEventHandler caught = (sender, e) => { if (errors != null) errors.Add(e.Exception); };
+        Application.ThreadException += caught;
+        timer.Start();
+        try { start(); }
+        catch (Exception e) { if (errors == null) throw; errors.Add(e); }
+        finally { timer.Stop(); timer.Dispose(); Application.ThreadException -= caught; }
+        // A dialog whose job failed is left undisposed by the program; its finalizer would fail later.
+        foreach (Form form in opened.Concat(Application.OpenForms.Cast<Form>()).Where(form => !before.Contains(form) && !(form is MainForm)).ToArray()) form.Dispose();
+        return opened;
+    }
+
+    // A field of MainForm, a run-time item "menu:index" (from the end when negative), or a private
+    // handler given a menu item as LoadContactTypes makes it (the catch-all contact type, -2).
+    static void Click(string item)
+    {
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        string[] parts = item.Split(':');
+        var handler = typeof(MainForm).GetMethod(parts[0], all);
+        if (handler != null)
+        {
+            var row = new PublishingDataSet().GetContactTypeDescriptions().NewContactTypeRow();
+            row.Type = -2;
+            handler.Invoke(mainForm, new object[] { new ToolStripMenuItem { Tag = row }, EventArgs.Empty });
+            return;
+        }
+        var target = (ToolStripItem)typeof(MainForm).GetField(parts[0], all).GetValue(mainForm);
+        if (parts.Length > 1)
+        {
+            var items = ((ToolStripMenuItem)target).DropDownItems;
+            int index = int.Parse(parts[1]);
+            target = items[index < 0 ? items.Count + index : index];
+        }
+        typeof(ToolStripItem).GetMethod("OnClick", all).Invoke(target, new object[] { EventArgs.Empty });
+    }
+
+    // Hidden SQL texts fail in SQLite: a job that stops there has reached its form's database reads.
+    static bool HiddenSqlFailed(Exception error)
+    {
+        while (error.InnerException != null) error = error.InnerException;
+        return error.GetType().Name == "SqliteException";
+    }
+
+    [Theory]
+    [InlineData("openConnectionMenuItem", "ConnectionSettingsForm")]
+    [InlineData("newConnectionMenuItem", "OnNewConnectionClick")] // reads the publisher before its ContactEditForm
+    [InlineData("backupMenuItem", "PathPickerForm")]
+    [InlineData("restoreMenuItem", "PathPickerForm")]
+    [InlineData("compactMenuItem", "PathPickerForm")]
+    [InlineData("OnContactTypeClick", "ContactEditForm")]
+    [InlineData("contactImportMenuItem", "ContactImportForm")]
+    [InlineData("contactExportMenuItem", "ContactExportForm")]
+    [InlineData("reportEditMenuItem", "OrderForm")]
+    [InlineData("returnsMenuItem", "ReturnManagementForm")]
+    [InlineData("payablesMenuItem", "PayablesForm")]
+    [InlineData("paymentsMenuItem", "PaymentsForm")]
+    [InlineData("contactDialogMenuItem", "ContactDialog")]
+    [InlineData("contactTypeMenuItem", "ProductEditorForm")]
+    [InlineData("importMenuItem", "ImportForm")]
+    [InlineData("inventoryValuationMenu", "InventoryValuationForm")]
+    [InlineData("refreshMenuItem", "RoyaltyForm")]
+    [InlineData("reportsButton", "ReportBrowserForm")]
+    [InlineData("recentReportsMenu:-3", "ReportBrowserForm")]
+    [InlineData("recentReportsMenu:-1", "StyleSheetPickerForm")]
+    [InlineData("importMapsMenuItem:-1", "ImportMapForm")]
+    [InlineData("exportMapsMenuItem:-1", "ImportMapForm")]
+    [InlineData("newExportMapMenuItem", "ImportMapForm")] // the designer's item, in place until the load rebuilds the menu
+    [InlineData("taxAreasMenuItem", "TaxAreaForm")]
+    [InlineData("shippingMethodsMenuItem", "ShippingMethodForm")]
+    [InlineData("paymentTypesMenuItem", "PaymentTypesForm")]
+    [InlineData("paymentTermsMenuItem", "PaymentTermsForm")]
+    [InlineData("salesChannelsMenuItem", "SalesChannelForm")]
+    [InlineData("contactTypesSetupMenuItem", "ContactTypeForm")]
+    [InlineData("fieldPickerMenuItem", "FieldPickerDialog")]
+    [InlineData("communicationTypesMenuItem", "CommunicationTypesForm")]
+    [InlineData("warehousesMenuItem", "WarehouseDialog")]
+    [InlineData("inventoryCostsMenuItem", "InventoryCostsForm")]
+    [InlineData("isbnMenuItem", "IsbnForm")]
+    [InlineData("productTypesMenuItem", "ProductTypesForm")]
+    [InlineData("productCodesMenuItem", "ProductCodesForm2")]
+    [InlineData("subjectOrderMenuItem", "SubjectOrderForm")]
+    [InlineData("accountsMenuItem", "AccountsForm")]
+    [InlineData("numberingMenuItem", "NumberingSettingsForm")]
+    [InlineData("gettingStartedMenuItem", "MainForm2")]
+    [InlineData("updateSettingsMenuItem", "HexForm")]
+    [InlineData("licenseMenuItem", "LicenseForm")]
+    [InlineData("aboutMenuItem", "AboutForm3")]
+    [InlineData("helpTopicsMenuItem", "")]
+    [InlineData("helpSearchMenuItem", "")]
+    [InlineData("homeButton", "")]
+    [InlineData("cascadeMenuItem", "")]
+    public void JobStartsFromTheMainWindow(string item, string form)
+    {
+        var errors = new List<Exception>();
+        var opened = Run(() => Click(item), errors);
+        // The form opened, or its own code stopped at a hidden SQL text (the failure names it).
+        Assert.True(form.Length == 0 || opened.Any(f => f.GetType().Name == form) || errors.Any(error => HiddenSqlFailed(error) && error.ToString().Contains(form)),
+            item + " opened " + string.Join(", ", opened.Select(f => f.GetType().Name)) + "\n" + string.Join("\n", errors));
+        // Whatever fails after a hidden SQL text has failed follows from it.
+        Assert.True(errors.Count == 0 || HiddenSqlFailed(errors[0]), string.Join("\n", errors));
+    }
+}
