@@ -10,7 +10,7 @@ count() { # total failed skipped
   passed=$((passed + $1 - $2 - $3)); failed=$((failed + $2)); }
 
 if dotnet build tests/Publishing.Tests/Publishing.Tests.csproj -nologo -v:q > "$out/build1.log" 2>&1; then
-  runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+  runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
   HOME="$out/home" xvfb-run -a mono "$runner" tests/Publishing.Tests/bin/Debug/net48/Publishing.Tests.dll -noshadow -parallel none 2>&1 | tee "$out/xunit.log"
   [ "${PIPESTATUS[0]}" -eq 0 ] || status=1
   line=$(grep -E "Total: *[0-9]+" "$out/xunit.log" | tail -1)
