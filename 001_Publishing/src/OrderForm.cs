@@ -525,6 +525,14 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
         // Must come first: every control used below is created in InitializeComponent, and
         // touching one before it runs throws NullReferenceException.
         this.InitializeComponent();
+        // The per-order caches are read without a null check from the first order on.
+        this.itemsByOrder = new Hashtable();
+        this.fulfillmentsByOrder = new Hashtable();
+        this.productStockCache = new Hashtable();
+        this.feesByOrder = new Hashtable();
+        this.accruedByOrder = new Hashtable();
+        this.paymentCache = new Hashtable();
+        this.invoicesByOrder = new Hashtable();
         // Moves detailTabs to the front of the z-order, so it is drawn over any sibling controls
         // that share its area.
         this.detailTabs.BringToFront();
@@ -581,8 +589,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     internal Hashtable table512 = new Hashtable();
 
     /// <summary>
-    /// Not initialized here, so it stays null until something assigns it; read it only after a null
-    /// check.
+    /// Not initialized here: the constructor creates it, as it does the Hashtable fields below.
     /// </summary>
     private Hashtable itemsByOrder;
 
