@@ -378,7 +378,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
                 // The comparison ignores case. The row being edited and deleted rows are excluded.
                 foreach (Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow2 in this.accountsData.GetAccounts())
                 {
-                    if (!UiHelper.IsDeleted(solvoliaAccountsRow2) && solvoliaAccountsRow2.AccountID != solvoliaAccountsRow.AccountID && string.Compare(solvoliaAccountsRow2.Description, text, true) == 0)
+                    if (!UiHelper.IsRowDeleted(solvoliaAccountsRow2) && solvoliaAccountsRow2.AccountID != solvoliaAccountsRow.AccountID && string.Compare(solvoliaAccountsRow2.Description, text, true) == 0)
                     {
                         UiHelper.ShowMessage("Account with same description already exist");
                         e.Cancel = true;
@@ -389,7 +389,7 @@ public sealed class AccountsForm : System.Windows.Forms.Form
                 // affects its past transactions.
                 if (solvoliaAccountsRow.RowState != System.Data.DataRowState.Added && this.HasTransactions(solvoliaAccountsRow))
                 {
-                    System.Windows.Forms.DialogResult dialogResult = UiHelper.AskQuestion("Account already on transaction, changing the description will impact all trasactions where the account was used. Do you still want to continue?", System.Windows.Forms.MessageBoxButtons.OKCancel);
+                    System.Windows.Forms.DialogResult dialogResult = UiHelper.ShowQuestion("Account already on transaction, changing the description will impact all trasactions where the account was used. Do you still want to continue?", System.Windows.Forms.MessageBoxButtons.OKCancel);
                     if (dialogResult == System.Windows.Forms.DialogResult.Cancel)
                     {
                         e.Cancel = true;

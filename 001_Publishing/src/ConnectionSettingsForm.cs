@@ -512,7 +512,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
             catch (Exception ex)
             {
                 string error = ResourceStrings.ResolveString(-1285135627) + ex.Message;
-                UiHelper.ShowDialogMessage(this, error, System.Windows.Forms.MessageBoxButtons.OK);
+                UiHelper.ShowMessage(this, error, System.Windows.Forms.MessageBoxButtons.OK);
                 return;
             }
 
@@ -649,9 +649,9 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
         // a partial name.
         databaseName = string.Empty;
 
-        UiHelper.BeforeShowDialog(net);
+        UiHelper.BeginDialog(net);
         net.ShowDialog(this);
-        UiHelper.AfterShowDialog(net);
+        UiHelper.EndDialog(net);
 
         if (!net.IsCancelled)
         {
@@ -690,7 +690,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
 
                 if (existing != null)
                 {
-                    if (System.Windows.Forms.DialogResult.No == UiHelper.ShowDialogMessage(this, ResourceStrings.ResolveString(-1285136286), System.Windows.Forms.MessageBoxButtons.YesNo))
+                    if (System.Windows.Forms.DialogResult.No == UiHelper.ShowMessage(this, ResourceStrings.ResolveString(-1285136286), System.Windows.Forms.MessageBoxButtons.YesNo))
                     {
                         return false;
                     }
@@ -716,7 +716,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
                 tempPath1 = System.IO.Path.ChangeExtension(
                       System.IO.Path.GetTempFileName(), ".txt");
                 template = ResourceStrings.ResolveString(-1285048896);
-                UiHelper.CreateDatabaseFile(this, template, tempPath1);
+                UiHelper.CreateFileFromResource(this, template, tempPath1);
 
                 jn = Publishing.clsConnection.ToConnectionString(tempPath1);
 
@@ -906,7 +906,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
                 {
                     transaction.Rollback();
                 }
-                UiHelper.ShowDialogMessage(this, ex.Message, System.Windows.Forms.MessageBoxButtons.OK);
+                UiHelper.ShowMessage(this, ex.Message, System.Windows.Forms.MessageBoxButtons.OK);
 
             }
             finally
@@ -1226,7 +1226,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
                 string template = ResourceStrings.ResolveString(-1285048896);
                 // A new file is created from the template at the chosen path. The path then moves
                 // to the top of the recent list, or is selected if it is already listed.
-                UiHelper.CreateDatabaseFile(this, template, saveFileDialog1.FileName);
+                UiHelper.CreateFileFromResource(this, template, saveFileDialog1.FileName);
 
                 if (cbServerFile.Items.Contains(saveFileDialog1.FileName))
                 {

@@ -362,7 +362,7 @@ internal sealed partial class ContactEditForm : Form
 			return;
 		}
 
-		double d=UiHelper.StringToDouble(discountString,out fail);
+		double d=UiHelper.ParsePercent(discountString,out fail);
 
 		// Negative values and parse failures are both rejected and focus stays; a negative value
 		// gets its own message.
@@ -383,7 +383,7 @@ internal sealed partial class ContactEditForm : Form
 		GetCurrentContact().GetCurrentContact().CustomerDiscount=d;
 		// The box shows the stored value again in rounded percent form, so what it displays
 		// matches CustomerDiscount.
-		mailingPostalTextBox.Text=UiHelper.RoundToPercentString(d,true);
+		mailingPostalTextBox.Text=UiHelper.FormatPercent(d,true);
 	}
 
 	#endregion Customer Discount
@@ -450,25 +450,25 @@ internal sealed partial class ContactEditForm : Form
 		Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)summaryGrid.Rows[row].Tag;
 		cell=summaryGrid[summaryLinkColumn.Index,row];
 		cell.Value=ResourceStrings.ResolveString(-1285550889);
-		UiHelper.SetCellProperties(cell,false);
+		UiHelper.SetCellReadOnly(cell,false);
 
 		cell=summaryGrid[summaryCountColumn.Index,row];
 		cell.Value=dr.OrderNumber.ToString();
-		UiHelper.SetCellProperties(cell,true);
+		UiHelper.SetCellReadOnly(cell,true);
 
 		cell=summaryGrid[summaryTotalColumn.Index,row];
 		// OrderStatus is used as a one-based index into the four statuses, so only values 1 to 4
 		// display; 0 or anything above 4 throws IndexOutOfRangeException.
 		cell.Value=statuses[dr.OrderStatus-1];
-		UiHelper.SetCellProperties(cell,true);
+		UiHelper.SetCellReadOnly(cell,true);
 
 		cell=summaryGrid[summaryDateColumn.Index,row];
-		cell.Value=UiHelper.ValueToCurrencyString(dr.InvoiceTotal,true);
-		UiHelper.SetCellProperties(cell,true);
+		cell.Value=UiHelper.FormatCurrency(dr.InvoiceTotal,true);
+		UiHelper.SetCellReadOnly(cell,true);
 
 		cell=summaryGrid[summaryStatusColumn.Index,row];
-		cell.Value=UiHelper.ValueToCurrencyString(dr.InvoiceBalance,true);
-		UiHelper.SetCellProperties(cell,true);
+		cell.Value=UiHelper.FormatCurrency(dr.InvoiceBalance,true);
+		UiHelper.SetCellReadOnly(cell,true);
 	}
 
 	#endregion Order History
@@ -591,9 +591,9 @@ internal sealed partial class ContactEditForm : Form
 		if(filterCombo.SelectedIndex == filterCombo.Items.Count-1)
 		{
 			CommunicationTypesForm f=new CommunicationTypesForm();
-			UiHelper.FormSetup(f);
+			UiHelper.BeginDialog(f);
 			f.ShowDialog(this);
-			UiHelper.FormPostClose(f);
+			UiHelper.EndDialog(f);
 
 			DataGridViewRow sr=addressGrid.CurrentRow;
 
@@ -649,9 +649,9 @@ internal sealed partial class ContactEditForm : Form
 			entryForm.HistoryRow=dt.NewCommunicationHistoryRow();
 			entryForm.HistoryRow.ItemArray=row.ItemArray;
 
-			UiHelper.FormSetup(entryForm);
+			UiHelper.BeginDialog(entryForm);
 			entryForm.ShowDialog();
-			UiHelper.FormPostClose(entryForm);
+			UiHelper.EndDialog(entryForm);
 
 			if(!entryForm.ChangesPending)
 			{
@@ -723,7 +723,7 @@ internal sealed partial class ContactEditForm : Form
 				// still having a row at index 0, such as a new-row placeholder.
 				foreach(DataGridViewCell cell in productGrid.Rows[0].Cells)
 				{
-					UiHelper.SetCellProperties(cell,true);
+					UiHelper.SetCellReadOnly(cell,true);
 				}
 
 				addressTabControl.Enabled=false;
@@ -937,7 +937,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			string sql=ResourceStrings.ResolveString(-1285530371)+cp.GetContactId();
 			object result=DatabaseHelper.ExecuteScalarOrNull(sql);
-			if(!UiHelper.IsNullValue(result))
+			if(!UiHelper.IsNull(result))
 			{
 				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530437)+result.ToString());
 				e.NewValue=CheckState.Checked;
@@ -1158,13 +1158,13 @@ internal sealed partial class ContactEditForm : Form
 			int status=((r.Status <= 2) ? 0:1);
 
 			historyGrid[statusColumn.Index,row].Value=statusColumn.Items[status];
-			UiHelper.SetCellProperties(historyGrid[statusColumn.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[statusColumn.Index,row],readOnly);
 
 			historyGrid[advanceColumn.Index,row].Value=r.Advance;
-			UiHelper.SetCellProperties(historyGrid[advanceColumn.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[advanceColumn.Index,row],readOnly);
 
 			historyGrid[paymentTypeColumn.Index,row].Value=dataSet.GetPaymentTypes().FindByPaymentTypeID(r.PaymentTypeID).Description;
-			UiHelper.SetCellProperties(historyGrid[paymentTypeColumn.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[paymentTypeColumn.Index,row],readOnly);
 
 			if(r.ProductID == -1)
 			{
@@ -1174,12 +1174,12 @@ internal sealed partial class ContactEditForm : Form
 				historyGrid[fieldEditor.Index,row].Value=dataSet.GetProductInfo().FindById(r.ProductID).Title;
 			}
 
-			UiHelper.SetCellProperties(historyGrid[fieldEditor.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[fieldEditor.Index,row],readOnly);
 			historyGrid[paymentDateColumn.Index,row].Value=r.PaymentDate.ToShortDateString();
-			UiHelper.SetCellProperties(historyGrid[paymentDateColumn.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[paymentDateColumn.Index,row],readOnly);
 
 			historyGrid[amountColumn.Index,row].Value=UiHelper.DoubleToCurrencyString(r.Amount,true);
-			UiHelper.SetCellProperties(historyGrid[amountColumn.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[amountColumn.Index,row],readOnly);
 
 			// The check number appears only for payment type 1 and only when it is positive; for
 			// other types the cell is blank and read-only.
@@ -1187,11 +1187,11 @@ internal sealed partial class ContactEditForm : Form
 			if(checkType)
 			{
 				historyGrid[checkNumberColumn.Index,row].Value=(r.CheckNum > 0) ? r.CheckNum.ToString():string.Empty;
-				UiHelper.SetCellProperties(historyGrid[checkNumberColumn.Index,row],readOnly);
+				UiHelper.SetCellReadOnly(historyGrid[checkNumberColumn.Index,row],readOnly);
 			}else
 			{
 				historyGrid[checkNumberColumn.Index,row].Value=string.Empty;
-				UiHelper.SetCellProperties(historyGrid[checkNumberColumn.Index,row],true);
+				UiHelper.SetCellReadOnly(historyGrid[checkNumberColumn.Index,row],true);
 			}
 
 			if(r.Notes.Length > 0)
@@ -1202,7 +1202,7 @@ internal sealed partial class ContactEditForm : Form
 				historyGrid[notesColumn2.Index,row].Value=ResourceStrings.ResolveString(-1285334566);
 			}
 
-			UiHelper.SetCellProperties(historyGrid[notesColumn2.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[notesColumn2.Index,row],readOnly);
 
 			// A cell being edited keeps its own text, so the new value is pushed into the editing
 			// control as well.

@@ -42,9 +42,9 @@ internal sealed partial class ContactEditForm : Form
             {   return;
             }
             NoteEditorForm editor = new NoteEditorForm(row.Notes);
-            UiHelper.PrepareDialog(editor);
+            UiHelper.BeginDialog(editor);
             editor.ShowDialog(this);
-            UiHelper.RestoreDialog(editor);
+            UiHelper.EndDialog(editor);
             if(!editor.Cancelled)
             {   SetViewMode();
                 row.Notes = editor.NoteText;
@@ -203,9 +203,9 @@ internal sealed partial class ContactEditForm : Form
             {   if(paymentTypeEditor.SelectedIndex == paymentTypeEditor.Items.Count - 1)
                 {   PublishingDataSet.solvoliaRoyaltyPaymentsRow payment = (PublishingDataSet.solvoliaRoyaltyPaymentsRow)historyGrid.Rows[cell.RowIndex].Tag;
                     PaymentTypesForm mm = new PaymentTypesForm();
-                    UiHelper.PrepareDialog(mm);
+                    UiHelper.BeginDialog(mm);
                     mm.ShowDialog(this);
-                    UiHelper.RestoreDialog(mm);
+                    UiHelper.EndDialog(mm);
                     if(!mm.discardChanges)
                     {   dataSet.GetPaymentTypes().Rows.Clear();
                         clsConnection.LoadTable(dataSet.GetPaymentTypes());
@@ -271,8 +271,8 @@ internal sealed partial class ContactEditForm : Form
             }
             double payment = 0.0;
             payment = order.GetTotalDebits();
-            byOrderOption.Text = ResourceStrings.ResolveString(-1285531383) + UiHelper.FormatAmount(payment,true) + ResourceStrings.ResolveString(-1285314708);
-            byInvoiceOption.Text = ResourceStrings.ResolveString(-1285531416) + UiHelper.FormatAmount(order.GetTotalCredits(),true) + ResourceStrings.ResolveString(-1285314708);
+            byOrderOption.Text = ResourceStrings.ResolveString(-1285531383) + UiHelper.FormatCurrency(payment,true) + ResourceStrings.ResolveString(-1285314708);
+            byInvoiceOption.Text = ResourceStrings.ResolveString(-1285531416) + UiHelper.FormatCurrency(order.GetTotalCredits(),true) + ResourceStrings.ResolveString(-1285314708);
             amountBox.Text = ResourceStrings.ResolveString(-1285312506);
             if(defaultPayment == null)
             {   defaultPayment = CreatePaymentRow(null,true,dataSet);
@@ -599,8 +599,8 @@ internal sealed partial class ContactEditForm : Form
             if(i > 0)
             {   if(newRow.Cells[0].Value.Equals(payWindow.ResultsGrid.Rows[i - 1].Cells[0].Value))
                 {   oldRow = payWindow.ResultsGrid.Rows[i - 1];
-                    double amount1 = UiHelper.ParseCurrency(oldRow.Cells[3].Value.ToString());
-                    double amount2 = UiHelper.ParseCurrency(newRow.Cells[3].Value.ToString());
+                    double amount1 = UiHelper.ParseAmount(oldRow.Cells[3].Value.ToString());
+                    double amount2 = UiHelper.ParseAmount(newRow.Cells[3].Value.ToString());
                     oldRow.Visible = false;
                     newRow.Cells[3].Value = UiHelper.FormatCurrency(amount1+amount2,true);
                 }
@@ -657,9 +657,9 @@ internal sealed partial class ContactEditForm : Form
                 {   balanceGiven = double.MaxValue;
                 }
                 else
-                {   balanceGiven = UiHelper.ParseCurrency(amountBox.Text);
+                {   balanceGiven = UiHelper.ParseAmount(amountBox.Text);
                 }
-                amountGiven = UiHelper.ParseCurrency(ResultsGrid[e.ColumnIndex,e.RowIndex].Value.ToString());
+                amountGiven = UiHelper.ParseAmount(ResultsGrid[e.ColumnIndex,e.RowIndex].Value.ToString());
                 // The new total is the sum of all pending payments minus this cell's old value
                 // plus the new one, and must not exceed the amount entered. Example: box 500,
                 // current total 400, cell 100, new 250 gives 550 and is rejected.
@@ -750,14 +750,14 @@ internal sealed partial class ContactEditForm : Form
         // The invoice amount shows the original value, not edits made during allocation; this
         // throws if the row has no original version.
         double invoiceAmount = Convert.ToDouble(invoice[order.DataSet.GetInvoice().InvoiceTotalColumn(),DataRowVersion.Original]);
-        cell.Value = UiHelper.FormatAmount(invoiceAmount,true);
+        cell.Value = UiHelper.FormatCurrency(invoiceAmount,true);
         UiHelper.SetCellReadOnly(cell,true);
         cell = payWindow.ResultsGrid[payWindow.paymentAmountColumn.Index,rowIndex];
-        cell.Value = UiHelper.FormatAmount(payment.Amount,true);
+        cell.Value = UiHelper.FormatCurrency(payment.Amount,true);
         // Payment amounts are editable only in manual mode.
         UiHelper.SetCellReadOnly(cell,!payWindow.manualOption.Checked);
         cell = payWindow.ResultsGrid[payWindow.balanceColumn.Index,rowIndex];
-        cell.Value = UiHelper.FormatAmount(invoice.InvoiceBalance,true);
+        cell.Value = UiHelper.FormatCurrency(invoice.InvoiceBalance,true);
         UiHelper.SetCellReadOnly(cell,true);
     }
 }

@@ -340,7 +340,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
     {
         if (UiHelper.ValidateLength(this.defaultNameTextBox.Text, dataSet.GetContacts().DoubleColumn3(), e))
         {
-            GetCurrentContact().GetCurrentContact().RoyaltyPayThreshold = UiHelper.ToDouble(defaultNameTextBox.Text);
+            GetCurrentContact().GetCurrentContact().RoyaltyPayThreshold = UiHelper.ParseAmount(defaultNameTextBox.Text);
         }
     }
 

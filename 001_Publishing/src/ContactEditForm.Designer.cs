@@ -1120,9 +1120,9 @@ internal sealed partial class ContactEditForm
                                    hf.HistoryRow = recordedItem.NewCommunicationHistoryRow();
                                    ContactModel.ResetCommunicationHistory(hf.HistoryRow);
                                    // open the dialog
-                                   UiHelper.BeginModal(hf);
+                                   UiHelper.BeginDialog(hf);
                                    hf.ShowDialog();
-                                   UiHelper.EndModal(hf);
+                                   UiHelper.EndDialog(hf);
 
                                    if (!hf.ChangesPending)
                                        {
@@ -2248,7 +2248,7 @@ internal sealed partial class ContactEditForm
         optionsTextBox.TextChanged += new System.EventHandler(this.OnContactsRefresh);
         optionsTextBox.Validating += (sender, e) =>
                                      {
-                                         if (UiHelper.ValidateFieldLength(optionsTextBox.Text,
+                                         if (UiHelper.ValidateLength(optionsTextBox.Text,
                                                                           dataSet.GetContacts().TextColumn23(), e))
                                          {
                                              GetCurrentContact().GetCurrentContact().TaxIDNum = optionsTextBox.Text;
@@ -2349,9 +2349,9 @@ internal sealed partial class ContactEditForm
                                                 taxareas.protectedTaxAreaId =
                                                     publisher.GetCurrentContact().TaxAreaID;
 
-                                                UiHelper.BeginModal(taxareas);
+                                                UiHelper.BeginDialog(taxareas);
                                                 taxareas.ShowDialog(this);
-                                                UiHelper.EndModal(taxareas);
+                                                UiHelper.EndDialog(taxareas);
                                                 if (!taxareas.isConfirmed)
                                                     {
                                                         dataSet.GetTaxArea().RejectChanges();
@@ -2694,9 +2694,9 @@ internal sealed partial class ContactEditForm
                                  // Open our wizard
                                  PaymentsForm wiz = new PaymentsForm();
                                  wiz.selectedAuthorId = GetCurrentContact().GetContactId();
-                                 UiHelper.BeginModal(wiz);
+                                 UiHelper.BeginDialog(wiz);
                                  wiz.ShowDialog(this);
-                                 UiHelper.EndModal(wiz);
+                                 UiHelper.EndDialog(wiz);
                                  // Refresh our publisher
                                  publisher = new ContactModel(publisher.GetCurrentContact().ContactID);
                                  contactsGrid.CurrentRow.Tag = publisher;
@@ -2998,7 +2998,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   ContactModel publisher = GetCurrentContact();
 
-                                  if (UiHelper.ValidateFieldLength(sender,
+                                  if (UiHelper.ValidateLength(sender,
                                                                    dataSet.GetPayPal().ppSignatureColumn, e))
                                       {
                                           publisher.PayPalDetails.ppSignature = ((TextBox) sender).Text;
@@ -3177,9 +3177,9 @@ internal sealed partial class ContactEditForm
                                    // open edit window
                                    PaymentEditForm dr = new PaymentEditForm();
                                    dr.PaymentRow = defaultPayment;
-                                   UiHelper.BeginModal(dr);
+                                   UiHelper.BeginDialog(dr);
                                    dr.ShowDialog(this);
-                                   UiHelper.EndModal(dr);
+                                   UiHelper.EndDialog(dr);
                                    bool dialogResult = dr.Accepted;
 
                                    if (!dialogResult)
@@ -3279,7 +3279,7 @@ internal sealed partial class ContactEditForm
                                       e.Cancel = true;
                                   }
 
-                                  amountBox.Text = UiHelper.FormatMoney(amount, true);
+                                  amountBox.Text = UiHelper.FormatCurrency(amount, true);
                               };
         // 
         // reportButton
@@ -3368,7 +3368,7 @@ internal sealed partial class ContactEditForm
                                                  amountToDistribute = amountToDistribute - amountToMove;
 
                                                  // Move the money into our applied column
-                                                 oApplied.Value = UiHelper.FormatAmount(apply + amountToMove, true);
+                                                 oApplied.Value = UiHelper.FormatCurrency(apply + amountToMove, true);
 
                                                  // Set the amount applied to current order/invoice
                                                  p.Amount = apply + amountToMove;

@@ -1325,7 +1325,7 @@ internal sealed class ContactModel
                 {
                     names.Add(dc.Name);
                 }
-                AddressName = UiHelper.UniqueString("Address", names);
+                AddressName = UiHelper.MakeUniqueName("Address", names);
             }
 
             cpaRow.Name = AddressName;

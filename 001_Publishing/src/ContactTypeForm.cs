@@ -120,7 +120,7 @@ using System.Windows.Forms;
             {
                 string strFilter = ResourceStrings.ResolveString(-1285357321) + rowContactType.ContactTypeDescriptionID.ToString();
                 object oResult   = DatabaseHelper.ExecuteScalarOrNull(strFilter);
-                if (UiHelper.IsDBNull(oResult))
+                if (UiHelper.IsNull(oResult))
                 {
                     return false;
                 }

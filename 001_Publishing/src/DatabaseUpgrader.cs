@@ -375,7 +375,7 @@ internal sealed partial class DatabaseUpgrader
 	{
 		string query = ResourceStrings.ResolveString(-1285048840);
 		object obj = DatabaseHelper.ExecuteScalarOrNull(query);
-		if (UiHelper.IsNullOrDbNull(obj))
+		if (UiHelper.IsNull(obj))
 		{
 			return string.Empty;
 		}
@@ -394,7 +394,7 @@ internal sealed partial class DatabaseUpgrader
 	{
 		string fileName = ResourceStrings.ResolveString(-1285048896);
 		string text = System.IO.Path.GetTempFileName();
-		UiHelper.CopyResourceToFile(MainForm.Instance, fileName, text);
+		UiHelper.CreateFileFromResource(MainForm.Instance, fileName, text);
 		string connectionString = Publishing.clsConnection.ToConnectionString(text);
 		System.Data.OleDb.OleDbConnection oleDbConnection = new System.Data.OleDb.OleDbConnection(connectionString);
 		oleDbConnection.Open();
@@ -445,7 +445,7 @@ internal sealed partial class DatabaseUpgrader
 		string query2;
 		string fileName = ResourceStrings.ResolveString(-1285048896);
 		string text = System.IO.Path.GetTempFileName();
-		UiHelper.CopyResourceToFile(MainForm.Instance, fileName, text);
+		UiHelper.CreateFileFromResource(MainForm.Instance, fileName, text);
 		string connectionString = Publishing.clsConnection.ToConnectionString(text);
 		System.Data.OleDb.OleDbConnection oleDbConnection = new System.Data.OleDb.OleDbConnection(connectionString);
 		oleDbConnection.Open();
@@ -679,7 +679,7 @@ internal sealed partial class DatabaseUpgrader
 		}
 		string fileName = ResourceStrings.ResolveString(-1285048896);
 		string text = System.IO.Path.GetTempFileName();
-		UiHelper.CopyResourceToFile(MainForm.Instance, fileName, text);
+		UiHelper.CreateFileFromResource(MainForm.Instance, fileName, text);
 		string connectionString = Publishing.clsConnection.ToConnectionString(text);
 		System.Data.OleDb.OleDbConnection oleDbConnection = new System.Data.OleDb.OleDbConnection(connectionString);
 		oleDbConnection.Open();

@@ -40,7 +40,7 @@ public sealed class DateRangeFilter : UserControl
         object stored = RegistryHelper.GetRegistryValue(ResourceStrings.ResolveString(-1285323869));
         // On first run the "All" preset is chosen and written back so later sessions find a stored
         // value.
-        if (UiHelper.IsEmpty(stored))
+        if (UiHelper.IsNullOrEmpty(stored))
         {
             selectedText = allItem.Text;
             RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285323869), selectedText);
@@ -248,7 +248,7 @@ public sealed class DateRangeFilter : UserControl
         double oaDate;
         // A missing or non-numeric value falls back to today and is written back, so a bad stored
         // value is replaced rather than failing the load.
-        if (UiHelper.IsEmpty(stored) || !double.TryParse(stored.ToString(), out oaDate))
+        if (UiHelper.IsNullOrEmpty(stored) || !double.TryParse(stored.ToString(), out oaDate))
         {
             result = DateTime.Today;
             RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285323878), result.ToOADate());
@@ -268,7 +268,7 @@ public sealed class DateRangeFilter : UserControl
         object stored = RegistryHelper.GetRegistryValue(ResourceStrings.ResolveString(-1285323917));
         DateTime result;
         double oaDate;
-        if (UiHelper.IsEmpty(stored) || !double.TryParse(stored.ToString(), out oaDate))
+        if (UiHelper.IsNullOrEmpty(stored) || !double.TryParse(stored.ToString(), out oaDate))
         {
             result = DateTime.Today;
             RegistryHelper.SetRegistryValue(ResourceStrings.ResolveString(-1285323917), result.ToOADate());

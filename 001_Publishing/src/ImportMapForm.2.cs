@@ -379,7 +379,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         ImportMapProcessor foMap = CurrentImportMap();
         System.ComponentModel.CancelEventArgs ce = new System.ComponentModel.CancelEventArgs();
 
-        bool isValid = UiHelper.ValidateEditingControl(dgv.EditingControl, foMap.ImportData.solvoliaFields.solvoliaDescriptionColumn, ce);
+        bool isValid = UiHelper.ValidateLength(dgv.EditingControl, foMap.ImportData.solvoliaFields.solvoliaDescriptionColumn, ce);
         if (!isValid) {
             return;
         }
@@ -525,7 +525,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         bool conversionError;
         ImportMapProcessor foMap = CurrentImportMap();
-        int dataBeginsAtRow = UiHelper.ParseInt((sender as TextBox).Text, out conversionError);
+        int dataBeginsAtRow = UiHelper.ParseInteger((sender as TextBox).Text, out conversionError);
         if (!conversionError) {
             EnterEditMode();
 
@@ -816,7 +816,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
     private void ValidateMultiplier(object sender, System.ComponentModel.CancelEventArgs e) {
         double multiplier;
         bool conversionError;
-        multiplier = UiHelper.ParseDouble(transformBox.Text, out conversionError);
+        multiplier = UiHelper.ParseAmount(transformBox.Text, out conversionError);
         if (conversionError) {
             UiHelper.ShowMessage("Please enter a numberic value.");
             e.Cancel = true;

@@ -554,9 +554,9 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             {
                 dlg.columnNames.Add(outputGrid.Rows[0].Cells[i].Value.ToString());
             }
-            UiHelper.ApplyLocalization(dlg);
+            UiHelper.BeginDialog(dlg);
             dlg.ShowDialog(this);
-            UiHelper.ReleaseLocalization(dlg);
+            UiHelper.EndDialog(dlg);
             if (!dlg.cancelled)
             {
                 EnterEditMode();
@@ -1120,7 +1120,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         this.transformFormatBox.Validating += new System.ComponentModel.CancelEventHandler(delegate(object sender, CancelEventArgs e)
         {
             bool nonempty;
-            double val = UiHelper.ParseDouble(this.transformFormatBox.Text, out nonempty);
+            double val = UiHelper.ParseAmount(this.transformFormatBox.Text, out nonempty);
             if (nonempty)
             {
                 UiHelper.ShowMessage("Please specify a number.");

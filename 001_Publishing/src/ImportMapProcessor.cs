@@ -3007,7 +3007,7 @@ internal sealed class ImportMapProcessor
                 }
                 catch (Exception ex)
                 {
-                    UiHelper.ShowMessageBox(splash, ResourceStrings.ResolveString(-1285141667) + ex.Message, MessageBoxButtons.OK);
+                    UiHelper.ShowMessage(splash, ResourceStrings.ResolveString(-1285141667) + ex.Message, MessageBoxButtons.OK);
                     return false;
                 }
                 SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285141150));

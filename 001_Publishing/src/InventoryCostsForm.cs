@@ -127,7 +127,7 @@
 						}
                         if(IsInRules(r))
                         {
-                            DialogResult mr = UiHelper.Message("The docking costs name is used in rules and when changed rules will not work as expected." + Environment.NewLine +
+                            DialogResult mr = UiHelper.ShowQuestion("The docking costs name is used in rules and when changed rules will not work as expected." + Environment.NewLine +
                                                                    "Are you sure that you want to change the Name?", MessageBoxButtons.OKCancel);
 							if (mr == DialogResult.Cancel)
 								{
@@ -237,7 +237,7 @@
 									
 			object v = DatabaseHelper.ExecuteScalarOrNull (sql);
 			
-			if (UiHelper.IsDbNull(v))
+			if (UiHelper.IsNull(v))
 				return false;
 			else
 				return true;

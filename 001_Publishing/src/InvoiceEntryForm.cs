@@ -64,9 +64,9 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 	/// </summary>
 	private void TextBox5_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		if (!UiHelper.valIsDouble (TextBox5.Text))
+		if (!UiHelper.IsValidAmount (TextBox5.Text))
 			{
-				UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285193140)); 
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285193140)); 
 				e.Cancel = true;
 			}
 	}
@@ -81,7 +81,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		if  (File.Exists (TextBox1.Text) == false)
 		{
 			TextBox1.Focus ();
-			UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285193189)); 
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285193189)); 
 			return; 
 		}
 
@@ -89,24 +89,24 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		if  (TextBox1.Text.EndsWith (ResourceStrings.ResolveString(-1285190151), StringComparison.CurrentCulture))
 		{
 			TextBox1.Focus ();
-			UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285190169)); 
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190169)); 
 			return; 
 		}
 
 		// The opening balance is rechecked here for the same reason before it is parsed.
-		if (UiHelper.valIsDouble(TextBox5.Text) == false)
+		if (UiHelper.IsValidAmount(TextBox5.Text) == false)
 		{
-			UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285190282)); 
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190282)); 
 			TextBox5.Focus ();
 			return;
 		}
-		double dblOpeningBalance = UiHelper.getDouble (TextBox5.Text);
+		double dblOpeningBalance = UiHelper.ParseAmount (TextBox5.Text);
 
 		// A customer is required only when the import has field mappings. Otherwise a null contact
 		// passes through as id -1.
 		if (ComboBox1.SelectedIndex == -1 && publication.HasFieldMappings ())
 		{
-			UiHelper.ShowMessageBoxError (ResourceStrings.ResolveString(-1285190308));
+			UiHelper.ShowError (ResourceStrings.ResolveString(-1285190308));
 			ComboBox1.Focus ();
 			return;
 		}
@@ -128,7 +128,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		// example when the dialog is accepted with Enter.
 		if (!UiHelper.valIsDate (TextBox3.Text, out dtDateFormat))
 		{
-			UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285190421)); 
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190421)); 
 			TextBox3.Focus ();
 			return;
 		}
@@ -157,7 +157,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		{
 			iCustomerID = drContact.ContactID;
 		}
-		double dblAmount = UiHelper.getDouble (TextBox2.Text);
+		double dblAmount = UiHelper.ParseAmount (TextBox2.Text);
 		// All remembered settings, the default customer and the commit below run only when the
 		// import reports success. On failure the dialog stays open.
 		bool bResult = publication.ImportSales(iCustomerID , dblOpeningBalance, TextBox1.Text , dtDateFormat , this , TextBoxReference.Text , iPrefix, iPreferenceType , dblBalance , dblAmount);
@@ -217,7 +217,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		// anything else is loaded.
 		if (dtbContacts.Rows.Count == 0 && publication.HasFieldMappings()) 
 		{
-			UiHelper.ShowMessageBoxError (ResourceStrings.ResolveString(-1285189653));
+			UiHelper.ShowError (ResourceStrings.ResolveString(-1285189653));
 			Close ();
 			return;
 		}
@@ -367,17 +367,17 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		{
 			// The box is parsed differently depending on which amount type is checked, so changing
 			// the radio choice changes what counts as valid input.
-			dblValue = UiHelper.getNumber(TextBox4.Text, out bInvalid);
+			dblValue = UiHelper.ParseAmount(TextBox4.Text, out bInvalid);
 		}
 			
 		else 
 		{
-			dblValue = UiHelper.getStringAsNumber (TextBox4.Text, out bInvalid);
+			dblValue = UiHelper.ParseAmount (TextBox4.Text, out bInvalid);
 		}
 
 		if (bInvalid)
 		{
-			UiHelper.WarnAndCancelEvent (ResourceStrings.ResolveString(-1285190092), e, this);
+			UiHelper.ShowValidationError (ResourceStrings.ResolveString(-1285190092), e, this);
 			e.Cancel = true;
 			return;
 		}
@@ -386,9 +386,9 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 
 	private void TextBox2_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		if (UiHelper.valIsDouble (TextBox2.Text) == false)
+		if (UiHelper.IsValidAmount (TextBox2.Text) == false)
 		{
-			UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285190126)); 
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190126)); 
 			e.Cancel = true;
 		}
 	}
@@ -397,7 +397,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 	{
 		if (!UiHelper.valIsDate (TextBox3.Text))
 		{
-			UiHelper.ShowMessageBoxError(ResourceStrings.ResolveString(-1285190421)); 
+			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190421)); 
 			e.Cancel = true;
 		}
 	}

@@ -204,7 +204,7 @@ public sealed class IsbnLookupForm : Form
         Publishing.PublishingDataSet ds = new Publishing.PublishingDataSet();
         // Any one code longer than the BarcodeNumber column rejects the whole input before
         // anything is looked up.
-        foreach (string barcode in baseBarcodes) { if (barcode.Length > ds.GetProductInfo().GetISBNColumn().MaxLength) { UiHelper.ErrorMsg("The barcode length for one or more of the\r\nsupplied barcodes is too long for the system\r\nto process currently."); return; } }
+        foreach (string barcode in baseBarcodes) { if (barcode.Length > ds.GetProductInfo().GetISBNColumn().MaxLength) { UiHelper.ShowError("The barcode length for one or more of the\r\nsupplied barcodes is too long for the system\r\nto process currently."); return; } }
         ds.Dispose();
 
         List<string> baseBarcodes2 = new List<string>();

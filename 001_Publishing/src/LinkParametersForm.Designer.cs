@@ -234,10 +234,10 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
         this._btnCreditCard.Click += delegate(object sender, EventArgs e)
         {
             ReportPickerForm browse = new ReportPickerForm();
-            UiHelper.LocaliseForm(browse);
+            UiHelper.BeginDialog(browse);
             browse.SelectedPath = this._txt.Text;
             browse.ShowDialog(this);
-            UiHelper.unLocal(browse);
+            UiHelper.EndDialog(browse);
 
             if (browse.Cancelled == false)
             {
@@ -485,7 +485,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
     {
         foreach (Publishing.PublishingDataSet.solvoliaLinkParametersRow dr in pTable)
         {
-            if (UiHelper.IsDeleted(dr) == false && dr.ParameterName.Equals(psName))
+            if (UiHelper.IsRowDeleted(dr) == false && dr.ParameterName.Equals(psName))
             {
                 return dr;
             }
@@ -602,7 +602,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
                 nr.Tag = new object[] { dr, p };
                 td = nr.Cells[this._colParameter.Index];
                 td.Value = dr.ParameterName;
-                UiHelper.SetToLocaleMenuParams(td, true);
+                UiHelper.SetCellReadOnly(td, true);
 
 
                 td = nr.Cells[this._colValue.Index];

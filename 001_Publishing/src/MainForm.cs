@@ -1300,7 +1300,7 @@ public sealed class MainForm : Form
 
         if (expired)
         {
-            if (System.Windows.Forms.DialogResult.Yes == UiHelper.AskQuestion(ResourceStrings.ResolveString(-1285317461), System.Windows.Forms.MessageBoxButtons.YesNo))
+            if (System.Windows.Forms.DialogResult.Yes == UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285317461), System.Windows.Forms.MessageBoxButtons.YesNo))
             {
                 var hexForm = new HexForm();
                 hexForm.ShowDialog(this);
@@ -1311,7 +1311,7 @@ public sealed class MainForm : Form
                 }
             }
 
-            if (System.Windows.Forms.DialogResult.Yes == UiHelper.AskQuestion(ResourceStrings.ResolveString(-1285317521), System.Windows.Forms.MessageBoxButtons.YesNo))
+            if (System.Windows.Forms.DialogResult.Yes == UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285317521), System.Windows.Forms.MessageBoxButtons.YesNo))
             {
                 var licenseForm = new LicenseForm();
                 OpenChildForm(licenseForm);
@@ -1330,7 +1330,7 @@ public sealed class MainForm : Form
                 return;
             }
         }
-        else if (!licensed && (days <= 10) && System.Windows.Forms.DialogResult.Yes == UiHelper.AskQuestion(ResourceStrings.ResolveString(-1285317589) + days.ToString() + ResourceStrings.ResolveString(-1285317628), System.Windows.Forms.MessageBoxButtons.YesNo))
+        else if (!licensed && (days <= 10) && System.Windows.Forms.DialogResult.Yes == UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285317589) + days.ToString() + ResourceStrings.ResolveString(-1285317628), System.Windows.Forms.MessageBoxButtons.YesNo))
         {
             var licenseForm = new LicenseForm();
             OpenChildForm(licenseForm);
@@ -2208,7 +2208,7 @@ public sealed class MainForm : Form
         var folder = UiHelper.GetApplicationFolder();
         var next = Path.Combine(folder, ResourceStrings.ResolveString(-1285318353));
         var target = ResourceStrings.ResolveString(-1285318370);
-        UiHelper.ExtractResource(this, target, next);
+        UiHelper.CreateFileFromResource(this, target, next);
         Process.Start(next);
     }
 

@@ -258,17 +258,17 @@ public sealed class MainForm2 : Form {
         // A form shown with ShowDialog is not disposed when it closes, so it is disposed here
         // after ReleaseDialog has run.
         var form = new ProductEditorForm();
-        UiHelper.PrepareDialog(form);
+        UiHelper.BeginDialog(form);
         _ = form.ShowDialog(this);
-        UiHelper.ReleaseDialog(form);
+        UiHelper.EndDialog(form);
         form.Dispose();
     }
     private void LinkIntBooks_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
         // Same order as the product editor: prepare, show modally, release, then dispose.
         var form = new RoyaltyForm();
-        UiHelper.PrepareDialog(form);
+        UiHelper.BeginDialog(form);
         _ = form.ShowDialog(this);
-        UiHelper.ReleaseDialog(form);
+        UiHelper.EndDialog(form);
         form.Dispose();
     }
     private void BtnClose_Click(object sender, System.EventArgs e) {

@@ -784,7 +784,7 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
     {
         if ( UiHelper.IsValidPrefix(sPrefix) == false )
         {
-            UiHelper.Error(ResourceStrings.ResolveString(-1285224943));
+            UiHelper.ShowError(ResourceStrings.ResolveString(-1285224943));
             e.Cancel = true;
         }
     }
@@ -805,7 +805,7 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
         {
             if ( char.IsNumber(c) == false )
             {
-                UiHelper.Error(sMessage);
+                UiHelper.ShowError(sMessage);
                 e.Cancel = true;
                 return;
             }
@@ -880,8 +880,8 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
 
         string s1 = System.Threading.Thread.CurrentThread.CurrentCulture.NativeName;
         this.group4.Text = "Información de sistema " + s1;
-        this.label16.Text = UiHelper.NumberFormat(-123456.12, true);
-        this.label17.Text = UiHelper.NumberFormat(-123456.12, false);
+        this.label16.Text = UiHelper.FormatCurrency(-123456.12, true);
+        this.label17.Text = UiHelper.FormatCurrency(-123456.12, false);
         this.label18.Text = DateTime.Now.ToShortDateString();
     }
 
@@ -918,7 +918,7 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
         // untouched.
         if ( Directory.Exists(this.txtPath.Text) == false )
         {
-            UiHelper.Error("The path indicated to store the data is not valid.");
+            UiHelper.ShowError("The path indicated to store the data is not valid.");
             this.txtPath.Focus();
             return;
         }
@@ -1040,7 +1040,7 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
                         }
                         catch(Exception ex)
                         {
-                            UiHelper.Error("Error Saving data: " + ex.Message);
+                            UiHelper.ShowError("Error Saving data: " + ex.Message);
                             clsConnection.RollbackTransaction();
                         }
                     }
@@ -1056,7 +1056,7 @@ public sealed class NumberingSettingsForm : System.Windows.Forms.Form
             catch ( System.Exception ex )
             {
                 clsConnection.RollbackTransaction();
-                UiHelper.Error(ex.Message);
+                UiHelper.ShowError(ex.Message);
             }
         }
         finally

@@ -32,8 +32,8 @@ public sealed partial class OrderForm : Form
     {
         Publishing.PublishingDataSet.solvoliaOrderRow order = this.GetCurrentOrder();
         this.productTotalBox.Text = UiHelper.FormatCurrency(order.ProductTotal, true);
-        this.discountBox.Text = UiHelper.FormatAmount(order.TotalDiscount, false);
-        this.orderTotalBox.Text = UiHelper.FormatAmount(order.OrderTotal, true);
+        this.discountBox.Text = UiHelper.FormatCurrency(order.TotalDiscount, false);
+        this.orderTotalBox.Text = UiHelper.FormatCurrency(order.OrderTotal, true);
         this.invoiceShBox.Text = UiHelper.FormatCurrency(order.InvoicesSH, true);
         this.invoiceTaxesBox.Text = UiHelper.FormatCurrency(order.InvoiceTaxes, true);
         this.orderTotalPlusShBox.Text = UiHelper.FormatCurrency(order.OrderTotalPlusSH, true);

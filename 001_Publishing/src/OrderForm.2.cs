@@ -37,8 +37,8 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		textBox28.Text = orderRow.BillingName;
 		textBox14.Text = orderRow.BillingContact;
 
-		discountBox.Text = UiHelper.FormatAmount(orderRow.TotalDiscount, false);
-		orderTotalBox.Text = UiHelper.FormatAmount(orderRow.OrderTotal, true);
+		discountBox.Text = UiHelper.FormatCurrency(orderRow.TotalDiscount, false);
+		orderTotalBox.Text = UiHelper.FormatCurrency(orderRow.OrderTotal, true);
 
 		// The grid must have a current cell. Its row shows the order number and billing name.
 		int rowIndex = grid196.CurrentCell.RowIndex;
@@ -503,7 +503,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 				frmSelect.BlockedContactIds.Add(commRow.ContactID);
 			}
 
-			UiHelper.SetAppIcon(frmSelect);
+			UiHelper.PrepareForm(frmSelect);
 			frmSelect.ShowDialog(this);
 			if ( frmSelect.SelectedContact != null )
 			{
@@ -591,7 +591,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow = DataSet.GetTaxArea().FindByTaxAreaId(customer.GetCurrentContact().TaxAreaID);
 			foreach (InvoiceEntry orderObject in this.GetOrderInvoices())
 			{
-				if ( orderObject.Invoice.InvoiceStatus == 1 && !UiHelper.IsRowRemoved(orderObject.Invoice))
+				if ( orderObject.Invoice.InvoiceStatus == 1 && !UiHelper.IsRowDeleted(orderObject.Invoice))
 				{
 					orderObject.Invoice.TaxRate = taxAreaRow.TaxRate;
 				}
@@ -604,7 +604,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			foreach (Publishing.PublishingDataSet.solvoliaOrderItemsRow row in this.GetOrderItems())
 			{
-				if (!UiHelper.IsRowRemoved(row) && row.Status == 1)
+				if (!UiHelper.IsRowDeleted(row) && row.Status == 1)
 				{
 					row.Discount = customer.GetCurrentContact().CustomerDiscount;
 				}
@@ -619,7 +619,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			foreach (InvoiceEntry orderObject in this.GetOrderInvoices())
 			{
-				if (!UiHelper.IsRowRemoved(orderObject.Invoice))
+				if (!UiHelper.IsRowDeleted(orderObject.Invoice))
 				{
 					orderObject.Invoice.TermsID = customer.GetCurrentContact().DefaultPaymentTerms;
 				}
@@ -1028,7 +1028,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			// The limit comes from the column's MaxLength in the dataset, so the message follows
 			// the schema. The message is passed the cancel args e.
-			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),
 				e, this);
 		}
 	}
@@ -1053,7 +1053,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		int size = DataSet.GetOrder().GetDetailColumn08().MaxLength;
 		if ( kd38.Text.Length > size )
 		{
-			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
 				e, this);
 			// Text over the limit is not written to the order row.
 			return;
@@ -1074,7 +1074,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		int size = DataSet.GetOrder().GetDetailColumn09().MaxLength;
 		if ( kd51.Text.Length > size )
 		{
-			UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
 				e, this);
 			return;
 		}
@@ -1104,7 +1104,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			int length = DataSet.GetOrder().GetDetailColumn47().MaxLength;
 			if ( kd218.Text.Length > length)
 			{
-				UiHelper.ShowLimitMessage(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),
+				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),
 					e, this);
 				return;
 			}

@@ -49,7 +49,7 @@ public sealed partial class OrderForm : Form
 
 						if (drw1.OrderStatus == 4)
 						{
-							UiHelper.fnsErrorNotice("Current Order cannot accept any additional Shipping for Release");
+							UiHelper.ShowError("Current Order cannot accept any additional Shipping for Release");
 							// Rejection puts the editing combo back on the row's current status,
 							// using the same one-based mapping in reverse.
 							comboBox500.SelectedIndex = drw.Status - 1;
@@ -144,7 +144,7 @@ public sealed partial class OrderForm : Form
 							strErrMsg = strErrMsg.Substring(0, strErrMsg.Length - 2);
 							strErrMsg = "The current order Item exists in the following releases or Returns" + System.Environment.NewLine + strErrMsg;
 
-							UiHelper.fnsShowMenuError(strErrMsg, e, this);
+							UiHelper.ShowValidationError(strErrMsg, e, this);
 							bInvalid = true;
 							comboBox500.SelectedIndex = drw.Status - 1;
 							return bInvalid;
@@ -172,7 +172,7 @@ public sealed partial class OrderForm : Form
 						// is empty.
 						if (GetShipmentItems(drw.OrderItemsID, true).Length > 0 || GetInvoiceItems(drw.OrderItemsID, true).Length > 0)
 						{
-							UiHelper.fnsErrorNotice("You cannot change the product once Shipments or Invoices have occured for this order item");
+							UiHelper.ShowError("You cannot change the product once Shipments or Invoices have occured for this order item");
 
 							if (comboBox500 != null)
 							{
@@ -247,7 +247,7 @@ public sealed partial class OrderForm : Form
 				{
 					if (GetShipmentItems(drw.OrderItemsID, true).Length > 0 || GetInvoiceItems(drw.OrderItemsID, true).Length > 0 || GetReturnLinesForItem(drw.OrderItemsID, true).Length > 0)
 					{
-						UiHelper.fnsErrorNotice("You cannot change the product once Shipments, Invoices or returns have occured for this order item");
+						UiHelper.ShowError("You cannot change the product once Shipments, Invoices or returns have occured for this order item");
 
 						if (comboBox500 != null)
 						{
@@ -330,7 +330,7 @@ public sealed partial class OrderForm : Form
 				{
 					if (GetShipmentItems(drw.OrderItemsID, true).Length > 0 || GetInvoiceItems(drw.OrderItemsID, true).Length > 0)
 					{
-						UiHelper.fnsErrorNotice("You cannot change the product once Shipments or Invoices have occured for this order item");
+						UiHelper.ShowError("You cannot change the product once Shipments or Invoices have occured for this order item");
 
 						if (comboBox500 != null)
 						{
@@ -398,13 +398,13 @@ public sealed partial class OrderForm : Form
 			{
 				DateTime orderExpires;
 
-				if (UiHelper.fnbIsDate(input, out orderExpires))
+				if (UiHelper.TryParseDate(input, out orderExpires))
 				{
 					drw.Expires = orderExpires;
 				}
 				else
 				{
-					UiHelper.fnsErrorNotice("Invalid Date, Please Enter a Valid Date");
+					UiHelper.ShowError("Invalid Date, Please Enter a Valid Date");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -413,11 +413,11 @@ public sealed partial class OrderForm : Form
 			else if (textColumn478.Index == j)
 			{
 				pRow = DataSet.GetProductInfo().FindById(drw.ProductID);
-				int iTemp = UiHelper.fniIsInteger(input.ToString(), out bInvalid);
+				int iTemp = UiHelper.ParseInteger(input.ToString(), out bInvalid);
 
 				if (bInvalid)
 				{
-					UiHelper.fnsErrorNotice("Quantity must be a valid Integer value");
+					UiHelper.ShowError("Quantity must be a valid Integer value");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -436,7 +436,7 @@ public sealed partial class OrderForm : Form
 				// including negative.
 				if (iTemp < shippingQty && shippingQty > 0)
 				{
-					UiHelper.fnsErrorNotice("You cannot change the quantity to less than the quantity already released for Shipping");
+					UiHelper.ShowError("You cannot change the quantity to less than the quantity already released for Shipping");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -450,7 +450,7 @@ public sealed partial class OrderForm : Form
 
 				if (iTemp < shippingQty && shippingQty > 0)
 				{
-					UiHelper.fnsErrorNotice("You cannot change the quantity to less than the quantity already released for Invoice");
+					UiHelper.ShowError("You cannot change the quantity to less than the quantity already released for Invoice");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -466,7 +466,7 @@ public sealed partial class OrderForm : Form
 
 				if (iTemp < shippingQty && shippingQty > 0)
 				{
-					UiHelper.fnsErrorNotice("You cannot change the quantity to less than the quantity already released for a Return");
+					UiHelper.ShowError("You cannot change the quantity to less than the quantity already released for a Return");
 
 					bInvalid = true;
 					return bInvalid;
@@ -485,11 +485,11 @@ public sealed partial class OrderForm : Form
 			}
 			else if (textColumn479.Index == j)
 			{
-				double dPrice = UiHelper.fnfGraterThanZeroDouble(input.ToString(), out bInvalid);
+				double dPrice = UiHelper.ToDoubleEx(input.ToString(), out bInvalid);
 
 				if (bInvalid)
 				{
-					UiHelper.fnsErrorNotice("Price must be greater than or equal to 0");
+					UiHelper.ShowError("Price must be greater than or equal to 0");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -503,9 +503,9 @@ public sealed partial class OrderForm : Form
 			{
 				DateTime OrderDate;
 
-				if (!UiHelper.fnbIsDate(input.ToString(), out OrderDate))
+				if (!UiHelper.TryParseDate(input.ToString(), out OrderDate))
 				{
-					UiHelper.fnsErrorNotice("Invalid Date, Please Enter a Valid Date");
+					UiHelper.ShowError("Invalid Date, Please Enter a Valid Date");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -567,7 +567,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (textColumn477.Index == j)
 			{
-				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.GetOrderItems().FeeDescriptionColumn, e);
+				UiHelper.ValidateLength(input.ToString(), DataSet.GetOrderItems().FeeDescriptionColumn, e);
 
 				if (e.Cancel)
 				{
@@ -586,7 +586,7 @@ public sealed partial class OrderForm : Form
 				// 100 is kept.
 				if (bInvalid || dPrice < 0)
 				{
-					UiHelper.fnsErrorNotice("The item discount needs to range from 0.00 - 100.00. Please review your input and save again.");
+					UiHelper.ShowError("The item discount needs to range from 0.00 - 100.00. Please review your input and save again.");
 					bInvalid = true;
 					return bInvalid;
 				}
@@ -598,7 +598,7 @@ public sealed partial class OrderForm : Form
 			else if (textColumn481.Index == j)
 			{
 				//Checks that length of the string
-				UiHelper.fnbCheckSOLVOLIALength(input.ToString(), DataSet.GetOrderItems().NotesColumn, e);
+				UiHelper.ValidateLength(input.ToString(), DataSet.GetOrderItems().NotesColumn, e);
 
 				if (e.Cancel)
 				{
@@ -607,7 +607,7 @@ public sealed partial class OrderForm : Form
 				else
 				{
 					//Calculates the New discount
-					double itemCost = UiHelper.fnfPlusMinusDouble(input.ToString());
+					double itemCost = UiHelper.ParseAmount(input.ToString());
 					// Turns an entered line total into a discount fraction: price 20, quantity 5,
 					// entered 80 gives 1 - 80/100 = 0.2. A zero price or quantity divides by zero,
 					// and the result is a fraction, not the 0-100 value the discount column takes.
@@ -624,7 +624,7 @@ public sealed partial class OrderForm : Form
 			}
 			else if (textColumn483.Index == j)
 			{
-				UiHelper.fnbCheckSOLVOLIALength(input, DataSet.GetOrderItems().SalesLocationColumn, e);
+				UiHelper.ValidateLength(input, DataSet.GetOrderItems().SalesLocationColumn, e);
 
 				if (e.Cancel)
 				{
@@ -999,7 +999,7 @@ public sealed partial class OrderForm : Form
 		PublishingDataSet.solvoliaOrderItemsRow row = (PublishingDataSet.solvoliaOrderItemsRow)dRow.Tag;
 		ValueEntryForm myItemTitle = new ValueEntryForm();
 		myItemTitle.Result = row.Title;
-		UiHelper.fnsCenterForm(myItemTitle);
+		UiHelper.PrepareForm(myItemTitle);
 		myItemTitle.ShowDialog(this);
 		if (!myItemTitle.cancelled)
 		{
@@ -1032,7 +1032,7 @@ public sealed partial class OrderForm : Form
 			// stops the delete with a notice.
 			if (DatabaseHelper.ExecuteScalarOrDefault(strSQL, null) != null)
 			{
-				UiHelper.fnsErrorNotice("Someone else has deleted this item from the database.");
+				UiHelper.ShowError("Someone else has deleted this item from the database.");
 				return;
 			}
 		}
@@ -1067,7 +1067,7 @@ public sealed partial class OrderForm : Form
 							{
 								if (shItm.OrderItemsID == drw1.OrderItemsID)
 								{
-									UiHelper.fnsErrorNotice("You cannot delete this Order Item, Shipping Release exists for this item");
+									UiHelper.ShowError("You cannot delete this Order Item, Shipping Release exists for this item");
 									return;
 								}
 							}
@@ -1087,7 +1087,7 @@ public sealed partial class OrderForm : Form
 							{
 								if (invItm.OrderItemsID == drw1.OrderItemsID)
 								{
-									UiHelper.fnsErrorNotice("You cannot delete this Order Item, Invoice Release exists for this item");
+									UiHelper.ShowError("You cannot delete this Order Item, Invoice Release exists for this item");
 									return;
 								}
 							}
@@ -1339,11 +1339,11 @@ public sealed partial class OrderForm : Form
 		{
 			if (textColumn316.Index == Iccol)
 			{
-				int iQty = UiHelper.fniIsInteger(input.ToString(), out bolReturn);
+				int iQty = UiHelper.ParseInteger(input.ToString(), out bolReturn);
 
 				if (bolReturn)
 				{
-					UiHelper.fnsShowMessage(this, "Invoice qty must be a valid Integer value", MessageBoxButtons.OK);
+					UiHelper.ShowMessage(this, "Invoice qty must be a valid Integer value", MessageBoxButtons.OK);
 					e.Cancel = true;
 					bolReturn = true;
 
@@ -1366,7 +1366,7 @@ public sealed partial class OrderForm : Form
 				// and is allowed, 7 gives 11 and is refused.
 				if ((iInvoiceQty - iOldQty + iQty > iQtyInInvoice + multi && oi.Quantity > 0)|| (iInvoiceQty - iOldQty + iQty < iQtyInInvoice + multi && oi.Quantity < 0))
 				{
-					UiHelper.fnsShowMessage(this, "Invoice quantity can't greater then quantity in order item.", MessageBoxButtons.OK);
+					UiHelper.ShowMessage(this, "Invoice quantity can't greater then quantity in order item.", MessageBoxButtons.OK);
 					e.Cancel = true;
 					bolReturn = true;
 
@@ -1404,13 +1404,13 @@ public sealed partial class OrderForm : Form
 				PublishingDataSet.solvoliaInvoiceRow Irow = (PublishingDataSet.solvoliaInvoiceRow)invoiceGrid.Rows[Ircol].Tag;
 				DateTime Idate;
 
-				if (UiHelper.fnbIsDate(input, out Idate))
+				if (UiHelper.TryParseDate(input, out Idate))
 				{
 					Irow.InvoiceDate = Idate;
 				}
 				else
 				{
-					UiHelper.fnsShowMenuError("Invalid Date, Please Enter a Valid Date", e, this);
+					UiHelper.ShowValidationError("Invalid Date, Please Enter a Valid Date", e, this);
 					bolReturn = true;
 				}
 
@@ -1424,13 +1424,13 @@ public sealed partial class OrderForm : Form
 				if (textColumn323.Index == Iccol)
 				{
 					bool bolInValid;
-					double dTemp = UiHelper.fnfGraterThanZeroDouble(input.ToString(), out bolInValid);
+					double dTemp = UiHelper.ToDoubleEx(input.ToString(), out bolInValid);
 
 					PublishingDataSet.solvoliaInvoiceRow Irow = (PublishingDataSet.solvoliaInvoiceRow)invoiceGrid.Rows[Ircol].Tag;
 
 					if (bolInValid)
 					{
-						UiHelper.fnsShowMenuError("Invalid Value, Shipping must be greater than zero", e, this);
+						UiHelper.ShowValidationError("Invalid Value, Shipping must be greater than zero", e, this);
 						bolReturn = true;
 
 						return bolReturn;
@@ -1439,7 +1439,7 @@ public sealed partial class OrderForm : Form
 					Irow.Shipping = dTemp;
 					RecalculateOrderTotals();
 
-					invoiceGrid.EditingControl.Text = UiHelper.fnsReturnCurrency(dTemp, true);
+					invoiceGrid.EditingControl.Text = UiHelper.FormatCurrency(dTemp, true);
 					SetInvoiceRowTag(Irow, Ircol);
 					ShowOrderDetails();
 				}
@@ -1452,7 +1452,7 @@ public sealed partial class OrderForm : Form
 
 					if (bolInValid)
 					{
-						UiHelper.fnsShowMenuError("Invalid Value, Tax Rate must be greater than or equal to zero", e, this);
+						UiHelper.ShowValidationError("Invalid Value, Tax Rate must be greater than or equal to zero", e, this);
 						bolReturn = true;
 
 						return bolReturn;
@@ -1461,7 +1461,7 @@ public sealed partial class OrderForm : Form
 					Irow.TaxRate = dTaxRate;
 					RecalculateOrderTotals();
 
-					invoiceGrid.EditingControl.Text = UiHelper.fnsReturnCurrencyPercent(dTaxRate, true);
+					invoiceGrid.EditingControl.Text = UiHelper.FormatPercent(dTaxRate, true);
 
 					SetInvoiceRowTag(Irow, Ircol);
 
@@ -1470,13 +1470,13 @@ public sealed partial class OrderForm : Form
 				else if (textColumn324.Index == Iccol)
 				{
 					bool bolInValid;
-					double dTemp = UiHelper.fnfGraterThanZeroDouble(input.ToString(), out bolInValid);
+					double dTemp = UiHelper.ToDoubleEx(input.ToString(), out bolInValid);
 
 					PublishingDataSet.solvoliaInvoiceRow Irow = (PublishingDataSet.solvoliaInvoiceRow)invoiceGrid.Rows[Ircol].Tag;
 
 					if (bolInValid)
 					{
-						UiHelper.fnsShowMenuError("Invalid Value, Shipping must be greater than zero", e, this);
+						UiHelper.ShowValidationError("Invalid Value, Shipping must be greater than zero", e, this);
 						bolReturn = true;
 
 						return bolReturn;
@@ -1484,7 +1484,7 @@ public sealed partial class OrderForm : Form
 
 					Irow.Handling = dTemp;
 					RecalculateOrderTotals();
-					invoiceGrid.EditingControl.Text = UiHelper.fnsReturnCurrency(dTemp, true);
+					invoiceGrid.EditingControl.Text = UiHelper.FormatCurrency(dTemp, true);
 					SetInvoiceRowTag(Irow, Ircol);
 					ShowOrderDetails();
 				}

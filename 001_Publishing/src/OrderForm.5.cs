@@ -105,13 +105,13 @@ public sealed partial class OrderForm : Form
 			int alreadyInvoiced = orderItem.QuantityInvoiced;
 			foreach (ShipmentGroup shipment in GetShipments())
 			{
-				if (UiHelper.IsDeleted(shipment.Shipment) || (shipment.Shipment.Status != 1 && shipment.Shipment.Status != 2))
+				if (UiHelper.IsRowDeleted(shipment.Shipment) || (shipment.Shipment.Status != 1 && shipment.Shipment.Status != 2))
 				{
 					continue;
 				}
 				foreach (PublishingDataSet.solvoliaShippingItemsRow shippingItem in shipment.Items)
 				{
-					if (UiHelper.IsDeleted(shippingItem) || shippingItem.OrderItemsID != orderItem.OrderItemsID)
+					if (UiHelper.IsRowDeleted(shippingItem) || shippingItem.OrderItemsID != orderItem.OrderItemsID)
 					{
 						continue;
 					}
@@ -148,7 +148,7 @@ public sealed partial class OrderForm : Form
 		int rowPos = entry.Invoice.RowPos;
 		foreach (PublishingDataSet.solvoliaInvoiceItemsRow existingItem in entry.Items)
 		{
-			if (!UiHelper.IsDeleted(existingItem))
+			if (!UiHelper.IsRowDeleted(existingItem))
 			{
 				rowPos++;
 			}
@@ -157,14 +157,14 @@ public sealed partial class OrderForm : Form
 		// positions stay unique and in order.
 		foreach (PublishingDataSet.solvoliaInvoiceRow invoiceRow in DataSet.GetInvoice())
 		{
-			if (!UiHelper.IsDeleted(invoiceRow) && invoiceRow.RowPos >= rowPos)
+			if (!UiHelper.IsRowDeleted(invoiceRow) && invoiceRow.RowPos >= rowPos)
 			{
 				invoiceRow.RowPos++;
 			}
 		}
 		foreach (PublishingDataSet.solvoliaInvoiceItemsRow itemRow in DataSet.GetInvoiceItems())
 		{
-			if (!UiHelper.IsDeleted(itemRow) && itemRow.RowPos >= rowPos)
+			if (!UiHelper.IsRowDeleted(itemRow) && itemRow.RowPos >= rowPos)
 			{
 				itemRow.RowPos++;
 			}
@@ -215,7 +215,7 @@ public sealed partial class OrderForm : Form
 		// Numbers of live invoices are collected so the new number is made unique among them.
 		foreach (InvoiceEntry existing in GetOrderInvoices())
 		{
-			if (!UiHelper.IsDeleted(existing.Invoice))
+			if (!UiHelper.IsRowDeleted(existing.Invoice))
 			{
 				existingNumbers.Add(existing.Invoice.InvoiceNumber);
 			}
@@ -301,7 +301,7 @@ public sealed partial class OrderForm : Form
 			rowCount++;
 			foreach (PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem in entry.Items)
 			{
-				if (!UiHelper.IsDeleted(invoiceItem))
+				if (!UiHelper.IsRowDeleted(invoiceItem))
 				{
 					rowCount++;
 				}
@@ -361,13 +361,13 @@ public sealed partial class OrderForm : Form
 		int total = 0;
 		foreach (InvoiceEntry entry in GetActiveInvoices(true))
 		{
-			if (UiHelper.IsDeleted(entry.Invoice) || entry.Invoice.InvoiceStatus == 3)
+			if (UiHelper.IsRowDeleted(entry.Invoice) || entry.Invoice.InvoiceStatus == 3)
 			{
 				continue;
 			}
 			foreach (PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem in entry.Items)
 			{
-				if (!UiHelper.IsDeleted(invoiceItem))
+				if (!UiHelper.IsRowDeleted(invoiceItem))
 				{
 					total += invoiceItem.Quantity;
 				}
@@ -384,7 +384,7 @@ public sealed partial class OrderForm : Form
 		InvoiceEntry result = null;
 		foreach (InvoiceEntry entry in GetOrderInvoices())
 		{
-			if (!UiHelper.IsDeleted(entry.Invoice) && entry.Invoice.InvoiceID == invoiceId)
+			if (!UiHelper.IsRowDeleted(entry.Invoice) && entry.Invoice.InvoiceID == invoiceId)
 			{
 				result = entry;
 			}
@@ -411,7 +411,7 @@ public sealed partial class OrderForm : Form
 		if (currentCell != null && currentCell.RowIndex >= 0)
 		{
 			object rowData = invoiceGrid.Rows[invoiceGrid.CurrentCell.RowIndex].Tag;
-			if (rowData != null && !UiHelper.IsDeleted((DataRow)rowData))
+			if (rowData != null && !UiHelper.IsRowDeleted((DataRow)rowData))
 			{
 				PublishingDataSet.solvoliaInvoiceRow invoice;
 				if (rowData is PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem)
@@ -483,7 +483,7 @@ public sealed partial class OrderForm : Form
 					}
 					foreach (PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem in entry.Items)
 					{
-						if (!UiHelper.IsDeleted(invoiceItem))
+						if (!UiHelper.IsRowDeleted(invoiceItem))
 						{
 							PublishingDataSet.solvoliaOrderItemsRow orderItem = DataSet.GetOrderItems().FindByOrderItemsID(invoiceItem.OrderItemsID);
 							// Going into status 3 gives the item quantities back to the order
@@ -522,9 +522,9 @@ public sealed partial class OrderForm : Form
 			if (selectedIndex == comboBox501.Items.Count - 1)
 			{
 				PaymentTermsForm termsForm = new PaymentTermsForm();
-				UiHelper.PrepareDialog(termsForm);
+				UiHelper.BeginDialog(termsForm);
 				termsForm.ShowDialog(this);
-				UiHelper.RestoreAfterDialog(termsForm);
+				UiHelper.EndDialog(termsForm);
 				if (!termsForm.Cancelled)
 				{
 					// After a change the terms table is loaded again and every terms combo is
@@ -606,7 +606,7 @@ public sealed partial class OrderForm : Form
 	{
 		foreach (ShipmentGroup shipment in LoadShipments(false))
 		{
-			if (!UiHelper.IsDeleted(shipment.Shipment) && shipment.Shipment.ShippingID == shippingId)
+			if (!UiHelper.IsRowDeleted(shipment.Shipment) && shipment.Shipment.ShippingID == shippingId)
 			{
 				return shipment;
 			}
@@ -741,7 +741,7 @@ public sealed partial class OrderForm : Form
 		}
 		foreach (DataGridViewRow row in grid56.Rows)
 		{
-			if (row.Tag is PublishingDataSet.solvoliaShippingItemsRow shippingItem && !UiHelper.IsDeleted(shippingItem))
+			if (row.Tag is PublishingDataSet.solvoliaShippingItemsRow shippingItem && !UiHelper.IsRowDeleted(shippingItem))
 			{
 				DataGridViewCell cell = row.Cells[warehouseColumn.Index];
 				cell.Value = DataSet.GetWarehouseList().FindByWarehouseNameID(shippingItem.WarehouseNameID).WarehouseName;
@@ -793,7 +793,7 @@ public sealed partial class OrderForm : Form
 		foreach (PublishingDataSet.solvoliaOrderItemsRow orderItem in orderItems)
 		{
 			// Live order items with a status other than 3 each get a shipping line.
-			if (!UiHelper.IsDeleted(orderItem) && orderItem.Status != 3)
+			if (!UiHelper.IsRowDeleted(orderItem) && orderItem.Status != 3)
 			{
 				AddShipmentItem(shipment, orderItem, shipRemaining);
 			}
@@ -887,14 +887,14 @@ public sealed partial class OrderForm : Form
 				int removedRows = 1 + lastRowPos - shipping.RowPos;
 				foreach (PublishingDataSet.solvoliaShippingRow shippingRow in DataSet.GetShipping())
 				{
-					if (!UiHelper.IsDeleted(shippingRow) && shippingRow.RowPos > lastRowPos)
+					if (!UiHelper.IsRowDeleted(shippingRow) && shippingRow.RowPos > lastRowPos)
 					{
 						shippingRow.RowPos -= removedRows;
 					}
 				}
 				foreach (PublishingDataSet.solvoliaShippingItemsRow shippingItem in DataSet.GetShippingItems())
 				{
-					if (UiHelper.IsDeleted(shippingItem))
+					if (UiHelper.IsRowDeleted(shippingItem))
 					{
 						continue;
 					}
@@ -1024,7 +1024,7 @@ public sealed partial class OrderForm : Form
 		int rowPos = 1 + shipment.Shipment.RowPos;
 		foreach (PublishingDataSet.solvoliaShippingItemsRow existingItem in shipment.Items)
 		{
-			if (!UiHelper.IsDeleted(existingItem))
+			if (!UiHelper.IsRowDeleted(existingItem))
 			{
 				rowPos++;
 			}
@@ -1036,14 +1036,14 @@ public sealed partial class OrderForm : Form
 		clsConnection.UpdateRow(shippingItem, DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
 		foreach (PublishingDataSet.solvoliaShippingRow shippingRow in DataSet.GetShipping())
 		{
-			if (!UiHelper.IsDeleted(shippingRow) && shippingRow.RowPos >= rowPos)
+			if (!UiHelper.IsRowDeleted(shippingRow) && shippingRow.RowPos >= rowPos)
 			{
 				shippingRow.RowPos++;
 			}
 		}
 		foreach (PublishingDataSet.solvoliaShippingItemsRow itemRow in DataSet.GetShippingItems())
 		{
-			if (!UiHelper.IsDeleted(itemRow) && itemRow.RowPos >= rowPos)
+			if (!UiHelper.IsRowDeleted(itemRow) && itemRow.RowPos >= rowPos)
 			{
 				itemRow.RowPos++;
 			}

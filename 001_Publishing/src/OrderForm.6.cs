@@ -22,7 +22,7 @@ public sealed partial class OrderForm : Form
             count++;
             foreach (PublishingDataSet.solvoliaShippingItemsRow item in items.Items)
             {
-                if (!UiHelper.IsDbNull(item))
+                if (!UiHelper.IsNull(item))
                 {
                     count++;
                 }
@@ -76,10 +76,10 @@ public sealed partial class OrderForm : Form
         PublishingDataSet.solvoliaProductInfoRow row2 = DataSet.GetProductInfo().FindById(row1.ProductID);
         PublishingDataSet.solvoliaShippingRow row3 = DataSet.GetShipping().FindByShippingID(row.ShippingID);
         // flag1 is set when the text is not a whole number.
-        int num1 = UiHelper.GetInt32(gridText, out flag1);
+        int num1 = UiHelper.ParseInteger(gridText, out flag1);
         if (flag1)
         {
-            UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285331332), e, this);
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285331332), e, this);
             return true;
         }
         int num2;
@@ -96,7 +96,7 @@ public sealed partial class OrderForm : Form
         // quantity the test is mirrored, so the owed units may not go above zero.
         if (((num5 < 0) && (row1.Quantity > 0)) || ((num5 > 0) && (row1.Quantity < 0)))
         {
-            UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285331369), e, this);
+            UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285331369), e, this);
             return true;
         }
         row.QuantityShipped = num1;
@@ -171,11 +171,11 @@ public sealed partial class OrderForm : Form
         foreach (ReturnOrder returnOrder in GetReturnsForOrder())
         {
             // Returns with status 3 are left out of both totals.
-            if (!UiHelper.IsDbNull(returnOrder.Return) && (returnOrder.Return.ReturnStatus != 3))
+            if (!UiHelper.IsNull(returnOrder.Return) && (returnOrder.Return.ReturnStatus != 3))
             {
                 foreach (ReturnOrder.ReturnLine line in returnOrder.Lines)
                 {
-                    if (!UiHelper.IsDbNull(line.ReturnItem))
+                    if (!UiHelper.IsNull(line.ReturnItem))
                     {
                         if ((orderItemsID == -1) || (line.OrderItem.OrderItemsID == orderItemsID))
                         {
@@ -199,7 +199,7 @@ public sealed partial class OrderForm : Form
         int num2 = 0;
         foreach (ShipmentGroup items in GetShipments())
         {
-            if (!UiHelper.IsDbNull(items.Shipment))
+            if (!UiHelper.IsNull(items.Shipment))
             {
                 num2 = DateTime.Compare(items.Shipment.ShipDate, minValue);
                 if (num2 > 0)
@@ -234,7 +234,7 @@ public sealed partial class OrderForm : Form
         RPTOpen = false;
         foreach (ShipmentGroup items in GetShipments())
         {
-            if (!UiHelper.IsDbNull(items.Shipment) && (items.Shipment.Status != 3))
+            if (!UiHelper.IsNull(items.Shipment) && (items.Shipment.Status != 3))
             {
                 if (!RPTOpen && (items.Shipment.Status == 1))
                 {
@@ -296,7 +296,7 @@ public sealed partial class OrderForm : Form
             List<ShipmentGroup> list1 = new List<ShipmentGroup>();
             foreach (ShipmentGroup items in (ShipmentGroup[]) fulfillmentsByOrder[row2.OrderID])
             {
-                if (!UiHelper.IsDbNull(items.Shipment) && (items.Shipment.Status != 3))
+                if (!UiHelper.IsNull(items.Shipment) && (items.Shipment.Status != 3))
                 {
                     list1.Add(items);
                 }
@@ -317,7 +317,7 @@ public sealed partial class OrderForm : Form
         {
             foreach (PublishingDataSet.solvoliaShippingItemsRow row in items.Items)
             {
-                if (!UiHelper.IsDbNull(row) && (row.OrderItemsID == orderItemsID))
+                if (!UiHelper.IsNull(row) && (row.OrderItemsID == orderItemsID))
                 {
                     list1.Add(row);
                 }
@@ -333,7 +333,7 @@ public sealed partial class OrderForm : Form
         {
             foreach (PublishingDataSet.solvoliaInvoiceItemsRow row in items.Items)
             {
-                if (!UiHelper.IsDbNull(row) && (row.OrderItemsID == orderItemsID))
+                if (!UiHelper.IsNull(row) && (row.OrderItemsID == orderItemsID))
                 {
                     list1.Add(row);
                 }
@@ -414,9 +414,9 @@ public sealed partial class OrderForm : Form
             if (num1 == (comboBox502.Items.Count - 1))
             {
                 ShippingMethodForm grid1 = new ShippingMethodForm();
-                UiHelper.PrepareDialog(grid1);
+                UiHelper.BeginDialog(grid1);
                 grid1.ShowDialog(this);
-                UiHelper.RestoreAfterDialog(grid1);
+                UiHelper.EndDialog(grid1);
                 // Methods are reloaded only when the dialog was not cancelled. The control table
                 // is reloaded with them.
                 if (!grid1.cancelled)
@@ -468,9 +468,9 @@ public sealed partial class OrderForm : Form
                 if (num1 == (comboBox502.Items.Count - 1))
                 {
                     WarehouseDialog grid2 = new WarehouseDialog();
-                    UiHelper.PrepareDialog(grid2);
+                    UiHelper.BeginDialog(grid2);
                     grid2.ShowDialog(this);
-                    UiHelper.RestoreAfterDialog(grid2);
+                    UiHelper.EndDialog(grid2);
                     if (!grid2.cancelled)
                     {
                         DataSet.GetWarehouseList().Rows.Clear();
@@ -529,7 +529,7 @@ public sealed partial class OrderForm : Form
                         row8 = GetCurrentOrder();
                         if (row8.OrderStatus == 4)
                         {
-                            UiHelper.ShowCustomVistaBox(ResourceStrings.ResolveString(-1285338485));
+                            UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285338485));
                             suppressEvents = true;
                             comboBox502.SelectedIndex = row2.Status - 1;
                             suppressEvents = false;
@@ -543,11 +543,11 @@ public sealed partial class OrderForm : Form
                     num3 = grid56.CurrentCell.RowIndex;
                     foreach (ShipmentGroup andItems2 in GetShipments())
                     {
-                        if (!UiHelper.IsDbNull(andItems2.Shipment) && (andItems2.Shipment.ShippingID == row2.ShippingID))
+                        if (!UiHelper.IsNull(andItems2.Shipment) && (andItems2.Shipment.ShippingID == row2.ShippingID))
                         {
                             foreach (PublishingDataSet.solvoliaShippingItemsRow row6 in andItems2.Items)
                             {
-                                if (!UiHelper.IsDbNull(row6))
+                                if (!UiHelper.IsNull(row6))
                                 {
                                     // Moving into status 3 returns each item's stock, and leaving
                                     // status 3 takes it out again. Other changes leave stock as it
@@ -587,7 +587,7 @@ public sealed partial class OrderForm : Form
         if ((currentCell != null) && (currentCell.RowIndex >= 0))
         {
             object tag = grid56.Rows[grid56.CurrentCell.RowIndex].Tag;
-            if ((tag != null) && !UiHelper.IsDbNull((DataRow) tag))
+            if ((tag != null) && !UiHelper.IsNull((DataRow) tag))
             {
                 if (tag is PublishingDataSet.solvoliaShippingItemsRow)
                 {
@@ -695,7 +695,7 @@ public sealed partial class OrderForm : Form
         // goes to the first open invoice.
         foreach (InvoiceEntry current in GetActiveInvoices(true))
         {
-            if (!UiHelper.IsDbNull(current.Invoice))
+            if (!UiHelper.IsNull(current.Invoice))
             {
                 if (row.InvoiceID == -1)
                 {
@@ -738,7 +738,7 @@ public sealed partial class OrderForm : Form
             List<PublishingDataSet.solvoliaPaymentRow> list1 = new List<PublishingDataSet.solvoliaPaymentRow>();
             foreach (PublishingDataSet.solvoliaPaymentRow row in rowArray)
             {
-                if (!UiHelper.IsDbNull(row) && (row.Status != 3))
+                if (!UiHelper.IsNull(row) && (row.Status != 3))
                 {
                     list1.Add(row);
                 }
@@ -776,7 +776,7 @@ public sealed partial class OrderForm : Form
         comboColumn447.Items.AddRange(GetOpenInvoiceNumbers(out refInvoiceIDArray, out refReturnIDArray).ToArray());
         foreach (PublishingDataSet.solvoliaPaymentRow row in LoadOrderPayments())
         {
-            if (!UiHelper.IsDbNull(row))
+            if (!UiHelper.IsNull(row))
             {
                 num = grid58.Rows.Add();
                 grid58.Rows[num].Tag = row;
@@ -823,7 +823,7 @@ public sealed partial class OrderForm : Form
                 num3 = 1 + comboColumn443.Items.IndexOf(formattedValue);
                 if ((num3 == 2) && (currentOrderRow.OrderStatus == 4))
                 {
-                    UiHelper.ShowCustomVistaBox(ResourceStrings.ResolveString(-1285338485));
+                    UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285338485));
                     suppressEvents = true;
                     comboBox503.SelectedIndex = row.Status - 1;
                     suppressEvents = false;
@@ -859,9 +859,9 @@ public sealed partial class OrderForm : Form
             }
             else if (cell.ColumnIndex == paymentDateColumn.Index)
             {
-                if (!UiHelper.CanConvertToDate(formattedValue, out dt))
+                if (!UiHelper.TryParseDate(formattedValue, out dt))
                 {
-                    UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285312799), cancelE, this);
+                    UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285312799), cancelE, this);
                     return flag2 = true;
                 }
                 row.PaymentDate = dt;
@@ -872,16 +872,16 @@ public sealed partial class OrderForm : Form
                 if (cell.ColumnIndex == amountColumn.Index)
                 {
                     // flag2 is set when the text is not a number.
-                    num2 = UiHelper.GetDouble(formattedValue.ToString(), out flag2);
+                    num2 = UiHelper.ParseAmount(formattedValue.ToString(), out flag2);
                     if (flag2)
                     {
-                        UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285332759), cancelE, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332759), cancelE, this);
                         return flag2 = true;
                     }
                     num4 = 0.0;
                     foreach (PublishingDataSet.solvoliaPaymentRow row2 in GetPayments(true))
                     {
-                        if (!UiHelper.IsDbNull(row2))
+                        if (!UiHelper.IsNull(row2))
                         {
                             num4 += row2.Amount;
                         }
@@ -894,10 +894,10 @@ public sealed partial class OrderForm : Form
                 }
                 else if (cell.ColumnIndex == fixedFeesColumn.Index)
                 {
-                    num2 = UiHelper.GetDouble(formattedValue.ToString(), out flag2);
+                    num2 = UiHelper.ParseAmount(formattedValue.ToString(), out flag2);
                     if (flag2)
                     {
-                        UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285332759), cancelE, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332759), cancelE, this);
                         return flag2 = true;
                     }
                     row.CCFixedFees = num2;
@@ -917,10 +917,10 @@ public sealed partial class OrderForm : Form
                 }
                 else if (cell.ColumnIndex == checkNumberColumn.Index)
                 {
-                    num3 = UiHelper.GetInt32(formattedValue.ToString(), out flag2);
+                    num3 = UiHelper.ParseInteger(formattedValue.ToString(), out flag2);
                     if (flag2)
                     {
-                        UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285332797), cancelE, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332797), cancelE, this);
                         return flag2 = true;
                     }
                     row.CheckNum = num3;
@@ -938,9 +938,9 @@ public sealed partial class OrderForm : Form
                     str = str.Replace('-', '/');
                     num6 = str.Split(new char[] { '/' }).Length;
                     str = str.Replace(ResourceStrings.ResolveString(-1285332801), ResourceStrings.ResolveString(-1285332825));
-                    if ((num6 != 2) || !UiHelper.CanConvertToDate(str, out dt))
+                    if ((num6 != 2) || !UiHelper.TryParseDate(str, out dt))
                     {
-                        UiHelper.ShowErrorMessageBox(ResourceStrings.ResolveString(-1285332819), cancelE, this);
+                        UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285332819), cancelE, this);
                         return flag2 = true;
                     }
                     row.CCExpiration = dt;
@@ -1101,9 +1101,9 @@ public sealed partial class OrderForm : Form
                         grid1.usedDescriptions.Add(item);
                     }
                 }
-                UiHelper.PrepareDialog(grid1);
+                UiHelper.BeginDialog(grid1);
                 grid1.ShowDialog(this);
-                UiHelper.RestoreAfterDialog(grid1);
+                UiHelper.EndDialog(grid1);
                 // Types are reloaded only when the dialog's changes were kept. After that, the
                 // selection goes back to the chosen type, the row's old type, or nothing.
                 if (!grid1.discardChanges)

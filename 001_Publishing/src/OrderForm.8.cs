@@ -901,7 +901,7 @@ public sealed partial class OrderForm : Form
             // the first shipment and the first invoice, so both must exist.
             suppressEvents = true;
             bool flag;
-            double handling = UiHelper.ParseCurrency(textBox275.Text, out flag);
+            double handling = UiHelper.ParseAmount(textBox275.Text, out flag);
 
             OrderForm.InvoiceEntry[] invoices = this.GetOrderInvoices();
             OrderForm.ShipmentGroup[] shipments = this.GetShipments();
@@ -940,7 +940,7 @@ public sealed partial class OrderForm : Form
             }
             else
             {
-                od = UiHelper.ParseCurrency(text, out flag2);
+                od = UiHelper.ParseAmount(text, out flag2);
             }
             Publishing.PublishingDataSet.solvoliaOrderRow order = this.GetCurrentOrder();
             // A parse failure reports the error through the cancel args and leaves the data
@@ -994,9 +994,9 @@ public sealed partial class OrderForm : Form
             {
                 this.suppressEvents = true;
                 ShippingMethodForm theme = new ShippingMethodForm();
-                UiHelper.PrepareDialog(theme);
+                UiHelper.BeginDialog(theme);
                 theme.ShowDialog(this);
-                UiHelper.RestoreDialog(theme);
+                UiHelper.EndDialog(theme);
                 this.suppressEvents = false;
                 if (!theme.cancelled)
                 {
@@ -1054,9 +1054,9 @@ public sealed partial class OrderForm : Form
                 if (selectedIndex == this.comboBox285.Items.Count - 1)
                 {
                     PaymentTypesForm theme = new PaymentTypesForm();
-                    UiHelper.PrepareDialog(theme);
+                    UiHelper.BeginDialog(theme);
                     theme.ShowDialog(this);
-                    UiHelper.RestoreDialog(theme);
+                    UiHelper.EndDialog(theme);
                     if (!theme.discardChanges)
                     {
                         DataSet.GetPaymentTypes().Rows.Clear();

@@ -272,47 +272,47 @@ public sealed partial class OrderForm : Form
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
 		if (orderItemRow == null || orderRow == null || orderItemRow.RowState == DataRowState.Detached)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, cell.ColumnIndex != ai460.Index && cell.ColumnIndex != linkColumn459.Index);
+			UiHelper.SetCellReadOnly(cell, cell.ColumnIndex != ai460.Index && cell.ColumnIndex != linkColumn459.Index);
 			return;
 		}
 		bool locked = (orderItemRow.Status > 1 || !orderRow.IsAutofulfilled);
 		if (cell.ColumnIndex == linkColumn459.Index)
 		{
 			if (locked || !(Owner is MainForm))
-				UiHelper.EnableOrDisableGridCell(cell, true);
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+				UiHelper.SetCellReadOnly(cell, true);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn463.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn461.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == ai460.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn464.Index)
 		{
 			if (locked || orderItemRow.RetailPrice == 0)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, false);
+			UiHelper.SetCellReadOnly(cell, false);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn462.Index)
 		{
 			Publishing.PublishingDataSet.solvoliaProductInfoRow prodRow = DataSet.GetProductInfo().FindById(orderItemRow.ProductID);
 			bool pricePrompt = (prodRow == null || !prodRow.CanOverride);
-			UiHelper.EnableOrDisableGridCell(cell, (pricePrompt ? true : locked));
+			UiHelper.SetCellReadOnly(cell, (pricePrompt ? true : locked));
 		}
 	}
 
@@ -327,10 +327,10 @@ public sealed partial class OrderForm : Form
 				ai473.Index == cell.ColumnIndex ||
 				ai472.Index == cell.ColumnIndex)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			return;
 		}
 		bool locked = (orderItemRow.Status == 2 || orderItemRow.Status == 3);
@@ -350,12 +350,12 @@ public sealed partial class OrderForm : Form
 		{
 			if (orderItemRow.Status == 1)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				return;
 			}
 			if (orderItemRow.Status == 2)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				return;
 			}
 			string[] statusQuery = new string[6];
@@ -368,53 +368,53 @@ public sealed partial class OrderForm : Form
 			sql = string.Concat(statusQuery);
 			int intStatus = (int)DatabaseHelper.ExecuteScalarOrDefault(sql, -1);
 			bool fulfilled = (intStatus == 3);
-			UiHelper.EnableOrDisableGridCell(cell, fulfilled);
+			UiHelper.SetCellReadOnly(cell, fulfilled);
 			return;
 		}
 		if (cell.ColumnIndex == ai471.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == ai472.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == ai473.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn478.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn479.Index)
 		{
 			if (orderItemRow.OrderTypeID == 5)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, locked);
+				UiHelper.SetCellReadOnly(cell, locked);
 				return;
 			}
 			bool customRate = (locked || !prodRow.CanOverride);
-			UiHelper.EnableOrDisableGridCell(cell, customRate);
+			UiHelper.SetCellReadOnly(cell, customRate);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn474.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn475.Index)
 		{
 			if (prodRow == null || !prodRow.Subscription)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, false);
+			UiHelper.SetCellReadOnly(cell, false);
 			return;
 		}
 		if (cell.ColumnIndex == comboColumn476.Index)
@@ -422,16 +422,16 @@ public sealed partial class OrderForm : Form
 			hasInvoice = IsOrderItemInAnyInvoice(orderItemRow.OrderItemsID);
 			if (hasInvoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn477.Index)
 		{
 			bool sub = (locked || orderItemRow.OrderTypeID != 5);
-			UiHelper.EnableOrDisableGridCell(cell, sub);
+			UiHelper.SetCellReadOnly(cell, sub);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn480.Index)
@@ -439,10 +439,10 @@ public sealed partial class OrderForm : Form
 			hasInvoice = IsOrderItemInAnyInvoice(orderItemRow.OrderItemsID);
 			if (hasInvoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn481.Index)
@@ -450,20 +450,20 @@ public sealed partial class OrderForm : Form
 			hasInvoice = IsOrderItemInAnyInvoice(orderItemRow.OrderItemsID);
 			if (hasInvoice || orderItemRow.OrderTypeID == 5 || prodRow == null || prodRow.CanOverride)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn482.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			return;
 		}
 		if (cell.ColumnIndex == textColumn483.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == checkColumn484.Index)
@@ -471,15 +471,15 @@ public sealed partial class OrderForm : Form
 			hasInvoice = IsOrderItemInAnyInvoice(orderItemRow.OrderItemsID);
 			if (hasInvoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 			return;
 		}
 		if (cell.ColumnIndex == linkColumn485.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, locked);
+			UiHelper.SetCellReadOnly(cell, locked);
 		}
 	}
 
@@ -553,17 +553,17 @@ public sealed partial class OrderForm : Form
 				if (masterInvoice.InvoiceStatus == 1)
 				{
 					e.Value = comboColumn313.Items[0];
-					UiHelper.EnableOrDisableGridCell(cell, false);
+					UiHelper.SetCellReadOnly(cell, false);
 					return;
 				}
 				if (masterInvoice.InvoiceStatus == 2)
 				{
 					e.Value = comboColumn313.Items[1];
-					UiHelper.EnableOrDisableGridCell(cell, false);
+					UiHelper.SetCellReadOnly(cell, false);
 					return;
 				}
 				e.Value = comboColumn313.Items[2];
-				UiHelper.EnableOrDisableGridCell(cell, false);
+				UiHelper.SetCellReadOnly(cell, false);
 				string[] statusQuery = new string[6];
 				statusQuery[0] = ResourceStrings.ResolveString(-1285333502);
 				statusQuery[1] = DataSet.GetInvoice().InvoiceStatusColumn().Caption;
@@ -573,29 +573,29 @@ public sealed partial class OrderForm : Form
 				statusQuery[5] = masterInvoice.InvoiceID.ToString();
 				string sql = string.Concat(statusQuery);
 				object oStatus = DatabaseHelper.ExecuteScalarOrNull(sql);
-				int intStatus = Convert.ToInt32(UiHelper.IsDBNullOrNull(oStatus) ? (object)(-1) : oStatus);
-				UiHelper.EnableOrDisableGridCell(cell, (intStatus == 3));
+				int intStatus = Convert.ToInt32(UiHelper.IsNull(oStatus) ? (object)(-1) : oStatus);
+				UiHelper.SetCellReadOnly(cell, (intStatus == 3));
 				return;
 			}
 			e.Value = (object)String.Empty;
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			return;
 		}
 		if (e.ColumnIndex == linkColumn327.Index)
 		{
 			if (invoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+				UiHelper.SetCellReadOnly(cell, invoiceComplete);
 				e.Value = (object)ResourceStrings.ResolveString(-1285349536);
 				return;
 			}
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			e.Value = (object)String.Empty;
 			return;
 		}
 		if (e.ColumnIndex == linkColumn314.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			if (invoice)
 			{
 				e.Value = (object)masterInvoice.InvoiceNumber;
@@ -606,7 +606,7 @@ public sealed partial class OrderForm : Form
 		}
 		if (e.ColumnIndex == textColumn315.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			if (invoice || orderItem == null)
 			{
 				e.Value = (object)String.Empty;
@@ -617,7 +617,7 @@ public sealed partial class OrderForm : Form
 		}
 		if (e.ColumnIndex == textColumn316.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, (masterInvoice.InvoiceStatus != 1 ? true : invoice));
+			UiHelper.SetCellReadOnly(cell, (masterInvoice.InvoiceStatus != 1 ? true : invoice));
 			if (invoice)
 			{
 				e.Value = (object)String.Empty;
@@ -630,12 +630,12 @@ public sealed partial class OrderForm : Form
 		{
 			if (invoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+				UiHelper.SetCellReadOnly(cell, invoiceComplete);
 				e.Value = (object)masterInvoice.InvoiceDate.ToShortDateString();
 			}
 			else
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				e.Value = (object)String.Empty;
 			}
 		}
@@ -645,18 +645,18 @@ public sealed partial class OrderForm : Form
 			{
 				if (invoice)
 				{
-					UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+					UiHelper.SetCellReadOnly(cell, invoiceComplete);
 					e.Value = (object)DataSet.GetPaymentTerms().FindByTermsID(masterInvoice.TermsID).Description;
 					return;
 				}
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				e.Value = (object)String.Empty;
 			}
 			return;
 		}
 		if (e.ColumnIndex == textColumn319.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			if (invoice)
 			{
 				e.Value = (object)masterInvoice.DueDate.ToShortDateString();
@@ -668,7 +668,7 @@ public sealed partial class OrderForm : Form
 		if (e.ColumnIndex == textColumn320.Index)
 		{
 			cell = gridRow.Cells[textColumn320.Index];
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			if (invoice)
 			{
 				e.Value = (object)UiHelper.FormatCurrency(masterInvoice.ProductNet, true);
@@ -682,16 +682,16 @@ public sealed partial class OrderForm : Form
 			if (invoice)
 			{
 				e.Value = (object)UiHelper.FormatPercent(masterInvoice.TaxRate, true);
-				UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+				UiHelper.SetCellReadOnly(cell, invoiceComplete);
 				return;
 			}
 			e.Value = (object)String.Empty;
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			return;
 		}
 		if (e.ColumnIndex == textColumn322.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			if (invoice)
 			{
 				e.Value = (object)UiHelper.FormatCurrency(masterInvoice.TaxAmount, true);
@@ -704,12 +704,12 @@ public sealed partial class OrderForm : Form
 		{
 			if (invoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+				UiHelper.SetCellReadOnly(cell, invoiceComplete);
 				e.Value = (object)UiHelper.FormatCurrency(masterInvoice.Shipping, true);
 			}
 			else
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				e.Value = (object)String.Empty;
 			}
 			return;
@@ -719,18 +719,18 @@ public sealed partial class OrderForm : Form
 			if (invoice)
 			{
 				e.Value = (object)UiHelper.FormatCurrency(masterInvoice.Handling, true);
-				UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+				UiHelper.SetCellReadOnly(cell, invoiceComplete);
 			}
 			else
 			{
 				e.Value = (object)String.Empty;
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 			}
 			return;
 		}
 		if (e.ColumnIndex == textColumn325.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(cell, true);
+			UiHelper.SetCellReadOnly(cell, true);
 			if (invoice)
 			{
 				e.Value = (object)UiHelper.FormatCurrency(masterInvoice.InvoiceTotal, true);
@@ -743,7 +743,7 @@ public sealed partial class OrderForm : Form
 		{
 			if (invoice)
 			{
-				UiHelper.EnableOrDisableGridCell(cell, invoiceComplete);
+				UiHelper.SetCellReadOnly(cell, invoiceComplete);
 				if (0 == masterInvoice.Notes.Length)
 					e.Value = (object)"N";
 				else
@@ -751,7 +751,7 @@ public sealed partial class OrderForm : Form
 			}
 			else
 			{
-				UiHelper.EnableOrDisableGridCell(cell, true);
+				UiHelper.SetCellReadOnly(cell, true);
 				e.Value = (object)String.Empty;
 			}
 		}
@@ -906,7 +906,7 @@ public sealed partial class OrderForm : Form
 				else if (columnIndex == textColumn490.Index)
 				{
 					bool invalid;
-					double amount = UiHelper.ParseDouble(e.FormattedValue.ToString(), out invalid);
+					double amount = UiHelper.ParseAmount(e.FormattedValue.ToString(), out invalid);
 					if (invalid)
 					{
 						UiHelper.ShowError(ResourceStrings.ResolveString(-1285332759));
@@ -962,7 +962,7 @@ public sealed partial class OrderForm : Form
 			}
 			if (e.ColumnIndex == textColumn491.Index)
 			{
-				UiHelper.EnableOrDisableGridCell(contactsGrid[e.ColumnIndex, e.RowIndex], true);
+				UiHelper.SetCellReadOnly(contactsGrid[e.ColumnIndex, e.RowIndex], true);
 				e.Value = UiHelper.FormatCurrency(commissionRow.CommissionCalculated, true);
 				return;
 			}
@@ -977,7 +977,7 @@ public sealed partial class OrderForm : Form
 		}
 		else if (e.ColumnIndex == textColumn491.Index)
 		{
-			UiHelper.EnableOrDisableGridCell(contactsGrid[e.ColumnIndex, e.RowIndex], true);
+			UiHelper.SetCellReadOnly(contactsGrid[e.ColumnIndex, e.RowIndex], true);
 		}
 	}
 

@@ -821,9 +821,9 @@ internal sealed class ParameterPanel : UserControl
 		ColumnDescriptor r;
 		DateRangeFilter dt1 = (DateRangeFilter)sender;
 		r = (ColumnDescriptor)dt1.FromPicker.Tag;
-		r.Extra = UiHelper.ToStartDate(dt1.FromPicker.Value).ToString();
+		r.Extra = UiHelper.StartOfDay(dt1.FromPicker.Value).ToString();
 		r = (ColumnDescriptor)dt1.ToPicker.Tag;
-		r.Extra = UiHelper.ToEndDate(dt1.ToPicker.Value).ToString();
+		r.Extra = UiHelper.EndOfDay(dt1.ToPicker.Value).ToString();
 
 		ThrowUserRequest();
 	}

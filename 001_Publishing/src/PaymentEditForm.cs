@@ -412,31 +412,31 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// An empty or non-numeric check number that passes the length check makes Convert.ToInt32
 		// throw here.
-		if(UiHelper.CheckFieldLength(txtCheckNum, dsEditSOLVOLIA.GetPayment().GetCheckNumColumn(), e))
+		if(UiHelper.ValidateLength(txtCheckNum, dsEditSOLVOLIA.GetPayment().GetCheckNumColumn(), e))
 			m_curRow.CheckNum=Convert.ToInt32(txtCheckNum.Text);
 	}
 
 	private void txtCCFixedFees_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtCCFixedFees, dsEditSOLVOLIA.GetPayment().GetCCFixedFeesColumn(), e))
-			m_curRow.CCFixedFees=UiHelper.ConvertToCurrency(txtCCFixedFees.Text);
+		if(UiHelper.ValidateLength(txtCCFixedFees, dsEditSOLVOLIA.GetPayment().GetCCFixedFeesColumn(), e))
+			m_curRow.CCFixedFees=UiHelper.ParseAmount(txtCCFixedFees.Text);
 	}
 
 	private void txtCardNumber_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtCCNumber, dsEditSOLVOLIA.GetPayment().GetCCNumberColumn(), e))
+		if(UiHelper.ValidateLength(txtCCNumber, dsEditSOLVOLIA.GetPayment().GetCCNumberColumn(), e))
 			m_curRow.CCNumber=txtCCNumber.Text;
 	}
 
 	private void txtNotes_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtNotes, dsEditSOLVOLIA.GetPayment().GetNotesColumn(), e))
+		if(UiHelper.ValidateLength(txtNotes, dsEditSOLVOLIA.GetPayment().GetNotesColumn(), e))
 			m_curRow.Notes=txtNotes.Text;
 	}
 
 	private void txtCCApprovalCode_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.CheckFieldLength(txtCCApprovalCode, dsEditSOLVOLIA.GetPayment().GetCCApprovalCodeColumn(), e))
+		if(UiHelper.ValidateLength(txtCCApprovalCode, dsEditSOLVOLIA.GetPayment().GetCCApprovalCodeColumn(), e))
 			m_curRow.CCApprovalCode=txtCCApprovalCode.Text;
 	}
 
@@ -444,7 +444,7 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// Convert.ToDateTime uses the current culture, the same one ToShortDateString used to fill
 		// the box.
-		if(UiHelper.CheckFieldLength(txtCCExpiration, dsEditSOLVOLIA.GetPayment().GetCCExpirationColumn(), e))
+		if(UiHelper.ValidateLength(txtCCExpiration, dsEditSOLVOLIA.GetPayment().GetCCExpirationColumn(), e))
 			m_curRow.CCExpiration=Convert.ToDateTime(txtCCExpiration.Text);
 	}
 

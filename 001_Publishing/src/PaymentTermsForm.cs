@@ -145,7 +145,7 @@ public sealed class PaymentTermsForm : Form
 					}
 					foreach (PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow2 in this.dataSet.GetPaymentTerms())
 					{
-						if (!UiHelper.IsRowRemoved(solvoliaPaymentTermsRow2))
+						if (!UiHelper.IsRowDeleted(solvoliaPaymentTermsRow2))
 						{
 							if (solvoliaPaymentTermsRow2.TermsID != solvoliaPaymentTermsRow.TermsID)
 							{

@@ -72,7 +72,7 @@ public sealed partial class PaymentTypesForm : Form
                             {
                                 // Soft-deleted rows and the row itself are skipped, so re-saving
                                 // the same description is not counted as a duplicate.
-                                if (!UiHelper.isSoftDeleted(p) && p.PaymentTypeID != paymentType.PaymentTypeID && p.Description.ToUpper() == newDescUpper)
+                                if (!UiHelper.IsRowDeleted(p) && p.PaymentTypeID != paymentType.PaymentTypeID && p.Description.ToUpper() == newDescUpper)
                                 {
                                     UiHelper.ShowError("Another payment type has already been created with this description.");
                                     return true;
@@ -103,10 +103,10 @@ public sealed partial class PaymentTypesForm : Form
                         System.Diagnostics.Debug.Print(paymentType.Type.ToString());
                         // Picking any type shows the fee cells and makes them writable, even
                         // though loading shows them only for type 2.
-                        dataGridPaymentTypes[2, rowIndex].Value = UiHelper.DotNet(paymentType.CCFixedAmount, false);
-                        dataGridPaymentTypes[3, rowIndex].Value = UiHelper.Percent(paymentType.CCPercent, true);
-                        UiHelper.MakeRO(dataGridPaymentTypes[2, rowIndex], false);
-                        UiHelper.MakeRO(dataGridPaymentTypes[3, rowIndex], false);
+                        dataGridPaymentTypes[2, rowIndex].Value = UiHelper.FormatCurrency(paymentType.CCFixedAmount, false);
+                        dataGridPaymentTypes[3, rowIndex].Value = UiHelper.FormatPercent(paymentType.CCPercent, true);
+                        UiHelper.SetCellReadOnly(dataGridPaymentTypes[2, rowIndex], false);
+                        UiHelper.SetCellReadOnly(dataGridPaymentTypes[3, rowIndex], false);
                     }
                     break;
 
@@ -118,7 +118,7 @@ public sealed partial class PaymentTypesForm : Form
                         // 1.01 or 1.0 according to UiHelper.Round.
                         fixedAmount = UiHelper.Round(fixedAmount, 2);
                         paymentType.CCFixedAmount = fixedAmount;
-                        dataGridPaymentTypes[columnIndex, rowIndex].Value = UiHelper.DotNet(fixedAmount, false);
+                        dataGridPaymentTypes[columnIndex, rowIndex].Value = UiHelper.FormatCurrency(fixedAmount, false);
                         // The cell's formatted value is written back into the open editor, or the
                         // edit would commit the raw typed text over it.
                         if (dataGridPaymentTypes.IsCurrentCellInEditMode) dataGridPaymentTypes.EditingControl.Text = dataGridPaymentTypes.CurrentCell.Value.ToString();
@@ -131,7 +131,7 @@ public sealed partial class PaymentTypesForm : Form
                         if (err) { UiHelper.ShowError("Percent can only contain positive numeric values."); return true; };
 
                         paymentType.CCPercent = percent;
-                        dataGridPaymentTypes[columnIndex, rowIndex].Value = UiHelper.Percent(percent, true);
+                        dataGridPaymentTypes[columnIndex, rowIndex].Value = UiHelper.FormatPercent(percent, true);
                         if (dataGridPaymentTypes.IsCurrentCellInEditMode) dataGridPaymentTypes.EditingControl.Text = dataGridPaymentTypes.CurrentCell.Value.ToString();
                     }
                     break;
@@ -292,17 +292,17 @@ public sealed partial class PaymentTypesForm : Form
             // Only type 2 has fees; for other types the fee cells are blank and read-only.
             if (_dsSOLVOLIA.GetPaymentTypes()[i].Type == 2)
             {
-                dataGridPaymentTypes[2, index].Value = UiHelper.DotNet(_dsSOLVOLIA.GetPaymentTypes()[i].CCFixedAmount, false);
-                dataGridPaymentTypes[3, index].Value = UiHelper.Percent(_dsSOLVOLIA.GetPaymentTypes()[i].CCPercent, true);
-                UiHelper.MakeRO(dataGridPaymentTypes[2, index], false);
-                UiHelper.MakeRO(dataGridPaymentTypes[3, index], false);
+                dataGridPaymentTypes[2, index].Value = UiHelper.FormatCurrency(_dsSOLVOLIA.GetPaymentTypes()[i].CCFixedAmount, false);
+                dataGridPaymentTypes[3, index].Value = UiHelper.FormatPercent(_dsSOLVOLIA.GetPaymentTypes()[i].CCPercent, true);
+                UiHelper.SetCellReadOnly(dataGridPaymentTypes[2, index], false);
+                UiHelper.SetCellReadOnly(dataGridPaymentTypes[3, index], false);
             }
             else
             {
                 dataGridPaymentTypes[2, index].Value = string.Empty;
                 dataGridPaymentTypes[3, index].Value = string.Empty;
-                UiHelper.MakeRO(dataGridPaymentTypes[2, index], true);
-                UiHelper.MakeRO(dataGridPaymentTypes[3, index], true);
+                UiHelper.SetCellReadOnly(dataGridPaymentTypes[2, index], true);
+                UiHelper.SetCellReadOnly(dataGridPaymentTypes[3, index], true);
             }
             if (_dsSOLVOLIA.GetPublisherInfo()[0].DefaultPaymentID == _dsSOLVOLIA.GetPaymentTypes()[i].PaymentTypeID) dataGridPaymentTypes[clmDefault.Index, index].Value = CheckState.Checked;
         }

@@ -194,11 +194,11 @@ public sealed class ProductCodesForm : Form
 							string text3 = DatabaseHelper.ExecuteScalarOrDefault(queryString, string.Empty).ToString();
 							if (text3.Length == 0)
 							{
-								UiHelper.ShowMessageBox("The product description '" + text + "' is already in use.");
+								UiHelper.ShowMessage("The product description '" + text + "' is already in use.");
 							}
 							else
 							{
-								UiHelper.ShowMessageBox("The product description '" + text + "' is already in use by product '" + text3);
+								UiHelper.ShowMessage("The product description '" + text + "' is already in use by product '" + text3);
 							}
 							// Leaves on the first conflict, keeping edits already applied to
 							// earlier rows in the dataset, and the form stays open.

@@ -51,9 +51,9 @@ public sealed partial class ProductEditorForm : Form
     private void ImportSelectedEntries(object sender, EventArgs e)
     {
         IsbnLookupForm im = new IsbnLookupForm();
-        UiHelper.PrepareForDialog(im);
+        UiHelper.BeginDialog(im);
         im.ShowDialog(this);
-        UiHelper.RestoreAfterDialog(im);
+        UiHelper.EndDialog(im);
         int NewRow = -1;
         try
         {
@@ -250,7 +250,7 @@ public sealed partial class ProductEditorForm : Form
                 {
                     string mystring = ResourceStrings.ResolveString(-1285549392) + drPro.ProductID.ToString() + ResourceStrings.ResolveString(-1285341036);
                     itemID = DatabaseHelper.ExecuteScalarOrNull(mystring);
-                    if (!UiHelper.IsNullValue(itemID))
+                    if (!UiHelper.IsNull(itemID))
                     {
                         UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285549532));
                         return;
@@ -265,7 +265,7 @@ public sealed partial class ProductEditorForm : Form
                     }
 
                     mystring = ResourceStrings.ResolveString(-1285546601) + drPro.ProductID.ToString();
-                    if (!UiHelper.IsNullValue(DatabaseHelper.ExecuteScalarOrNull(mystring)))
+                    if (!UiHelper.IsNull(DatabaseHelper.ExecuteScalarOrNull(mystring)))
                     {
                         UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285546703));
                         return;
@@ -292,7 +292,7 @@ public sealed partial class ProductEditorForm : Form
                     }
 
                     string sTitle = ProductGrid[this.gridTitleColumn.Index, this.ProductGrid.CurrentCell.RowIndex].Value.ToString();
-                    DialogResult pr5 = UiHelper.Confirm(ResourceStrings.ResolveString(-1285546952) + sTitle + ResourceStrings.ResolveString(-1285312629), MessageBoxButtons.YesNo);
+                    DialogResult pr5 = UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285546952) + sTitle + ResourceStrings.ResolveString(-1285312629), MessageBoxButtons.YesNo);
                     if (pr5 == DialogResult.Yes)
                     {
                         pr.MarkAllForDeletion();
@@ -330,7 +330,7 @@ public sealed partial class ProductEditorForm : Form
 
         double ItemWeight;
         bool ValidateSweight;
-        ItemWeight = UiHelper.ParseDouble(widthTextBox.Text, out ValidateSweight);
+        ItemWeight = UiHelper.ParseAmount(widthTextBox.Text, out ValidateSweight);
         if (ValidateSweight)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285545986), e, this);
@@ -441,7 +441,7 @@ public sealed partial class ProductEditorForm : Form
             return;
         }
         bool invalid;
-        UiHelper.ParseDouble(widthTextBox.Text, out invalid);
+        UiHelper.ParseAmount(widthTextBox.Text, out invalid);
         if (invalid)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285545986), e, this);
@@ -454,8 +454,8 @@ public sealed partial class ProductEditorForm : Form
 
     private void ComputeWeightFromFields()
     {
-        double ounces = UiHelper.ToDouble(lengthTextBox.Text);
-        double pounds = UiHelper.ToDouble(widthTextBox.Text);
+        double ounces = UiHelper.ParseAmount(lengthTextBox.Text);
+        double pounds = UiHelper.ParseAmount(widthTextBox.Text);
         int wholePounds = Convert.ToInt32(Math.Floor(pounds));
         ounces += (pounds - wholePounds) * 16d;
         GetCurrentItem().product.Weight = 16 * wholePounds + ounces;
@@ -465,7 +465,7 @@ public sealed partial class ProductEditorForm : Form
     {
         double weight = GetCurrentItem().product.Weight;
         int pounds = Convert.ToInt32(Math.Floor(weight / 16d));
-        double ounces = UiHelper.RoundTo(weight - pounds * 16, 2);
+        double ounces = UiHelper.Round(weight - pounds * 16, 2);
         widthTextBox.Text = pounds.ToString();
         lengthTextBox.Text = ounces.ToString();
     }
@@ -482,7 +482,7 @@ public sealed partial class ProductEditorForm : Form
             return;
         }
         bool invalid;
-        UiHelper.ParseDouble(lengthTextBox.Text, out invalid);
+        UiHelper.ParseAmount(lengthTextBox.Text, out invalid);
         if (invalid)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285546076), e, this);
@@ -670,9 +670,9 @@ public sealed partial class ProductEditorForm : Form
     private void ReloadAfterEditDialog(object sender, EventArgs e)
     {
         InventoryCostsForm ad = new InventoryCostsForm();
-        UiHelper.PrepareForDialog(ad);
+        UiHelper.BeginDialog(ad);
         ad.ShowDialog(this);
-        UiHelper.RestoreAfterDialog(ad);
+        UiHelper.EndDialog(ad);
         if (!ad.userAccepted)
         {
             productData.GetInventoryCosts().Clear();
@@ -738,9 +738,9 @@ public sealed partial class ProductEditorForm : Form
                 {
                     string isbn;
                     IsbnForm dialog = new IsbnForm();
-                    UiHelper.PrepareForDialog(dialog);
+                    UiHelper.BeginDialog(dialog);
                     dialog.ShowDialog(this);
-                    UiHelper.RestoreAfterDialog(dialog);
+                    UiHelper.EndDialog(dialog);
                     if (dialog.currentRow != null && !dialog.dialogCancelled)
                         isbn = dialog.currentRow.ISBN;
                     else
@@ -882,7 +882,7 @@ public sealed partial class ProductEditorForm : Form
                 string mystring;
                 mystring = ResourceStrings.ResolveString(-1285547814);
                 int NewRowId;
-                if ((this.royaltyGrid.Rows.Count > 0) && DialogResult.Yes == UiHelper.ConfirmWithOwner(this, mystring, MessageBoxButtons.YesNo))
+                if ((this.royaltyGrid.Rows.Count > 0) && DialogResult.Yes == UiHelper.ShowQuestion(this, mystring, MessageBoxButtons.YesNo))
                 {
                     // Get the royalty row for the selected product.
                     mystring = ResourceStrings.ResolveString(-1285547901) + pr.product.ProductID.ToString();
@@ -989,7 +989,7 @@ public sealed partial class ProductEditorForm : Form
         }
         if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetProductLengthColumn(), e))
         {
-            GetCurrentItem().product.ProductLength = UiHelper.ToDouble(sl);
+            GetCurrentItem().product.ProductLength = UiHelper.ParseAmount(sl);
         }
     }
 
@@ -1005,7 +1005,7 @@ public sealed partial class ProductEditorForm : Form
         }
         if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetProductWidthColumn(), e))
         {
-            GetCurrentItem().product.ProductWidth = UiHelper.ToDouble(sl);
+            GetCurrentItem().product.ProductWidth = UiHelper.ParseAmount(sl);
         }
     }
 
@@ -1021,7 +1021,7 @@ public sealed partial class ProductEditorForm : Form
         }
         if (UiHelper.ValidateLength(sl, productData.GetProductInfo().GetCartonHeightColumn(), e))
         {
-            GetCurrentItem().product.CartonHeight = UiHelper.ToDouble(sl);
+            GetCurrentItem().product.CartonHeight = UiHelper.ParseAmount(sl);
         }
     }
 

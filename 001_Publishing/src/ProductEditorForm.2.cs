@@ -91,7 +91,7 @@ public sealed partial class ProductEditorForm : Form
         // opens.
         if (roleContact.Count == 0)
         {
-            UiHelper.ShowExclamation(ResourceStrings.ResolveString(-1285547393));
+            UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285547393));
             return;
         }
         else if (roleContact.Count > 1)
@@ -112,9 +112,9 @@ public sealed partial class ProductEditorForm : Form
         {
             dlgAdd.Target = new RoyaltyForm.NavigationTarget
                 (wrk.product.ProductID, roleContact[0], 2, true);
-            UiHelper.DisableForm(dlgAdd);
+            UiHelper.BeginDialog(dlgAdd);
             dlgAdd.ShowDialog(this);
-            UiHelper.EnableForm(dlgAdd);
+            UiHelper.EndDialog(dlgAdd);
 
             // The dialog may have added or changed royalty plans. The types are reloaded and the
             // cached royalties cleared, so the grid is rebuilt from fresh data rather than the
@@ -130,13 +130,13 @@ public sealed partial class ProductEditorForm : Form
     private void ValidatePageLength(object sender, System.ComponentModel.CancelEventArgs e)
     {
         bool isSpecial;
-        int length = UiHelper.ParseTextboxInt(pageLengthBox.Text, out isSpecial);
+        int length = UiHelper.ParseInteger(pageLengthBox.Text, out isSpecial);
 
         // When the parser flags the text, the warning is shown and validation is cancelled, which
         // keeps focus in the box and leaves PageLength unchanged.
         if (isSpecial)
         {
-            UiHelper.ShowExclamation(ResourceStrings.ResolveString(-1285547477));
+            UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285547477));
             e.Cancel = true;
             return;
         }
@@ -169,17 +169,17 @@ public sealed partial class ProductEditorForm : Form
         using (ContactEditForm QRoles = new ContactEditForm(string.Empty, -1, descriptionRow))
         {
 
-            UiHelper.DisableForm(QRoles);
+            UiHelper.BeginDialog(QRoles);
 
             foreach (PublishingDataSet.solvoliaProductContactRow contactRow in wrk.GetContacts())
             {
-                if (!UiHelper.IsDeleted(contactRow))
+                if (!UiHelper.IsRowDeleted(contactRow))
                     QRoles.BlockedProductIds.Add(contactRow.ContactID);
             }
             QRoles.BlockedProductMessage = wrk.product.Title;
             QRoles.ShowDialog(this);
 
-            UiHelper.EnableForm(QRoles);
+            UiHelper.EndDialog(QRoles);
 
             if (!QRoles.ResultPending)
             {
@@ -195,7 +195,7 @@ public sealed partial class ProductEditorForm : Form
                     {
                         string SQL = ResourceStrings.ResolveString(-1285544575) + addedRow.ContactID.ToString();
                         object found = DatabaseHelper.ExecuteScalarOrNull(SQL);
-                        if (UiHelper.IsNullValue(found))
+                        if (UiHelper.IsNull(found))
                             addedRow.Delete();
                     }
                 }
@@ -286,7 +286,7 @@ public sealed partial class ProductEditorForm : Form
             string componentLength = DatabaseHelper.ExecuteScalarOrDefault(SQL, string.Empty).ToString();
 
             componentsGrid[componentLengthColumn.Index, newRowIndex].Value = componentLength;
-            UiHelper.ToggleGridRowReadOnly(componentsGrid[componentLengthColumn.Index, newRowIndex], true);
+            UiHelper.SetCellReadOnly(componentsGrid[componentLengthColumn.Index, newRowIndex], true);
         }
     }
 
@@ -302,7 +302,7 @@ public sealed partial class ProductEditorForm : Form
 
         foreach (PublishingDataSet.solvoliaProductComponentsRow pcRow in wrk.dataSet.GetProductComponents())
         {
-            if (!UiHelper.IsDeleted(pcRow))
+            if (!UiHelper.IsRowDeleted(pcRow))
             {
                 string SQL = ResourceStrings.ResolveString(-1285544728) + pcRow.ComponentID.ToString();
                 // The scalar is expected as "minutes:seconds"; index 0 is minutes and index 1 is
@@ -337,7 +337,7 @@ public sealed partial class ProductEditorForm : Form
 
     private void OnComponentRowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
     {
-        UiHelper.ToggleGridRowReadOnly(componentsGrid[1, e.RowIndex], true);
+        UiHelper.SetCellReadOnly(componentsGrid[1, e.RowIndex], true);
     }
 
     private void OnComponentRowUserDeleting(object sender, DataGridViewRowCancelEventArgs e)
@@ -346,7 +346,7 @@ public sealed partial class ProductEditorForm : Form
 
         // A row with no tag or an already deleted tag needs no data change. Otherwise the row is
         // deleted and the play length recalculated, so the totals drop this component.
-        if (pcRow != null && !UiHelper.IsDeleted(pcRow))
+        if (pcRow != null && !UiHelper.IsRowDeleted(pcRow))
         {
             EnterEditMode();
             pcRow.Delete();
@@ -383,7 +383,7 @@ public sealed partial class ProductEditorForm : Form
 
         DataGridViewCell cell = componentsGrid[componentLengthColumn.Index, componentsGrid.CurrentCell.RowIndex];
         cell.Value = cRow.PlayLength;
-        UiHelper.ToggleGridRowReadOnly(cell, true);
+        UiHelper.SetCellReadOnly(cell, true);
     }
 
     private void OnComponentEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -460,7 +460,7 @@ public sealed partial class ProductEditorForm : Form
         // isRefreshing raised, so that reset does not re-enter this handler.
         if (MainForm.userRole == AccessLevel.ReadOnly || MainForm.userRole == AccessLevel.Restricted)
         {
-            UiHelper.ShowExclamation(ResourceStrings.ResolveString(-1285544120));
+            UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285544120));
             isRefreshing = true;
             publisherCombo2.SelectedIndex = 0;
             isRefreshing = false;
@@ -486,11 +486,11 @@ public sealed partial class ProductEditorForm : Form
             {
 
                 qRole.ExcludedContactId = piRow.PublisherID;
-                UiHelper.DisableForm(qRole);
+                UiHelper.BeginDialog(qRole);
 
                 qRole.ShowDialog(this);
 
-                UiHelper.EnableForm(qRole);
+                UiHelper.EndDialog(qRole);
 
                 // qRole.SelectedContact is read without a null check. The code relies on the form
                 // not reporting a pending result when it has no selection.
@@ -613,10 +613,10 @@ public sealed partial class ProductEditorForm : Form
         else if (columnIndex == overridePercentColumn.Index)
         {
             bool invalid;
-            double percent = UiHelper.ParseTextboxDouble(value.ToString(), out invalid);
+            double percent = UiHelper.ParseAmount(value.ToString(), out invalid);
             if (invalid)
             {
-                UiHelper.ShowExclamation(ResourceStrings.ResolveString(-1285313539));
+                UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285313539));
                 // On an invalid percentage this returns true after the warning; every other path
                 // returns false.
                 return true;
@@ -761,7 +761,7 @@ public sealed partial class ProductEditorForm : Form
         foreach (DataRow row in subjectRows)
         {
             PublishingDataSet.solvoliaProductSubjectsRow psRow = (PublishingDataSet.solvoliaProductSubjectsRow)row;
-            if (UiHelper.IsDeleted(psRow)) continue;
+            if (UiHelper.IsRowDeleted(psRow)) continue;
 
             int newRowIndex = publisherGrid.Rows.Add();
             publisherGrid.Rows[newRowIndex].Tag = psRow;
@@ -836,10 +836,10 @@ public sealed partial class ProductEditorForm : Form
         if (subjectPicker.GetItemValues()[combo.SelectedIndex] is int)
         {
             SubjectOrderForm subjectForm = new SubjectOrderForm();
-            UiHelper.DisableForm(subjectForm);
+            UiHelper.BeginDialog(subjectForm);
             subjectForm.DataHost = GetCurrentItem();
             subjectForm.ShowDialog(this);
-            UiHelper.EnableForm(subjectForm);
+            UiHelper.EndDialog(subjectForm);
 
             publisherGrid.EndEdit();
 

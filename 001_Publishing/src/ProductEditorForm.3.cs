@@ -1121,7 +1121,7 @@ public sealed partial class ProductEditorForm : Form {
 			} else if (CurrentRow.Tag is PublishingDataSet.solvoliaRoyaltyRow) {
 				PublishingDataSet.solvoliaRoyaltyRow royaltyRow = CurrentRow.Tag as PublishingDataSet.solvoliaRoyaltyRow;
 				RoyaltyContract oRoyalty = new RoyaltyContract(royaltyRow.RoyaltyID);
-				if (DialogResult.Yes == UiHelper.AskQuestion("Delete royalty ID '" + royaltyRow.Description + "'?", MessageBoxButtons.YesNo)) {
+				if (DialogResult.Yes == UiHelper.ShowQuestion("Delete royalty ID '" + royaltyRow.Description + "'?", MessageBoxButtons.YesNo)) {
 					// The current cell is moved off the row about to be removed: to row 0 when it
 					// is the only row, to the next row when it is first, and otherwise to the
 					// previous row. The contract is deleted and saved at once, not held until the
@@ -1443,7 +1443,7 @@ public sealed partial class ProductEditorForm : Form {
 			string sValue = ((TextBox)sender).Text.Trim();
 			// The trimmed text is stored only when it fits the Description column's length.
 			// Otherwise the validation helper handles the event.
-			if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetDescriptionColumn(), e)) {
+			if (UiHelper.ValidateLength(sValue, productData.GetProductInfo().GetDescriptionColumn(), e)) {
 				GetCurrentItem().product.Description = sValue;
 			}
 		};
@@ -1648,17 +1648,17 @@ public sealed partial class ProductEditorForm : Form {
 							ShowSelectedProduct();
 							EnterEditMode();
 						} else {
-							UiHelper.ShowMessageBox(this, "This ISBN does not exist in the online database.", MessageBoxButtons.OK);
+							UiHelper.ShowMessage(this, "This ISBN does not exist in the online database.", MessageBoxButtons.OK);
 						}
 					} else {
-						UiHelper.ShowMessageBox(this, "Please provide a valid ISBN.", MessageBoxButtons.OK);
+						UiHelper.ShowMessage(this, "Please provide a valid ISBN.", MessageBoxButtons.OK);
 						productTypeCombo.Focus();
 					}
 				} catch (Exception oException) {
 					// Only a timeout message is reported to the user. Other exceptions from the
 					// lookup end here without a message.
 					if (oException.Message.Contains("Timed out waiting")) {
-						UiHelper.ShowMessageBox(this, "No response from Nielsen. If you are not on the office network, make sure the connection/VPN is live. Of not, please report this problem.", MessageBoxButtons.OK);
+						UiHelper.ShowMessage(this, "No response from Nielsen. If you are not on the office network, make sure the connection/VPN is live. Of not, please report this problem.", MessageBoxButtons.OK);
 					}
 				} finally {
 					typeAddButton.Enabled = true;
@@ -1779,7 +1779,7 @@ public sealed partial class ProductEditorForm : Form {
 
 			// Save value
 			product.RetailPrice = dValue;
-			retailPriceTextBox.Text = UiHelper.FormatAmount(dValue, true);
+			retailPriceTextBox.Text = UiHelper.FormatCurrency(dValue, true);
 		};
 		//
 		//notesLabel
@@ -2687,8 +2687,8 @@ public sealed partial class ProductEditorForm : Form {
 			// is converted.
 			if (sValue.Length == 0) {
 				GetCurrentItem().product.ProductHeight = 0;
-			} else if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetProductHeightColumn(), e)) {
-				GetCurrentItem().product.ProductHeight = UiHelper.ToDouble(sValue);
+			} else if (UiHelper.ValidateLength(sValue, productData.GetProductInfo().GetProductHeightColumn(), e)) {
+				GetCurrentItem().product.ProductHeight = UiHelper.ParseAmount(sValue);
 			}
 		};
 		//
@@ -2733,8 +2733,8 @@ public sealed partial class ProductEditorForm : Form {
 			string sValue = ((TextBox)sender).Text.Trim();
 			if (sValue.Length == 0) {
 				GetCurrentItem().product.ProductsPerCarton = 0;
-			} else if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetProductsPerCartonColumn(), e)) {
-				GetCurrentItem().product.ProductsPerCarton = UiHelper.ToDouble(sValue);
+			} else if (UiHelper.ValidateLength(sValue, productData.GetProductInfo().GetProductsPerCartonColumn(), e)) {
+				GetCurrentItem().product.ProductsPerCarton = UiHelper.ParseAmount(sValue);
 			}
 		};
 		//
@@ -2814,8 +2814,8 @@ public sealed partial class ProductEditorForm : Form {
 			string sValue = ((TextBox)sender).Text.Trim();
 			if (sValue.Length == 0) {
 				GetCurrentItem().product.CartonLength = 0;
-			} else if (UiHelper.ValidateMaxLength(sValue, productData.GetProductInfo().GetCartonLengthColumn(), e)) {
-				GetCurrentItem().product.CartonLength = UiHelper.ToDouble(sValue);
+			} else if (UiHelper.ValidateLength(sValue, productData.GetProductInfo().GetCartonLengthColumn(), e)) {
+				GetCurrentItem().product.CartonLength = UiHelper.ParseAmount(sValue);
 			}
 		};
 		//
@@ -3088,7 +3088,7 @@ public sealed partial class ProductEditorForm : Form {
 						// decimals. The row is only touched when the chosen index differs from the
 						// stored WeightType, which is the selected index plus 1, so picking the
 						// same entry again never converts twice.
-						product.Weight = UiHelper.RoundValue(product.Weight * 35.2739619, 2);
+						product.Weight = UiHelper.Round(product.Weight * 35.2739619, 2);
 
 						// Display appropriate combo boxes for the user
 						int lb = (int)Math.Floor(product.Weight / 16.0);
@@ -3106,7 +3106,7 @@ public sealed partial class ProductEditorForm : Form {
 						weightContainerPanel.Visible = true;
 
 					} else {
-						product.Weight = UiHelper.RoundValue(product.Weight * 0.0283495231, 2);
+						product.Weight = UiHelper.Round(product.Weight * 0.0283495231, 2);
 
 						// Display appropriate textbox and swap positions in UI of components
 						weightTextBox.Text = UiHelper.FormatNumber(product.Weight, false);
@@ -3699,8 +3699,8 @@ public sealed partial class ProductEditorForm : Form {
 				string isbn_13 = rrr[4].ToString();
 				string customer_number = rrr[5].ToString();
 				string publishing_name = rrr[6].ToString();
-				double price = UiHelper.ToDouble(rrr[7].ToString());
-				double weight_lb = UiHelper.ToDouble(rrr[8].ToString());
+				double price = UiHelper.ParseAmount(rrr[7].ToString());
+				double weight_lb = UiHelper.ParseAmount(rrr[8].ToString());
 				bool parse_error;
 				int inventory_per_carton = UiHelper.ParseInteger(rrr[9].ToString(), out parse_error);
 				// A row is imported only when it has an ISBN-13 in column 4 or a product code in

@@ -683,7 +683,7 @@ public sealed partial class ProductEditorForm : Form
             if (!contactRow.IsNewRow) {
                 PublishingDataSet.solvoliaProductContactRow productContact = (PublishingDataSet.solvoliaProductContactRow)contactRow.Tag;
                 if (productContact.ContactID == -1) {
-                    UiHelper.ShowMessageBox(this, ResourceStrings.ResolveString(-1285549845), MessageBoxButtons.OK);
+                    UiHelper.ShowMessage(this, ResourceStrings.ResolveString(-1285549845), MessageBoxButtons.OK);
                     contactsGrid.CurrentCell = contactsGrid[imprintColumn.Index, contactRow.Index];
                     contactsGrid.Focus();
                     return;
@@ -703,7 +703,7 @@ public sealed partial class ProductEditorForm : Form
             UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285549880));
         }
         catch (System.Exception ex) {
-            UiHelper.ShowMessageBox(this, ex.Message.ToString(), MessageBoxButtons.OK);
+            UiHelper.ShowMessage(this, ex.Message.ToString(), MessageBoxButtons.OK);
         }
         finally {
             if (saved) {
@@ -802,7 +802,7 @@ public sealed partial class ProductEditorForm : Form
             if (productContact != null) {
                 string message;
                 if (!HasDuplicateContact(productContact.ContactID) && TryGetRoyaltyDescriptions(productContact.ContactID, out message)) {
-                    UiHelper.ShowMessageBox(this, message, MessageBoxButtons.OK);
+                    UiHelper.ShowMessage(this, message, MessageBoxButtons.OK);
                     e.Cancel = true;
                     return;
                 }

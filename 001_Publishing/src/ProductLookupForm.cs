@@ -135,7 +135,7 @@ public sealed class ProductLookupForm : Form
 			// whatever it set.
 			ProductEditorForm.FillProductFromSource(lookupResult, Editor, false);
 			Editor.product.Title = title;
-			Editor.product.RetailPrice = UiHelper.ToDouble(priceTextBox.Text);
+			Editor.product.RetailPrice = UiHelper.ParseAmount(priceTextBox.Text);
 			if (!Editor.Save()) {
 				UiHelper.ShowError(ResourceStrings.ResolveString(-1285190909));
 				return;

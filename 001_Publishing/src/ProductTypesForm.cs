@@ -368,7 +368,7 @@ public sealed class ProductTypesForm : Form
                     DialogResult result;
                     foreach (PublishingDataSet.solvoliaProductTypesRow row3 in this.dataSet.GetProductTypes())
                     {
-                        if (!UiHelper.IsDeleted(row3))
+                        if (!UiHelper.IsRowDeleted(row3))
                         {
                             string str2 = str.ToUpper();
                             if ((row3.ProductTypeID != tag.ProductTypeID) && (row3.Description.ToUpper() == str2))

@@ -590,7 +590,7 @@ public sealed class ReportDesignerForm : Form
         }
         // The default name is made unique against the names the designer already knows, so the
         // later Add uses a name not yet taken at that point.
-        string name = UiHelper.GetUniqueName(ResourceStrings.ResolveString(-1285052588), knownNames);
+        string name = UiHelper.MakeUniqueName(ResourceStrings.ResolveString(-1285052588), knownNames);
         ReportJob job = new ReportJob(name, null, ProviderType.JetOleDb, null, null, this.report, false, string.Empty, string.Empty);
         job = ReportFilterForm.ShowEditDialog(this, job, true);
         if (job != null)

@@ -164,7 +164,7 @@ public sealed class ReportFilterForm : Form
 						DataRow dataRow = table.Rows[rowIndex];
 						for (int columnIndex = 0; columnIndex < table.Columns.Count; columnIndex++)
 						{
-							if (UiHelper.IsEmptyValue(dataRow[columnIndex]))
+							if (UiHelper.IsNullOrEmpty(dataRow[columnIndex]))
 							{
 								previewGrid[columnIndex, rowIndex].Value = ResourceStrings.ResolveString(-1285179995);
 							}

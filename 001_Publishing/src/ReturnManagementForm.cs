@@ -1231,7 +1231,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 
 				bool bErrorDouble;
 				string value = this.txt_Shipping.Text;
-				double retailShipping = UiHelper.ParseCurrency(value, out bErrorDouble);
+				double retailShipping = UiHelper.ParseAmount(value, out bErrorDouble);
 				if (!bErrorDouble)
 				{
 					ReturnOrder clsreturn = GetCurrentReturnRow();
@@ -1261,7 +1261,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				this.EnterEditMode();
 
 				bool bErrorDouble;
-				double num2 = UiHelper.ParseCurrency(this.txt_Handling.Text, out bErrorDouble);
+				double num2 = UiHelper.ParseAmount(this.txt_Handling.Text, out bErrorDouble);
 				if (!bErrorDouble)
 				{
 					ReturnOrder clsreturn = GetCurrentReturnRow();
@@ -1278,7 +1278,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			if (!_noEvent)
 			{
 				bool bErrorDouble;
-				double retailHandling = UiHelper.ParseCurrency(this.txt_Handling.Text, out bErrorDouble);
+				double retailHandling = UiHelper.ParseAmount(this.txt_Handling.Text, out bErrorDouble);
 				if (bErrorDouble)
 				{
 					UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285313539), e, this);
@@ -2283,7 +2283,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 					}
 					if ((iFlagUpdate & RefreshScope.Totals) == RefreshScope.Totals)
 					{
-						this.txt_TaxRate.Text = UiHelper.FormatPercentage(returnG.Return.TaxRate, true);
+						this.txt_TaxRate.Text = UiHelper.FormatPercent(returnG.Return.TaxRate, true);
 						UiHelper.SetTextBoxReadOnly(this.txt_TaxRate, bRefund);
 						this.chk_TaxShipping.Checked = returnG.Return.TaxShippingAndHandling;
 
@@ -2403,10 +2403,10 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			cell7.Value = UiHelper.FormatCurrency(item.RetailPrice, true);
 			UiHelper.SetCellReadOnly(cell7, true);
 			cell7 = this.dgr_Details[this._discount.Index, iRow];
-			cell7.Value = UiHelper.FormatPercentage(datRow.Discount, true);
+			cell7.Value = UiHelper.FormatPercent(datRow.Discount, true);
 			UiHelper.SetCellReadOnly(cell7, !GetCurrentReturnRow().IsWholesaleOrder() || !this._enableEdit);
 			cell7 = this.dgr_Details[this._fee.Index, iRow];
-			cell7.Value = UiHelper.FormatPercentage(datRow.RestockingFee, true);
+			cell7.Value = UiHelper.FormatPercent(datRow.RestockingFee, true);
 			UiHelper.SetCellReadOnly(cell7, !this._enableEdit);
 			cell7 = this.dgr_Details[this._net.Index, iRow];
 			cell7.Value = UiHelper.FormatCurrency(datRow.NetCredit, true);
@@ -2589,7 +2589,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		if (!this._noEvent)
 		{
 			bool bErrInput;
-			double num = UiHelper.ParsePercentage(this.txt_TaxRate.Text, out bErrInput);
+			double num = UiHelper.ParsePercent(this.txt_TaxRate.Text, out bErrInput);
 			if (bErrInput)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285313539), e, this);
@@ -2607,7 +2607,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		{
 			this.EnterEditMode();
 			bool bErrorDouble;
-			double taxRate = UiHelper.ParsePercentage(this.txt_TaxRate.Text, out bErrorDouble);
+			double taxRate = UiHelper.ParsePercent(this.txt_TaxRate.Text, out bErrorDouble);
 			if (!bErrorDouble)
 			{
 				ReturnOrder clsreturn = GetCurrentReturnRow();
@@ -2625,7 +2625,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		if (!this._noEvent)
 		{
 			bool bErrInput;
-			double num = UiHelper.ParseCurrency(this.txt_Shipping.Text, out bErrInput);
+			double num = UiHelper.ParseAmount(this.txt_Shipping.Text, out bErrInput);
 			if (bErrInput)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285313539), e, this);
@@ -2645,7 +2645,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 	{
 		if (!this._noEvent)
 		{
-			if (!UiHelper.ValidateTextLength(this.txt_Description, this.returnData.GetReturns().GetDescriptionColumn(), e))
+			if (!UiHelper.ValidateLength(this.txt_Description, this.returnData.GetReturns().GetDescriptionColumn(), e))
 			{
 				return;
 			}
@@ -2991,7 +2991,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			}
 			if (e.ColumnIndex == this._discount.Index)
 			{
-				value = UiHelper.ParsePercentage(e.FormattedValue.ToString(), out bErrInput);
+				value = UiHelper.ParsePercent(e.FormattedValue.ToString(), out bErrInput);
 				if (bErrInput)
 				{
 					UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285130373), e, this);
@@ -3010,7 +3010,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			}
 			if (e.ColumnIndex == this._fee.Index)
 			{
-				value = UiHelper.ParsePercentage(e.FormattedValue.ToString(), out bErrInput);
+				value = UiHelper.ParsePercent(e.FormattedValue.ToString(), out bErrInput);
 				if (bErrInput)
 				{
 					UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285130373), e, this);
@@ -3333,7 +3333,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 					UiHelper.ShowError(ResourceStrings.ResolveString(-1285131199));
 					return;
 				}
-				DialogResult dialogResult = UiHelper.AskQuestion(ResourceStrings.ResolveString(-1285131257), MessageBoxButtons.YesNo);
+				DialogResult dialogResult = UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285131257), MessageBoxButtons.YesNo);
 				if (dialogResult == DialogResult.Yes)
 				{
 					clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());

@@ -393,13 +393,13 @@ public sealed class RoyaltyAccrualForm : Form
             // OrderNumber then throws.
             dgv[dgcOrderNumber.Index, i].Value = oRow.OrderNumber;
             dgv[dgcAccrueDate.Index, i].Value = r.AccrueDate.ToShortDateString();
-            dgv[dgcLowVolume.Index, i].Value = UiHelper.Commas(r.LowVolume, false);
+            dgv[dgcLowVolume.Index, i].Value = UiHelper.FormatNumber(r.LowVolume, false);
             // A HighVolume of double.MaxValue marks a tier with no upper bound and is shown as
             // text instead of a number.
-            dgv[dgcHighVolume.Index, i].Value = r.HighVolume == double.MaxValue ? "Open-Ended" : UiHelper.Commas(r.HighVolume, false);
+            dgv[dgcHighVolume.Index, i].Value = r.HighVolume == double.MaxValue ? "Open-Ended" : UiHelper.FormatNumber(r.HighVolume, false);
             dgv[dgcLowDiscount.Index, i].Value = UiHelper.FormatPercent(r.LowDiscount, true);
             dgv[dgcHighDiscount.Index, i].Value = UiHelper.FormatPercent(r.HighDiscount, true);
-            dgv[dgcQuantity.Index, i].Value = UiHelper.Commas(r.Quantity, false);
+            dgv[dgcQuantity.Index, i].Value = UiHelper.FormatNumber(r.Quantity, false);
             dgv[dgcGross.Index, i].Value = UiHelper.FormatCurrency(r.Gross, true);
             dgv[dgcLessDiscounts.Index, i].Value = UiHelper.FormatCurrency(r.LessDiscount, true);
             dgv[dgcLessCCFees.Index, i].Value = UiHelper.FormatCurrency(r.LessCCFees, true);
@@ -411,7 +411,7 @@ public sealed class RoyaltyAccrualForm : Form
 
             // Styling runs after every value is set, so it applies to the formatted text of the
             // whole row.
-            foreach (DataGridViewCell c in dgv.Rows[i].Cells) { UiHelper.FormatDataGridCostCell(c, true); }
+            foreach (DataGridViewCell c in dgv.Rows[i].Cells) { UiHelper.SetCellReadOnly(c, true); }
         }
     }
 

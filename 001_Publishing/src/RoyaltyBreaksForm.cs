@@ -423,12 +423,12 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
             UiHelper.SetCellReadOnly(bre[3, ri], true);
         }
 
-        SetCell(4, ri, UiHelper.FormatDecimal(rbpr.RoyaltyPercent, true));
-        SetCell(5, ri, UiHelper.FormatDecimal(rbpr.LowDiscount, true));
+        SetCell(4, ri, UiHelper.FormatPercent(rbpr.RoyaltyPercent, true));
+        SetCell(5, ri, UiHelper.FormatPercent(rbpr.LowDiscount, true));
         // LowDiscount is never typed in. It is derived from the previous row's HighDiscount plus
         // 0.0001.
         UiHelper.SetCellReadOnly(bre[5, ri], true);
-        SetCell(6, ri, UiHelper.FormatDecimal(rbpr.HighDiscount, true));
+        SetCell(6, ri, UiHelper.FormatPercent(rbpr.HighDiscount, true));
     }
 
     /// <summary>
@@ -600,7 +600,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         {
             case 3:
                 // We've edited a 'to' volume break cell
-                dValue = UiHelper.ParseDouble(value, out error);
+                dValue = UiHelper.ParseAmount(value, out error);
                 if (error)
                 {
                     error = true;
@@ -626,7 +626,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                 break;
             case 4:
                 // We've edited a royaltyPercent cell
-                dValue = UiHelper.ParseDecimal(value, out error);
+                dValue = UiHelper.ParsePercent(value, out error);
                 if (error)
                 {
                     error = true;
@@ -641,7 +641,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                 }
             case 6:
                 // We've edited a high discount cell
-                dValue = UiHelper.ParseDecimal(value, out error);
+                dValue = UiHelper.ParsePercent(value, out error);
                 if (error)
                 {
                     error = true;
@@ -661,7 +661,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                 {
                     error = true;
                     UiHelper.ShowError("High discount can not be lower than " +
-                                    UiHelper.FormatDecimal(currentRow.LowDiscount, true));
+                                    UiHelper.FormatPercent(currentRow.LowDiscount, true));
                 }
                 else
                 {
@@ -932,7 +932,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
     private void txtPreviousVolume_Validating(object sender, CancelEventArgs e)
     {
         bool error;
-        int prevVol = UiHelper.ParseInt(txtPreviousVolume.Text, out error);
+        int prevVol = UiHelper.ParseInteger(txtPreviousVolume.Text, out error);
         if (error)
         {
             UiHelper.ShowError("Incorrect data format");

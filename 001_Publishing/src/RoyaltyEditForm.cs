@@ -97,7 +97,7 @@ public sealed class RoyaltyEditForm : Form {
                 // Cancelling keeps the user in the cell until the value parses, so no non-numeric
                 // value reaches the data row or defaultPercent.
                 datagridviewcellvalidatingeventargs.Cancel = true;
-                UiHelper.ShowMessageBox(this, "The value must be numeric.", MessageBoxButtons.OK);
+                UiHelper.ShowMessage(this, "The value must be numeric.", MessageBoxButtons.OK);
                 return;
             }
             object tag = royaltyGrid.CurrentRow.Tag;

@@ -1338,7 +1338,7 @@ public sealed class RoyaltyForm : Form {
                 bool invalid;
                 double percent = UiHelper.ParsePercent( e.FormattedValue.ToString(), out invalid);
                 if( invalid) {
-                    UiHelper.ShowMessageBox( this, ResourceStrings.ResolveString(-1285315672), MessageBoxButtons.OK);
+                    UiHelper.ShowMessage( this, ResourceStrings.ResolveString(-1285315672), MessageBoxButtons.OK);
                     e.Cancel = true;
                     return;
                 }

@@ -36,7 +36,7 @@ internal sealed class SelectionDialog : System.Windows.Forms.Form
     }
     // A fresh CancelEventArgs is passed, so only the returned bool decides whether the dialog
     // closes.
-    if (!UiHelper.ValidateName(SelectedName,contactModel.DataSet.GetContactNames().GetNameColumn(),new System.ComponentModel.CancelEventArgs())) {
+    if (!UiHelper.ValidateLength(SelectedName,contactModel.DataSet.GetContactNames().GetNameColumn(),new System.ComponentModel.CancelEventArgs())) {
       this.nameComboBox.Focus();
       return;
     }

@@ -194,7 +194,7 @@ public sealed class SubjectOrderForm : Form
             if (e.FormattedValue.ToString() != row.Description)
             {
                 string description = e.FormattedValue.ToString().Trim();
-                if (!UiHelper.ValidateMaxLength(e, SubjectsDataSet.GetSubjects().GetDescriptionColumn(), new CancelEventArgs()))
+                if (!UiHelper.ValidateLength(e, SubjectsDataSet.GetSubjects().GetDescriptionColumn(), new CancelEventArgs()))
                     return;
                 if (description.Length == 0)
                 {
@@ -213,7 +213,7 @@ public sealed class SubjectOrderForm : Form
                 }
                 if (IsSubjectInUse(row))
                 {
-                    DialogResult result = UiHelper.ShowConfirmation(ResourceStrings.ResolveString(-1285175387), MessageBoxButtons.OKCancel);
+                    DialogResult result = UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285175387), MessageBoxButtons.OKCancel);
                     if (result == DialogResult.Cancel)
                         e.Cancel = true;
                 }

@@ -98,7 +98,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                     if (newName.Length == 0)
                     {
                         e.Cancel = true;
-                        UiHelper.ToUI(ResourceStrings.ResolveString(-1285357064));
+                        UiHelper.ShowError(ResourceStrings.ResolveString(-1285357064));
                     }
                     else
                     {
@@ -106,16 +106,16 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                         if (newName.Length > dataSet.GetTaxArea().GetTaxAreaColumn().MaxLength)
                         {
                             e.Cancel = true;
-                            UiHelper.ToUI(ResourceStrings.ResolveString(-1285357094) + dataSet.GetTaxArea().GetTaxAreaColumn().MaxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
+                            UiHelper.ShowError(ResourceStrings.ResolveString(-1285357094) + dataSet.GetTaxArea().GetTaxAreaColumn().MaxLength.ToString() + ResourceStrings.ResolveString(-1285357151));
                             return;
                         }
                         foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow row in dataSet.GetTaxArea())
                         {
-                            if (!UiHelper.IsDataRowMarkedDeleted(row))
+                            if (!UiHelper.IsRowDeleted(row))
                             {
                                 if (row.TaxAreaID != taxArea.TaxAreaID && nameUC == row.TaxArea.ToUpper())
                                 {
-                                    UiHelper.ToUI(ResourceStrings.ResolveString(-1285326624));
+                                    UiHelper.ShowError(ResourceStrings.ResolveString(-1285326624));
                                     e.Cancel = true;
                                     return;
                                 }
@@ -124,7 +124,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
 
                         if (TaxAreaHasTax(taxArea))
                         {
-                        	if (UiHelper.AskUI(ResourceStrings.ResolveString(-1285357214), MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+                        	if (UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285357214), MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                             {
                                 e.Cancel = true;
                             }
@@ -139,10 +139,10 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             if (e.ColumnIndex == 1)
             {
                 bool boolBAD_NUMBER;
-                double double_Renamed = UiHelper.RemCommaC(grdMain[e.ColumnIndex, e.RowIndex].Value.ToString(), out boolBAD_NUMBER);
+                double double_Renamed = UiHelper.ParseAmount(grdMain[e.ColumnIndex, e.RowIndex].Value.ToString(), out boolBAD_NUMBER);
                 if (!boolBAD_NUMBER)
                 {
-                    grdMain[e.ColumnIndex, e.RowIndex].Value = UiHelper.LocalizeNumber(double_Renamed, true);
+                    grdMain[e.ColumnIndex, e.RowIndex].Value = UiHelper.FormatPercent(double_Renamed, true);
                 }
             }
         };
@@ -242,11 +242,11 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             }
             catch (System.Data.DBConcurrencyException)
             {
-                UiHelper.ToUI(ResourceStrings.ResolveString(-1285326519));
+                UiHelper.ShowError(ResourceStrings.ResolveString(-1285326519));
             }
             catch (System.Exception Exc)
             {
-                UiHelper.ToUI(Exc.Message.ToString());
+                UiHelper.ShowError(Exc.Message.ToString());
             }
             finally
             {
@@ -365,10 +365,10 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                     grdMain[1, e.RowIndex].Value =  0;
                 }
                 bool boolBAD_NUMBER;
-                double rate = UiHelper.RemCommaC(grdMain[1, e.RowIndex].Value.ToString(), out boolBAD_NUMBER);
+                double rate = UiHelper.ParseAmount(grdMain[1, e.RowIndex].Value.ToString(), out boolBAD_NUMBER);
                 if (boolBAD_NUMBER)
                 {
-                    UiHelper.ToUI(ResourceStrings.ResolveString(-1285356912));
+                    UiHelper.ShowError(ResourceStrings.ResolveString(-1285356912));
                     // Moving focus back to the bad cell and cancelling keeps the user on this row
                     // until the value parses.
                     grdMain.CurrentCell = grdMain[1, e.RowIndex];
@@ -378,7 +378,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
 
                 if (grdMain[0, e.RowIndex].Value == null)
                 {
-                    UiHelper.ToUI(ResourceStrings.ResolveString(-1285325253));
+                    UiHelper.ShowError(ResourceStrings.ResolveString(-1285325253));
                     grdMain.CurrentCell = grdMain[0, e.RowIndex];
                     e.Cancel = true;
                     return;
@@ -453,12 +453,12 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
         {
             if (! taxArea.CanDelete)
             {
-                UiHelper.ToUIWarning(ResourceStrings.ResolveString(-1285325293));
+                UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285325293));
                 e.Cancel = true;
             }
             else if (TaxAreaHasTax(taxArea))
             {
-                UiHelper.ToUIWarning(ResourceStrings.ResolveString(-1285326367));
+                UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285326367));
                 e.Cancel = true;
             }
             else
@@ -524,7 +524,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                 // between a grid row and its data row.
                 intRow = grdMain.Rows.Add();
                 grdMain[0, intRow].Value = dataSet.GetTaxArea()[i].TaxArea;
-                grdMain[1, intRow].Value = UiHelper.LocalizeNumber(dataSet.GetTaxArea()[i].TaxRate, true);
+                grdMain[1, intRow].Value = UiHelper.FormatPercent(dataSet.GetTaxArea()[i].TaxRate, true);
                 // the .Tag property is used to connect the grid row to the data set row
                 grdMain.Rows[intRow].Tag = dataSet.GetTaxArea()[i];
             }

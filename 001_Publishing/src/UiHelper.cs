@@ -16,7 +16,7 @@ using System.Windows.Forms;
 /// The application-wide helpers: messages and questions, the hooks around every modal dialog,
 /// application folders and embedded resources, number, percent and date formatting and parsing
 /// in the user's regional settings, DataRow and grid cell helpers, and the window messages of
-/// the Edit menu. Several members are kept under the other names their callers use.
+/// the Edit menu.
 /// </summary>
 internal static partial class UiHelper
 {
@@ -61,27 +61,6 @@ internal static partial class UiHelper
         openDialogs.Remove(form);
     }
 
-    internal static void SetAppIcon(Form form) { PrepareForm(form); }
-    internal static void fnsCenterForm(Form form) { PrepareForm(form); }
-    internal static void PrepareDialog(Form form) { BeginDialog(form); }
-    internal static void RestoreDialog(Form form) { EndDialog(form); }
-    internal static void ReleaseDialog(Form form) { EndDialog(form); }
-    internal static void PrepareForDialog(Form form) { BeginDialog(form); }
-    internal static void RestoreAfterDialog(Form form) { EndDialog(form); }
-    internal static void BeginModal(Form form) { BeginDialog(form); }
-    internal static void EndModal(Form form) { EndDialog(form); }
-    internal static void FormSetup(Form form) { BeginDialog(form); }
-    internal static void FormPostClose(Form form) { EndDialog(form); }
-    internal static void BeforeShowDialog(Form form) { BeginDialog(form); }
-    internal static void AfterShowDialog(Form form) { EndDialog(form); }
-    internal static void DisableForm(Form form) { BeginDialog(form); }
-    internal static void EnableForm(Form form) { EndDialog(form); }
-    internal static void ApplyLocalization(Form form) { BeginDialog(form); }
-    internal static void ReleaseLocalization(Form form) { EndDialog(form); }
-    internal static void LocaliseForm(Form form) { BeginDialog(form); }
-    internal static void unLocal(Form form) { EndDialog(form); }
-    internal static void InitialFormResize(Form form) { BeginDialog(form); }
-    internal static void InitialFormLoadAdjustments(Form form) { EndDialog(form); }
 
     private static IWin32Window GetOwner()
     {
@@ -281,24 +260,11 @@ internal static partial class UiHelper
     internal static DialogResult ShowMessage(string text) { return Show(null, text, MessageBoxButtons.OK, MessageBoxIcon.Information); }
     internal static DialogResult ShowMessage(string text, MessageBoxButtons buttons) { return Show(null, text, buttons, MessageBoxIcon.Information); }
     internal static DialogResult ShowMessage(IWin32Window owner, string text, MessageBoxButtons buttons) { return Show(owner, text, buttons, MessageBoxIcon.Information); }
-    internal static DialogResult ShowMessageBox(string text) { return ShowMessage(text); }
-    internal static DialogResult ShowMessageBox(IWin32Window owner, string text, MessageBoxButtons buttons) { return Show(owner, text, buttons, MessageBoxIcon.Information); }
-    internal static DialogResult ShowDialogMessage(IWin32Window owner, string text, MessageBoxButtons buttons) { return ShowMessageBox(owner, text, buttons); }
-    internal static DialogResult fnsShowMessage(IWin32Window owner, string text, MessageBoxButtons buttons) { return ShowMessageBox(owner, text, buttons); }
-    internal static void NoRecordErrorMsg(string text) { ShowMessage(text); }
 
     internal static void ShowError(string text) { Show(null, text, MessageBoxButtons.OK, MessageBoxIcon.Error); }
-    internal static void Error(string text) { ShowError(text); }
-    internal static void ErrorMsg(string text) { ShowError(text); }
     internal static void ErrorMessage(string text) { ShowError(text); }
-    internal static void ShowMessageBoxError(string text) { ShowError(text); }
-    internal static void fnsErrorNotice(string text) { ShowError(text); }
-    internal static void ToUI(string text) { ShowError(text); }
 
     internal static void ShowWarning(string text) { Show(null, text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
-    internal static void ShowExclamation(string text) { ShowWarning(text); }
-    internal static void ToUIWarning(string text) { ShowWarning(text); }
-    internal static void ShowCustomVistaBox(string text) { ShowWarning(text); }
 
     /// <summary>
     /// Warns that a file the program needs is missing; the message is followed by the path.
@@ -310,12 +276,6 @@ internal static partial class UiHelper
 
     internal static DialogResult ShowQuestion(string text, MessageBoxButtons buttons) { return Show(null, text, buttons, MessageBoxIcon.Question); }
     internal static DialogResult ShowQuestion(IWin32Window owner, string text, MessageBoxButtons buttons) { return Show(owner, text, buttons, MessageBoxIcon.Question); }
-    internal static DialogResult AskQuestion(string text, MessageBoxButtons buttons) { return ShowQuestion(text, buttons); }
-    internal static DialogResult AskUI(string text, MessageBoxButtons buttons) { return ShowQuestion(text, buttons); }
-    internal static DialogResult Confirm(string text, MessageBoxButtons buttons) { return ShowQuestion(text, buttons); }
-    internal static DialogResult ShowConfirmation(string text, MessageBoxButtons buttons) { return ShowQuestion(text, buttons); }
-    internal static DialogResult Message(string text, MessageBoxButtons buttons) { return ShowQuestion(text, buttons); }
-    internal static DialogResult ConfirmWithOwner(IWin32Window owner, string text, MessageBoxButtons buttons) { return ShowQuestion(owner, text, buttons); }
     internal static DialogResult AskWarning(string text, MessageBoxButtons buttons) { return Show(null, text, buttons, MessageBoxIcon.Warning); }
 
     /// <summary>
@@ -329,10 +289,6 @@ internal static partial class UiHelper
     }
 
     internal static void ErrorMessage(string text, CancelEventArgs e, IWin32Window owner) { ShowValidationError(text, e, owner); }
-    internal static void ShowErrorMessageBox(string text, CancelEventArgs e, IWin32Window owner) { ShowValidationError(text, e, owner); }
-    internal static void fnsShowMenuError(string text, CancelEventArgs e, IWin32Window owner) { ShowValidationError(text, e, owner); }
-    internal static void ShowLimitMessage(string text, CancelEventArgs e, IWin32Window owner) { ShowValidationError(text, e, owner); }
-    internal static void WarnAndCancelEvent(string text, CancelEventArgs e, IWin32Window owner) { ShowValidationError(text, e, owner); }
 
     #endregion
 
@@ -367,13 +323,6 @@ internal static partial class UiHelper
         return true;
     }
 
-    internal static bool ValidateMaxLength(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
-    internal static bool ValidateFieldLength(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
-    internal static bool ValidateName(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
-    internal static bool CheckFieldLength(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
-    internal static bool ValidateTextLength(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
-    internal static bool ValidateEditingControl(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
-    internal static bool fnbCheckSOLVOLIALength(object value, DataColumn column, CancelEventArgs e) { return ValidateLength(value, column, e); }
 
     /// <summary>
     /// A number prefix holds only letters, digits and the separators - _ / . and space.
@@ -448,19 +397,6 @@ internal static partial class UiHelper
 
     internal static string FormatNumber(object value, bool showDecimals) { return FormatNumber(jhf(value, 0d), showDecimals); }
     internal static string FormatCurrency(double value, bool showSymbol, bool showNegative) { return DoubleToCurrencyString(value, showSymbol, showNegative); }
-    internal static string FormatAmount(double value, bool showSymbol) { return FormatCurrency(value, showSymbol); }
-    internal static string FormatMoney(double value, bool showSymbol) { return FormatCurrency(value, showSymbol); }
-    internal static string ValueToCurrencyString(double value, bool showSymbol) { return FormatCurrency(value, showSymbol); }
-    internal static string fnsReturnCurrency(double value, bool showSymbol) { return FormatCurrency(value, showSymbol); }
-    internal static string DotNet(double value, bool showSymbol) { return FormatCurrency(value, showSymbol); }
-    internal static string NumberFormat(double value, bool showSymbol) { return FormatCurrency(value, showSymbol); }
-    internal static string Commas(double value, bool showDecimals) { return FormatNumber(value, showDecimals); }
-    internal static string FormatPercentage(double value, bool showSymbol) { return FormatPercent(value, showSymbol); }
-    internal static string FormatDecimal(double value, bool showSymbol) { return FormatPercent(value, showSymbol); }
-    internal static string Percent(double value, bool showSymbol) { return FormatPercent(value, showSymbol); }
-    internal static string LocalizeNumber(double value, bool showSymbol) { return FormatPercent(value, showSymbol); }
-    internal static string RoundToPercentString(double value, bool showSymbol) { return FormatPercent(value, showSymbol); }
-    internal static string fnsReturnCurrencyPercent(double value, bool showSymbol) { return FormatPercent(value, showSymbol); }
     internal static string jgy(double value) { return FormatPercent(value, true); }
 
     /// <summary>
@@ -490,20 +426,7 @@ internal static partial class UiHelper
     }
 
     internal static double ParseAmount(string text) { bool invalid; return ParseAmount(text, out invalid); }
-    internal static double ParseCurrency(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double ParseCurrency(string text) { return ParseAmount(text); }
-    internal static double ParseDouble(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double ParseTextboxDouble(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double GetDouble(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double getNumber(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double getStringAsNumber(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double RemCommaC(string text, out bool invalid) { return ParseAmount(text, out invalid); }
-    internal static double ToDouble(string text) { return ParseAmount(text); }
-    internal static double getDouble(string text) { return ParseAmount(text); }
-    internal static double ConvertToCurrency(string text) { return ParseAmount(text); }
-    internal static double fnfPlusMinusDouble(string text) { return ParseAmount(text); }
     internal static bool IsValidAmount(string text) { bool invalid; ParseAmount(text, out invalid); return !invalid; }
-    internal static bool valIsDouble(string text) { return IsValidAmount(text); }
 
     internal static bool IsNumeric(string text)
     {
@@ -520,9 +443,6 @@ internal static partial class UiHelper
         return ParseAmount(number, out invalid) / 100d;
     }
 
-    internal static double ParsePercentage(string text, out bool invalid) { return ParsePercent(text, out invalid); }
-    internal static double ParseDecimal(string text, out bool invalid) { return ParsePercent(text, out invalid); }
-    internal static double StringToDouble(string text, out bool invalid) { return ParsePercent(text, out invalid); }
 
     /// <summary>
     /// A money amount that may not be negative.
@@ -544,7 +464,6 @@ internal static partial class UiHelper
         return value;
     }
 
-    internal static double fnfGraterThanZeroDouble(string text, out bool invalid) { return ToDoubleEx(text, out invalid); }
 
     /// <summary>
     /// A number from -100 to 100.
@@ -566,10 +485,6 @@ internal static partial class UiHelper
         return value;
     }
 
-    internal static int ParseInt(string text, out bool invalid) { return ParseInteger(text, out invalid); }
-    internal static int ParseTextboxInt(string text, out bool invalid) { return ParseInteger(text, out invalid); }
-    internal static int GetInt32(string text, out bool invalid) { return ParseInteger(text, out invalid); }
-    internal static int fniIsInteger(string text, out bool invalid) { return ParseInteger(text, out invalid); }
 
     /// <summary>
     /// A stored value as a number; null, DBNull or a value that is not a number gives the default.
@@ -632,8 +547,6 @@ internal static partial class UiHelper
         return Math.Round(value, digits, MidpointRounding.AwayFromZero);
     }
 
-    internal static double RoundTo(double value, int digits) { return Round(value, digits); }
-    internal static double RoundValue(double value, int digits) { return Round(value, digits); }
 
     /// <summary>
     /// The quotient, or 0 when the divisor is 0.
@@ -670,15 +583,11 @@ internal static partial class UiHelper
         return DateTime.TryParse(value.ToString().Trim(), CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out date);
     }
 
-    internal static bool CanConvertToDate(object value, out DateTime date) { return TryParseDate(value, out date); }
-    internal static bool fnbIsDate(object value, out DateTime date) { return TryParseDate(value, out date); }
     internal static bool valIsDate(string value, out DateTime date) { return TryParseDate(value, out date); }
     internal static bool valIsDate(string value) { DateTime date; return TryParseDate(value, out date); }
 
     internal static DateTime StartOfDay(DateTime date) { return date.Date; }
     internal static DateTime EndOfDay(DateTime date) { return date.Date.AddDays(1d).AddSeconds(-1d); }
-    internal static DateTime ToStartDate(DateTime date) { return StartOfDay(date); }
-    internal static DateTime ToEndDate(DateTime date) { return EndOfDay(date); }
 
     /// <summary>
     /// The card expiry a new payment starts with: no expiry.
@@ -705,19 +614,12 @@ internal static partial class UiHelper
         return value == null || value is DBNull;
     }
 
-    internal static bool IsDbNull(object value) { return IsNull(value); }
-    internal static bool IsDBNull(object value) { return IsNull(value); }
-    internal static bool IsDBNullOrNull(object value) { return IsNull(value); }
-    internal static bool IsNullOrDbNull(object value) { return IsNull(value); }
-    internal static bool IsNullValue(object value) { return IsNull(value); }
 
     internal static bool IsNullOrEmpty(object value)
     {
         return IsNull(value) || value.ToString().Length == 0;
     }
 
-    internal static bool IsEmpty(object value) { return IsNullOrEmpty(value); }
-    internal static bool IsEmptyValue(object value) { return IsNullOrEmpty(value); }
 
     internal static bool IsNullOrZero(object value)
     {
@@ -765,10 +667,6 @@ internal static partial class UiHelper
         return row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached;
     }
 
-    internal static bool IsDeleted(DataRow row) { return IsRowDeleted(row); }
-    internal static bool IsRowRemoved(DataRow row) { return IsRowDeleted(row); }
-    internal static bool IsDataRowMarkedDeleted(DataRow row) { return IsRowDeleted(row); }
-    internal static bool isSoftDeleted(DataRow row) { return IsRowDeleted(row); }
 
     internal static string GetTableName(DataTable table)
     {
@@ -814,9 +712,6 @@ internal static partial class UiHelper
         return baseName + number.ToString(CultureInfo.InvariantCulture);
     }
 
-    internal static string UniqueString(string baseName, List<string> existingNames) { return MakeUniqueName(baseName, existingNames); }
-    internal static string GetUniqueName(string baseName, List<string> existingNames) { return MakeUniqueName(baseName, existingNames); }
-    internal static string FileNamePdf(string baseName, List<string> existingNames) { return MakeUniqueName(baseName, existingNames); }
 
     /// <summary>
     /// A customer number, counting up from start, that no contact in the table of numbers has.
@@ -920,12 +815,6 @@ internal static partial class UiHelper
         cell.Style.ForeColor = readOnly ? SystemColors.GrayText : Color.Empty;
     }
 
-    internal static void EnableOrDisableGridCell(DataGridViewCell cell, bool readOnly) { SetCellReadOnly(cell, readOnly); }
-    internal static void SetCellProperties(DataGridViewCell cell, bool readOnly) { SetCellReadOnly(cell, readOnly); }
-    internal static void MakeRO(DataGridViewCell cell, bool readOnly) { SetCellReadOnly(cell, readOnly); }
-    internal static void ToggleGridRowReadOnly(DataGridViewCell cell, bool readOnly) { SetCellReadOnly(cell, readOnly); }
-    internal static void FormatDataGridCostCell(DataGridViewCell cell, bool readOnly) { SetCellReadOnly(cell, readOnly); }
-    internal static void SetToLocaleMenuParams(DataGridViewCell cell, bool readOnly) { SetCellReadOnly(cell, readOnly); }
 
     /// <summary>
     /// Read-only in the normal black text.
@@ -1032,9 +921,6 @@ internal static partial class UiHelper
         }
     }
 
-    internal static void CopyResourceToFile(IWin32Window owner, string resourceName, string path) { CreateFileFromResource(owner, resourceName, path); }
-    internal static void ExtractResource(IWin32Window owner, string resourceName, string path) { CreateFileFromResource(owner, resourceName, path); }
-    internal static void CreateDatabaseFile(IWin32Window owner, string resourceName, string path) { CreateFileFromResource(owner, resourceName, path); }
 
     /// <summary>
     /// Prints a PDF file on the printer through the program the system has for PDF files.

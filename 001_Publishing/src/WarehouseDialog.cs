@@ -199,7 +199,7 @@ using System.Data.OleDb;
               if (warehouseChangeOk(aRow))
               {
                 // Asked only when the warehouse is already in use.
-                DialogResult result = UiHelper.AskQuestion(ResourceStrings.ResolveString(-1285357214), MessageBoxButtons.OKCancel);
+                DialogResult result = UiHelper.ShowQuestion(ResourceStrings.ResolveString(-1285357214), MessageBoxButtons.OKCancel);
 
                 if (result == DialogResult.Cancel)
                 {
@@ -603,17 +603,17 @@ using System.Data.OleDb;
         // Any non-null result means a referencing record exists; the three queries run in turn,
         // and the first hit returns true.
         object value = DatabaseHelper.ExecuteScalarOrNull(sql);
-        if (UiHelper.IsNullValue(value) == false)
+        if (UiHelper.IsNull(value) == false)
           return true;
 
         sql = ResourceStrings.ResolveString(-1285214636) + aRow.WarehouseNameID.ToString();
         value = DatabaseHelper.ExecuteScalarOrNull(sql);
-        if (UiHelper.IsNullValue(value) == false)
+        if (UiHelper.IsNull(value) == false)
           return true;
 
         sql = ResourceStrings.ResolveString(-1285214720) + aRow.WarehouseNameID.ToString();
         value = DatabaseHelper.ExecuteScalarOrNull(sql);
-        if (UiHelper.IsNullValue(value) == false)
+        if (UiHelper.IsNull(value) == false)
           return true;
 
 

@@ -165,7 +165,7 @@ namespace Publishing
 
         public clsReport(List<string> lc)
         {
-            SetReportName(UiHelper.FileNamePdf(String.Empty, lc));
+            SetReportName(UiHelper.MakeUniqueName(String.Empty, lc));
             SetDirectory(GetReportDirectory());
             SetShowInMenu(false);
             SetReady(false);
@@ -623,9 +623,9 @@ namespace Publishing
                 fc = new ReviewForm();
                 fc.records = parameterList;
                 fc.Text = GetReportName();
-                UiHelper.InitialFormResize(fc);
+                UiHelper.BeginDialog(fc);
                 fc.ShowDialog(parentWindow);
-                UiHelper.InitialFormLoadAdjustments(fc);
+                UiHelper.EndDialog(fc);
                 if (fc.accepted)
                 {
                     return;
@@ -636,7 +636,7 @@ namespace Publishing
             string msg;
             if (HasEmptyRequiredSource(parameterList, out msg))
             {
-                UiHelper.NoRecordErrorMsg(msg);
+                UiHelper.ShowMessage(msg);
                 return;
             }
             if (printerName == null)
@@ -730,9 +730,9 @@ namespace Publishing
                     ReviewForm fc = new ReviewForm();
                     fc.records = oldCriteria;
                     fc.Text = GetReportName();
-                    UiHelper.InitialFormResize(fc);
+                    UiHelper.BeginDialog(fc);
                     fc.ShowDialog(parentWindow);
-                    UiHelper.InitialFormLoadAdjustments(fc);
+                    UiHelper.EndDialog(fc);
                     if (fc.accepted)
                     {
                         return;
@@ -741,7 +741,7 @@ namespace Publishing
                 }
                 if (HasEmptyRequiredSource(oldCriteria, out msg))
                 {
-                    UiHelper.NoRecordErrorMsg(msg);
+                    UiHelper.ShowMessage(msg);
                     return;
                 }
                 if (RenderReport(oldCriteria))
@@ -788,7 +788,7 @@ namespace Publishing
             msg.Append("Error! Original report maybe modified.");
             msg.Append("Report Name   " + GetReportName());
             msg.Append("Technical data provided in 'Exception Details' Text Report... " + System.Environment.NewLine);
-            UiHelper.NoRecordErrorMsg(msg.ToString());
+            UiHelper.ShowMessage(msg.ToString());
         }
         internal void ShowPreview(Form parentWindow)
         {
