@@ -1215,7 +1215,7 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
         System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
         saveFileDialog1.Filter = "Reportbook user files (*.accdb)|*.accdb";
 
-        saveFileDialog1.InitialDirectory = UiHelper.GetDataFolder();
+        saveFileDialog1.InitialDirectory = UiHelper.GetApplicationDataFolder();
 
         System.Windows.Forms.DialogResult dr = saveFileDialog1.ShowDialog(this);
 

@@ -95,7 +95,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn6().MaxLength;
 		if(notesTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -133,7 +133,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn10().MaxLength;
 		if(postalTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -173,7 +173,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn5().MaxLength;
 		if(hoursTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -237,7 +237,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn17().MaxLength;
 		if(companyTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -257,7 +257,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn18().MaxLength;
 		if(lastNameTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -282,7 +282,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn19().MaxLength;
 		if(firstNameTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -311,7 +311,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn12().MaxLength;
 		if(countryTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -331,7 +331,7 @@ internal sealed partial class ContactEditForm : Form
 		int maxLength=dataSet.GetContacts().TextColumn14().MaxLength;
 		if(zipTextBox.Text.Length > maxLength)
 		{
-			UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
 			return;
 		}
@@ -370,11 +370,11 @@ internal sealed partial class ContactEditForm : Form
 		{
 			if(d<0)
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285533014));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285533014));
 			}
 			else
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285313539));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285313539));
 			}
 			e.Cancel=true;
 			return;
@@ -863,7 +863,7 @@ internal sealed partial class ContactEditForm : Form
 
 			if(contactSearchTextBox.Text.Trim().Length == 0)
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285533165),e,this);
+				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285533165),e,this);
 				e.Cancel=true;
 				return;
 			}
@@ -871,7 +871,7 @@ internal sealed partial class ContactEditForm : Form
 			int maxLength=dataSet.GetContactNames().GetNameColumn().MaxLength;
 			if(contactSearchTextBox.Text.Length > maxLength)
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
+				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 				e.Cancel=true;
 				return;
 			}
@@ -912,7 +912,7 @@ internal sealed partial class ContactEditForm : Form
 			// checked.
 			if(-1 != (int)DatabaseHelper.ExecuteScalarOrDefault(sql,-1))
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530200));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285530200));
 				e.NewValue=CheckState.Checked;
 				return;
 			}
@@ -929,7 +929,7 @@ internal sealed partial class ContactEditForm : Form
 			if(TryGetExistingContactId(cp,out existingId))
 			{
 				string existingName=DatabaseHelper.ExecuteScalarOrDefault(ResourceStrings.ResolveString(-1285530261)+existingId.ToString(),string.Empty).ToString();
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530335)+existingName);
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285530335)+existingName);
 				e.NewValue=CheckState.Checked;
 				return;
 			}
@@ -939,7 +939,7 @@ internal sealed partial class ContactEditForm : Form
 			object result=DatabaseHelper.ExecuteScalarOrNull(sql);
 			if(!UiHelper.IsNull(result))
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285530437)+result.ToString());
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285530437)+result.ToString());
 				e.NewValue=CheckState.Checked;
 				return;
 			}
@@ -993,7 +993,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			if(HasPhoneEmailLinks(phoneRow))
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285532693));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285532693));
 				return;
 			}
 		}
@@ -1002,7 +1002,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			if(HasAddressLinks(addressRow))
 			{
-				UiHelper.ErrorMessage(ResourceStrings.ResolveString(-1285532693));
+				UiHelper.ShowError(ResourceStrings.ResolveString(-1285532693));
 				return;
 			}
 		}
@@ -1059,7 +1059,7 @@ internal sealed partial class ContactEditForm : Form
 		string sql;
 		if(cp.HasVendorType())
 		{
-			defaultNameTextBox.Text=UiHelper.DoubleToCurrencyString(cp.GetCurrentContact().RoyaltyPayThreshold,true);
+			defaultNameTextBox.Text=UiHelper.FormatCurrency(cp.GetCurrentContact().RoyaltyPayThreshold,true);
 			isDefaultCheck.Checked=cp.GetCurrentContact().HoldPayments;
 			if(historyTab.Parent != detailTabs)
 			{
@@ -1142,7 +1142,7 @@ internal sealed partial class ContactEditForm : Form
 
 		historySearchTextBox.Text=rate.ToString();
 		historyAmountTextBox.Text=UiHelper.DoubleToCurrencyString(gross,true,true);
-		historyNoteTextBox.Text=UiHelper.DoubleToCurrencyString(pending,true);
+		historyNoteTextBox.Text=UiHelper.FormatCurrency(pending,true);
 		historyTextBox.Text=double.IsNaN(customerProperties.GetCurrentContact().RoyaltiesDue) ? ResourceStrings.ResolveString(-1285531237) : UiHelper.DoubleToCurrencyString(customerProperties.GetCurrentContact().RoyaltiesDue,true,true);
 	}
 
@@ -1178,7 +1178,7 @@ internal sealed partial class ContactEditForm : Form
 			historyGrid[paymentDateColumn.Index,row].Value=r.PaymentDate.ToShortDateString();
 			UiHelper.SetCellReadOnly(historyGrid[paymentDateColumn.Index,row],readOnly);
 
-			historyGrid[amountColumn.Index,row].Value=UiHelper.DoubleToCurrencyString(r.Amount,true);
+			historyGrid[amountColumn.Index,row].Value=UiHelper.FormatCurrency(r.Amount,true);
 			UiHelper.SetCellReadOnly(historyGrid[amountColumn.Index,row],readOnly);
 
 			// The check number appears only for payment type 1 and only when it is positive; for

@@ -259,7 +259,7 @@ internal sealed class ContactExportForm : Form
     /// </summary>
     private void AddPhoneEmail(ContactModel.ContactName contactName, string strName, string strNum, string strE)
     {
-        dtrPhoneEmail = contactName.AddPhoneEmail(strName, UiHelper.NotNull(strNum, tblPhoneEmail.GetEmailColumn()), strE);
+        dtrPhoneEmail = contactName.AddPhoneEmail(strName, UiHelper.FitToColumn(strNum, tblPhoneEmail.GetEmailColumn()), strE);
         dtrPhoneEmail.ContactNameID = contactName.GetNameRow().ContactNameID;
         dtrPhoneEmail.SortOrder = iSortOrder++;
     }
@@ -275,11 +275,11 @@ internal sealed class ContactExportForm : Form
         dtrAddress.ContactNameID = contactName.GetNameRow().ContactNameID;
         dtrAddress.SortOrder = iSortOrderAdd++;
 
-        dtrAddress.City = UiHelper.NotNull(City, tblAddress.GetCityColumn());
-        dtrAddress.Country = UiHelper.NotNull(Country, tblAddress.GetCountryColumn());
-        dtrAddress.State = UiHelper.NotNull(State, tblAddress.GetRegionColumn());
-        dtrAddress.Street = UiHelper.NotNull(Street, tblAddress.GetLine2Column());
-        dtrAddress.Zip = UiHelper.NotNull(ZIP, tblAddress.GetPostalCodeColumn());
+        dtrAddress.City = UiHelper.FitToColumn(City, tblAddress.GetCityColumn());
+        dtrAddress.Country = UiHelper.FitToColumn(Country, tblAddress.GetCountryColumn());
+        dtrAddress.State = UiHelper.FitToColumn(State, tblAddress.GetRegionColumn());
+        dtrAddress.Street = UiHelper.FitToColumn(Street, tblAddress.GetLine2Column());
+        dtrAddress.Zip = UiHelper.FitToColumn(ZIP, tblAddress.GetPostalCodeColumn());
     }
 
     private void cmdOK_Click(object sender, EventArgs e)
@@ -299,12 +299,12 @@ internal sealed class ContactExportForm : Form
 
                     // The full name is set first; a business mailing address with a company name
                     // replaces it below, moving the person's name to BillingName.
-                    pe.SetName(UiHelper.NotNull(itm.FullName, contacts.TextColumn1()));
+                    pe.SetName(UiHelper.FitToColumn(itm.FullName, contacts.TextColumn1()));
 
-                    pe.GetCurrentContact().BillingEmail = UiHelper.NotNull(itm.Email1Address, contacts.TextColumn5());
+                    pe.GetCurrentContact().BillingEmail = UiHelper.FitToColumn(itm.Email1Address, contacts.TextColumn5());
                     pe.GetCurrentContact().CustomerNumber = DatabaseHelper.GetNextNumber(0, false);
 
-                    pe.SetNotes(UiHelper.NotNull(itm.Body, contacts.TextColumn22()));
+                    pe.SetNotes(UiHelper.FitToColumn(itm.Body, contacts.TextColumn22()));
 
                     // iSortOrder numbers the phone and e-mail rows of one contact from 0; it is
                     // reset per contact so each imported contact starts its own sequence.
@@ -316,7 +316,7 @@ internal sealed class ContactExportForm : Form
                     ContactModel.ContactName order = pe.AddContactName();
 
                     dtrName = order.GetNameRow();
-                    dtrName.Name = UiHelper.NotNull(pe.GetName(), tblName.GetNameColumn());
+                    dtrName.Name = UiHelper.FitToColumn(pe.GetName(), tblName.GetNameColumn());
                     dtrName.SortOrder = iSortOrderName++;
 
                     // The address chosen as the mailing address becomes the billing data, and the
@@ -325,17 +325,17 @@ internal sealed class ContactExportForm : Form
                     // added as an extra entry.
                     if (itm.SelectedMailingAddress == OlMailingAddress.olBusiness)
                     {
-                        pe.GetCurrentContact().BillingCity = UiHelper.NotNull(itm.BusinessAddressCity, contacts.TextColumn7());
-                        pe.GetCurrentContact().BillingCountry = UiHelper.NotNull(itm.BusinessAddressCountry, contacts.TextColumn10());
+                        pe.GetCurrentContact().BillingCity = UiHelper.FitToColumn(itm.BusinessAddressCity, contacts.TextColumn7());
+                        pe.GetCurrentContact().BillingCountry = UiHelper.FitToColumn(itm.BusinessAddressCountry, contacts.TextColumn10());
                         if (itm.CompanyName != null)
                         {
-                            pe.SetName(UiHelper.NotNull(itm.CompanyName, contacts.TextColumn1()));
-                            pe.GetCurrentContact().BillingName = UiHelper.NotNull(itm.FullName, contacts.TextColumn3());
+                            pe.SetName(UiHelper.FitToColumn(itm.CompanyName, contacts.TextColumn1()));
+                            pe.GetCurrentContact().BillingName = UiHelper.FitToColumn(itm.FullName, contacts.TextColumn3());
                         }
-                        pe.GetCurrentContact().BillingPhone = UiHelper.NotNull(itm.BusinessTelephoneNumber, contacts.TextColumn4());
-                        pe.GetCurrentContact().BillingState = UiHelper.NotNull(itm.BusinessAddressState, contacts.TextColumn8());
-                        pe.GetCurrentContact().BillingStreet = UiHelper.NotNull(itm.BusinessAddressStreet, contacts.TextColumn6());
-                        pe.GetCurrentContact().BillingZip = UiHelper.NotNull(itm.BusinessAddressPostalCode, contacts.TextColumn9());
+                        pe.GetCurrentContact().BillingPhone = UiHelper.FitToColumn(itm.BusinessTelephoneNumber, contacts.TextColumn4());
+                        pe.GetCurrentContact().BillingState = UiHelper.FitToColumn(itm.BusinessAddressState, contacts.TextColumn8());
+                        pe.GetCurrentContact().BillingStreet = UiHelper.FitToColumn(itm.BusinessAddressStreet, contacts.TextColumn6());
+                        pe.GetCurrentContact().BillingZip = UiHelper.FitToColumn(itm.BusinessAddressPostalCode, contacts.TextColumn9());
 
                         if (itm.HomeTelephoneNumber != null) AddPhoneEmail(order, ResourceStrings.ResolveString(-1285319830), itm.HomeTelephoneNumber, string.Empty);
                         if (itm.OtherTelephoneNumber != null) AddPhoneEmail(order, ResourceStrings.ResolveString(-1285310085), itm.OtherTelephoneNumber, string.Empty);
@@ -351,12 +351,12 @@ internal sealed class ContactExportForm : Form
                     }
                     else if (itm.SelectedMailingAddress == OlMailingAddress.olHome)
                     {
-                        pe.GetCurrentContact().BillingCity = UiHelper.NotNull(itm.HomeAddressCity, contacts.TextColumn7());
-                        pe.GetCurrentContact().BillingCountry = UiHelper.NotNull(itm.HomeAddressCountry, contacts.TextColumn10());
-                        pe.GetCurrentContact().BillingPhone = UiHelper.NotNull(itm.HomeTelephoneNumber, contacts.TextColumn4());
-                        pe.GetCurrentContact().BillingState = UiHelper.NotNull(itm.HomeAddressState, contacts.TextColumn8());
-                        pe.GetCurrentContact().BillingStreet = UiHelper.NotNull(itm.HomeAddressStreet, contacts.TextColumn6());
-                        pe.GetCurrentContact().BillingZip = UiHelper.NotNull(itm.HomeAddressPostalCode, contacts.TextColumn9());
+                        pe.GetCurrentContact().BillingCity = UiHelper.FitToColumn(itm.HomeAddressCity, contacts.TextColumn7());
+                        pe.GetCurrentContact().BillingCountry = UiHelper.FitToColumn(itm.HomeAddressCountry, contacts.TextColumn10());
+                        pe.GetCurrentContact().BillingPhone = UiHelper.FitToColumn(itm.HomeTelephoneNumber, contacts.TextColumn4());
+                        pe.GetCurrentContact().BillingState = UiHelper.FitToColumn(itm.HomeAddressState, contacts.TextColumn8());
+                        pe.GetCurrentContact().BillingStreet = UiHelper.FitToColumn(itm.HomeAddressStreet, contacts.TextColumn6());
+                        pe.GetCurrentContact().BillingZip = UiHelper.FitToColumn(itm.HomeAddressPostalCode, contacts.TextColumn9());
 
                         if (itm.BusinessTelephoneNumber != null) AddPhoneEmail(order, ResourceStrings.ResolveString(-1285225797), itm.BusinessTelephoneNumber, string.Empty);
                         if (itm.OtherTelephoneNumber != null) AddPhoneEmail(order, ResourceStrings.ResolveString(-1285310085), itm.OtherTelephoneNumber, string.Empty);
@@ -373,12 +373,12 @@ internal sealed class ContactExportForm : Form
                     else if (itm.SelectedMailingAddress == OlMailingAddress.olOther)
                     {
                         {
-                            pe.GetCurrentContact().BillingCity = UiHelper.NotNull(itm.OtherAddressCity, contacts.TextColumn7());
-                            pe.GetCurrentContact().BillingCountry = UiHelper.NotNull(itm.OtherAddressCountry, contacts.TextColumn10());
-                            pe.GetCurrentContact().BillingPhone = UiHelper.NotNull(itm.OtherTelephoneNumber, contacts.TextColumn4());
-                            pe.GetCurrentContact().BillingState = UiHelper.NotNull(itm.OtherAddressState, contacts.TextColumn8());
-                            pe.GetCurrentContact().BillingStreet = UiHelper.NotNull(itm.OtherAddressStreet, contacts.TextColumn6());
-                            pe.GetCurrentContact().BillingZip = UiHelper.NotNull(itm.OtherAddressPostalCode, contacts.TextColumn9());
+                            pe.GetCurrentContact().BillingCity = UiHelper.FitToColumn(itm.OtherAddressCity, contacts.TextColumn7());
+                            pe.GetCurrentContact().BillingCountry = UiHelper.FitToColumn(itm.OtherAddressCountry, contacts.TextColumn10());
+                            pe.GetCurrentContact().BillingPhone = UiHelper.FitToColumn(itm.OtherTelephoneNumber, contacts.TextColumn4());
+                            pe.GetCurrentContact().BillingState = UiHelper.FitToColumn(itm.OtherAddressState, contacts.TextColumn8());
+                            pe.GetCurrentContact().BillingStreet = UiHelper.FitToColumn(itm.OtherAddressStreet, contacts.TextColumn6());
+                            pe.GetCurrentContact().BillingZip = UiHelper.FitToColumn(itm.OtherAddressPostalCode, contacts.TextColumn9());
 
                             if (itm.BusinessTelephoneNumber != null) AddPhoneEmail(order, ResourceStrings.ResolveString(-1285225797), itm.BusinessTelephoneNumber, string.Empty);
                             if (itm.HomeTelephoneNumber != null) AddPhoneEmail(order, ResourceStrings.ResolveString(-1285319830), itm.HomeTelephoneNumber, string.Empty);

@@ -1119,7 +1119,7 @@ internal sealed partial class DatabaseUpgrader
             // escaping.
             if (UiHelper.IsVistaOrLater())
             {
-                string strTestPath = Path.Combine(UiHelper.GetDataFolder(), Res(-1285125495));
+                string strTestPath = Path.Combine(UiHelper.GetApplicationDataFolder(), Res(-1285125495));
                 clsConnection.ExecuteCommand(Res(-1285125510) + strTestPath + Res(-1285315723));
             }
         }

@@ -684,7 +684,7 @@ internal sealed class ImportMapProcessor
         if (stored.Length == 0)
         {
             var majorVersion = Assembly.GetExecutingAssembly().GetName().Version.Major.ToString();
-            folder = UiHelper.GetDataFolder();
+            folder = UiHelper.GetApplicationDataFolder();
             folder = Path.Combine(folder, key);
             folder = (folder + ResourceStrings.ResolveString(-1285144693)) + majorVersion;
             RegistryHelper.SetRegistryValue(key, folder);

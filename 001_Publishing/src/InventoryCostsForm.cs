@@ -105,13 +105,13 @@
 						if (s.Length > maxdesccharlen)
 						{
 							e.Cancel = true;
-							UiHelper.ErrorMessage("Docking kit name is limited to a maximum of " + maxdesccharlen.ToString() + " characters.");
+							UiHelper.ShowError("Docking kit name is limited to a maximum of " + maxdesccharlen.ToString() + " characters.");
 							return;
 						}
 						if (s.Length == 0)	
 						{
 							e.Cancel = true;
-							UiHelper.ErrorMessage("Docking kit name cannot be empty.");
+							UiHelper.ShowError("Docking kit name cannot be empty.");
 							return;
 						}
 						foreach (PublishingDataSet.solvoliaInventoryCostsRow vr in costData.GetInventoryCosts())
@@ -120,7 +120,7 @@
 								&& vr.InventoryCostID != r.InventoryCostID
 								&& String.Compare(vr.Description, s, true) == 0)	
 							{
-								UiHelper.ErrorMessage("Docking kit already defined.");
+								UiHelper.ShowError("Docking kit already defined.");
 								e.Cancel = true;
 								return;
 							}
@@ -253,7 +253,7 @@
 			if (ctRow != null) {
                 if (!ctRow.CanDelete)
                 {
-                    UiHelper.ErrorMessage("This mooring kit cannot be deleted at this time.");
+                    UiHelper.ShowError("This mooring kit cannot be deleted at this time.");
                     e.Cancel = true;
                     return;
                 }
@@ -268,7 +268,7 @@
 				}
 				
 				string message = "This mooring kit is used in rules. Those rules must be deleted first.";
-                UiHelper.ErrorMessage(message);
+                UiHelper.ShowError(message);
 				
 				e.Cancel = true;
 			}
@@ -328,12 +328,12 @@
 			}
 			catch (System.Data.DBConcurrencyException)
 			{
-				UiHelper.ErrorMessage("Another user has modified one or more of the rows\r" +
+				UiHelper.ShowError("Another user has modified one or more of the rows\r" +
 					"that are being saved. This update has been cancelled.");
 			}
 			catch (System.Exception ex)
 			{
-				UiHelper.ErrorMessage(ex.Message.ToString());
+				UiHelper.ShowError(ex.Message.ToString());
 			}
 			finally 
 			{

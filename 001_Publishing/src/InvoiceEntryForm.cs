@@ -126,7 +126,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 		DateTime dtDateFormat;
 		// The date is parsed again here because its Validating handler may not have run, for
 		// example when the dialog is accepted with Enter.
-		if (!UiHelper.valIsDate (TextBox3.Text, out dtDateFormat))
+		if (!UiHelper.TryParseDate (TextBox3.Text, out dtDateFormat))
 		{
 			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190421)); 
 			TextBox3.Focus ();
@@ -395,7 +395,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 
 	private void TextBox3_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 	{
-		if (!UiHelper.valIsDate (TextBox3.Text))
+		if (!UiHelper.TryParseDate (TextBox3.Text, out _))
 		{
 			UiHelper.ShowError(ResourceStrings.ResolveString(-1285190421)); 
 			e.Cancel = true;

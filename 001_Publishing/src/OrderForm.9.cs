@@ -817,7 +817,7 @@ public sealed partial class OrderForm : Form
 				if (Double.IsNaN(royaltyAccruedRow.Amount))
 					e.Value = (object)"NO ROYALTY DUE";
 				else
-					e.Value = (object)UiHelper.FormatCurrency(royaltyAccruedRow.Amount, true, true);
+					e.Value = (object)UiHelper.DoubleToCurrencyString(royaltyAccruedRow.Amount, true, true);
 				break;
 		}
 	}

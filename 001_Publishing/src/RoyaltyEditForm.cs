@@ -59,7 +59,7 @@ public sealed class RoyaltyEditForm : Form {
                     UiHelper.SetCellReadOnly(datagridviewcell, true);
                 }
                 else if (datagridviewcell.ColumnIndex == expressionColumn.Index)
-                    datagridviewcell.Value = UiHelper.jgy(solvoliaSalesChannelRoyaltyRow.PercentValue);
+                    datagridviewcell.Value = UiHelper.FormatPercent(solvoliaSalesChannelRoyaltyRow.PercentValue, true);
             }
 
         }
@@ -77,7 +77,7 @@ public sealed class RoyaltyEditForm : Form {
                 UiHelper.SetCellReadOnly(datagridviewcell, true);
             }
             if (datagridviewcell.ColumnIndex == expressionColumn.Index)
-                datagridviewcell.Value = UiHelper.jgy(defaultPercent);
+                datagridviewcell.Value = UiHelper.FormatPercent(defaultPercent, true);
         }
 
     }

@@ -497,7 +497,7 @@ public sealed class RoyaltyForm : Form {
                     percentTextBox.Enabled = false;
                     breakPointsButton.Enabled = false;
                 }
-                percentTextBox.Text = UiHelper.jgy( royalty.CalculationPercent);
+                percentTextBox.Text = UiHelper.FormatPercent( royalty.CalculationPercent, true);
                 previousVolumeTextBox.Text = UiHelper.FormatNumber( royalty.PreviousVolume, false);
                 volumeTextBox.Text = UiHelper.FormatNumber( GetStoredVolume( royalty.RoyaltyID), false);
                 amountTextBox.Text = UiHelper.FormatCurrency( GetStoredAmount( royalty.RoyaltyID), true);

@@ -262,7 +262,6 @@ internal static partial class UiHelper
     internal static DialogResult ShowMessage(IWin32Window owner, string text, MessageBoxButtons buttons) { return Show(owner, text, buttons, MessageBoxIcon.Information); }
 
     internal static void ShowError(string text) { Show(null, text, MessageBoxButtons.OK, MessageBoxIcon.Error); }
-    internal static void ErrorMessage(string text) { ShowError(text); }
 
     internal static void ShowWarning(string text) { Show(null, text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 
@@ -287,8 +286,6 @@ internal static partial class UiHelper
         Show(owner, text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         e.Cancel = true;
     }
-
-    internal static void ErrorMessage(string text, CancelEventArgs e, IWin32Window owner) { ShowValidationError(text, e, owner); }
 
     #endregion
 
@@ -396,8 +393,6 @@ internal static partial class UiHelper
     }
 
     internal static string FormatNumber(object value, bool showDecimals) { return FormatNumber(jhf(value, 0d), showDecimals); }
-    internal static string FormatCurrency(double value, bool showSymbol, bool showNegative) { return DoubleToCurrencyString(value, showSymbol, showNegative); }
-    internal static string jgy(double value) { return FormatPercent(value, true); }
 
     /// <summary>
     /// As FormatCurrency; without showNegative a negative amount is shown without its sign.
@@ -406,8 +401,6 @@ internal static partial class UiHelper
     {
         return FormatCurrency(showNegative ? value : Math.Abs(value), showSymbol);
     }
-
-    internal static string DoubleToCurrencyString(double value, bool showSymbol) { return DoubleToCurrencyString(value, showSymbol, true); }
 
     /// <summary>
     /// Reads a money amount or number in the user's format, with or without currency symbol,
@@ -583,9 +576,6 @@ internal static partial class UiHelper
         return DateTime.TryParse(value.ToString().Trim(), CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out date);
     }
 
-    internal static bool valIsDate(string value, out DateTime date) { return TryParseDate(value, out date); }
-    internal static bool valIsDate(string value) { DateTime date; return TryParseDate(value, out date); }
-
     internal static DateTime StartOfDay(DateTime date) { return date.Date; }
     internal static DateTime EndOfDay(DateTime date) { return date.Date.AddDays(1d).AddSeconds(-1d); }
 
@@ -638,8 +628,6 @@ internal static partial class UiHelper
     {
         return IsNull(value) ? string.Empty : value.ToString();
     }
-
-    internal static string NotNull(object value, DataColumn column) { return FitToColumn(value, column); }
 
     /// <summary>
     /// The value as text, cut to the column's MaxLength.
@@ -872,14 +860,6 @@ internal static partial class UiHelper
         string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), typeof(UiHelper).Assembly.GetName().Name);
         Directory.CreateDirectory(folder);
         return folder;
-    }
-
-    /// <summary>
-    /// Where databases, import maps and downloads are kept.
-    /// </summary>
-    internal static string GetDataFolder()
-    {
-        return GetApplicationDataFolder();
     }
 
     internal static string BrowseFolder()

@@ -170,7 +170,7 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
   }
 
   internal string GetDownloadPath() {
-    String c=UiHelper.GetDataFolder();
+    String c=UiHelper.GetApplicationDataFolder();
     c=Path.Combine(c,ResourceStrings.ResolveString(-1285323587));
     if(!Directory.Exists(c)) Directory.CreateDirectory(c);
     String f=Path.Combine(c,ResourceStrings.ResolveString(-1285323601));

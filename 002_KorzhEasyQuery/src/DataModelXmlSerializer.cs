@@ -79,9 +79,9 @@ namespace Korzh.EasyQuery
         {
             options = options ?? ModelReadWriteOptions.Defaults;
 
-            // With KeepModelAfterload, loaded items are added to the existing model. Editors whose
+            // With KeepCurrent, loaded items are added to the existing model. Editors whose
             // id is already present are skipped.
-            if (!options.Contains(ModelReadWriteOptions.KeepModelAfterload))
+            if (!options.Contains(ModelReadWriteOptions.KeepCurrent))
                 model.Clear();
 
             model.InitModelLoading();
@@ -106,7 +106,7 @@ namespace Korzh.EasyQuery
             {
                 LoadModelAtrributesFromReader(model, reader);
             }
-            else if (Utils.TextEq(reader.Name, "Description") && options.Contains(ModelReadWriteOptions.Descriptions))
+            else if (Utils.TextEq(reader.Name, "Description") && options.Contains(ModelReadWriteOptions.Description))
                 model.Description = Utils.GetElementContentAsString(reader);
             else if (Utils.TextEq(reader.Name, "CustomInfo"))
                 model.CustomInfo = Utils.GetElementContentAsString(reader);
@@ -114,7 +114,7 @@ namespace Korzh.EasyQuery
                 LoadOperatorsFromReader(model, reader);
             else if (Utils.TextEq(reader.Name, "Entities") && options.Contains(ModelReadWriteOptions.Entities))
                 LoadEntitiesFromReader(model, reader);
-            else if (Utils.TextEq(reader.Name, "Editors") && options.Contains(ModelReadWriteOptions.ValueEditors))
+            else if (Utils.TextEq(reader.Name, "Editors") && options.Contains(ModelReadWriteOptions.Editors))
                 LoadValueEditorsFromReader(model, reader);
             else if (Utils.TextEq(reader.Name, "DisplayFormats"))
                 LoadDisplayFormats(model, reader);

@@ -77,7 +77,6 @@ namespace Korzh.EasyQuery
         /// Serialize <see cref="EditorKindCollection">editor templates</see>
         /// </summary>
         public const ulong Editors = 4ul;
-        public const ulong ValueEditors = Editors;
         /// <summary>
         /// Serialize <see cref="Entity">entities</see>
         /// </summary>
@@ -90,7 +89,6 @@ namespace Korzh.EasyQuery
         /// Serialize a model description
         /// </summary>
         public const ulong Description = 32ul;
-        public const ulong Descriptions = Description;
         /// <summary>
         /// Serialize a default query
         /// </summary>
@@ -115,7 +113,6 @@ namespace Korzh.EasyQuery
         /// Do not change current value of the property, i.e. do not reintialize it form serialized data
         /// </summary>
         public const ulong KeepCurrent = 4096ul;
-        public const ulong KeepModelAfterload = KeepCurrent;
 
         /// <summary>
         /// Default options for model serialization.

@@ -6,7 +6,6 @@ namespace Korzh.EasyQuery
     public static class QueryReadWriteOptions
     {
         public const ulong Conditions = 1;
-        public const ulong Root = Conditions;
         public const ulong Columns = 1 << 1;
         public const ulong Description = 1 << 2;
         /// <summary>

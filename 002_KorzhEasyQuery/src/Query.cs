@@ -61,7 +61,7 @@ namespace Korzh.EasyQuery {
     public string LocaleId { get; set; } = "en-US";
 
     protected BitOptions DefaultReadOptions = QueryReadWriteOptions.All;
-    protected BitOptions DefaultWriteOptions = QueryReadWriteOptions.Root + QueryReadWriteOptions.Columns + QueryReadWriteOptions.Description;
+    protected BitOptions DefaultWriteOptions = QueryReadWriteOptions.Conditions + QueryReadWriteOptions.Columns + QueryReadWriteOptions.Description;
 
     /// <summary>
     /// Captured once, when the object is constructed, from the thread that creates the query; every
@@ -1121,7 +1121,7 @@ namespace Korzh.EasyQuery {
     public void LoadFromXmlReader(XmlReader reader, BitOptions options) {
       BeginUpdate();
 
-      if(options.Contains(QueryReadWriteOptions.Root)) {
+      if(options.Contains(QueryReadWriteOptions.Conditions)) {
         Root.BeginUpdate();
       }
       if(options.Contains(QueryReadWriteOptions.Columns)) {
@@ -1132,7 +1132,7 @@ namespace Korzh.EasyQuery {
       try {
         // The parts selected by the options are emptied before reading, so loading replaces those
         // parts rather than merging with them; parts not selected keep their current content.
-        if(options.Contains(QueryReadWriteOptions.Root)) {
+        if(options.Contains(QueryReadWriteOptions.Conditions)) {
           Root.Conditions.Clear();
         }
 
@@ -1173,7 +1173,7 @@ namespace Korzh.EasyQuery {
           JustSortedColumns.EndUpdate();
           Columns.EndUpdate();
         }
-        if(options.Contains(QueryReadWriteOptions.Root)) {
+        if(options.Contains(QueryReadWriteOptions.Conditions)) {
           Root.EndUpdate();
         }
         EndUpdate();
@@ -1195,7 +1195,7 @@ namespace Korzh.EasyQuery {
       else if(reader.Name.TextEq("JustSortedColumns") && rwOptions.Contains(QueryReadWriteOptions.Columns)) {
         JustSortedColumns.LoadFromXmlReader(reader);
       }
-      else if(reader.Name.TextEq("Conditions") && rwOptions.Contains(QueryReadWriteOptions.Root)) {
+      else if(reader.Name.TextEq("Conditions") && rwOptions.Contains(QueryReadWriteOptions.Conditions)) {
         this.Root.LoadFromXmlReader(reader);
       }
       else if(reader.Name.TextEq("ExtraData")) {
@@ -1256,7 +1256,7 @@ namespace Korzh.EasyQuery {
         Columns.SaveToXmlWriter(writer, "Columns");
         JustSortedColumns.SaveToXmlWriter(writer, "JustSortedColumns");
       }
-      if(rwOptions.Contains(QueryReadWriteOptions.Root)) {
+      if(rwOptions.Contains(QueryReadWriteOptions.Conditions)) {
         //And after that - the same with Conditions
         Root.SaveToXmlWriter(writer);
       }
@@ -1531,7 +1531,7 @@ namespace Korzh.EasyQuery {
         await JustSortedColumns.WriteToJsonAsync(writer, ct).ConfigureAwait(false);
       }
 
-      if(rwOptions.Contains(QueryReadWriteOptions.Root)) {
+      if(rwOptions.Contains(QueryReadWriteOptions.Conditions)) {
         await writer.WritePropertyNameAsync("root", ct).ConfigureAwait(false);
         await Root.WriteToJsonAsync(writer, ct).ConfigureAwait(false);
       }
@@ -1674,7 +1674,7 @@ namespace Korzh.EasyQuery {
     public async Task ReadFromJsonAsync(JsonReader reader, BitOptions rwOptions, CancellationToken ct = default) {
 
       var isColumnsLoading = rwOptions.Contains(QueryReadWriteOptions.Columns);
-      var isConditionsLoading = rwOptions.Contains(QueryReadWriteOptions.Root);
+      var isConditionsLoading = rwOptions.Contains(QueryReadWriteOptions.Conditions);
 
       BeginUpdate();
       if(isColumnsLoading) {
@@ -1797,7 +1797,7 @@ namespace Korzh.EasyQuery {
           }
           break;
         case "root":
-          if(rwOptions.Contains(QueryReadWriteOptions.Root)) {
+          if(rwOptions.Contains(QueryReadWriteOptions.Conditions)) {
             CheckDataModel();
             await reader.ReadAsync(ct).ConfigureAwait(false);
             await Root.ReadFromJsonAsync(reader, ct).ConfigureAwait(false);

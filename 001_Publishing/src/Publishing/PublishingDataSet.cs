@@ -812,11 +812,6 @@ namespace Publishing {
                 this.InitVars();
             }
             
-            /// <summary>
-            /// The numbers in these getter names follow the order in which the fields are declared,
-            /// not the int and amount numbering. For example, 26 returns isPaid, and 27 to 29
-            /// return the tenth to twelfth int columns.
-            /// </summary>
             public global::System.Data.DataColumn RoyaltyAccruedIDColumn {
                 get {
                     return this.royaltiesIdColumn;

@@ -348,7 +348,7 @@ namespace Publishing
         /// </summary>
         static string CreateDefaultDatabase()
         {
-            string dataFolder = UiHelper.GetDataFolder();
+            string dataFolder = UiHelper.GetApplicationDataFolder();
             string path = Path.Combine(dataFolder, ResourceStrings.ResolveString(-1285182586));
             if (!(File.Exists(path)))
             {
@@ -389,7 +389,7 @@ namespace Publishing
                     if ((!(IsSqlConnectionString(connectionString))) & UiHelper.IsVistaOrLater() && IsInProgramFiles(connectionString, out oldPath))
                     {
                         string fileName, newPath;
-                        string dataFolder = UiHelper.GetDataFolder();
+                        string dataFolder = UiHelper.GetApplicationDataFolder();
                         fileName = Path.GetFileName(oldPath);
                         newPath = Path.Combine(dataFolder, fileName);
                         if (File.Exists(oldPath))
@@ -545,7 +545,7 @@ namespace Publishing
                     // been set yet.
                     if (sysVer[0].IsBackupLocationNull() || (sysVer[0].IsLastBackUpDateNull() && backupLocation.Length > 0))
                     {
-                        backupLocation = Path.Combine(UiHelper.GetDataFolder(), ResourceStrings.ResolveString(-1285125495));
+                        backupLocation = Path.Combine(UiHelper.GetApplicationDataFolder(), ResourceStrings.ResolveString(-1285125495));
                         sysVer[0].BackupLocation = backupLocation;
                         sysVer[0].LastBackUpDate = DateTime.Now;
                         sysVer[0].PromptBackUp = true;
