@@ -7,9 +7,8 @@ using Publishing;
 
 /// <summary>
 /// Asks for a file and runs one OperationKind with it: backup and restore of the open database
-/// (SQL Server through clsConnection, a file database by copying the file), or one of the
-/// conversions that OperationRunner.ExecuteOperation runs. The tree holds no compact routine, so
-/// Compact only picks the file.
+/// (SQL Server through clsConnection, a file database by copying the file), compacting a database
+/// file with the Jet engine, or one of the conversions that OperationRunner.ExecuteOperation runs.
 /// </summary>
 public sealed class PathPickerForm : Form
 {
@@ -124,7 +123,7 @@ public sealed class PathPickerForm : Form
 				}
 				else
 				{
-					File.Copy(clsConnection.GetDataSource(), path, true);
+					File.Copy(clsConnection.GetConnection().DataSource, path, true);
 				}
 				// The exit reminder counts the days from the last backup.
 				PublishingDataSet.SysVerDataTable sysVer = new PublishingDataSet.SysVerDataTable();
@@ -143,13 +142,18 @@ public sealed class PathPickerForm : Form
 					// The file is replaced while no connection holds it, then the same connection
 					// string opens the restored copy.
 					string connectionString = clsConnection.GetConnection().ConnectionString;
-					string target = clsConnection.GetDataSource();
+					string target = clsConnection.GetConnection().DataSource;
 					clsConnection.GetConnection().Close();
 					File.Copy(path, target, true);
 					clsConnection.InitializeConnection(connectionString);
 				}
 				break;
 			case OperationKind.Compact:
+				// The engine compacts the file into a new temporary file, which then takes its place.
+				string compacted = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+				new JRO.JetEngineClass().CompactDatabase("Data Source=" + path, "Data Source=" + compacted);
+				File.Copy(compacted, path, true);
+				File.Delete(compacted);
 				break;
 			default:
 				OperationRunner.ExecuteOperation(path, this.kind, this.includeInactiveCheck.Checked);

@@ -48,8 +48,9 @@ public class JobTests : IDisposable
         File.Delete(file);
     }
 
-    // Runs the start of a job; returns the forms that opened, in order, and what went wrong.
-    static List<Form> Run(Action start, List<Exception> errors = null)
+    // Runs the start of a job; returns the forms that opened, in order, and what went wrong. The first
+    // form that opens is handed to answer, when one is given, instead of being closed.
+    static List<Form> Run(Action start, List<Exception> errors = null, Action<Form> answer = null)
     {
         var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         var opened = new List<Form>();
@@ -64,9 +65,10 @@ public class JobTests : IDisposable
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (before.Contains(form) || !form.Visible || form is MainForm || !form.IsHandleCreated) continue;
-                if (!opened.Contains(form)) opened.Add(form);
+                Action close = tick % 30 == 0 ? (Action)form.Dispose : form.Close;
+                if (!opened.Contains(form)) { opened.Add(form); if (answer != null && opened.Count == 1) close = () => answer(form); }
                 else if (tick % 10 != 0) continue;
-                form.BeginInvoke(tick % 30 == 0 ? (Action)form.Dispose : form.Close);
+                form.BeginInvoke(close);
             }
         };
         System.Threading.ThreadExceptionEventHandler caught = (sender, e) => { if (errors != null) errors.Add(e.Exception); };
@@ -109,6 +111,49 @@ public class JobTests : IDisposable
     {
         while (error.InnerException != null) error = error.InnerException;
         return error.GetType().Name == "SqliteException";
+    }
+
+    // The path picker that a job opens is given the path and its OK.
+    static Action<Form> Pick(string path) => form =>
+    {
+        form.Controls.OfType<TextBox>().Single().Text = path;
+        ((Button)form.AcceptButton).PerformClick();
+    };
+
+    [Fact]
+    public void BackupCopiesTheOpenFile()
+    {
+        new OleDbCommand("CREATE TABLE Kept (Data BLOB)", connection).ExecuteNonQuery();
+        var errors = new List<Exception>();
+        Run(() => Click("backupMenuItem"), errors, Pick(file + ".bak"));
+        // The copy is made before the backup date goes into SysVer, whose hidden SQL fails.
+        Assert.True(errors.All(HiddenSqlFailed), string.Join("\n", errors));
+        Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(file + ".bak"));
+        File.Delete(file + ".bak");
+    }
+
+    [Fact]
+    public void CompactShrinksTheChosenFileAndKeepsItsRows()
+    {
+        string chosen = file + ".compact";
+        using (var db = new OleDbConnection("Data Source=" + chosen))
+        {
+            db.Open();
+            new OleDbCommand("CREATE TABLE Kept (Data BLOB)", db).ExecuteNonQuery();
+            new OleDbCommand("INSERT INTO Kept VALUES (zeroblob(100000)), (NULL)", db).ExecuteNonQuery();
+            new OleDbCommand("DELETE FROM Kept WHERE Data IS NOT NULL", db).ExecuteNonQuery();
+        }
+        long before = new FileInfo(chosen).Length;
+        var errors = new List<Exception>();
+        Run(() => Click("compactMenuItem"), errors, Pick(chosen));
+        Assert.Empty(errors);
+        Assert.True(new FileInfo(chosen).Length < before);
+        using (var db = new OleDbConnection("Data Source=" + chosen))
+        {
+            db.Open();
+            Assert.Equal(1, Convert.ToInt32(new OleDbCommand("SELECT COUNT(*) FROM Kept", db).ExecuteScalar()));
+        }
+        File.Delete(chosen);
     }
 
     [Theory]
