@@ -171,9 +171,11 @@ namespace Korzh.EasyQuery
                 i++;
             }
 
-            //adding NOT for <none> <not all> group 
+            //adding NOT for <none> <not all> group; any other nested group is bracketed so its links keep their meaning
             if (group.Linking == global::Korzh.EasyQuery.Condition.LinkType.None || group.Linking == global::Korzh.EasyQuery.Condition.LinkType.NotAll) {
                 result = string.Format("not ({0})", result);
+            } else if (group != this.Query.Root) {
+                result = string.Format("({0})", result);
             }
 
             return result;
@@ -200,8 +202,8 @@ namespace Korzh.EasyQuery
         // ConditionGroup methods  -----------------------------------------------
         private string LinkTypeToODataString(Condition.LinkType linkType, string left, string right)
         {
-            // Every link type except All and NotAll joins with "or". Nothing adds parentheses
-            // here, so child groups get them only from their own operator text.
+            // Every link type except All and NotAll joins with "or". Child groups come here already
+            // in brackets (see ProcessConditionGroup).
             var op = linkType == Condition.LinkType.All || linkType == Condition.LinkType.NotAll ? "and" : "or";
             return $"{left} {op} {right}";
         }

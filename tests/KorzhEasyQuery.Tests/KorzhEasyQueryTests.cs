@@ -202,6 +202,29 @@ public class KorzhEasyQueryTests
     }
 
     [Fact]
+    public void ODataFilterBracketsNestedGroup()
+    {
+        var model = new DataModel { Id = "library" };
+        var books = model.CreateEntity(null);
+        books.Name = "Books";
+        books.ObjType = typeof(object);
+        model.EntityRoot.SubEntities.Add(books);
+        foreach (var (name, type) in new[] { ("Title", DataType.String), ("Pages", DataType.Int32), ("Published", DataType.Date) })
+        {
+            var attr = model.CreateEntityAttr(new EntityAttrDescriptor { Parent = books });
+            attr.Id = "Books." + name; attr.Caption = name; attr.Expr = name; attr.DataType = type;
+            books.Attributes.Add(attr);
+            attr.FillOperatorsWithDefaults(model);
+        }
+        var query = new Query(model);
+        query.Root.AddSimpleCondition("Books.Pages", "GreaterOrEqual", "250");
+        var group = query.Root.AddConditionGroup(Condition.LinkType.Any);
+        group.AddSimpleCondition("Books.Title", "StartsWith", "War");
+        group.AddSimpleCondition("Books.Published", "LessThan", "1900-01-01");
+        Assert.Equal("Pages ge 250 and ((Title ge 'War') and (Title lt 'Was') or Published lt datetime'1900-01-01T00:00:00Z')", Build(query));
+    }
+
+    [Fact]
     public void MalformedInputs()
     {
         var model = NewModel();
