@@ -312,6 +312,10 @@ public sealed partial class OrderForm : Form
         this.splitContainer305.Dock = DockStyle.Fill;
         this.splitContainer305.Size = new Size(1024, 670);
         this.splitContainer305.SplitterDistance = 220;
+        this.splitContainer305.Panel1.Controls.Add(this.grid196);
+        this.splitContainer305.Panel1.Controls.Add(this.panel95);
+        this.splitContainer305.Panel2.Controls.Add(this.detailTabs);
+        this.splitContainer305.Panel2.Controls.Add(this.ce306);
         //
         // toolStrip75
         //
@@ -540,6 +544,7 @@ public sealed partial class OrderForm : Form
         this.button18.Location = new Point(6, 112);
         this.button18.Size = new Size(75, 23);
         this.button18.Enabled = false;
+        this.button18.Click += delegate { this.ValidateAndCommitOrder(); };
         //
         // comboBox261
         //

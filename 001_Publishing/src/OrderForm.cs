@@ -583,7 +583,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private ArrayList list511 = new ArrayList();
 
     /// <summary>
-    /// Created with the form, unlike the Hashtable fields below, and internal, so other classes may
+    /// Created with the form, as the Hashtable fields below are, and internal, so other classes may
     /// read or fill it.
     /// </summary>
     internal Hashtable table512 = new Hashtable();
@@ -594,32 +594,32 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private Hashtable itemsByOrder;
 
     /// <summary>
-    /// Stays null until assigned, like itemsByOrder.
+    /// Created by the constructor, like itemsByOrder.
     /// </summary>
     private Hashtable fulfillmentsByOrder;
 
     /// <summary>
-    /// Stays null until assigned, like itemsByOrder.
+    /// Created by the constructor, like itemsByOrder.
     /// </summary>
     private Hashtable productStockCache;
 
     /// <summary>
-    /// Stays null until assigned, like itemsByOrder.
+    /// Created by the constructor, like itemsByOrder.
     /// </summary>
     private Hashtable feesByOrder;
 
     /// <summary>
-    /// Stays null until assigned, like itemsByOrder.
+    /// Created by the constructor, like itemsByOrder.
     /// </summary>
     private Hashtable accruedByOrder;
 
     /// <summary>
-    /// Stays null until assigned, like itemsByOrder.
+    /// Created by the constructor, like itemsByOrder.
     /// </summary>
     private Hashtable paymentCache;
 
     /// <summary>
-    /// Stays null until assigned, like itemsByOrder.
+    /// Created by the constructor, like itemsByOrder.
     /// </summary>
     private Hashtable invoicesByOrder;
 

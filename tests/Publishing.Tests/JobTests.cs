@@ -169,4 +169,34 @@ public class JobTests : IDisposable
         // Whatever fails after a hidden SQL text has failed follows from it.
         Assert.True(errors.Count == 0 || HiddenSqlFailed(errors[0]), string.Join("\n", errors));
     }
+
+    // The orders window, opened as Activities › orders opens it, shows the order list and the detail
+    // tabs; its caption bar's link starts a new order, which stops at the database.
+    [Fact]
+    public void OrdersFormShowsItsListAndTabsAndItsCaptionBarStartsAnOrder()
+    {
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic;
+        var shown = new List<string>();
+        var errors = new List<Exception>();
+        // OnOrdersClick shows the orders window MainForm keeps; the test hands it one to watch.
+        mainForm.contactTypesForm = new OrderForm();
+        mainForm.contactTypesForm.Shown += (sender, e) =>
+        {
+            var form = (Form)sender;
+            foreach (string name in new[] { "grid196", "detailTabs" })
+            {
+                var control = (Control)typeof(OrderForm).GetField(name, all).GetValue(form);
+                Control top = control;
+                while (top.Parent != null) top = top.Parent;
+                if (top == form && control.Visible) shown.Add(name);
+            }
+            // What the click throws is kept here, as the message loop would keep it, not let out of ShowDialog.
+            var link = ((Control)typeof(OrderForm).GetField("ce306", all).GetValue(form)).Controls.OfType<LinkLabel>().Single();
+            try { typeof(LinkLabel).GetMethod("OnLinkClicked", all).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) }); }
+            catch (Exception error) { errors.Add(error); }
+        };
+        Run(() => Click("reportEditMenuItem"), errors);
+        Assert.Equal(new[] { "grid196", "detailTabs" }, shown);
+        Assert.True(errors.Count > 0 && HiddenSqlFailed(errors[0]) && errors[0].ToString().Contains("CreateNewOrder"), string.Join("\n", errors));
+    }
 }
