@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// One bracketed name of a report query. A prompted parameter is written as
 /// [Schema;Category;Value;Argument,Argument...]: the label shown, the value type, the default

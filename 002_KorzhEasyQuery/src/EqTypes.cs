@@ -1,5 +1,3 @@
-using System;
-
 using EasyData;
 
 namespace Korzh.EasyQuery

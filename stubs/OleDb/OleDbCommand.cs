@@ -18,11 +18,6 @@ namespace System.Data.OleDb
         {
         }
 
-        public OleDbCommand(string cmdText)
-        {
-            CommandText = cmdText;
-        }
-
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
             CommandText = cmdText;

@@ -14,12 +14,6 @@ namespace System.Data.OleDb
             : base(dataRow, command, statementType, tableMapping)
         {
         }
-
-        public new OleDbCommand Command
-        {
-            get { return (OleDbCommand)base.Command; }
-            set { base.Command = value; }
-        }
     }
 
     public sealed class OleDbRowUpdatedEventArgs : RowUpdatedEventArgs
@@ -28,8 +22,6 @@ namespace System.Data.OleDb
             : base(dataRow, command, statementType, tableMapping)
         {
         }
-
-        public new OleDbCommand Command => (OleDbCommand)base.Command;
     }
 
     public sealed class OleDbDataAdapter : DbDataAdapter, IDbDataAdapter, ICloneable
@@ -46,11 +38,6 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
         {
             SelectCommand = new OleDbCommand(selectCommandText, selectConnection);
-        }
-
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString)
-            : this(selectCommandText, new OleDbConnection(selectConnectionString))
-        {
         }
 
         OleDbDataAdapter(OleDbDataAdapter from)

@@ -6,15 +6,12 @@ namespace System.Data.OleDb
 {
     public enum OleDbType
     {
-        Empty = 0,
         SmallInt = 2,
         Integer = 3,
         Single = 4,
         Double = 5,
         Currency = 6,
         Date = 7,
-        BSTR = 8,
-        Error = 10,
         Boolean = 11,
         Variant = 12,
         Decimal = 14,
@@ -28,7 +25,6 @@ namespace System.Data.OleDb
         Guid = 72,
         Binary = 128,
         Char = 129,
-        WChar = 130,
         Numeric = 131,
         DBDate = 133,
         DBTime = 134,
@@ -58,12 +54,6 @@ namespace System.Data.OleDb
         {
             ParameterName = name;
             Value = value;
-        }
-
-        public OleDbParameter(string name, OleDbType dataType)
-        {
-            ParameterName = name;
-            OleDbType = dataType;
         }
 
         public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)

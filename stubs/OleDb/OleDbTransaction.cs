@@ -16,8 +16,6 @@ namespace System.Data.OleDb
             this.inner = inner;
         }
 
-        public new OleDbConnection Connection => connection;
-
         protected override DbConnection DbConnection => connection;
 
         public override IsolationLevel IsolationLevel => inner == null ? IsolationLevel.Unspecified : inner.IsolationLevel;

@@ -32,9 +32,6 @@ namespace Microsoft.SqlServer.Management.Smo
 
     public class SmoException : Exception
     {
-        public SmoException(string message) : base(message)
-        {
-        }
     }
 }
 

@@ -16,11 +16,6 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public class TreeViewAdvCancelableNodeEventArgs : CancelEventArgs
     {
-        public TreeViewAdvCancelableNodeEventArgs(TreeNodeAdv node)
-        {
-            Node = node;
-        }
-
         public TreeNodeAdv Node { get; }
     }
 

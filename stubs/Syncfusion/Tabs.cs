@@ -107,11 +107,6 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public class SelectedIndexChangingEventArgs : CancelEventArgs
     {
-        public SelectedIndexChangingEventArgs(int newSelectedIndex)
-        {
-            NewSelectedIndex = newSelectedIndex;
-        }
-
         public int NewSelectedIndex { get; }
     }
 }

@@ -350,8 +350,6 @@ namespace Publishing.Import
             {
             }
 
-            public int ID { get { return (int)this["ID"]; } set { this["ID"] = value; } }
-
             public string solvoliaDescription { get { return (string)this["solvoliaDescription"]; } set { this["solvoliaDescription"] = value; } }
 
             public string Source { get { return (string)this["Source"]; } set { this["Source"] = value; } }
@@ -410,8 +408,6 @@ namespace Publishing.Import
             internal solvoliaExceptionsRow(DataRowBuilder builder) : base(builder)
             {
             }
-
-            public int ID { get { return (int)this["ID"]; } set { this["ID"] = value; } }
 
             public string ExceptionString { get { return (string)this["ExceptionString"]; } set { this["ExceptionString"] = value; } }
 

@@ -102,12 +102,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public rentaNiaRow FindByppID(int ppID) {
-                return ((rentaNiaRow)(this.Rows.Find(new object[] {
-                            ppID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -333,12 +327,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaPayableDetailRow FindByPayableDetailID(int payableDetailID) {
-                return ((solvoliaPayableDetailRow)(this.Rows.Find(new object[] {
-                            payableDetailID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -560,12 +548,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaPayablePaymentsRow FindByPayablePaymentsID(int payablePaymentsID) {
-                return ((solvoliaPayablePaymentsRow)(this.Rows.Find(new object[] {
-                            payablePaymentsID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -735,12 +717,6 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPayablesRow(solvoliaPayablesRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaPayablesRow FindByPayableID(int payableID) {
-                return ((solvoliaPayablesRow)(this.Rows.Find(new object[] {
-                            payableID})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1159,12 +1135,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaProductCodesRow FindByProductCodeID(int productCodeID) {
-                return ((solvoliaProductCodesRow)(this.Rows.Find(new object[] {
-                            productCodeID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -1338,12 +1308,6 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProductComponentsRow(solvoliaProductComponentsRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaProductComponentsRow FindByID(int iD) {
-                return ((solvoliaProductComponentsRow)(this.Rows.Find(new object[] {
-                            iD})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1550,12 +1514,6 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProductContactRow(solvoliaProductContactRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaProductContactRow FindByProductContactID(int productContactID) {
-                return ((solvoliaProductContactRow)(this.Rows.Find(new object[] {
-                            productContactID})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

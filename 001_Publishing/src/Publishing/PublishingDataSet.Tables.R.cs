@@ -92,12 +92,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaReportQueryRow FindByReportQueryID(int reportQueryID) {
-                return ((solvoliaReportQueryRow)(this.Rows.Find(new object[] {
-                            reportQueryID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -984,12 +978,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaRoyaltyBreakPointsRow FindByBreakPointID(int breakPointID) {
-                return ((solvoliaRoyaltyBreakPointsRow)(this.Rows.Find(new object[] {
-                            breakPointID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -1222,12 +1210,6 @@ namespace Publishing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddRoyaltyProductsRow(solvoliaRoyaltyProductsRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaRoyaltyProductsRow FindByID(int iD) {
-                return ((solvoliaRoyaltyProductsRow)(this.Rows.Find(new object[] {
-                            iD})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

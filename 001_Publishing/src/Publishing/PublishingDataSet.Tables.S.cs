@@ -1206,12 +1206,6 @@ namespace Publishing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public solvoliaWarehouseInventoryRow FindByWareHouseInventoryID(int wareHouseInventoryID) {
-                return ((solvoliaWarehouseInventoryRow)(this.Rows.Find(new object[] {
-                            wareHouseInventoryID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
