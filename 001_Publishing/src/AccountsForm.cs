@@ -233,9 +233,10 @@ public sealed class AccountsForm : System.Windows.Forms.Form
 
     private void AccountsGridView_UserDeletingRow(object sender, System.Windows.Forms.DataGridViewRowCancelEventArgs e)
     {
-        // Grid rows with no data row have nothing stored, so they are removed without a check.
+        // Grid rows with no data row, or whose data row is already deleted, are removed without a
+        // check.
         Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow = (Publishing.PublishingDataSet.solvoliaAccountsRow)e.Row.Tag;
-        if (solvoliaAccountsRow != null)
+        if (solvoliaAccountsRow != null && !UiHelper.IsRowDeleted(solvoliaAccountsRow))
         {
             if (!this.HasTransactions(solvoliaAccountsRow))
             {
@@ -244,9 +245,8 @@ public sealed class AccountsForm : System.Windows.Forms.Form
                 {
                     this.addedRow = null;
                 }
-                // The Tag is cleared before Delete so that later validation of this grid row does
-                // not touch a deleted data row.
-                e.Row.Tag = null;
+                // The Tag keeps the deleted data row so that later validation of this grid row
+                // skips it instead of creating a new one.
                 solvoliaAccountsRow.Delete();
                 return;
             }
@@ -354,6 +354,10 @@ public sealed class AccountsForm : System.Windows.Forms.Form
         if (this.accountsGridView.IsCurrentCellDirty && e.ColumnIndex == 0)
         {
             Publishing.PublishingDataSet.solvoliaAccountsRow solvoliaAccountsRow = (Publishing.PublishingDataSet.solvoliaAccountsRow)this.accountsGridView.Rows[e.RowIndex].Tag;
+            if (solvoliaAccountsRow != null && UiHelper.IsRowDeleted(solvoliaAccountsRow))
+            {
+                return;
+            }
             if (solvoliaAccountsRow == null)
             {
                 solvoliaAccountsRow = this.CreateAccountsRow(e.RowIndex);
