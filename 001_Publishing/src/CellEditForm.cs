@@ -25,8 +25,11 @@ public sealed partial class CellEditForm : Form
             ResultDataGrid = ctlArray[0] as DataGridView;
             // Moving to column 1 and back to column 0 makes the first cell current even if it
             // already was; this needs at least two columns and one row.
-            ResultDataGrid.CurrentCell = ResultDataGrid[1, 0];
-            ResultDataGrid.CurrentCell = ResultDataGrid[0, 0];
+            if (ResultDataGrid.RowCount > 0 && ResultDataGrid.ColumnCount > 1)
+            {
+                ResultDataGrid.CurrentCell = ResultDataGrid[1, 0];
+                ResultDataGrid.CurrentCell = ResultDataGrid[0, 0];
+            }
         }
     }
 
