@@ -277,6 +277,11 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
             if (this.dgvTypes.IsCurrentCellDirty && e.ColumnIndex == 0)
             {
                 PublishingDataSet.solvoliaCommunicationTypesRow row = (PublishingDataSet.solvoliaCommunicationTypesRow)this.dgvTypes.Rows[e.RowIndex].Tag;
+                // A row removed by the delete button keeps its deleted table row and is not checked.
+                if (row != null && UiHelper.IsRowDeleted(row))
+                {
+                    return;
+                }
                 /// check if it's a blank new line where delete went wrong
                 /// 
                 if (row == null)
@@ -443,11 +448,14 @@ public sealed class CommunicationTypesForm : System.Windows.Forms.Form
             if (!row.IsNewRow)
             {
                 DataGridViewRowCancelEventArgs e1 = new DataGridViewRowCancelEventArgs(row);
+                object typeRow = row.Tag;
                 // The delete button reuses the user-delete rule, so referenced types are refused
                 // here too.
                 this.OnUserDeletingRow(sender, e1);
                 if (!e1.Cancel)
                 {
+                    // The deleted table row stays linked so validation on leaving the row skips it.
+                    row.Tag = typeRow;
                     /// move focus to next row
                     /// 
                     if (row.Index == 0)
