@@ -1148,9 +1148,9 @@ public sealed class ConnectionSettingsForm : System.Windows.Forms.Form
                     return ok;
                 }
 
-                // The server-level builder output is prefixed with "Data Source=" here, and the
+                // The builder output is used as the full connection string here, and the
                 // database name comes from the combo text.
-                cString = "Data Source=" + BuildConnectionString(serverName, cbDatabases.Text);
+                cString = BuildConnectionString(serverName, cbDatabases.Text);
                 try
                 {
                     ok = Publishing.clsConnection.InitializeConnection(cString);
