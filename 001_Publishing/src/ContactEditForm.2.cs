@@ -64,7 +64,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				switch (Convert.ToInt32(filterItem.Value))
 				{
 					case -1: //no filtering
-						filterCommand = null;
+						if (!contactsOnly)
+							filterCommand = ResourceStrings.ResolveString(-1285534148) + tp.ToString() + ResourceStrings.ResolveString(-1285341036);
+						else
+							filterCommand = ResourceStrings.ResolveString(-1285535364);
+						clsConnection.FillTableFromQuery(this.dataSet.GetContacts(), filterCommand);
 						break;
 					case -5:
 						filterCommand = ResourceStrings.ResolveString(-1285535396); //base string
