@@ -510,7 +510,17 @@ internal sealed partial class ContactEditForm : Form
 
 		// The sort runs after every row is filled, so the heights above are matched by position
 		// before sorting and not by record.
-		addressGrid.Sort(linkValueColumn,System.ComponentModel.ListSortDirection.Descending);
+		addressGrid.Sort(new HistoryDateDescendingComparer());
+	}
+
+	private sealed class HistoryDateDescendingComparer : System.Collections.IComparer
+	{
+		public int Compare(object x,object y)
+		{
+			Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow a=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)((DataGridViewRow)x).Tag;
+			Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow b=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)((DataGridViewRow)y).Tag;
+			return b.HistoryDate.CompareTo(a.HistoryDate);
+		}
 	}
 
 	private void FillCommunicationRow(int i)
