@@ -117,7 +117,7 @@ internal sealed partial class ContactEditForm : Form
             {   payment.PaymentTypeID = -1;
                 // An unknown type text cancels the edit and leaves the id at -1.
                 cancel.Cancel = true;
-                return false;
+                return true;
             }
             FillRoyaltyPaymentRow(rowIndex,payment);
         }
@@ -383,7 +383,7 @@ internal sealed partial class ContactEditForm : Form
                                 if(inv2.InvoiceBalance != 0.0)
                                 {   if(inv2.InvoiceBalance < 0.0)
                                     {   if(inv1.InvoiceBalance > 0.0 && inv2.InvoiceBalance <= inv1.InvoiceBalance)
-                                        {   double a1 = inv1.InvoiceBalance-(inv1.InvoiceBalance+inv2.InvoiceBalance);
+                                        {   double a1 = Math.Min(inv1.InvoiceBalance,inv1.InvoiceBalance-(inv1.InvoiceBalance+inv2.InvoiceBalance));
                                             // Rounding to two places after each move keeps cent
                                             // values from drifting across repeated nettings.
                                             pv1.Amount = Math.Round(pv1.Amount+a1,2);
@@ -536,7 +536,7 @@ internal sealed partial class ContactEditForm : Form
                 // earlier invoice. Example: payment on day 10, before on day 7, after on day 12
                 // picks the after invoice (2 days versus 3).
                 if(after != DateTime.MaxValue && before != DateTime.MaxValue)
-                {   if((after - paymentDate) > (paymentDate - before))
+                {   if((after - paymentDate) < (paymentDate - before))
                     {   invoiceID = afterInvoice;
                         break;
                     }
