@@ -325,8 +325,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         ContactModel contact = GetCurrentContact();
         if (UiHelper.ValidateLength(sender, dataSet.GetPayPal().ppPasswordColumn, e))
         {
-            // This assumes PayPal details already exist; they are created only when an email is
-            // entered.
+            // PayPal details are created on first use when no email has been entered yet.
+            if (contact.PayPalDetails == null)
+            {
+                contact.PayPalDetails = contact.AddPayPalDetails();
+            }
             contact.PayPalDetails.ppPassword = ((System.Windows.Forms.TextBox)sender).Text;
         }
     }
