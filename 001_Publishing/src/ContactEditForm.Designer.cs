@@ -1884,7 +1884,7 @@ internal sealed partial class ContactEditForm
 
                                           if (!publisher.GetCurrentContact().ShipToDifferent)
                                               {
-                                                  publisher.GetCurrentContact().ShippingCity = titleTextBox.Text;
+                                                  publisher.GetCurrentContact().ShippingCity = mobileTextBox.Text;
                                               }
                                       }
                               };
@@ -2972,6 +2972,10 @@ internal sealed partial class ContactEditForm
                                         SetViewMode();
                                         ContactModel publisher = GetCurrentContact();
 
+                                        if (publisher.PayPalDetails == null)
+                                            {
+                                                publisher.PayPalDetails = publisher.AddPayPalDetails();
+                                            }
                                         publisher.PayPalDetails.ppCurrency =
                                             countryCombo.Items[countryCombo.SelectedIndex].ToString();
                                     };
@@ -3001,6 +3005,10 @@ internal sealed partial class ContactEditForm
                                   if (UiHelper.ValidateLength(sender,
                                                                    dataSet.GetPayPal().ppSignatureColumn, e))
                                       {
+                                          if (publisher.PayPalDetails == null)
+                                              {
+                                                  publisher.PayPalDetails = publisher.AddPayPalDetails();
+                                              }
                                           publisher.PayPalDetails.ppSignature = ((TextBox) sender).Text;
                                       }
                               };
