@@ -188,8 +188,13 @@ internal sealed class ContactExportForm : Form
             MAPIFolder folder = (MAPIFolder)mapi.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
             items = folder.Items;
             // GetFirst returns null for an empty folder, which skips the loop and leaves the grid
-            // empty.
-            item = (ContactItem)items.GetFirst();
+            // empty. Entries that are not a ContactItem are skipped as in the loop below.
+            object first = items.GetFirst();
+            while (first != null && !(first is ContactItem))
+            {
+                first = items.GetNext();
+            }
+            item = (ContactItem)first;
         }
         catch
         {
@@ -229,22 +234,25 @@ internal sealed class ContactExportForm : Form
             }
             catch
             {
-                // Any failure while reading a contact, for example an item that is not a
-                // ContactItem or a COM error, ends the whole listing; contacts after it are not
-                // shown.
+                // Any failure while reading a contact, for example a COM error, ends the whole
+                // listing; contacts after it are not shown.
                 break;
             }
 
             try
             {
-                // The cast to ContactItem is inside the try so a non-contact entry is skipped
-                // silently. If GetNext throws, item keeps its old value and the loop retries the
-                // same position.
-                item = (ContactItem)items.GetNext();
+                // Entries that are not a ContactItem are skipped silently. If GetNext throws, the
+                // listing ends.
+                object next = items.GetNext();
+                while (next != null && !(next is ContactItem))
+                {
+                    next = items.GetNext();
+                }
+                item = (ContactItem)next;
             }
             catch
             {
-                
+                item = null;
             }
         }
 
@@ -311,6 +319,7 @@ internal sealed class ContactExportForm : Form
                     // iSortOrderAdd is never reset, so address sort orders keep rising across all
                     // contacts imported in one click.
                     iSortOrder = 0;
+                    int iSortOrderAddStart = iSortOrderAdd;
                     // Each imported contact gets exactly one name row, with sort order 0; phones,
                     // e-mails and extra addresses all hang off it.
                     ContactModel.ContactName order = pe.AddContactName();
@@ -500,9 +509,8 @@ internal sealed class ContactExportForm : Form
 
                     // When the contact got only its one name row and no phone or e-mail rows
                     // (iSortOrder still 0), that name row is deleted and written straight away, so
-                    // a bare name entry is not kept. Extra addresses do not count here because
-                    // they use iSortOrderAdd.
-                    if (iSortOrderName == 1 && iSortOrder == 0)
+                    // a bare name entry is not kept. A name row that got extra addresses is kept.
+                    if (iSortOrderName == 1 && iSortOrder == 0 && iSortOrderAdd == iSortOrderAddStart)
                     {
                         dtrName.Delete();
 
