@@ -95,12 +95,12 @@ public sealed class ContactTableAdapter : Component
 		this.adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_Description", OleDbType.VarWChar, 0, ParameterDirection.Input, 0, 0, "Description", DataRowVersion.Original, false, null));
 		this.adapter.InsertCommand = new OleDbCommand();
 		this.adapter.InsertCommand.Connection = this.GetConnection();
-		this.adapter.InsertCommand.CommandText = "INSERT INTO [QuickPricelist] ([ProductID]) VALUES (?)";
+		this.adapter.InsertCommand.CommandText = "INSERT INTO [QuickPricelist] ([Description]) VALUES (?)";
 		this.adapter.InsertCommand.CommandType = CommandType.Text;
 		this.adapter.InsertCommand.Parameters.Add(new OleDbParameter("Description", OleDbType.VarWChar, 0, ParameterDirection.Input, 0, 0, "Description", DataRowVersion.Current, false, null));
 		this.adapter.UpdateCommand = new OleDbCommand();
 		this.adapter.UpdateCommand.Connection = this.GetConnection();
-		this.adapter.UpdateCommand.CommandText = "UPDATE [QuickPricelist] SET [ProductID] = ?";
+		this.adapter.UpdateCommand.CommandText = "UPDATE [QuickPricelist] SET [Description] = ? WHERE (([ProductID] = ?) AND ((? = 1 AND [Description] IS NULL) OR ([Description] = ?)))";
 		this.adapter.UpdateCommand.CommandType = CommandType.Text;
 		this.adapter.UpdateCommand.Parameters.Add(new OleDbParameter("Description", OleDbType.VarWChar, 0, ParameterDirection.Input, 0, 0, "Description", DataRowVersion.Current, false, null));
 		this.adapter.UpdateCommand.Parameters.Add(new OleDbParameter("Original_ProductID", OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "ProductID", DataRowVersion.Original, false, null));
