@@ -638,11 +638,12 @@ internal sealed partial class DatabaseUpgrader
                 // or inserts a new one.
                 if (strName.Length > 0)
                 {
+                    strName = strName.Replace(Res(-1285315723), Res(-1285315715));
                     DataRow rFound = DatabaseHelper.QueryFirstRow(Res(-1285077965) + strName + Res(-1285315723));
                     if (rFound != null)
                         strSQLIL = Res(-1285077992) + r[Res(-1285336586)].ToString() + Res(-1285539797) + strName + Res(-1285315723);
                     else
-                        strSQLIL = Res(-1285539659) + r[Res(-1285352267)].ToString() + Res(-1285539704) + r[Res(-1285336586)].ToString() + Res(-1285314708);
+                        strSQLIL = Res(-1285539659) + strName + Res(-1285539704) + r[Res(-1285336586)].ToString() + Res(-1285314708);
                     clsConnection.ExecuteCommand(strSQLIL);
                 }
             }
@@ -772,11 +773,12 @@ internal sealed partial class DatabaseUpgrader
             foreach (DataRow r in t.Rows)
             {
                 // Column 1 must hold the image bytes. The stream is opened over the array, then
-                // rewritten with the same bytes, which leaves its position at the end before
-                // Bitmap reads it.
+                // rewritten with the same bytes, and rewound to the start before Bitmap reads
+                // it.
                 byte[] bytes = (byte[])r[1];
                 MemoryStream ms = new MemoryStream(bytes, true);
                 ms.Write(bytes, 0, bytes.Length);
+                ms.Position = 0;
                 Bitmap bmp = new Bitmap(ms);
                 strSQLIL = Res(-1285074249) + bmp.Height.ToString() + Res(-1285074278) + bmp.Width.ToString() + Res(-1285074295) + r[0].ToString();
                 clsConnection.ExecuteCommand(strSQLIL);
@@ -824,7 +826,7 @@ internal sealed partial class DatabaseUpgrader
                     strValue = Res(-1285312506);
                 else
                     strValue = r[5].ToString();
-                strSQLIL = BuildValues(-1285090454, -1285090672,
+                strSQLIL = BuildValues(blnSQL ? -1285068914 : -1285090454, blnSQL ? -1285539704 : -1285090672,
                     r[0].ToString(), Res(-1285088055), r[1].ToString(), r[2].ToString(), Res(-1285536851),
                     r[3].ToString(), r[4].ToString(), r[6].ToString(), strValue);
                 clsConnection.ExecuteCommand(strSQLIL);
@@ -1514,6 +1516,8 @@ internal sealed partial class DatabaseUpgrader
                     intFound = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(Res(-1285104673) + intCode.ToString(), -1));
                     if (intFound > 0)
                         intCode++;
+                    else
+                        break;
                 }
                 clsConnection.ExecuteCommand(Res(-1285104767) + intCode.ToString() + Res(-1285104860));
             }
@@ -1551,9 +1555,9 @@ internal sealed partial class DatabaseUpgrader
                         if (tIssues.Rows.Count == 0)
                         {
                             int intLocationID = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(Res(-1285100464) + intItemID.ToString(), -1));
-                            // The cost is converted through Convert.ToInt32, so fractional cost is
-                            // truncated before being stored as a double.
-                            double douCost = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(Res(-1285100515) + intItemID.ToString(), -1));
+                            // The cost is converted through Convert.ToDouble, so a fractional cost
+                            // is kept when stored as a double.
+                            double douCost = Convert.ToDouble(DatabaseHelper.ExecuteScalarOrDefault(Res(-1285100515) + intItemID.ToString(), -1));
                             int intQty = Convert.ToInt32(rLine[Res(-1285308985)]);
                             strSQLIL = string.Concat(new string[]
                             {
