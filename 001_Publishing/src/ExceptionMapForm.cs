@@ -230,6 +230,7 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
         if (r != null && r.IsNewRow == false)
         {
             System.Windows.Forms.DataGridViewRowCancelEventArgs erow = new DataGridViewRowCancelEventArgs(r);
+            dg.CancelEdit();
 
             // The same delete logic as the key path runs first, so the data row is marked deleted
             // before the grid row is removed.
