@@ -303,7 +303,7 @@ public sealed class HelpBrowserForm : Form
                 try
                 {
                     if (!browser.IsDisposed)
-                        browser.Navigate(nextPage);
+                        browser.Invoke(new MethodInvoker(delegate { browser.Navigate(nextPage); }));
                     break;
                 }
                 catch (Exception exception)
