@@ -550,7 +550,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             Publishing.Import.ImportMapDataSet ds = bo.ImportData;
             ExceptionMapForm dlg = new ExceptionMapForm();
             dlg.exceptionTable = ds.solvoliaExceptions.Copy() as Publishing.Import.ImportMapDataSet.ExceptionsTable;
-            for (int i = 0; i < outputGrid.Rows[0].Cells.Count; i++)
+            for (int i = 0; outputGrid.Rows.Count > 0 && i < outputGrid.Rows[0].Cells.Count; i++)
             {
                 dlg.columnNames.Add(outputGrid.Rows[0].Cells[i].Value.ToString());
             }
@@ -1114,7 +1114,6 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             {
                 EnterEditMode();
             }
-            EnterEditMode();
         }
         );
         this.transformFormatBox.Validating += new System.ComponentModel.CancelEventHandler(delegate(object sender, CancelEventArgs e)
@@ -1125,6 +1124,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
             {
                 UiHelper.ShowMessage("Please specify a number.");
                 e.Cancel = true;
+                return;
             }
             EnterEditMode();
             CurrentImportMap().ImportData.solvoliaContributionSettings[0].RetailPriceDivisor = val;
@@ -1949,7 +1949,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         this.outputOptionsEditButton.UseVisualStyleBackColor = true;
         this.outputOptionsEditButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
-            MoveSelectedRowDown(outputOptionsGrid);
+            MoveSelectedRowUp(outputOptionsGrid);
         }
         );
         // 
