@@ -97,7 +97,7 @@ public sealed class InputDialog : System.Windows.Forms.Form
         this._okBtn.Click += new System.EventHandler(
 			delegate(object sender, System.EventArgs e)
 			{
-				Cancelled = false;
+				Cancelled = true;
 
 				object valueObject = DatabaseHelper.ExecuteScalarOrNull( ResourceStrings.ResolveString(-1285188292) + _nameTxt.Text.Replace("'", "''") + ResourceStrings.ResolveString(-1285315723) ); 
 		
