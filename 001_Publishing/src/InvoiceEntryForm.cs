@@ -166,8 +166,8 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 			SaveFilePath (TextBox1.Text);
 			SaveTax (dblOpeningBalance);
 			SaveRateType (iPreferenceType);
-			// dblBalance is only set by TextBox4_Validating. If that box was never validated, the
-			// value saved and passed to the import is 0.
+			// dblBalance starts as the saved rate shown on load and is replaced by TextBox4_Validating
+			// when that box is validated.
 			SaveRate (dblBalance);
 
 			if (ComboBox2.SelectedIndex >= 0) 
@@ -275,6 +275,7 @@ public sealed class InvoiceEntryForm: System.Windows.Forms.Form
 			}
 
 		
+			dblBalance = GetSavedRate ();
 			TextBox4.Text = GetSavedRate().ToString ();
 			TextBox3.Text = System.DateTime.Today.ToShortDateString  ();
 
