@@ -212,6 +212,7 @@ public sealed class IsbnLookupForm : Form
         SplashScreen pleaseAwait = new SplashScreen(ResourceStrings.ResolveString(-1285324832));
         try
         {
+            btnScan.Enabled = btnCancel.Enabled = false;
             pleaseAwait.Show(this);
 
             // The first pass checks every code; later passes, two seconds apart, retry only codes
@@ -311,6 +312,7 @@ public sealed class IsbnLookupForm : Form
 
             // View-only callers get the list through resultsReady; other callers read foundItems
             // after the form closes.
+            btnScan.Enabled = btnCancel.Enabled = true;
             if (isViewOnly) { RaiseResultsReady(foundItems); }
         }
 
