@@ -2190,7 +2190,7 @@ public sealed class MainForm : Form
 
     private void OnHelpTopicsClick(object sender, System.EventArgs e)
     {
-        Help.ShowHelp(this, GetHelpFilePath(), System.Windows.Forms.HelpNavigator.TopicId, string.Empty);
+        Help.ShowHelp(this, GetHelpFilePath(), System.Windows.Forms.HelpNavigator.TableOfContents, string.Empty);
     }
 
     private void OnIsbnClick(Object sender, System.EventArgs e)
