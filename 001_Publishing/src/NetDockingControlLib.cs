@@ -65,6 +65,7 @@ public sealed class TransparentImagePanel : UserControl
 	}
 	protected override void OnSizeChanged(EventArgs e)
 	{
+		base.OnSizeChanged(e);
 		this.RecreateHandle();
 	}
 	protected override void Dispose(bool disposing)
