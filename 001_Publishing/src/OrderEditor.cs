@@ -502,9 +502,9 @@ internal sealed class OrderEditor
         Publishing.PublishingDataSet.solvoliaProductInfoRow titlerw = pr.product;
 
         sirw.WarehouseNameID = warehouse;
-        // Ships the whole outstanding quantity: ordered minus already shipped. The quantity
-        // argument is not used.
-        sirw.QuantityShipped = ordered - shipped;
+        // Ships the requested quantity and adds it to the order item's shipped count.
+        sirw.QuantityShipped = quantity;
+        orderitemsrow.QuantityShipped += quantity;
 
         sirw.OrderItemsID = orderitemsrow.OrderItemsID;
         double unitweight;
