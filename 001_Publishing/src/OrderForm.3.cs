@@ -209,7 +209,7 @@ public sealed partial class OrderForm : Form
                 {
                     // Setting SelectedItem to the item that is already selected raises no change,
                     // so the handler is called directly to refresh the fields.
-                    if (billingAddressCombo.SelectedItem.Equals(item))
+                    if (item.Equals(billingAddressCombo.SelectedItem))
                     {
                         OnBillingAddressSelected(sender, System.EventArgs.Empty);
                     }
@@ -229,7 +229,7 @@ public sealed partial class OrderForm : Form
                 {
                     if (item.Value.Equals(order.ShippingAddressID))
                     {
-                        if (comboBox215.SelectedItem.Equals(item))
+                        if (item.Equals(comboBox215.SelectedItem))
                         {
                             OnShippingAddressSelected(sender, System.EventArgs.Empty);
                         }
@@ -267,7 +267,7 @@ public sealed partial class OrderForm : Form
             {
                 if (item.Value.Equals(order.ShippingAddressID))
                 {
-                    if (comboBox215.SelectedItem.Equals(item))
+                    if (item.Equals(comboBox215.SelectedItem))
                     {
                         OnShippingAddressSelected(sender, System.EventArgs.Empty);
                     }
