@@ -1061,7 +1061,7 @@ public sealed partial class OrderForm : Form
         }
         foreach (DataGridViewRow row3 in grid58.Rows)
         {
-            if (!row3.IsNewRow)
+            if (!row3.IsNewRow && (row3.Tag != null))
             {
                 row = (PublishingDataSet.solvoliaPaymentRow) row3.Tag;
                 cell = row3.Cells[comboColumn444.Index];
