@@ -767,14 +767,14 @@ public sealed partial class OrderForm : Form
                                         item.RestockWarehouse = warehouse.WarehouseNameID;
                                         ProductEditor editor;
                                         editor = existing.GetProduct(line.OrderItem.ProductID);
-                                        ProductEditor.ApplyInventoryChange(line.InventoryChange, item.UnitsToRestock, item.RestockWarehouse, editor.dataSet);
+                                        ProductEditor.ApplyInventoryChange(line.InventoryChange, warehouse.IsNonStocking ? 0 : item.UnitsToRestock, item.RestockWarehouse, editor.dataSet);
                                         break;
                                     }
                                 }
                             }
                             // A non-stocking warehouse holds no restocked units, so the restock
-                            // count is cleared. This happens after the stock change above, which
-                            // already used the old count.
+                            // count is cleared. The stock change above already used a count of
+                            // zero for such a warehouse.
                             if (warehouse.IsNonStocking)
                             {
                                 item.UnitsToRestock = 0;
