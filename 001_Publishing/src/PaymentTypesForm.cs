@@ -173,13 +173,13 @@ public sealed partial class PaymentTypesForm : Form
         if (usedDescriptions != null && usedDescriptions.Contains(p.Description)) return true;
         var SQL = "SELECT COUNT(bookfile) FROM books WHERE paymenttypeid = " + p.PaymentTypeID.ToString();
         var result = System.Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(SQL, -1));
-        // Either query's result counts as use whenever it is not -1, so a COUNT of 0 also returns
-        // true here.
-        if (result != -1) return true;
+        // Either query's result counts as use only when it is above 0; a failed query (-1) or a
+        // COUNT of 0 does not.
+        if (result > 0) return true;
 
         SQL = "SELECT COUNT(ID) FROM bookdata WHERE columnname = 'solvoliaPaymentTypes.PaymentTypeID'  AND newvalue = " + p.PaymentTypeID.ToString();
         result = System.Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(SQL, -1));
-        if (result != -1) return true;
+        if (result > 0) return true;
         return false;
     }
 
