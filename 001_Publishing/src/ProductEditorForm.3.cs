@@ -3689,6 +3689,7 @@ public sealed partial class ProductEditorForm : Form {
 			// Make data
 			clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
 			int iCount = 0;
+			try {
 			foreach (DataRow rrr in csvTable.Rows) {
 				Console.WriteLine(iCount.ToString());
 				iCount++;
@@ -3728,7 +3729,7 @@ public sealed partial class ProductEditorForm : Form {
 						if (rrr[4].ToString().Length > 0) {
 							isbn_13 = rrr[4].ToString() + "[" + iCounter.ToString() + "]";
 						} else {
-							my_product_code = rrr[5].ToString() + "[" + iCounter.ToString() + "]";
+							my_product_code = rrr[1].ToString() + "[" + iCounter.ToString() + "]";
 						}
 						iCounter++;
 					}
@@ -3794,6 +3795,10 @@ public sealed partial class ProductEditorForm : Form {
 					// Save
 					oMyProductRecord.Save();
 				}
+			}
+			} catch {
+				clsConnection.RollbackTransaction();
+				throw;
 			}
 			clsConnection.CommitTransaction();
 		};
