@@ -800,7 +800,14 @@ public sealed partial class ProductEditorForm : Form
                 }
 
                 this.publicationDatePicker.Value = editor.product.PublicationDate;
-                this.editionCombo.SelectedItem = this.OnixCodes.ByCodeList21[editor.product.OnixEdition].CodeDescription;
+                if (editor.product.OnixEdition.Equals(string.Empty) || !this.OnixCodes.ByCodeList21.ContainsKey(editor.product.OnixEdition))
+                {
+                    this.editionCombo.SelectedIndex = -1;
+                }
+                else
+                {
+                    this.editionCombo.SelectedItem = this.OnixCodes.ByCodeList21[editor.product.OnixEdition].CodeDescription;
+                }
                 this.editionNumberTextBox.Text = editor.product.EditionNumber;
                 this.LoadWarehouseInventory();
 
