@@ -131,10 +131,11 @@ public sealed class ProductLookupForm : Form
 				titleTextBox.Focus();
 				return;
 			}
-			// Fills from the lookup result first, so the typed title and price then overwrite
-			// whatever it set.
+			// Fills from the lookup result first, so the typed title, subtitle and price then
+			// overwrite whatever it set.
 			ProductEditorForm.FillProductFromSource(lookupResult, Editor, false);
 			Editor.product.Title = title;
+			Editor.product.SubTitle = subTitleTextBox.Text;
 			Editor.product.RetailPrice = UiHelper.ParseAmount(priceTextBox.Text);
 			if (!Editor.Save()) {
 				UiHelper.ShowError(ResourceStrings.ResolveString(-1285190909));
