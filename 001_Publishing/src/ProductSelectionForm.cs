@@ -174,6 +174,7 @@ public sealed class ProductSelectionForm : Form
                 if (typeDescription != null)
                 {
                     ContactModel contact;
+                    string selectedName = null;
                     var editor = new ContactEditForm(string.Empty, -1, typeDescription);
                     UiHelper.BeginDialog(editor);
                     editor.ShowDialog(this);
@@ -186,7 +187,8 @@ public sealed class ProductSelectionForm : Form
                         }
                         else if (this.contactComboBox.SelectedItem != null)
                         {
-                            contact = (ContactModel)((ListItem)this.contactComboBox.SelectedItem).Value;
+                            contact = null;
+                            selectedName = (string)this.contactComboBox.SelectedItem;
                         }
                         else
                         {
@@ -197,7 +199,7 @@ public sealed class ProductSelectionForm : Form
 
                         foreach (string name in this.contactComboBox.Items)
                         {
-                            if (contact != null && name.Equals(contact.GetName()))
+                            if ((contact != null && name.Equals(contact.GetName())) || (contact == null && name.Equals(selectedName)))
                             {
                                 this.contactComboBox.SelectedItem = name;
                                 break;
