@@ -170,7 +170,7 @@ public sealed class ProductTypesForm : Form
                             // fallback when the row has no tag yet.
                             row = this.AddNewRow(e.RowIndex);
                         }
-                        row.Description = this.dgvProductTypes[0, e.RowIndex].Value.ToString();
+                        row.Description = this.dgvProductTypes[0, e.RowIndex].Value.ToString().Trim();
                     }
                 }
             }
