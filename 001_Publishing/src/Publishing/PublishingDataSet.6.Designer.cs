@@ -27,7 +27,7 @@ namespace Publishing {
 				type.Attributes.Add(attribute1);
 				global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
 				attribute2.Name = "tableTypeName";
-				attribute2.FixedValue = "solvoliaProductCodeValuesDataTable";
+				attribute2.FixedValue = "solvoliaProductTypesDataTable";
 				type.Attributes.Add(attribute2);
 				type.Particle = sequence;
 				global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
