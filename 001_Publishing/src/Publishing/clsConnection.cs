@@ -220,10 +220,11 @@ namespace Publishing
             bool trusted;
             string server, database, userId, password;
             ParseConnectionString(GetConnection().ConnectionString, out server, out database, out userId, out password, out trusted);
-            currentConnection.ChangeDatabase(ResourceStrings.ResolveString(-1285183433));
+            bool succeeded = true;
             SQLDMO._SQLServer sqlServer = new SQLDMO.SQLServerClass();
             sqlServer.LoginSecure = trusted;
             sqlServer.Connect(server, userId, password);
+            currentConnection.ChangeDatabase(ResourceStrings.ResolveString(-1285183433));
             SQLDMO.Restore restore = new SQLDMO.RestoreClass();
             restore.Devices = restore.Files;
             restore.Files = fileName;
@@ -238,13 +239,14 @@ namespace Publishing
             catch (Exception ex)
             {
                 UiHelper.ShowError(ResourceStrings.ResolveString(-1285183454) + ex.Message);
+                succeeded = false;
             }
             finally
             {
                 sqlServer.DisConnect();
             }
             currentConnection.ChangeDatabase(database);
-            return true;
+            return succeeded;
         }
 
         /// <summary>
@@ -676,7 +678,7 @@ namespace Publishing
         internal static void UpdateRow(DataRow row, DataColumn identityColumn, bool acceptChanges)
         {
             UpdateRowCurrent(row, identityColumn);
-            if ((row.RowState != DataRowState.Detached))
+            if ((acceptChanges && (row.RowState != DataRowState.Detached)))
             {
                 row.AcceptChanges();
             }
@@ -895,7 +897,7 @@ namespace Publishing
             {
                 command.Transaction = (OleDbTransaction)(TransactionsByConnection[connection]);
             }
-            else
+            else if ((connection == GetConnection()))
             {
                 command.Transaction = GetTransaction();
             }
