@@ -152,6 +152,8 @@ namespace Publishing
             }
             catch
             {
+                SetReady(false);
+                throw;
             }
             finally
             {
@@ -975,24 +977,32 @@ namespace Publishing
                 isDateFld = ExpressionChecker.ComputeBool(ifStatement);
                 if (isDateFld)
                 {
-                    if (fs.Success)
+                    if (fs.Success && sc.Success)
                     {
                         left += right.Substring(ptr, fs.Index - ptr);
                     }
                     else
                     {
-                        left += right.Substring(ptr, sc.Index - ptr);
+                        left += right.Substring(ptr);
+                        ln = right.Length;
                     }
                 }
                 else
                 {
-                    if (fs.Success)
+                    if (fs.Success && sc.Success)
                     {
                         ptr = fs.Index + fs.Length;
                         left += right.Substring(ptr, sc.Index - ptr);
                     }
+                    else
+                    {
+                        ln = ptr;
+                    }
                 }
-                ln = sc.Index + sc.Length;
+                if (sc.Success)
+                {
+                    ln = sc.Index + sc.Length;
+                }
                 if (right.Length > ln)
                 {
                     left += right.Substring(ln, right.Length - ln);
