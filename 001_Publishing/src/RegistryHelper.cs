@@ -69,13 +69,13 @@ internal sealed class RegistryHelper
         // and removes the same settings.
         String  keyname = Assembly.GetExecutingAssembly().GetName().Version.Major.ToString();
 
-        key = root.OpenSubKey(keyname + "\\DBKeeperNetFramework");
+        key = root.OpenSubKey("DBKeeperNetFramework\\" + keyname);
         
         if (key !=  null)
         {
           key.Close();
           // DeleteSubKeyTree removes the whole version subtree, including any nested keys.
-          root.DeleteSubKeyTree(keyname + "\\DBKeeperNetFramework");
+          root.DeleteSubKeyTree("DBKeeperNetFramework\\" + keyname);
           root.Close();
         }
       }
@@ -192,7 +192,10 @@ internal sealed class RegistryHelper
           CopySubKey( currentUser, @"CatalogSelector", @"Packaging and Versioning\CatalogSelector");
           
           RegistryKey key1 = Registry.CurrentUser.OpenSubKey( @"Software\DORVITO\DBKeeperNetFramework\ConnectionBuilder", true );
-          key1.DeleteSubKeyTree( "ConnectionList" );
+          if ( key1.OpenSubKey( "ConnectionList" ) != null )
+          {
+            key1.DeleteSubKeyTree( "ConnectionList" );
+          }
           key1.DeleteValue( "LastConnection", false );
           currentUser.DeleteSubKey( @"CatalogSelector", false );
           currentUser.DeleteValue( "PackagesDirectory", false );
@@ -206,13 +209,16 @@ internal sealed class RegistryHelper
         {
           RegistryKey  currentUser = Registry.CurrentUser.OpenSubKey( @"Software\DORVITO", true );
 
-          // Major version 2 copies in the opposite direction to versions 1 and 3, back to the
+          // Major version 2 copies in the same direction as versions 1 and 3, from the
           // top-level CatalogSelector, which is then deleted below.
-          CopySubKey( currentUser, @"Packaging and Versioning\CatalogSelector", @"CatalogSelector");
+          CopySubKey( currentUser, @"CatalogSelector", @"Packaging and Versioning\CatalogSelector");
           
           RegistryKey key1 = Registry.CurrentUser.OpenSubKey( @"Software\DORVITO\DBKeeperNetFramework\ConnectionBuilder", true );
 
-          key1.DeleteSubKeyTree( "ConnectionList" );
+          if ( key1.OpenSubKey( "ConnectionList" ) != null )
+          {
+            key1.DeleteSubKeyTree( "ConnectionList" );
+          }
           key1.DeleteValue( "LastConnection", false );
 
           RegistryKey  CatalogSelector = currentUser.OpenSubKey("CatalogSelector");
