@@ -354,11 +354,11 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
             string sFileName = Path.GetFileName(sFilePath);
             string sNodeText;
             // A report node is imported into its parent category; a folder node is the category
-            // itself. A top-level report has no parent, and the copy goes under a folder named
-            // after the parent's text.
+            // itself. A top-level report has no parent, and the copy goes into the report
+            // directory itself.
             if (treeView1.SelectedNode.Tag != null)
             {
-                sNodeText = treeView1.SelectedNode.Parent.Text;
+                sNodeText = treeView1.SelectedNode.Parent != null ? treeView1.SelectedNode.Parent.Text : string.Empty;
             }
             else
             {
@@ -472,9 +472,9 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
 
         foreach (DirectoryInfo item in o.GetDirectories())
         {
-            // A subfolder gets a node only if it holds *.xml files directly, and that node is
-            // removed again when none of them loaded or passed the filter.
-            if (item.GetFiles("*.xml").Length > 0)
+            // A subfolder gets a node only if it or a folder below it holds *.xml files, and that
+            // node is removed again when none of them loaded or passed the filter.
+            if (item.GetFiles("*.xml", SearchOption.AllDirectories).Length > 0)
             {
                 System.Windows.Forms.TreeNodeCollection tn1;
                 if (tn == null)
