@@ -143,11 +143,11 @@ public sealed class ReportDesignerForm : Form
         this.designer.Size = new System.Drawing.Size(1047, 342);
         this.designer.StringRegKey = ResourceStrings.ResolveString(-1285052960);
         this.designer.TabIndex = 1;
-        this.designer.QueryContinueDrag += new QueryContinueDragEventHandler((sender, e) => UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285052659), MessageBoxButtons.OK));
+        this.designer.QueryContinueDrag += new QueryContinueDragEventHandler((sender, e) => { });
         this.designer.DragDrop += new DragEventHandler((sender, e) => UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285052659), MessageBoxButtons.OK));
         this.designer.GiveFeedback += this.OnDesignerGiveFeedback;
-        this.designer.DragEnter += new DragEventHandler((sender, e) => UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285052659), MessageBoxButtons.OK));
-        this.designer.DragOver += new DragEventHandler((sender, e) => UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285052659), MessageBoxButtons.OK));
+        this.designer.DragEnter += new DragEventHandler((sender, e) => { });
+        this.designer.DragOver += new DragEventHandler((sender, e) => { });
         this.propertyGrid.Designer = this.designer;
         this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
         this.propertyGrid.Location = new System.Drawing.Point(3, 3);
@@ -605,7 +605,7 @@ public sealed class ReportDesignerForm : Form
 
     private void OnDesignerGiveFeedback(object sender, GiveFeedbackEventArgs e)
     {
-        UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285052659), MessageBoxButtons.OK);
+        e.UseDefaultCursors = true;
     }
 
     private void OnEditDataSource(object sender, EventArgs e)
