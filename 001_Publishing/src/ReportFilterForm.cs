@@ -58,7 +58,7 @@ public sealed class ReportFilterForm : Form
         Path.Combine(dir, ResourceStrings.ResolveString(-1285174113));
 	}
 
-	private bool cancelled;
+	private bool cancelled = true;
 	private IContainer components;
 	private TabControl tabControl;
 	private TabPage queryTabPage;
@@ -127,8 +127,8 @@ public sealed class ReportFilterForm : Form
 					review.records = parameters;
 					review.ShowDialog(this);
 					parameters = review.records;
-					// When the review dialog reports accepted, the preview is abandoned and the
-					// caller keeps the current tab.
+					// ReviewForm leaves accepted true unless OK is pressed, so a cancelled dialog
+					// abandons the preview and the caller keeps the current tab.
 					if (review.accepted)
 					{
 						return false;
@@ -220,6 +220,7 @@ public sealed class ReportFilterForm : Form
 			}
 		}
 		nameTextBox.Text = name;
+		cancelled = false;
 		Close();
 	}
 
