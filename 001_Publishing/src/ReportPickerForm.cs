@@ -57,7 +57,7 @@ public sealed class ReportPickerForm : Form
 
         foreach (DirectoryInfo subDirectory in directory.GetDirectories())
         {
-            if (subDirectory.GetFiles("*.Resources.rsk").Length > 0)
+            if (subDirectory.GetFiles("*.Resources.rsk", SearchOption.AllDirectories).Length > 0)
             {
                 if (parent == null)
                 {
@@ -94,10 +94,11 @@ public sealed class ReportPickerForm : Form
 
     void cancelButton_Click(object sender, EventArgs e)
     {
+        this.Cancelled = true;
         this.Close();
     }
 
-    internal bool Cancelled;
+    internal bool Cancelled = true;
     internal string SelectedPath;
 
     protected override void Dispose(bool disposing)
