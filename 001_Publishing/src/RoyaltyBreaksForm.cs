@@ -570,7 +570,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
             {
                 volumeRow = r;
             }
-            else
+            else if (volumeRow != null)
             {
                 r.HighVolume = volumeRow.HighVolume;
                 r.LowVolume = volumeRow.LowVolume;
