@@ -1162,8 +1162,10 @@ public sealed class RoyaltyForm : Form {
                     // Resetting the tag to an int id makes GetRowItems reload the group from the
                     // database next time.
                     listGrid.Rows[listRowIndex].Tag = item.Royalty.AuthorID;
-                } else {
+                } else if( viewCombo.SelectedIndex == 1) {
                     listGrid.Rows[listRowIndex].Tag = item.Royalty.ProductID;
+                } else {
+                    listGrid.Rows[listRowIndex].Tag = item.Royalty.RoyaltyID;
                 }
             } else { //new royalty
                 // This removes a row while iterating over the rows collection being removed from.
@@ -1665,6 +1667,7 @@ public sealed class RoyaltyForm : Form {
                     royaltySelector.Tag = null;
                     ShowSelection();
                     royaltyGrid.CurrentCell = royaltyGrid[1, royaltyRowIndex];
+                    MarkDirty();
                     return;
                 }
                 List<RoyaltyContract> newItems = new List<RoyaltyContract>();
@@ -1675,6 +1678,7 @@ public sealed class RoyaltyForm : Form {
                 listGrid[listNameColumn.Index, listRowIndex].Value = copy.Royalty.Description;
                 isRefreshing = false;
                 listGrid.CurrentCell = listGrid[0, listRowIndex];
+                MarkDirty();
             }
         }
     }
@@ -1701,7 +1705,8 @@ public sealed class RoyaltyForm : Form {
     }
     /// <summary>
     /// Edits a copy of the sales-channel rows in a dialog. Results are written back by row ID into
-    /// item.Data only when editor.accepted is false.
+    /// item.Data only when editor.accepted is false, which RoyaltyEditForm's OK sets and its
+    /// Cancel does not.
     /// </summary>
     private void SalesChannelsButton_Click( object sender, EventArgs e) {
         RoyaltyContract item = GetSelectedItem();
