@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Publishing;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 internal sealed class RoyaltyProcessor
@@ -615,10 +616,10 @@ internal sealed class RoyaltyProcessor
                                                                 // with -1 already accrued gives -3 more.
                                                                 totalUnits = -(solvoliaReturnItemRow1.UnitsToCredit) - (dubBalance);
 
-                                                                // Here a non-negative result means an over-credit is
-                                                                // being given back, so it is recorded as a return
-                                                                // line, and as an adjustment otherwise.
-                                                                _inner.AccrueType = totalUnits >= 0 ? (int)AccrueTypeEnum.Return : (int)AccrueTypeEnum.ReturnAdjust;
+                                                                // Here a positive result means an over-credit is
+                                                                // being given back, so it is recorded as an
+                                                                // adjustment, and as a return line otherwise.
+                                                                _inner.AccrueType = totalUnits > 0 ? (int)AccrueTypeEnum.ReturnAdjust : (int)AccrueTypeEnum.Return;
                                                             }
 
                                                             if (totalUnits != 0 || !(ShouldCreateZeroLine(dsSOLVOLIA1, solvoliaRoyaltyRow2.RoyaltyID, -1, solvoliaReturnItemRow1.ReturnItemsID) ))
@@ -673,7 +674,7 @@ internal sealed class RoyaltyProcessor
                                                                 solvoliaPaymentRow1.PaymentDate > solvoliaRoyaltyRow2.EndDate)
                                                         {
                                                             intERcalculated = -(dubBalance);
-                                                            _inner.AccrueType = (int)AccrueTypeEnum.Invoice;
+                                                            _inner.AccrueType = (int)AccrueTypeEnum.InvoiceAdjust;
                                                         }
                                                         else
                                                         {
@@ -836,13 +837,13 @@ internal sealed class RoyaltyProcessor
     private static PublishingDataSet.solvoliaAuthorProductBalanceRow UpdateAuthorBalance(int intProd, int intAuthor, double intDeduccionesEfectuadas)
     {
         string sqlcmd = 
-            ResourceStrings.ResolveString(-1285218136) + intDeduccionesEfectuadas.ToString() +
+            ResourceStrings.ResolveString(-1285218136) + intDeduccionesEfectuadas.ToString(CultureInfo.InvariantCulture) +
             ResourceStrings.ResolveString(-1285112523) + intProd.ToString() +
             ResourceStrings.ResolveString(-1285315237) + intAuthor;
 
         clsConnection.ExecuteCommand(sqlcmd);
 
-        sqlcmd = ResourceStrings.ResolveString(-1285218197)+ intDeduccionesEfectuadas.ToString() + ResourceStrings.ResolveString(-1285306648)+ intAuthor.ToString();
+        sqlcmd = ResourceStrings.ResolveString(-1285218197)+ intDeduccionesEfectuadas.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ResolveString(-1285306648)+ intAuthor.ToString();
 
         clsConnection.ExecuteCommand(sqlcmd);
         return null;
@@ -896,6 +897,10 @@ internal sealed class RoyaltyProcessor
                 clsConnection.SetTransaction(clsConnection.GetConnection().BeginTransaction());
             }
 
+            try
+            {
+                BeginProcessing(null);
+
             PublishingDataSet dsSOLVOLIA1 = new PublishingDataSet();
 
             dsSOLVOLIA1.GetRoyalty().Columns.Add(ResourceStrings.ResolveString(-1285382472), typeof(Int32));
@@ -940,9 +945,6 @@ internal sealed class RoyaltyProcessor
                 solvoliaRoyaltiesTableAdapter1.Dispose();
             }
 
-            try
-            {
-                BeginProcessing(null);
                 ReverseRoyaltyAccruals(solvoliaRoyaltyRow2);
 
                 clsConnection.LoadTable(dsSOLVOLIA1.GetPublisherInfo());
