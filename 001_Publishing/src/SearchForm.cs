@@ -119,7 +119,7 @@ public sealed class SearchForm : Form
 			}
 			else if (e.KeyData == Keys.Down)
 			{
-				this.currentLine = Math.Min(this.lineCount, this.currentLine + 1);
+				this.currentLine = Math.Max(0, Math.Min((this.rowIds == null ? 0 : this.rowIds.Count) - 1, this.currentLine + 1));
 			}
 			if (previousLine != this.currentLine)
 			{
@@ -261,6 +261,9 @@ public sealed class SearchForm : Form
 	}
 	private void resultsTextBox_MouseDoubleClick(object sender, MouseEventArgs e)
 	{
-		this.okButton_Click(sender, e);
+		if (this.okButton.Enabled)
+		{
+			this.okButton_Click(sender, e);
+		}
 	}
 }
