@@ -76,10 +76,11 @@ public static string[] ListServerNames()
 	    foreach (RegisteredServer item in registeredServer)
 	    {
 	        string addedItem = string.Empty;
-	        // Local aliases become the machine name, so they match the names added above. Because
-	        // ".\" is replaced before ".", ".\SQL" becomes MACHINESQL with no backslash, and any
-	        // other dot in the name is replaced as well.
-	        addedItem = item.ServerInstance.Replace(@"(Local)", Environment.MachineName).Replace(@".\", Environment.MachineName).Replace(@".", Environment.MachineName);
+	        // Local aliases become the machine name, so they match the names added above. A leading
+	        // "." alias is replaced, so ".\SQL" becomes MACHINE\SQL; other dots in the name are kept.
+	        addedItem = item.ServerInstance.Replace(@"(Local)", Environment.MachineName);
+	        if (addedItem == "." || addedItem.StartsWith(@".\"))
+	            addedItem = Environment.MachineName + addedItem.Substring(1);
 	        if (comboboxServer.FindStringExact(addedItem) == -1 && addedItem.Length > 0)
 	        {
 	            comboboxServer.Items.Add(addedItem);
