@@ -136,7 +136,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
         this.grdMain.CellEndEdit +=
             delegate (object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 1 && grdMain[e.ColumnIndex, e.RowIndex].Value != null)
             {
                 bool boolBAD_NUMBER;
                 double double_Renamed = UiHelper.ParseAmount(grdMain[e.ColumnIndex, e.RowIndex].Value.ToString(), out boolBAD_NUMBER);
@@ -403,7 +403,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                         taxArea = NewTaxArea(e.RowIndex);
                     }
 
-                    taxArea.TaxArea = grdMain[0, e.RowIndex].Value.ToString();
+                    taxArea.TaxArea = grdMain[0, e.RowIndex].Value.ToString().Trim();
                     taxArea.TaxRate = rate;
                 }
             }
