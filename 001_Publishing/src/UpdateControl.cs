@@ -185,7 +185,8 @@ public sealed class UpdateControl : System.Windows.Forms.UserControl
     	activeDownloads.Add(w,t);
     	w.DownloadFileCompleted+=new AsyncCompletedEventHandler( (sender,e) => {
     		WebClient wc =(WebClient)sender;
-				if (!e.Cancelled)
+				activeDownloads.Remove(wc);
+				if (!e.Cancelled && e.Error==null)
 				{
 				     // Copies the last version string saved by OnDownloadCompleted into the
 				     // stored-version value.
