@@ -88,7 +88,7 @@ public sealed class PageTableAdapter5 : global::System.ComponentModel.Component 
         // their original values. The "? = 1 AND ... IS NULL" branch is there because a NULL
         // original never compares equal with "=".
         this._adapter.DeleteCommand.CommandText = "DELETE FROM [ppReportPage] WHERE (([id] = ?) AND ((? = 1 AND [CUnselUserId] IS NUL" +
-            "L) OR ([CUnselUserId] = ?)) AND ([Checked] = ?))";
+            "L) OR ([CUnselUserId] = ?)) AND ((? = 1 AND [Checked] IS NULL) OR ([Checked] = ?)))";
         this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
         this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null));
         // This is a source-column-null-mapping parameter. Its value is 1 when the original
@@ -96,9 +96,8 @@ public sealed class PageTableAdapter5 : global::System.ComponentModel.Component 
         // clause.
         this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Is_CUnselUserIdNull", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CUnselUserId", global::System.Data.DataRowVersion.Original, true, null));
         this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_CUnselUserId", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CUnselUserId", global::System.Data.DataRowVersion.Original, false, null));
-        // Original_Checked is flagged as a null mapping but has no matching "?" in the SQL, so it
-        // takes the position of the "[Checked] = ?" mark. IO_Checked then fills a position the
-        // text does not contain.
+        // Original_Checked is the null-mapping flag for the "? = 1 AND [Checked] IS NULL" mark,
+        // and IO_Checked fills the "[Checked] = ?" mark.
         this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Checked", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Checked", global::System.Data.DataRowVersion.Original, true, null));
         this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IO_Checked", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Checked", global::System.Data.DataRowVersion.Original, false, null));
         this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
@@ -114,8 +113,8 @@ public sealed class PageTableAdapter5 : global::System.ComponentModel.Component 
         // version. An update therefore affects 0 rows if another writer changed the row since it
         // was read.
         this._adapter.UpdateCommand.CommandText = "UPDATE [ppReportPage] SET [CUnselUserId] = ?, [Checked] = ? WHERE (([id] = ?) AND" +
-            " ((? = 1 AND [CUnselUserId] IS NULL) OR ([CUnselUserId] = ?)) AND ([Checked] = ?" +
-            "))";
+            " ((? = 1 AND [CUnselUserId] IS NULL) OR ([CUnselUserId] = ?)) AND ((? = 1 AND [Checked] IS NULL) OR ([Checked] = ?" +
+            ")))";
         this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
         this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CUnselUserId", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CUnselUserId", global::System.Data.DataRowVersion.Current, false, null));
         this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Checked", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Checked", global::System.Data.DataRowVersion.Current, false, null));
