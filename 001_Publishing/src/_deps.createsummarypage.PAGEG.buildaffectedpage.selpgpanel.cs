@@ -58,9 +58,9 @@ public sealed class NativeItemCollection : System.Collections.CollectionBase {
             }
             int StructSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(InteropTypes.Interop2.ColumnSpec));
             this.handle = System.Runtime.InteropServices.Marshal.AllocHGlobal((this.count * StructSize));
-            // The pointer is cast to int for the arithmetic. This only holds in a 32-bit process,
-            // because a 64-bit address would overflow the cast.
-            int p = ((int)(this.handle));
+            // The pointer is widened to long for the arithmetic, so it holds in both 32-bit and
+            // 64-bit processes.
+            long p = this.handle.ToInt64();
             foreach (ImportColumn itemFilter in Items) {
                 InteropTypes.Interop2.ColumnSpec ItemData = itemFilter.ToColumnSpec();
                 // fDeleteOld is false because the new memory holds no earlier structure that needs
@@ -83,7 +83,7 @@ public sealed class NativeItemCollection : System.Collections.CollectionBase {
             if ((this.handle != System.IntPtr.Zero)) {
                 System.Type StructType = typeof(InteropTypes.Interop2.ColumnSpec);
                 int StructSize = System.Runtime.InteropServices.Marshal.SizeOf(StructType);
-                int p = ((int)(this.handle));
+                long p = this.handle.ToInt64();
                 for (int i = 0; (i < this.count); i = (i + 1)) {
                     System.Runtime.InteropServices.Marshal.DestroyStructure(((System.IntPtr)(p)), StructType);
                     p = (p + StructSize);
