@@ -48,10 +48,10 @@ public sealed class ComboBoxColumn : DataGridViewComboBoxColumn {
                 });
             this.DataGridView.RowsAdded += new DataGridViewRowsAddedEventHandler(
                 delegate(object sender, DataGridViewRowsAddedEventArgs e) {
-                // Every link cell in the new row gets its link created. Only e.RowIndex is
-                // handled, so when RowsAdded reports several rows at once (e.RowCount greater than
-                // 1), only the first row is processed.
-                foreach(DataGridViewCell oCell in this.DataGridView.Rows[e.RowIndex].Cells)
+                // Every link cell in each new row gets its link created, for all e.RowCount rows
+                // reported from e.RowIndex on.
+                for (int rowIndex = e.RowIndex; rowIndex < e.RowIndex + e.RowCount; rowIndex++)
+                foreach(DataGridViewCell oCell in this.DataGridView.Rows[rowIndex].Cells)
                 {
                     if(oCell is DataGridLinkCell)
                     {
@@ -68,17 +68,22 @@ public sealed class ComboBoxColumn : DataGridViewComboBoxColumn {
     }
 
     private void OnRowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e) {
-        // All hosted link controls are removed and disposed whenever any row is removed, not only
-        // those in the removed rows.
-        foreach(DataGridLinkCell col in hostedCells)
+        // Only hosted link controls whose cells no longer belong to a grid (the removed rows)
+        // are removed and disposed.
+        for (int i = hostedCells.Count - 1; i >= 0; i--)
         {
+    DataGridLinkCell col = (DataGridLinkCell)(hostedCells[i]);
+    if (col.DataGridView != null)
+    {
+        continue;
+    }
     if (col.Link.Parent != null)
     {
         col.Link.Parent.Controls.Remove ((System.Windows.Forms.Control)(col.Link));
     }
     col.Link.Dispose ();
+    this.hostedCells.RemoveAt(i);
         }
-        this.hostedCells.Clear();
     }
     
     private void OnCellEndEdit(object sender, DataGridViewCellEventArgs e) {
