@@ -281,6 +281,7 @@ namespace Korzh.EasyQuery
             {
                 // The value editor comes from the attribute, so different attributes can edit the
                 // same operator in their own way.
+                opnd = new Operand(opnd);
                 opnd.SetEditorWithoutChecking(BaseAttr.GetValueEditor(Operator, index));
             }
 
