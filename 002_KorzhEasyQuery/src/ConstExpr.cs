@@ -132,6 +132,20 @@ namespace Korzh.EasyQuery {
                     Text = reader.Value;
             }
 
+            // Query-kind constants keep their value as CDATA content of the element.
+            if (_kind == DataKind.Query) {
+                reader.MoveToElement();
+                if (!reader.IsEmptyElement) {
+                    reader.Read();
+                    reader.MoveToContent();
+                    if (reader.NodeType == XmlNodeType.CDATA) {
+                        Value = reader.Value;
+                        reader.Read();
+                        reader.MoveToContent();
+                    }
+                }
+            }
+
             // This runs after the attribute loop because "type" and "value" may come in any order.
             // A date value containing "/" is taken as the old format and rewritten in internal
             // format for the current type.
