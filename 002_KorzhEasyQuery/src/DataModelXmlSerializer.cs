@@ -158,6 +158,7 @@ namespace Korzh.EasyQuery
 
         protected virtual void LoadModelAtrributesFromReader(DataModel model, XmlReader reader)
         {
+            _formatVersionReadXml = 0;
             while (reader.MoveToNextAttribute())
             {
                 LoadOneModelAtrributeFromReader(model, reader);
