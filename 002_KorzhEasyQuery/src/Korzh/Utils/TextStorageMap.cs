@@ -13,6 +13,7 @@ namespace Korzh.Utils
 	{
         private string _defaultResourceName;
         private Assembly _assembly;
+        private readonly object _syncRoot = new object();
 
         public TextStorageMap(string resourceName, Assembly assembly = null) 
         {
@@ -48,20 +49,23 @@ namespace Korzh.Utils
 
         public TextStorage GetStorage(string storageId = null)
         {
-            if (storageId == null)
+            lock (_syncRoot)
             {
-                storageId = GetDefaultStorageId(); 
-            }
+                if (storageId == null)
+                {
+                    storageId = GetDefaultStorageId(); 
+                }
 
-            TryGetValue(storageId, out TextStorage storage);            
+                TryGetValue(storageId, out TextStorage storage);            
         
-            // Storages are created lazily, so any new id yields a fresh storage.
-            if (storage == null)
-            {
-                storage = CreateTextStorage(storageId);
-            }
+                // Storages are created lazily, so any new id yields a fresh storage.
+                if (storage == null)
+                {
+                    storage = CreateTextStorage(storageId);
+                }
 
-            return storage;
+                return storage;
+            }
         }
 
         public void ReloadNativeResources(string storageId = null)
