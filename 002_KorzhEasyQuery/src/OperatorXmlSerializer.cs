@@ -160,7 +160,7 @@ namespace Korzh.EasyQuery
 
                         }
                     } 
-                    else if (Utils.TextEq(reader.Name, "Editors") && op.DefaultOperand.Editor == null)
+                    else if (Utils.TextEq(reader.Name, "Editors") && op.DefaultOperand.Editor == null && !reader.IsEmptyElement)
                     {
                         while (reader.Read())  //NOW READ SELF NODES
                         {
@@ -189,6 +189,11 @@ namespace Korzh.EasyQuery
                                 break;
                             }
                         }
+                    }
+                    else if (Utils.TextEq(reader.Name, "Editors") && !reader.IsEmptyElement)
+                    {
+                        int depth = reader.Depth;
+                        while (reader.Read() && !(reader.NodeType == XmlNodeType.EndElement && reader.Depth == depth)) { }
                     }
                     
                 }
