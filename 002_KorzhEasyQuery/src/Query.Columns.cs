@@ -384,7 +384,10 @@ namespace Korzh.EasyQuery
             // leave exactly one subscription on the new expression.
             Expr = newExpr;
 
-            oldExpr.ContentChange -= ExprChangeHandler;
+            if (oldExpr != null)
+            {
+                oldExpr.ContentChange -= ExprChangeHandler;
+            }
             this.Expr.ContentChange += ExprChangeHandler;
 
             RegenerateCaption();
