@@ -64,8 +64,8 @@ namespace Korzh.EasyQuery {
     protected BitOptions DefaultWriteOptions = QueryReadWriteOptions.Conditions + QueryReadWriteOptions.Columns + QueryReadWriteOptions.Description;
 
     /// <summary>
-    /// Captured once, when the object is constructed, from the thread that creates the query; every
-    /// event raised through TryRunWithMainSyncContext is posted to this context.
+    /// Captured once, when the object is constructed, from the thread that creates the query; an
+    /// event raised through TryRunWithMainSyncContext from another context is posted to this context.
     /// </summary>
     internal SynchronizationContext MainSyncContext { get; set; } = SynchronizationContext.Current;
 
@@ -1165,8 +1165,6 @@ namespace Korzh.EasyQuery {
           }
         }
       }
-      catch {
-      }
       finally
       {
         if(options.Contains(QueryReadWriteOptions.Columns)) {
@@ -1553,13 +1551,14 @@ namespace Korzh.EasyQuery {
     }
 
     /// <summary>
-    /// When a synchronization context was captured at construction, handlers are posted to it and
-    /// run later, not inline; code that raises an event and then reads state the handler sets will
-    /// not see the change yet. With no context (for example, a query built on a thread-pool thread)
-    /// handlers run synchronously.
+    /// When a synchronization context was captured at construction and the event is raised under a
+    /// different context, handlers are posted to it and run later, not inline; code that raises an
+    /// event and then reads state the handler sets will not see the change yet. With no context (for
+    /// example, a query built on a thread-pool thread) or when already on that context, handlers run
+    /// synchronously.
     /// </summary>
     internal void TryRunWithMainSyncContext(Action action) {
-      if(MainSyncContext != null) {
+      if(MainSyncContext != null && SynchronizationContext.Current != MainSyncContext) {
         MainSyncContext.Post(_ => action(), null);
       }
       else {
@@ -1760,7 +1759,7 @@ namespace Korzh.EasyQuery {
               }
             }
             if(StoreModelPath) {
-              await reader.ReadAsStringAsync(ct).ConfigureAwait(false);
+              await reader.SkipAsync(ct).ConfigureAwait(false);
             }
             else {
               await reader.SkipAsync(ct).ConfigureAwait(false);
