@@ -196,8 +196,20 @@ namespace Korzh.EasyQuery
             {
                 // newIndex applies to the list after removal: moving index 0 to 2 in [A,B,C] gives
                 // [B,C,A].
+                int count = this.Count;
                 RemoveAt(index);
+                // A refused removal leaves the list as it was; a refused insertion puts the
+                // column back at its old place.
+                if (this.Count == count)
+                {
+                    return;
+                }
                 Insert(newIndex, col);
+                if (this.Count < count)
+                {
+                    base.InsertItem(index, col);
+                    return;
+                }
                 if (ParentQuery.SyncColSortOrder)
                 {
                     // Rebuilds the sort list with inner indices changed, so the sort order follows
