@@ -157,6 +157,7 @@ namespace Korzh.EasyQuery
                         // Content of an "SQL" element is kept as raw text in Value and marks the
                         // expression as plain SQL.
                         queryXml = reader.ReadInnerXml();
+                        isReadState = true;
                     }
                 }
                 else if (reader.NodeType == XmlNodeType.Text)
