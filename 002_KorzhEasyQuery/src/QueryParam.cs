@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 using EasyData;
@@ -87,7 +88,7 @@ namespace Korzh.EasyQuery
             
         /// <summary>
         /// Converts the stored text by DataType. Integer types fall back to 0 and Bool to false.
-        /// Floating types give a double when the text parses in the current culture, otherwise the
+        /// Floating types give a double when the text parses in the invariant culture, otherwise the
         /// raw string, so callers can get either type. Other types return the string as is.
         /// </summary>
         public object ValueAsObject
@@ -113,7 +114,7 @@ namespace Korzh.EasyQuery
                     case DataType.BCD:
                         {
                             double num = 0;
-                            if (double.TryParse(Value, out num))
+                            if (double.TryParse(Value, NumberStyles.Float, CultureInfo.InvariantCulture, out num))
                             {
                                 return num;
                             }
