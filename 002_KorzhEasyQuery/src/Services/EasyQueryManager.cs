@@ -315,6 +315,11 @@ namespace Korzh.EasyQuery.Services {
 
         public virtual async Task LoadModelAsync(string modelId, CancellationToken ct = default) {
 
+            //if modelId is empty or just __default we use a DefaultModelId
+            if (string.IsNullOrEmpty(modelId) || modelId == _defaultModelIdText) {
+                modelId = DefaultModelId;
+            }
+
             _logger?.LogInformation($"Loading model '{modelId}'...");
 
             //If the Model is already loaded and it's id is same then we do nothing
@@ -591,7 +596,7 @@ namespace Korzh.EasyQuery.Services {
 
             // Characters that are not allowed in file names are removed. For example, "Sales: Q1"
             // becomes "Sales Q1". A name with no allowed characters left becomes "query".
-            var validName = invCharsRg.Replace(fileName, "");
+            var validName = invCharsRg.Replace(fileName ?? "", "");
 
             return string.IsNullOrEmpty(validName) ? "query" : validName;
         }
