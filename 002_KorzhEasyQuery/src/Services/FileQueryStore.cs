@@ -66,8 +66,8 @@ namespace Korzh.EasyQuery.Services
                     // Loaded without a model, only to read the header fields.
                     var query = new Query(null);
                     var fileNameWithoutExt = Path.GetFileNameWithoutExtension(file);
-                    // Set before loading, so the file name decides the ID whether or not the file
-                    // stores one.
+                    // Set before and again after loading, so the file name decides the ID whether
+                    // or not the file stores one.
                     query.Id = GetQueryIdByFileName(fileNameWithoutExt);
                     try
                     {   
@@ -82,6 +82,7 @@ namespace Korzh.EasyQuery.Services
                             query.LoadFromXmlFile(file, EasyData.BitOptions.FetchDetails);
                         }
 
+                        query.Id = GetQueryIdByFileName(fileNameWithoutExt);
                         result.Add(new QueryListItem(query.Id, query.ModelId, query.Name, query.Description));
                     }
                     catch { }
