@@ -146,12 +146,12 @@ namespace Korzh.EasyQuery
         }
 
         /// <summary>
-        /// Writes only "type" and skips the base attributes, so id, resType and the others are not
-        /// saved for custom editors.
+        /// Writes the base attributes, where "type" holds the custom tag, so id, resType and the
+        /// others are saved for custom editors too.
         /// </summary>
         protected override void SaveAttributes(CustomValueEditor editor, XmlWriter writer)
         {
-            writer.WriteAttributeString("type", editor.Tag);
+            base.SaveAttributes(editor, writer);
         }
     }
 
