@@ -73,7 +73,28 @@ namespace Korzh.EasyQuery
 
         public XmlSerializer<T> Resolve<T>() where T: class
         {
-            return Resolve(typeof(T)) as XmlSerializer<T>;
+            var result = Resolve(typeof(T));
+            return result as XmlSerializer<T> ?? new BaseSerializerAdapter<T>(this, result);
+        }
+
+        private sealed class BaseSerializerAdapter<T> : XmlSerializer<T> where T : class
+        {
+            private readonly XmlSerializer _inner;
+
+            public BaseSerializerAdapter(XmlSerializerFactory factory, XmlSerializer inner) : base(factory)
+            {
+                _inner = inner;
+            }
+
+            public override void LoadFromReader(T value, XmlReader reader)
+            {
+                _inner.LoadFromReader(value, reader);
+            }
+
+            public override void SaveToWriter(T value, XmlWriter writer)
+            {
+                _inner.SaveToWriter(value, writer);
+            }
         }
 
         public XmlSerializer Resolve(Type type)
