@@ -118,8 +118,8 @@ namespace Publishing
                                   out string errorMsg)
         {
             errorMsg = "";
-            // Counts receivers in batches that the service acknowledged with Success. It is the
-            // return value on every path.
+            // Counts receivers in batches that the service acknowledged with Success or
+            // SuccessWithWarning. It is the return value on every path.
             int paid = 0;
             try
             {
@@ -174,6 +174,7 @@ namespace Publishing
                     switch (resp.Ack)
                     {
                         case PayPal.AckCodeType.Success:
+                        case PayPal.AckCodeType.SuccessWithWarning:
                             // index now equals the number of receivers queued so far, e.g. 500
                             // after the second full batch.
                             paid = index;
