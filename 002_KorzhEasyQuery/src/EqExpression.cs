@@ -79,6 +79,8 @@ namespace Korzh.EasyQuery
 
         public virtual void AssignExpr(EqExpression expr)
         {
+            if (expr == null)
+                return;
             SetContentSilent(expr.Value, expr.Text);
             OnContentChange(EventArgs.Empty);
         }
