@@ -229,7 +229,7 @@ public class KorzhEasyQueryTests
     {
         var model = NewModel();
         var query = NewQuery(model);
-        query.LoadFromXmlString("<Query name=\"Broken\"><Conditions><Condition class=\"SMPL\">");
+        Assert.Throws<System.Xml.XmlException>(() => query.LoadFromXmlString("<Query name=\"Broken\"><Conditions><Condition class=\"SMPL\">"));
         Assert.Equal("Broken", query.Name);
         Assert.True(query.Root.IsEmpty);
         Assert.Throws<BadJsonFormatException>(() => query.LoadFromJsonString("{\"root\": 5}"));
