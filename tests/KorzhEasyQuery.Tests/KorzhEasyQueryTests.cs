@@ -75,11 +75,15 @@ public class KorzhEasyQueryTests
     public async Task ModelRoundTripsThroughXmlAndJson()
     {
         var model = NewModel();
+        var custom = new CustomValueEditor { Id = "CE_Name" };
+        model.Editors.Add(custom);
+        model.FindEntityAttr("Customers.Name").DefaultEditor = custom;
         var serializer = new DataModelXmlSerializer();
         var xml = serializer.SaveToString(model);
         var fromXml = new DataModel();
         serializer.LoadFromString(fromXml, xml);
         Assert.Equal(xml, serializer.SaveToString(fromXml));
+        Assert.Equal("CE_Name", fromXml.FindEntityAttr("Customers.Name").DefaultEditor.Id);
         var json = await model.SaveToJsonStringAsync();
         var fromJson = new DataModel();
         await fromJson.LoadFromJsonStringAsync(json);
