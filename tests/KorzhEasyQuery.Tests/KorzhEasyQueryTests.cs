@@ -132,10 +132,15 @@ public class KorzhEasyQueryTests
     public async Task FileQueryStoreAddsListsLoadsAndRemoves()
     {
         var model = NewModel();
-        var store = new FileQueryStore(NewFolder());
+        var folder = NewFolder();
+        var store = new FileQueryStore(folder);
         Assert.True(await store.AddQueryAsync(NewQuery(model)));
         await Assert.ThrowsAsync<QueryStorageException>(() => store.AddQueryAsync(NewQuery(model)));
         Assert.Equal("Adults", (await store.GetAllQueriesAsync("shop")).Single().name);
+        var queries = Path.Combine(folder, "dm-shop", "queries");
+        File.Copy(Path.Combine(queries, "q1.json"), Path.Combine(queries, "q2.json"));
+        Assert.Equal(new[] { "q1", "q2" }, (await store.GetAllQueriesAsync("shop")).Select(q => q.id).OrderBy(id => id));
+        File.Delete(Path.Combine(queries, "q2.json"));
         var loaded = new Query(model);
         Assert.True(await store.LoadQueryAsync(loaded, "q1"));
         Assert.Equal(2, loaded.Root.Conditions.Count);
