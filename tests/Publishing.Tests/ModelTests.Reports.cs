@@ -17,4 +17,12 @@ public partial class ModelTests
         parameters[1].Extra = "2021-01-01";
         Assert.Equal(0, clsReport.CountEmptyParameters(parameters));
     }
+
+    [Fact]
+    public void ConditionalBlocksWithoutAComparisonAreResolved()
+    {
+        // A true block at the end of the text, and a false one followed by a double space.
+        Assert.DoesNotContain("[D(", clsReport.ReplaceConditionalBlocks("SELECT a FROM t WHERE [D(true) x]"));
+        Assert.DoesNotContain("[D(", clsReport.ReplaceConditionalBlocks("SELECT a FROM t WHERE [D(false) x]  ORDER BY a"));
+    }
 }
