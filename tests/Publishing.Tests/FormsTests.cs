@@ -68,4 +68,21 @@ public class FormsTests
             Assert.True(form.accepted);
         }
     }
+
+    [Fact]
+    public void ImportMapFormUpButtonMovesTheFixedWidthRowUp()
+    {
+        using (var form = new ImportMapForm())
+        {
+            var grid = Control<DataGridView>(form, "outputOptionsGrid");
+            grid.Rows.Add("A", null);
+            grid.Rows.Add("B", null);
+            grid.CurrentCell = grid[0, 1];
+            // The form is not shown (its load reads the database), so the click is raised directly.
+            typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Control<Button>(form, "outputOptionsEditButton"), new object[] { System.EventArgs.Empty });
+            Assert.Equal("B", grid[0, 0].Value);
+            Assert.Equal("A", grid[0, 1].Value);
+        }
+    }
 }
