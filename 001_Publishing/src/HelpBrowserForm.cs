@@ -232,22 +232,23 @@ public sealed class HelpBrowserForm : Form
                     }
                     else
                     {
-                        Publishing.clsReport maildetailreport = new
-                                Publishing.clsReport(str1, true);
+                        Publishing.clsReport maildetailreport = null;
                         try
                         {
                             bool flag1;
                             string str5;
                             try
                             {
-                                // A failure in this check counts as an empty source, so the error
-                                // text becomes the page content instead of stopping the build.
+                                // A failure in loading the report or in this check counts as an empty
+                                // source, so the error text becomes the page content instead of
+                                // stopping the build.
+                                maildetailreport = new Publishing.clsReport(str1, true);
                                 flag1 = maildetailreport.HasEmptyRequiredSource(new List<ColumnDescriptor>(), out str5);
                             }
                             catch (Exception exception)
                             {
                                 flag1 = true;
-                                str5 = ResourceStrings.ResolveString(-1285135016) + maildetailreport.GetReportName() +
+                                str5 = ResourceStrings.ResolveString(-1285135016) + Path.GetFileNameWithoutExtension(str1) +
                                     ResourceStrings.ResolveString(-1285135048) + exception.Message;
                             }
                             if (flag1)
