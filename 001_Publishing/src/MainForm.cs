@@ -1794,10 +1794,10 @@ public sealed class MainForm : Form
         subs = folder.GetDirectories();
         foreach (DirectoryInfo sub in subs)
         {
-            // A subfolder is looked at only if it directly holds a report file. It is added only
-            // if the recursive pass produced at least one menu entry, and each subfolder numbers
-            // its own entries from 1 again.
-            if (sub.GetFiles(ResourceStrings.ResolveString(-1285316950)).Length > 0)
+            // A subfolder is looked at only if it or a folder below it holds a report file. It is
+            // added only if the recursive pass produced at least one menu entry, and each subfolder
+            // numbers its own entries from 1 again.
+            if (sub.GetFiles(ResourceStrings.ResolveString(-1285316950), SearchOption.AllDirectories).Length > 0)
             {
                 if (count <= 9)
                 {
