@@ -279,6 +279,11 @@ public sealed class SalesChannelForm : Form
         if (this.salesChannelsGrid.IsCurrentCellDirty && (e.ColumnIndex == this.descriptionColumn.Index))
         {
             PublishingDataSet.solvoliaSalesChannelsRow tag = (PublishingDataSet.solvoliaSalesChannelsRow) this.salesChannelsGrid.Rows[e.RowIndex].Tag;
+            // A row removed by the Remove button keeps its deleted data row and is not checked.
+            if ((tag != null) && UiHelper.IsRowDeleted(tag))
+            {
+                return;
+            }
             if (tag == null)
             {
                 tag = this.AddRow(e.RowIndex);
@@ -465,9 +470,12 @@ public sealed class SalesChannelForm : Form
             if ((currentRow != null) && !currentRow.IsNewRow)
             {
                 DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(currentRow);
+                object channelRow = currentRow.Tag;
                 this.OnUserDeletingRow(sender, args);
                 if (!args.Cancel)
                 {
+                    // The deleted data row stays linked so validation on leaving the row skips it.
+                    currentRow.Tag = channelRow;
                     this.salesChannelsGrid.CurrentCell = (currentRow.Index == 0) ? this.salesChannelsGrid[this.salesChannelsGrid.CurrentCell.ColumnIndex, currentRow.Index + 1] : this.salesChannelsGrid[this.salesChannelsGrid.CurrentCell.ColumnIndex, currentRow.Index - 1];
                     this.salesChannelsGrid.Rows.Remove(currentRow);
                 }
