@@ -144,6 +144,9 @@ using System.Data.OleDb;
             //  warehouse name..max length
 
             PublishingDataSet.solvoliaWarehouseListRow aRow = (PublishingDataSet.solvoliaWarehouseListRow)warehouseListGridView.Rows[e.RowIndex].Tag;
+            // A row removed by the delete button keeps its deleted table row and is not checked.
+            if (aRow != null && UiHelper.IsRowDeleted(aRow))
+              return;
 
             //  trim it down..
             string name = e.FormattedValue.ToString().Trim();
@@ -424,10 +427,14 @@ using System.Data.OleDb;
           if (selectedRow != null && selectedRow.IsNewRow == false)
           {
             DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(selectedRow);
+            object warehouseRow = selectedRow.Tag;
             warehouseDeleteRowEventHandler(sender, args);
 
             if (args.Cancel == false)
             {
+              //  the deleted table row stays linked so validation on leaving the row skips it
+              selectedRow.Tag = warehouseRow;
+
               //  ensure current row is set to a neighbouring row, so new row correct display if deleted last row
               viewGrid.CurrentCell = selectedRow.Index == 0 ? viewGrid[viewGrid.CurrentCell.ColumnIndex, selectedRow.Index+1] : viewGrid[viewGrid.CurrentCell.ColumnIndex, selectedRow.Index-1];
 
