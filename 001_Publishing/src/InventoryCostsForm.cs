@@ -95,6 +95,9 @@
 				if (this.gvDockCosts.IsCurrentCellDirty && e.ColumnIndex == 0)
 				{
 					Publishing.PublishingDataSet.solvoliaInventoryCostsRow r = (Publishing.PublishingDataSet.solvoliaInventoryCostsRow)this.gvDockCosts.Rows[e.RowIndex].Tag;
+					// A row removed by the delete button keeps its deleted data row and is not checked.
+					if (r != null && UiHelper.IsRowDeleted(r))
+						return;
 					if (r == null)
 						r = NewRow(e.RowIndex);
 		
@@ -468,9 +471,12 @@
 				// The grid handler is reused, so the button applies the same CanDelete and rule
 				// checks as the Delete key.
 				DataGridViewRowCancelEventArgs efD = new DataGridViewRowCancelEventArgs (row);
+				object costRow = row.Tag;
 				gvDockCosts_UserDeletingRow (sender, efD);
 				if (!efD.Cancel)
 				{
+					// The deleted data row stays linked so validation on leaving the row skips it.
+					row.Tag = costRow;
 					// Focus moves off the row before it is removed. On a single data row, index 1
 					// is the new row.
 					gv.CurrentCell = row.Index==0 ? gv[gv.CurrentCell.ColumnIndex, row.Index+1] : gv[gv.CurrentCell.ColumnIndex, row.Index-1];
