@@ -88,6 +88,11 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             if (this.grdMain.IsCurrentCellDirty && e.ColumnIndex == 0)
             {
                 Publishing.PublishingDataSet.solvoliaTaxAreaRow taxArea = (Publishing.PublishingDataSet.solvoliaTaxAreaRow)(this.grdMain.Rows[e.RowIndex].Tag);
+                // A row removed by the Remove button keeps its deleted data row and is not checked.
+                if (taxArea != null && UiHelper.IsRowDeleted(taxArea))
+                {
+                    return;
+                }
                 if (taxArea == null)
                 {
                     taxArea = this.NewTaxArea(e.RowIndex);
@@ -296,9 +301,12 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             if (oRow != null && !oRow.IsNewRow)
             {
                 DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(oRow);
+                object taxAreaRow = oRow.Tag;
                 this.grdMain_UserDeletingRow(sender, args);
                 if (!args.Cancel)
                 {
+                    // The deleted data row stays linked so validation on leaving the row skips it.
+                    oRow.Tag = taxAreaRow;
                     row.CurrentCell = (oRow.Index == 0) ? (row[row.CurrentCell.ColumnIndex, oRow.Index + 1]) : (row[row.CurrentCell.ColumnIndex, oRow.Index - 1]);
                     row.Rows.Remove(oRow);
                 }
