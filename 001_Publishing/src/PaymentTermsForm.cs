@@ -123,6 +123,11 @@ public sealed class PaymentTermsForm : Form
 			if (this.termsGrid.IsCurrentCellDirty && ee.ColumnIndex == 0)
 			{
 				PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow = (PublishingDataSet.solvoliaPaymentTermsRow)this.termsGrid.Rows[ee.RowIndex].Tag;
+				// A row removed by the delete button keeps its deleted data row and is not checked.
+				if (solvoliaPaymentTermsRow != null && UiHelper.IsRowDeleted(solvoliaPaymentTermsRow))
+				{
+					return;
+				}
 				if (solvoliaPaymentTermsRow == null)
 				{
 					solvoliaPaymentTermsRow = this.CreateNewRow(ee.RowIndex);
@@ -270,9 +275,12 @@ public sealed class PaymentTermsForm : Form
 			{
 				DataGridView dataGridView = this.termsGrid;
 				DataGridViewRowCancelEventArgs dataGridViewRowCancelEventArgs = new DataGridViewRowCancelEventArgs(dataGridViewRow);
+				object termsRow = dataGridViewRow.Tag;
 				this.termsGrid_UserDeletingRow(sd, dataGridViewRowCancelEventArgs);
 				if (!dataGridViewRowCancelEventArgs.Cancel)
 				{
+					// The deleted data row stays linked so validation on leaving the row skips it.
+					dataGridViewRow.Tag = termsRow;
 					if (dataGridViewRow.Index == 0)
 					{
 						dataGridView.CurrentCell = dataGridView[dataGridView.CurrentCell.ColumnIndex, dataGridViewRow.Index + 1];
@@ -344,7 +352,7 @@ public sealed class PaymentTermsForm : Form
 				// A null Tag means the row has never been written to the data set; one is created
 				// below once the values pass their checks.
 				PublishingDataSet.solvoliaPaymentTermsRow solvoliaPaymentTermsRow = (PublishingDataSet.solvoliaPaymentTermsRow)this.termsGrid.Rows[e.RowIndex].Tag;
-				if (solvoliaPaymentTermsRow != null && solvoliaPaymentTermsRow.RowState == DataRowState.Deleted)
+				if (solvoliaPaymentTermsRow != null && UiHelper.IsRowDeleted(solvoliaPaymentTermsRow))
 				{
 					return;
 				}
