@@ -109,6 +109,11 @@ public sealed class ShippingMethodForm : Form
                 if (this.shippingGrid.IsCurrentCellDirty && e.ColumnIndex == 0)//Check for Shipping Method
                 {
                     PublishingDataSet.solvoliaShippingMethodRow shipRow = (PublishingDataSet.solvoliaShippingMethodRow)this.shippingGrid.Rows[e.RowIndex].Tag;
+                    // A row removed by the delete button keeps its deleted data row and is not checked.
+                    if (shipRow != null && UiHelper.IsRowDeleted(shipRow))
+                    {
+                        return;
+                    }
                     if (shipRow == null)
                     {
                         shipRow = this.AddNewShippingRow(e.RowIndex);
@@ -323,10 +328,13 @@ public sealed class ShippingMethodForm : Form
                 if (row != null && !row.IsNewRow)
                 {
                     DataGridViewRowCancelEventArgs deleteArgs = new DataGridViewRowCancelEventArgs(row);
+                    object shipRow = row.Tag;
                     this.shippingGrid_UserDeletingRow(sender, deleteArgs);
 
                     if (!deleteArgs.Cancel)
                     {
+                        // The deleted data row stays linked so validation on leaving the row skips it.
+                        row.Tag = shipRow;
                         if (row.Index == 0)
                         {
                             //need an active row so goto second row or if only one row goto new row
