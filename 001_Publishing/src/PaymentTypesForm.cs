@@ -43,6 +43,8 @@ public sealed partial class PaymentTypesForm : Form
         if (dataGridPaymentTypes.IsCurrentCellDirty)
         {
             var paymentType = (Publishing.PublishingDataSet.solvoliaPaymentTypesRow)(dataGridPaymentTypes.Rows[rowIndex].Tag);
+            // A row removed by the Remove button keeps its deleted data row and is not checked.
+            if (paymentType != null && UiHelper.IsRowDeleted(paymentType)) return false;
             // A grid row with no Tag is a row just typed into the new-row slot; its data row is
             // made and added the first time one of its cells changes.
             if (paymentType == null) paymentType = AddNewRow(rowIndex);
@@ -412,11 +414,14 @@ public sealed partial class PaymentTypesForm : Form
         if (row != null && !row.IsNewRow)
         {
             var args = new DataGridViewRowCancelEventArgs(row);
+            var paymentType = row.Tag;
             // Runs the same in-use checks and database delete as a keyboard delete; a cancel
             // leaves the row in place.
             dataGridPaymentTypes_UserDeletingRow(sender, args);
             if (!args.Cancel)
             { 
+                // The deleted data row stays linked so validation on leaving the row skips it.
+                row.Tag = paymentType;
                 // The current cell moves off the row first, to the row after it for the first row
                 // and the row before it otherwise; there is always another row since the new-row
                 // slot follows.
