@@ -340,6 +340,11 @@ public sealed class ProductTypesForm : Form
         if (this.dgvProductTypes.IsCurrentCellDirty && (e.ColumnIndex == 0))
         {
             PublishingDataSet.solvoliaProductTypesRow tag = (PublishingDataSet.solvoliaProductTypesRow) this.dgvProductTypes.Rows[e.RowIndex].Tag;
+            // A row removed by the delete button keeps its deleted data row and is not checked.
+            if ((tag != null) && UiHelper.IsRowDeleted(tag))
+            {
+                return;
+            }
             // The data row is created on the first edit, so the uniqueness check below can exclude
             // this row by its ID.
             if (tag == null)
@@ -405,9 +410,12 @@ public sealed class ProductTypesForm : Form
         if ((currentRow != null) && !currentRow.IsNewRow)
         {
             DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(currentRow);
+            object typeRow = currentRow.Tag;
             this.dgvProductTypes_UserDeletingRow(sender, args);
             if (!args.Cancel)
             {
+                // The deleted data row stays linked so validation on leaving the row skips it.
+                currentRow.Tag = typeRow;
                 view.CurrentCell = (currentRow.Index == 0) ? view[view.CurrentCell.ColumnIndex, currentRow.Index + 1] : view[view.CurrentCell.ColumnIndex, currentRow.Index - 1];
                 view.Rows.Remove(currentRow);
             }
