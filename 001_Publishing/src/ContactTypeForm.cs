@@ -240,6 +240,12 @@ using System.Windows.Forms;
                     // row check finds it in Tag.
                     Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsRow rowContactType = (Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsRow)dgContactTypes.Rows[e.RowIndex].Tag;
 
+                    // A row removed by the Remove button keeps its deleted data row and is not checked.
+                    if (null != rowContactType && UiHelper.IsRowDeleted(rowContactType))
+                    {
+                        return;
+                    }
+
                     if (null == rowContactType)
                     {
                         rowContactType = NewRow(e.RowIndex);
@@ -314,9 +320,12 @@ using System.Windows.Forms;
             if (oRow != null && !oRow.IsNewRow)
             {
                 DataGridViewRowCancelEventArgs oEventArgs = new DataGridViewRowCancelEventArgs(oRow);
+                object oContactType = oRow.Tag;
                 dgContactTypes_UserDeletingRow(sender, oEventArgs);
                 if (!oEventArgs.Cancel)
                 {
+                    // The deleted data row stays linked so validation on leaving the row skips it.
+                    oRow.Tag = oContactType;
                     // The current cell is moved to a neighbour before removal so that it never
                     // points at the removed row. Row 0 moves down to row 1, and any other row
                     // moves up, so removing row 3 selects row 2.
