@@ -186,6 +186,8 @@ public sealed class SubjectOrderForm : Form
 
     private void SubjectsGrid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
     {
+        if (suppressRowEvents)
+            return;
         if (subjectsGrid.IsCurrentCellDirty && e.ColumnIndex == 0)
         {
             Publishing.PublishingDataSet.solvoliaSubjectsRow row = (Publishing.PublishingDataSet.solvoliaSubjectsRow)subjectsGrid.Rows[e.RowIndex].Tag;
