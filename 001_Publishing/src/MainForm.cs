@@ -1794,10 +1794,10 @@ public sealed class MainForm : Form
         subs = folder.GetDirectories();
         foreach (DirectoryInfo sub in subs)
         {
-            // A subfolder is looked at only if it directly holds a report file. It is added only
-            // if the recursive pass produced at least one menu entry, and each subfolder numbers
-            // its own entries from 1 again.
-            if (sub.GetFiles(ResourceStrings.ResolveString(-1285316950)).Length > 0)
+            // A subfolder is looked at only if it or a folder below it holds a report file. It is
+            // added only if the recursive pass produced at least one menu entry, and each subfolder
+            // numbers its own entries from 1 again.
+            if (sub.GetFiles(ResourceStrings.ResolveString(-1285316950), SearchOption.AllDirectories).Length > 0)
             {
                 if (count <= 9)
                 {
@@ -2190,7 +2190,7 @@ public sealed class MainForm : Form
 
     private void OnHelpTopicsClick(object sender, System.EventArgs e)
     {
-        Help.ShowHelp(this, GetHelpFilePath(), System.Windows.Forms.HelpNavigator.TopicId, string.Empty);
+        Help.ShowHelp(this, GetHelpFilePath(), System.Windows.Forms.HelpNavigator.TableOfContents, string.Empty);
     }
 
     private void OnIsbnClick(Object sender, System.EventArgs e)

@@ -88,6 +88,11 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             if (this.grdMain.IsCurrentCellDirty && e.ColumnIndex == 0)
             {
                 Publishing.PublishingDataSet.solvoliaTaxAreaRow taxArea = (Publishing.PublishingDataSet.solvoliaTaxAreaRow)(this.grdMain.Rows[e.RowIndex].Tag);
+                // A row removed by the Remove button keeps its deleted data row and is not checked.
+                if (taxArea != null && UiHelper.IsRowDeleted(taxArea))
+                {
+                    return;
+                }
                 if (taxArea == null)
                 {
                     taxArea = this.NewTaxArea(e.RowIndex);
@@ -136,7 +141,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
         this.grdMain.CellEndEdit +=
             delegate (object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 1 && grdMain[e.ColumnIndex, e.RowIndex].Value != null)
             {
                 bool boolBAD_NUMBER;
                 double double_Renamed = UiHelper.ParseAmount(grdMain[e.ColumnIndex, e.RowIndex].Value.ToString(), out boolBAD_NUMBER);
@@ -296,9 +301,12 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
             if (oRow != null && !oRow.IsNewRow)
             {
                 DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(oRow);
+                object taxAreaRow = oRow.Tag;
                 this.grdMain_UserDeletingRow(sender, args);
                 if (!args.Cancel)
                 {
+                    // The deleted data row stays linked so validation on leaving the row skips it.
+                    oRow.Tag = taxAreaRow;
                     row.CurrentCell = (oRow.Index == 0) ? (row[row.CurrentCell.ColumnIndex, oRow.Index + 1]) : (row[row.CurrentCell.ColumnIndex, oRow.Index - 1]);
                     row.Rows.Remove(oRow);
                 }
@@ -403,7 +411,7 @@ public sealed class TaxAreaForm : System.Windows.Forms.Form
                         taxArea = NewTaxArea(e.RowIndex);
                     }
 
-                    taxArea.TaxArea = grdMain[0, e.RowIndex].Value.ToString();
+                    taxArea.TaxArea = grdMain[0, e.RowIndex].Value.ToString().Trim();
                     taxArea.TaxRate = rate;
                 }
             }

@@ -75,11 +75,15 @@ public class KorzhEasyQueryTests
     public async Task ModelRoundTripsThroughXmlAndJson()
     {
         var model = NewModel();
+        var custom = new CustomValueEditor { Id = "CE_Name" };
+        model.Editors.Add(custom);
+        model.FindEntityAttr("Customers.Name").DefaultEditor = custom;
         var serializer = new DataModelXmlSerializer();
         var xml = serializer.SaveToString(model);
         var fromXml = new DataModel();
         serializer.LoadFromString(fromXml, xml);
         Assert.Equal(xml, serializer.SaveToString(fromXml));
+        Assert.Equal("CE_Name", fromXml.FindEntityAttr("Customers.Name").DefaultEditor.Id);
         var json = await model.SaveToJsonStringAsync();
         var fromJson = new DataModel();
         await fromJson.LoadFromJsonStringAsync(json);
@@ -128,10 +132,15 @@ public class KorzhEasyQueryTests
     public async Task FileQueryStoreAddsListsLoadsAndRemoves()
     {
         var model = NewModel();
-        var store = new FileQueryStore(NewFolder());
+        var folder = NewFolder();
+        var store = new FileQueryStore(folder);
         Assert.True(await store.AddQueryAsync(NewQuery(model)));
         await Assert.ThrowsAsync<QueryStorageException>(() => store.AddQueryAsync(NewQuery(model)));
         Assert.Equal("Adults", (await store.GetAllQueriesAsync("shop")).Single().name);
+        var queries = Path.Combine(folder, "dm-shop", "queries");
+        File.Copy(Path.Combine(queries, "q1.json"), Path.Combine(queries, "q2.json"));
+        Assert.Equal(new[] { "q1", "q2" }, (await store.GetAllQueriesAsync("shop")).Select(q => q.id).OrderBy(id => id));
+        File.Delete(Path.Combine(queries, "q2.json"));
         var loaded = new Query(model);
         Assert.True(await store.LoadQueryAsync(loaded, "q1"));
         Assert.Equal(2, loaded.Root.Conditions.Count);
@@ -229,7 +238,7 @@ public class KorzhEasyQueryTests
     {
         var model = NewModel();
         var query = NewQuery(model);
-        query.LoadFromXmlString("<Query name=\"Broken\"><Conditions><Condition class=\"SMPL\">");
+        Assert.Throws<System.Xml.XmlException>(() => query.LoadFromXmlString("<Query name=\"Broken\"><Conditions><Condition class=\"SMPL\">"));
         Assert.Equal("Broken", query.Name);
         Assert.True(query.Root.IsEmpty);
         Assert.Throws<BadJsonFormatException>(() => query.LoadFromJsonString("{\"root\": 5}"));
