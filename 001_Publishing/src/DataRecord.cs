@@ -3,12 +3,12 @@ using System.Windows.Forms;
 
 /// <summary>
 /// One row of a tree-shaped log grid: its cells, its child records (a RowCollection) and the
-/// grid that shows it (acf). The grid row of a record is the one whose Tag is the record.
+/// grid that shows it. The grid row of a record is the one whose Tag is the record.
 /// </summary>
 public sealed class DataRecord
 {
-    internal DataGridView acf;
-    internal RowCollection ach;
+    internal DataGridView grid;
+    internal RowCollection siblings;
     private readonly RowCollection children;
     private readonly List<DataGridViewCell> cells = new List<DataGridViewCell>();
 
@@ -21,17 +21,17 @@ public sealed class DataRecord
     /// The cells, one per column of the grid; built on first use, a single text cell while the
     /// record has no grid.
     /// </summary>
-    internal List<DataGridViewCell> adm()
+    internal List<DataGridViewCell> GetCells()
     {
         if (cells.Count == 0)
         {
-            if (acf == null || acf.Columns.Count == 0)
+            if (grid == null || grid.Columns.Count == 0)
             {
                 cells.Add(new DataGridViewTextBoxCell());
             }
             else
             {
-                foreach (DataGridViewColumn column in acf.Columns)
+                foreach (DataGridViewColumn column in grid.Columns)
                 {
                     cells.Add((DataGridViewCell)column.CellTemplate.Clone());
                 }
@@ -43,11 +43,11 @@ public sealed class DataRecord
     /// <summary>
     /// Index of the grid row that shows this record, -1 when none does.
     /// </summary>
-    internal int acy()
+    internal int GetGridRowIndex()
     {
-        if (acf != null)
+        if (grid != null)
         {
-            foreach (DataGridViewRow row in acf.Rows)
+            foreach (DataGridViewRow row in grid.Rows)
             {
                 if (row.Tag == this)
                 {
@@ -61,45 +61,45 @@ public sealed class DataRecord
     /// <summary>
     /// Position of this record among its siblings.
     /// </summary>
-    internal int acz()
+    internal int GetSiblingIndex()
     {
-        return ach == null ? -1 : ach.IndexOf(this);
+        return siblings == null ? -1 : siblings.IndexOf(this);
     }
 
     /// <summary>
     /// True while the record has child records (its row then shows an expand mark).
     /// </summary>
-    internal bool adp()
+    internal bool HasChildren()
     {
         return children.Count > 0;
     }
 
-    internal void __nb35e4d6cf505025f026fb745(DataRecord child)
+    internal void OnChildAdded(DataRecord child)
     {
         RedrawRow();
     }
 
-    internal void __n7bf8cd795b752e29b30900ec(int index, DataRecord child)
+    internal void OnChildInserted(int index, DataRecord child)
     {
         RedrawRow();
     }
 
-    internal void __n3a3a4f82b88952494b30308c(DataRecord child)
+    internal void OnChildRemoved(DataRecord child)
     {
         RedrawRow();
     }
 
-    internal void __n5ba1529f4c4c9f0a9cf24730()
+    internal void OnChildrenCleared()
     {
         RedrawRow();
     }
 
     private void RedrawRow()
     {
-        int rowIndex = acy();
+        int rowIndex = GetGridRowIndex();
         if (rowIndex >= 0)
         {
-            acf.InvalidateRow(rowIndex);
+            grid.InvalidateRow(rowIndex);
         }
     }
 }

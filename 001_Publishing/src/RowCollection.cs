@@ -17,26 +17,26 @@ public sealed class RowCollection : System.Collections.Generic.IList<DataRecord>
     #region IList<DataRecord> Members
     
     public void Add(DataRecord item) {
-        // The child takes the owner's acf before anything else, so the owner's hooks already see
+        // The child takes the owner's grid before anything else, so the owner's hooks already see
         // it attached.
-        item.acf = this.owner.acf;
-        // This state is captured before the add. If the call returns false and adp() is true
+        item.grid = this.owner.grid;
+        // This state is captured before the add. If the call returns false and HasChildren() is true
         // afterwards, the owner's row is redrawn once.
-        bool flag = this.owner.adp();
-        item.ach = this;
+        bool flag = this.owner.HasChildren();
+        item.siblings = this;
         this.items.Add(item);
-        this.owner.__nb35e4d6cf505025f026fb745(item);
+        this.owner.OnChildAdded(item);
         if (((flag == false) 
-                    && (this.owner.adp() == true))) {
-            this.owner.acf.InvalidateRow(this.owner.acy());
+                    && (this.owner.HasChildren() == true))) {
+            this.owner.grid.InvalidateRow(this.owner.GetGridRowIndex());
         }
     }
     
     public DataRecord AddRow(string Value) {
         DataRecord rowLogDataRow = new DataRecord();
         this.Add(rowLogDataRow);
-        // Column 0 receives the value. AddRow assumes adm() has at least one column.
-        rowLogDataRow.adm()[0].Value = Value;
+        // Column 0 receives the value. AddRow assumes GetCells() has at least one column.
+        rowLogDataRow.GetCells()[0].Value = Value;
         return rowLogDataRow;
     }
     
@@ -47,43 +47,43 @@ public sealed class RowCollection : System.Collections.Generic.IList<DataRecord>
         // This check runs after the row has already been added. Too many values throw but leave an
         // empty row in the collection. If there are fewer values than columns, the remaining
         // columns keep their defaults.
-        if ((Values.Length > rowLogDataRow.adm().Count)) {
+        if ((Values.Length > rowLogDataRow.GetCells().Count)) {
             throw new System.ArgumentOutOfRangeException("Values");
         }
         foreach (object CurrentItem in Values) {
-            rowLogDataRow.adm()[CurrentColumn].Value = CurrentItem;
+            rowLogDataRow.GetCells()[CurrentColumn].Value = CurrentItem;
             CurrentColumn = (CurrentColumn + 1);
         }
         return rowLogDataRow;
     }
     
     public void Insert(int index, DataRecord item) {
-        item.acf = this.owner.acf;
-        item.ach = this;
+        item.grid = this.owner.grid;
+        item.siblings = this;
         this.items.Insert(index, item);
-        this.owner.__n7bf8cd795b752e29b30900ec(index, item);
+        this.owner.OnChildInserted(index, item);
     }
     
     /// <summary>
-    /// The owner is notified before the item leaves the list, and acf is cleared even when the item
+    /// The owner is notified before the item leaves the list, and grid is cleared even when the item
     /// was not present.
     /// </summary>
     public bool Remove(DataRecord item) {
-        this.owner.__n3a3a4f82b88952494b30308c(item);
-        item.acf = null;
+        this.owner.OnChildRemoved(item);
+        item.grid = null;
         return this.items.Remove(item);
     }
     
     public void RemoveAt(int index) {
         DataRecord rowLogDataRow = this.items[index];
-        this.owner.__n3a3a4f82b88952494b30308c(rowLogDataRow);
-        rowLogDataRow.acf = null;
+        this.owner.OnChildRemoved(rowLogDataRow);
+        rowLogDataRow.grid = null;
         this.items.RemoveAt(index);
     }
     
     public void Clear() {
-        // The owner is notified before clearing. The children's acf and ach are not reset.
-        this.owner.__n5ba1529f4c4c9f0a9cf24730();
+        // The owner is notified before clearing. The children's grid and siblings are not reset.
+        this.owner.OnChildrenCleared();
         this.items.Clear();
     }
     
@@ -95,8 +95,8 @@ public sealed class RowCollection : System.Collections.Generic.IList<DataRecord>
         get {
             return this.items[index];
         }
-        // Setting a row by index is blocked. Rows have to go through Add or Insert so that acf,
-        // ach and the owner hooks stay consistent.
+        // Setting a row by index is blocked. Rows have to go through Add or Insert so that grid,
+        // siblings and the owner hooks stay consistent.
         set {
             throw new System.Exception("Cannot assign rows directly, use the Add or AddLogRow method");
         }
@@ -130,8 +130,8 @@ public sealed class RowCollection : System.Collections.Generic.IList<DataRecord>
     int System.Collections.IList.Add(object value) {
         DataRecord rowLogDataRow = (value as DataRecord);
         this.Add(rowLogDataRow);
-        // Returns the new row's acz() instead of its position in this list.
-        return rowLogDataRow.acz();
+        // Returns the new row's GetSiblingIndex() instead of its position in this list.
+        return rowLogDataRow.GetSiblingIndex();
     }
 
     void System.Collections.IList.RemoveAt(int index) {
