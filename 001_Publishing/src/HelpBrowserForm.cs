@@ -115,7 +115,7 @@ public sealed class HelpBrowserForm : Form
             if (!File.Exists(str))
             {
                 str1 = ResourceStrings.ResolveString(-1285137882);
-                UiHelper.jgg(this, str1, str);
+                UiHelper.ShowWarningWithPath(this, str1, str);
             }
 
             browser.ScrollBarsEnabled = true;
@@ -126,7 +126,7 @@ public sealed class HelpBrowserForm : Form
             if (!File.Exists(str))
             {
                 str1 = ResourceStrings.ResolveString(-1285134857);
-                UiHelper.jgg(this, str1, str);
+                UiHelper.ShowWarningWithPath(this, str1, str);
             }
             else
             {
@@ -154,7 +154,7 @@ public sealed class HelpBrowserForm : Form
                 if (str2 != fileversioninfo.ProductVersion)
                 {
                     str1 = ResourceStrings.ResolveString(-1285134857);
-                    UiHelper.jgg(this, str1, str);
+                    UiHelper.ShowWarningWithPath(this, str1, str);
                 }
             }
             pendingPage = str;
@@ -296,7 +296,7 @@ public sealed class HelpBrowserForm : Form
                     Assembly executingassembly = Assembly.
                                 GetExecutingAssembly();
                     string str7 = Path.Combine(Path.GetDirectoryName(executingassembly.Location), ResourceStrings.ResolveString(-1285318353));
-                    UiHelper.jgg(this, ResourceStrings.ResolveString(-1285318370), str7);
+                    UiHelper.ShowWarningWithPath(this, ResourceStrings.ResolveString(-1285318370), str7);
                     if (File.Exists(str7))
                         nextPage = str7;
                 }

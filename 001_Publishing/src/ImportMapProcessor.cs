@@ -114,7 +114,7 @@ internal sealed class ImportMapProcessor
             else
             {
                 var template = ResourceStrings.ResolveString(-1285150883);
-                UiHelper.jgg(this, template, this.SourcePath);
+                UiHelper.ShowWarningWithPath(this, template, this.SourcePath);
             }
             // From here on the working copy and the source are the same file. A copied working
             // file is deleted only after the commit succeeds.
@@ -1703,7 +1703,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154357))
                     {
-                        if (UiHelper.jib(value, ResourceStrings.ResolveString(-1285144373)) || (value == ResourceStrings.ResolveString(-1285090462)))
+                        if (UiHelper.EqualsIgnoreCase(value, ResourceStrings.ResolveString(-1285144373)) || (value == ResourceStrings.ResolveString(-1285090462)))
                         {
                             royalty.WhenCalculated = 2;
                         }
@@ -1728,15 +1728,15 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154403))
                     {
-                        if (UiHelper.jib(value, ResourceStrings.ResolveString(-1285144395)) || (value == ResourceStrings.ResolveString(-1285144412)))
+                        if (UiHelper.EqualsIgnoreCase(value, ResourceStrings.ResolveString(-1285144395)) || (value == ResourceStrings.ResolveString(-1285144412)))
                         {
                             royalty.AmountPerUnit = 4;
                         }
-                        else if (UiHelper.jib(value, ResourceStrings.ResolveString(-1285144404)) || (value == ResourceStrings.ResolveString(-1285088055)))
+                        else if (UiHelper.EqualsIgnoreCase(value, ResourceStrings.ResolveString(-1285144404)) || (value == ResourceStrings.ResolveString(-1285088055)))
                         {
                             royalty.AmountPerUnit = 3;
                         }
-                        else if (UiHelper.jib(value, ResourceStrings.ResolveString(-1285310118)) || (value == ResourceStrings.ResolveString(-1285090462)))
+                        else if (UiHelper.EqualsIgnoreCase(value, ResourceStrings.ResolveString(-1285310118)) || (value == ResourceStrings.ResolveString(-1285090462)))
                         {
                             royalty.AmountPerUnit = 2;
                         }
@@ -1783,7 +1783,7 @@ internal sealed class ImportMapProcessor
                     }
                     else if (fieldName == ResourceStrings.ResolveString(-1285154314))
                     {
-                        if (UiHelper.jib(value, ResourceStrings.ResolveString(-1285314617)) || (value == ResourceStrings.ResolveString(-1285090462)))
+                        if (UiHelper.EqualsIgnoreCase(value, ResourceStrings.ResolveString(-1285314617)) || (value == ResourceStrings.ResolveString(-1285090462)))
                         {
                             royalty.CalculationMethod = 2;
                         }

@@ -329,7 +329,7 @@ sealed class PublishingImporter
       dr.ShippingState = FitToColumn(mTable.TextColumn17(), oldRow[ResourceStrings.ResolveString(-1285163314)]);
       dr.ShippingZip = FitToColumn(mTable.TextColumn18(), oldRow[ResourceStrings.ResolveString(-1285163213)]);
       dr.ShippingCountry = FitToColumn(mTable.TextColumn19(), oldRow[ResourceStrings.ResolveString(-1285163340)]);
-      dr.CustomerDiscount = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285140638)], 0);
+      dr.CustomerDiscount = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285140638)], 0);
       dr.Notes = FitToColumn(mTable.TextColumn22(), oldRow[ResourceStrings.ResolveString(-1285163446)]);
       // The stored percentage becomes a fraction, for example 15 becomes 0.15. This must follow
       // the read at 293.
@@ -348,7 +348,7 @@ sealed class PublishingImporter
           oldToNewIds.Add(oldRow[ResourceStrings.ResolveString(-1285163395)], dr.ContactID);
       // Duplicate customer numbers get a generated number, so every value in the map is unique.
       if (customerNumbers.ContainsValue(dr.CustomerNumber))
-        dr.CustomerNumber = UiHelper.jil(0, false, publisher, customerNumbers);
+        dr.CustomerNumber = UiHelper.NextFreeCustomerNumber(0, false, publisher, customerNumbers);
       customerNumbers.Add(dr.ContactID, dr.CustomerNumber);
       #region : contactKeys :
       // Hashtable.Add throws on a duplicate key, and the catch lets the first contact keep the
@@ -531,7 +531,7 @@ sealed class PublishingImporter
         dr.ItemArray = drOld.ItemArray;
         mTable.Rows.Add(dr);
         contactKeys.Add(tmp, dr.ContactID);
-        dr.CustomerNumber = UiHelper.jil(0, false, publisher, customerNumbers);
+        dr.CustomerNumber = UiHelper.NextFreeCustomerNumber(0, false, publisher, customerNumbers);
         customerNumbers.Add(dr.ContactID, dr.CustomerNumber);
       }
       if (!contactProducts.Contains(dr.ContactID))
@@ -589,10 +589,10 @@ sealed class PublishingImporter
       drtr.AuthorID = dpc.ContactID;
       drtr.Description = FitToColumn(mRoyalty.DescriptionColumn(), oldRow[ResourceStrings.ResolveString(-1285164779)]);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180570) + drtr.Description);
-      drtr.StartDate = UiHelper.jfa;
+      drtr.StartDate = UiHelper.EarliestStoredDate;
       // An end date is set only when this flag is false. Otherwise the royalty stays open-ended.
       if (!(bool)oldRow[ResourceStrings.ResolveString(-1285164794)])
-        drtr.EndDate = UiHelper.jfa;
+        drtr.EndDate = UiHelper.EarliestStoredDate;
       #region AmountPerUnit
       tmp = UiHelper.NotNull(oldRow[ResourceStrings.ResolveString(-1285164810)]);
       if (tmp == ResourceStrings.ResolveString(-1285164825))
@@ -607,7 +607,7 @@ sealed class PublishingImporter
         drtr.LessOther = true;
         // The deduction amount comes from the product's value captured in ImportProducts under the
         // same old key, and it defaults to 0.
-        drtr.LessOtherAmount = UiHelper.jhf(productLessOtherAmounts[oldRow[ResourceStrings.ResolveString(-1285164649)]], 0);
+        drtr.LessOtherAmount = UiHelper.ToDoubleOrDefault(productLessOtherAmounts[oldRow[ResourceStrings.ResolveString(-1285164649)]], 0);
       }
       #endregion
       #region WhenCalculated
@@ -631,7 +631,7 @@ sealed class PublishingImporter
         // The stored value is a percentage and becomes a fraction, for example 12 becomes 0.12.
         // Type 3 keeps it as a fixed amount instead. A missing value keeps the default from
         // InitializeRoyaltyDefaults.
-        mNextDebitPerUnit = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164968)], drtr.CalculationPercent);
+        mNextDebitPerUnit = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164968)], drtr.CalculationPercent);
         if (drtr.AmountPerUnit == 3)
           drtr.FixedAmount = mNextDebitPerUnit;
         else
@@ -642,8 +642,8 @@ sealed class PublishingImporter
         // The method is one step above the default set by InitializeRoyaltyDefaults, so the
         // default must stay one below the break-point method.
         drtr.CalculationMethod += 1;
-        int lowVolumeCount = (int)UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285165000)], 0);
-        int discountBreakCount = (int)UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285165009)], 0);
+        int lowVolumeCount = (int)UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285165000)], 0);
+        int discountBreakCount = (int)UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285165009)], 0);
         letter = 'A';
         rowPos = 0;
         // Up to five volume bands, lettered A to E. Each band ends one below the next letter's
@@ -658,13 +658,13 @@ sealed class PublishingImporter
           dtc.RoyaltyID = drtr.RoyaltyID;
           dtc.SortOrder = rowPos++;
           // A missing band start defaults to 1.
-          dtc.LowVolume = consignmentSaleRateLowVolume = UiHelper.jhf(oldRow[(ResourceStrings.ResolveString(-1285165026) + letter)], 1);
+          dtc.LowVolume = consignmentSaleRateLowVolume = UiHelper.ToDoubleOrDefault(oldRow[(ResourceStrings.ResolveString(-1285165026) + letter)], 1);
           royaltyRate = (ResourceStrings.ResolveString(-1285165046) + letter);
           letter++;
           if (letter > 'E')
             dtc.HighVolume = double.MaxValue;
           else
-            dtc.HighVolume = UiHelper.jhf(oldRow[(ResourceStrings.ResolveString(-1285165026) + letter)], double.MaxValue) - 1;
+            dtc.HighVolume = UiHelper.ToDoubleOrDefault(oldRow[(ResourceStrings.ResolveString(-1285165026) + letter)], double.MaxValue) - 1;
           consignmentSaleRateHighVolume = dtc.HighVolume;
           dtc.LowDiscount = 0;
           subLetter = '1';
@@ -677,10 +677,10 @@ sealed class PublishingImporter
           for (int d_i = 0; d_i < discountBreakCount; d_i++)
           {
             dtc.LowDiscount = consignmentSaleRate;
-            dtc.RoyaltyPercent = (UiHelper.jhf(oldRow[(royaltyRate + ResourceStrings.ResolveString(-1285164041) + subLetter)], 0) / 100.0);
+            dtc.RoyaltyPercent = (UiHelper.ToDoubleOrDefault(oldRow[(royaltyRate + ResourceStrings.ResolveString(-1285164041) + subLetter)], 0) / 100.0);
             // Upper discount bounds are read with the previous letter's rate prefix. For letter A
             // the prefix is empty.
-            dtc.HighDiscount = (UiHelper.jhf(oldRow[(tmp + ResourceStrings.ResolveString(-1285164041) + subLetter)], 0) / 100.0);
+            dtc.HighDiscount = (UiHelper.ToDoubleOrDefault(oldRow[(tmp + ResourceStrings.ResolveString(-1285164041) + subLetter)], 0) / 100.0);
             consignmentSaleRate = dtc.HighDiscount + .001;
             subLetter++;
             if (d_i != 0)
@@ -704,7 +704,7 @@ sealed class PublishingImporter
           {
             // Without discount breaks, the band gets a single row covering discounts from 0 up to
             // 1.
-            dtc.RoyaltyPercent = (UiHelper.jhf(oldRow[royaltyRate], 0) / 100.0);
+            dtc.RoyaltyPercent = (UiHelper.ToDoubleOrDefault(oldRow[royaltyRate], 0) / 100.0);
             dtc.HighDiscount = 1;
             mRoyaltyBreakPoints.AddRoyaltyBreakPointsRow(dtc);
           }
@@ -829,14 +829,14 @@ sealed class PublishingImporter
       dpi.Title = FitToColumn(mTableProduct.GetTitleColumn(), oldRow[ResourceStrings.ResolveString(-1285164143)]);
       ProductEditor.SetProductCodeName(mDS, dpi, 1, tmp);
       SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180865) + dpi.Title);
-      dpi.RetailPrice = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164130)], 0);
+      dpi.RetailPrice = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164130)], 0);
       // Two weight fields are combined at 16 to 1. Example: 2 and 5 give 37.
-      dpi.Weight = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164150)], 0) * 16 +
-        UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164165)], 0);
-      dpi.ProductsPerCarton = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164188)], 0);
-      dpi.CartonLength = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164203)], 0);
-      dpi.CartonHeight = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164220)], 0);
-      dpi.CartonWidth = UiHelper.jhf(oldRow[ResourceStrings.ResolveString(-1285164229)], 0);
+      dpi.Weight = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164150)], 0) * 16 +
+        UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164165)], 0);
+      dpi.ProductsPerCarton = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164188)], 0);
+      dpi.CartonLength = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164203)], 0);
+      dpi.CartonHeight = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164220)], 0);
+      dpi.CartonWidth = UiHelper.ToDoubleOrDefault(oldRow[ResourceStrings.ResolveString(-1285164229)], 0);
       dpi.Notes = FitToColumn(mTableProduct.GetNotesColumn(), oldRow[ResourceStrings.ResolveString(-1285164245)]);
       dpi.DefaultWarehouseNameID = 1;
       dpi.WeightType = 1;
@@ -848,7 +848,7 @@ sealed class PublishingImporter
       if (dia.Length != 0)
       {
         // Only the first matching stock row is read. A count of 0 produces no opening change.
-        i = Convert.ToInt32(UiHelper.jhf(dia[0][(ResourceStrings.ResolveString(-1285164278))], 0));
+        i = Convert.ToInt32(UiHelper.ToDoubleOrDefault(dia[0][(ResourceStrings.ResolveString(-1285164278))], 0));
         if (i != 0)
         {
           dicr = mTableInventoryChanges.NewInventoryChangesRow();
@@ -859,7 +859,7 @@ sealed class PublishingImporter
           dicr.ChangeDate = DateTime.Now;
           dicr.WarehouseNameID = 1;
           dicr.Quantity = i;
-          dicr.ProductCostPerUnit = UiHelper.jhf(dia[0][(ResourceStrings.ResolveString(-1285164295))], 0);
+          dicr.ProductCostPerUnit = UiHelper.ToDoubleOrDefault(dia[0][(ResourceStrings.ResolveString(-1285164295))], 0);
           // Example: 100 units at 4.50 give 450 for both ProductCost and TotalCosts.
           v = (dicr.ProductCostPerUnit * dicr.Quantity);
           dicr.ProductCost = v;
@@ -1114,7 +1114,7 @@ sealed class PublishingImporter
       dor.CustomerNumber = FitToColumn(mTableOrders.GetDetailColumn04(), oldOrderRow[ResourceStrings.ResolveString(-1285161714)]);
       // Orders are linked through the map built from type 1 contacts only, keyed by the old
       // customer value. A miss gives -1.
-      dor.ContactID = Convert.ToInt32(UiHelper.jhf(mOldToNewIds_Contacts[(dor.CustomerNumber)], -1));
+      dor.ContactID = Convert.ToInt32(UiHelper.ToDoubleOrDefault(mOldToNewIds_Contacts[(dor.CustomerNumber)], -1));
       bool isNew = false;
       if (dor.ContactID == -1)
       {
@@ -1192,7 +1192,7 @@ sealed class PublishingImporter
           // value.
           if (mCustomerIDs.ContainsValue(dr2.CustomerNumber))
           {
-            dr2.CustomerNumber = UiHelper.jil(0, false, mPublisher, mCustomerIDs);
+            dr2.CustomerNumber = UiHelper.NextFreeCustomerNumber(0, false, mPublisher, mCustomerIDs);
             dor.CustomerNumber = dr2.CustomerNumber;
           }
           mCustomerIDs.Add(dr2.ContactID, dr2.CustomerNumber);
@@ -1244,7 +1244,7 @@ sealed class PublishingImporter
         dinr.InvoiceDate = dor.FinalInvoiceDate = dt;
         // The due date is the invoice date plus the stored number of days. Example: 30 days after
         // the first of a month lands on the 31st.
-        dinr.DueDate = dinr.InvoiceDate.AddDays(UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161826)], 0));
+        dinr.DueDate = dinr.InvoiceDate.AddDays(UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285161826)], 0));
       }
       else
       {
@@ -1267,7 +1267,7 @@ sealed class PublishingImporter
       else
         disr.ShipDate = dor.FinalShipDate = dinr.InvoiceDate;
       #endregion
-      disr.ShipAmount = UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161899)], 0);
+      disr.ShipAmount = UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285161899)], 0);
       // When this flag is set, the shipping amount stays off the invoice. A nonzero amount then
       // also clears autofulfilment.
       if ((bool)oldOrderRow[ResourceStrings.ResolveString(-1285161914)])
@@ -1277,11 +1277,11 @@ sealed class PublishingImporter
       }
       else
         dinr.Shipping = disr.ShipAmount;
-      dinr.InvoiceTotal = UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161935)], 0);
+      dinr.InvoiceTotal = UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285161935)], 0);
       if (isTaxable)
       {
-        dinr.TaxAmount = UiHelper.jhf(oldOrderRow[(ResourceStrings.ResolveString(-1285161951))], 0);
-        dinr.TaxRate = UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161937)], 0);
+        dinr.TaxAmount = UiHelper.ToDoubleOrDefault(oldOrderRow[(ResourceStrings.ResolveString(-1285161951))], 0);
+        dinr.TaxRate = UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285161937)], 0);
       }
       dor.InvoicesSH = dinr.Shipping;
       dor.InvoiceTaxes = dinr.TaxAmount;
@@ -1290,7 +1290,7 @@ sealed class PublishingImporter
       totalAmount = 0;
       PublishingDataSet.solvoliaPaymentRow pr2 = null;
       PublishingDataSet.solvoliaPaymentRow pr3 = null;
-      if (UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161960)], 0) != 0 && 
+      if (UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285161960)], 0) != 0 && 
         UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161975)], out dt))
       {
         dpr = mTablePayments.NewPaymentRow();
@@ -1300,9 +1300,9 @@ sealed class PublishingImporter
         // same offset used for invoice items at 1333, so payments and items stay in step.
         dpr.InvoiceID = dinr.InvoiceID - deleteInvoiceRows.Count;
         dpr.PaymentDate = dt;
-        dpr.Amount = System.Math.Round(UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285161960)], 0), 2);
+        dpr.Amount = System.Math.Round(UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285161960)], 0), 2);
         totalAmount = dpr.Amount;
-        paymentTypeKey = Convert.ToInt32(UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285160971)], 0));
+        paymentTypeKey = Convert.ToInt32(UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285160971)], 0));
         // A key of 0 means no payment type. Any other key has to exist in the map, because
         // unboxing a missing entry throws.
         if (paymentTypeKey != 0)
@@ -1317,7 +1317,7 @@ sealed class PublishingImporter
         pr2 = dpr;
         mTablePayments.Rows.Add(dpr);
       }
-      if (UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285160985)], 0) != 0 && 
+      if (UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285160985)], 0) != 0 && 
         UiHelper.TryParseDate(oldOrderRow[ResourceStrings.ResolveString(-1285161008)], out dt))
       {
         dpr = mTablePayments.NewPaymentRow();
@@ -1325,7 +1325,7 @@ sealed class PublishingImporter
         dpr.OrderID = dor.OrderID;
         dpr.InvoiceID = dinr.InvoiceID - deleteInvoiceRows.Count;
         dpr.PaymentDate = dt;
-        dpr.Amount = System.Math.Round(UiHelper.jhf(oldOrderRow[ResourceStrings.ResolveString(-1285160985)], 0), 2);
+        dpr.Amount = System.Math.Round(UiHelper.ToDoubleOrDefault(oldOrderRow[ResourceStrings.ResolveString(-1285160985)], 0), 2);
         totalAmount = totalAmount + dpr.Amount;
         // The second payment always gets payment type 1.
         dpr.PaymentTypeID = 1;
@@ -1439,9 +1439,9 @@ sealed class PublishingImporter
           dor.IsAutofulfilled = false;
         }
         else
-          doir.Discount = UiHelper.jhf(d[(ResourceStrings.ResolveString(-1285140638))], 0) / 100;
-        doir.RetailPrice = nextRowPos * UiHelper.jhf(d[(ResourceStrings.ResolveString(-1285164130))], 0);
-        doir.Quantity = nextRowPos * Convert.ToInt32(UiHelper.jhf(d[(ResourceStrings.ResolveString(-1285161049))], 0));
+          doir.Discount = UiHelper.ToDoubleOrDefault(d[(ResourceStrings.ResolveString(-1285140638))], 0) / 100;
+        doir.RetailPrice = nextRowPos * UiHelper.ToDoubleOrDefault(d[(ResourceStrings.ResolveString(-1285164130))], 0);
+        doir.Quantity = nextRowPos * Convert.ToInt32(UiHelper.ToDoubleOrDefault(d[(ResourceStrings.ResolveString(-1285161049))], 0));
         // This kind has only its quantity negated after the sign step, so its quantity ends up
         // with the opposite sign of its price.
         if (where == ResourceStrings.ResolveString(-1285161044))

@@ -337,7 +337,7 @@ internal sealed class PublishingImporter2
 			else
 				contactsRow.ShipToDifferent = true;
 
-			contactsRow.CustomerDiscount   = UiHelper.jhf( dr[ResourceStrings.ResolveString(-1285180988)] , -1d );
+			contactsRow.CustomerDiscount   = UiHelper.ToDoubleOrDefault( dr[ResourceStrings.ResolveString(-1285180988)] , -1d );
 			// A zero discount is stored as -1, the same value used when the field is empty.
 			if( contactsRow.CustomerDiscount == 0d )
 				contactsRow.CustomerDiscount = -1d;
@@ -644,7 +644,7 @@ internal sealed class PublishingImporter2
 				royaltyRow.Description = UiHelper.MakeUniqueName(authorRow.Name + ResourceStrings.ResolveString(-1285316699) + productRow.Title + ResourceStrings.ResolveString(-1285315803), listDescriptions);
 				listDescriptions.Add(royaltyRow.Description);
 				SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180570) + royaltyRow.Description);
-				royaltyRow.StartDate = UiHelper.jfa;
+				royaltyRow.StartDate = UiHelper.EarliestStoredDate;
 				royaltyRow.EndDate = DateTime.MaxValue;
 
 				// The rate type picks AmountPerUnit; values other than the two known ones give 3
@@ -666,7 +666,7 @@ internal sealed class PublishingImporter2
 					if( ResourceStrings.ResolveString(-1285312506) == UiHelper.NotNull(drRate[ResourceStrings.ResolveString(-1285180629)]) )
 						{
 						royaltyRow.CalculationMethod = 1;
-						royaltyRow.CalculationPercent = UiHelper.jhf(drRate[ResourceStrings.ResolveString(-1285180648)], 0d);
+						royaltyRow.CalculationPercent = UiHelper.ToDoubleOrDefault(drRate[ResourceStrings.ResolveString(-1285180648)], 0d);
 						}
 					else
 						{
@@ -683,7 +683,7 @@ internal sealed class PublishingImporter2
 						breakRow.LowVolume = 1d;
 						// Break bands chain: each break starts at the previous break's high
 						// volume; a missing value gives an open band to double.MaxValue.
-						breakRow.HighVolume = dblVolume = UiHelper.jhf(drRate[ResourceStrings.ResolveString(-1285180658)], double.MaxValue);
+						breakRow.HighVolume = dblVolume = UiHelper.ToDoubleOrDefault(drRate[ResourceStrings.ResolveString(-1285180658)], double.MaxValue);
 
 						breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 						RoyaltyBreaksForm.SetRowDefaults(breakRow);
@@ -695,7 +695,7 @@ internal sealed class PublishingImporter2
 							breakRow.HighVolume = double.MaxValue;
 						else
 							{
-							breakRow.HighVolume = dblVolume = UiHelper.jhf(drRate[ResourceStrings.ResolveString(-1285180675)], double.MaxValue);
+							breakRow.HighVolume = dblVolume = UiHelper.ToDoubleOrDefault(drRate[ResourceStrings.ResolveString(-1285180675)], double.MaxValue);
 							breakRow = royaltyBreakData.NewRoyaltyBreakPointsRow();
 							RoyaltyBreaksForm.SetRowDefaults(breakRow);
 							royaltyBreakData.Rows.Add(breakRow);
@@ -726,7 +726,7 @@ internal sealed class PublishingImporter2
 							royaltyBreakData.Rows.Add(breakRow);
 							breakRow.RoyaltyID = royaltyRow.RoyaltyID;
 							breakRow.SortOrder = intSortOrder++;
-							breakRow.RoyaltyPercent = UiHelper.jhf(drRate[strKey], 0d);
+							breakRow.RoyaltyPercent = UiHelper.ToDoubleOrDefault(drRate[strKey], 0d);
 							// Values above 1 or below -1 are taken as percentages and divided by
 							// 100. Example: 12 becomes 0.12.
 							if( breakRow.RoyaltyPercent > 1d || breakRow.RoyaltyPercent < -1d )
@@ -734,7 +734,7 @@ internal sealed class PublishingImporter2
 							strKey = ResourceStrings.ResolveString(-1285180730) + (intTier + 1).ToString();
 							breakRow.LowDiscount = dblDiscount;
 							if( intTier < 3 )
-								breakRow.HighDiscount = dblDiscount = UiHelper.jhf(drRate[strKey], 0d);
+								breakRow.HighDiscount = dblDiscount = UiHelper.ToDoubleOrDefault(drRate[strKey], 0d);
 							else
 								breakRow.HighDiscount = 1d;
 							if( intTier != 1 )
@@ -757,7 +757,7 @@ internal sealed class PublishingImporter2
 							if( channelRoyaltyRow.ID == 0 )
 								channelRoyaltyRow = m_dsSOLVOLIA.GetSalesChannelRoyalty().NewSalesChannelRoyaltyRow();
 							channelRoyaltyRow.RoyaltyID = royaltyRow.RoyaltyID;
-							channelRoyaltyRow.PercentValue = UiHelper.jhf(drRate[strKey], 0d);
+							channelRoyaltyRow.PercentValue = UiHelper.ToDoubleOrDefault(drRate[strKey], 0d);
 							strKey = ResourceStrings.ResolveString(-1285180756) + intChannel.ToString();
 							channelRows = (PublishingDataSet.solvoliaSalesChannelsRow[]) m_dsSOLVOLIA.GetSalesChannels().Select(ResourceStrings.ResolveString(-1285180800) + drRate[strKey].ToString() + ResourceStrings.ResolveString(-1285315723));
 							if( channelRows.Length != 0 )
@@ -853,9 +853,9 @@ internal sealed class PublishingImporter2
 			productRow.Title = FitToColumn(productData.GetTitleColumn(), dr[ResourceStrings.ResolveString(-1285180855)]);
 			ProductEditor.SetProductCodeName(m_dsSOLVOLIA, productRow, 1, productRow.ISBN);
 			SplashScreen.ShowStatus(ResourceStrings.ResolveString(-1285180865) + productRow.Title);
-			productRow.RetailPrice = UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285193501)], 0d);
-			productRow.Weight = UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285180907)], 0d);
-			productRow.ProductsPerCarton = UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285180924)], 0d);
+			productRow.RetailPrice = UiHelper.ToDoubleOrDefault(dr[ResourceStrings.ResolveString(-1285193501)], 0d);
+			productRow.Weight = UiHelper.ToDoubleOrDefault(dr[ResourceStrings.ResolveString(-1285180907)], 0d);
+			productRow.ProductsPerCarton = UiHelper.ToDoubleOrDefault(dr[ResourceStrings.ResolveString(-1285180924)], 0d);
 			productRow.WeightType = 1;
 			productData.Rows.Add(productRow);
 			htProducts.Add(strProductKey, productRow);
@@ -868,9 +868,9 @@ internal sealed class PublishingImporter2
 			for( intWarehouse = 1; intWarehouse <= 4; intWarehouse++ )
 				{
 				if( intWarehouse == 1 )
-					intQty = System.Convert.ToInt32(UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285193328)], 0d));
+					intQty = System.Convert.ToInt32(UiHelper.ToDoubleOrDefault(dr[ResourceStrings.ResolveString(-1285193328)], 0d));
 				else
-					intQty = System.Convert.ToInt32(UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285193328) + intWarehouse.ToString()], 0d));
+					intQty = System.Convert.ToInt32(UiHelper.ToDoubleOrDefault(dr[ResourceStrings.ResolveString(-1285193328) + intWarehouse.ToString()], 0d));
 
 				// The first warehouse slot is always imported, even at zero; the other three only
 				// when they hold stock.
@@ -905,7 +905,7 @@ internal sealed class PublishingImporter2
 					changeRow.WarehouseNameID = warehouseRow.WarehouseNameID;
 					changeRow.ProductID = productRow.ProductID;
 					changeRow.Quantity = intQty;
-					changeRow.ProductCostPerUnit = UiHelper.jhf(dr[ResourceStrings.ResolveString(-1285177889)], 0d);
+					changeRow.ProductCostPerUnit = UiHelper.ToDoubleOrDefault(dr[ResourceStrings.ResolveString(-1285177889)], 0d);
 					// Cost is per unit times quantity; the final opening entry recomputes it after
 					// the quantity is adjusted.
 					changeRow.ProductCost = changeRow.TotalCosts = changeRow.ProductCostPerUnit * changeRow.Quantity;
@@ -1203,7 +1203,7 @@ internal sealed class PublishingImporter2
 					productContacts = (PublishingDataSet.solvoliaProductContactRow[]) m_dsSOLVOLIA.GetProductContact().Select(ResourceStrings.ResolveString(-1285537338) + productInfoRow.ProductID.ToString());
 					if( productContacts.Length > 0 )
 						{
-						intQuantity = System.Convert.ToInt32(UiHelper.jhf(r[ResourceStrings.ResolveString(-1285308985)], 0d));
+						intQuantity = System.Convert.ToInt32(UiHelper.ToDoubleOrDefault(r[ResourceStrings.ResolveString(-1285308985)], 0d));
 						intContactID = productContacts[0].ContactID;
 						foundRows = m_dsSOLVOLIA.GetRoyalty().Select(ResourceStrings.ResolveString(-1285125935) + intContactID.ToString() + ResourceStrings.ResolveString(-1285306572) + productInfoRow.ProductID.ToString());
 						if( foundRows.Length > 0 )
@@ -1280,7 +1280,7 @@ internal sealed class PublishingImporter2
 					orderRow.OrderDate          = parsedDate;
 				invoicesRow.OrderID        = orderRow.OrderID;
 				invoicesRow.InvoiceStatus   = 2;
-				invoicesRow.Shipping        = UiHelper.jhf(r[ResourceStrings.ResolveString(-1285193439)],0d);
+				invoicesRow.Shipping        = UiHelper.ToDoubleOrDefault(r[ResourceStrings.ResolveString(-1285193439)],0d);
 
 				// Use the Printed date for the invoice date if available, otherwise use the order date
 				if( UiHelper.TryParseDate( r[ResourceStrings.ResolveString(-1285175902)] , out dtParsed ) )
@@ -1313,7 +1313,7 @@ internal sealed class PublishingImporter2
 					shippingRow.ShipMethodID = shipMethodRow.ShipMethodID;
 					shippingData.Rows.Add(shippingRow);
 					shippingRow.Status = 2;
-					shippingRow.ShipAmount = UiHelper.jhf(r[ResourceStrings.ResolveString(-1285193439)], 0d);
+					shippingRow.ShipAmount = UiHelper.ToDoubleOrDefault(r[ResourceStrings.ResolveString(-1285193439)], 0d);
 					if( UiHelper.TryParseDate( r[ResourceStrings.ResolveString(-1285339229)] , out dtParsed ) )
 						orderRow.FinalShipDate = shippingRow.ShipDate = dtParsed;
 					else
@@ -1337,12 +1337,12 @@ internal sealed class PublishingImporter2
 					// or a previous payment's date) and is replaced only when the payment row has
 					// its own date.
 					paymentsRow.PaymentDate = dtParsed;
-					paymentsRow.Amount = Math.Round(UiHelper.jhf(drPayment[ResourceStrings.ResolveString(-1285178754)], 0d), 2);
+					paymentsRow.Amount = Math.Round(UiHelper.ToDoubleOrDefault(drPayment[ResourceStrings.ResolveString(-1285178754)], 0d), 2);
 					if( UiHelper.TryParseDate( drPayment[ResourceStrings.ResolveString(-1285387015)] , out dtParsed ) )
 						paymentsRow.PaymentDate = dtParsed;
 					// A missing payment type reads as 1; types 0 or unknown to the imported list
 					// leave the default from ResetPayment.
-					intPaymentType = System.Convert.ToInt32(UiHelper.jhf(drPayment[ResourceStrings.ResolveString(-1285178108)], 1d));
+					intPaymentType = System.Convert.ToInt32(UiHelper.ToDoubleOrDefault(drPayment[ResourceStrings.ResolveString(-1285178108)], 1d));
 					if( intPaymentType != 0 && htPaymentTypes[intPaymentType] != null )
 						paymentsRow.PaymentTypeID = ((PublishingDataSet.solvoliaPaymentTypesRow) htPaymentTypes[intPaymentType]).PaymentTypeID;
 					paymentsRow.Status = 2;
@@ -1366,9 +1366,9 @@ internal sealed class PublishingImporter2
 					paymentData.Rows.Add(paymentsRow);
 					}
 
-				invoicesRow.InvoiceTotal = UiHelper.jhf(drData[ResourceStrings.ResolveString(-1285380665)], 0d);
-				invoicesRow.TaxAmount = UiHelper.jhf(drData[ResourceStrings.ResolveString(-1285353991)], 0d);
-				invoicesRow.TaxRate = UiHelper.jhf(r[ResourceStrings.ResolveString(-1285175920)], 0d);
+				invoicesRow.InvoiceTotal = UiHelper.ToDoubleOrDefault(drData[ResourceStrings.ResolveString(-1285380665)], 0d);
+				invoicesRow.TaxAmount = UiHelper.ToDoubleOrDefault(drData[ResourceStrings.ResolveString(-1285353991)], 0d);
+				invoicesRow.TaxRate = UiHelper.ToDoubleOrDefault(r[ResourceStrings.ResolveString(-1285175920)], 0d);
 				orderRow.InvoicesSH = invoicesRow.Shipping;
 				orderRow.InvoiceTaxes = invoicesRow.TaxAmount;
 				orderRow.InvoiceTotal = invoicesRow.InvoiceTotal;
@@ -1427,8 +1427,8 @@ internal sealed class PublishingImporter2
 
 			orderItemsRow.Title        = productInfoRow.Title;
 
-			orderItemsRow.RetailPrice  = UiHelper.jhf( r[ResourceStrings.ResolveString(-1285193501)] , 0d );
-			orderItemsRow.Quantity = System.Convert.ToInt32(UiHelper.jhf(r[ResourceStrings.ResolveString(-1285308985)], 0d));
+			orderItemsRow.RetailPrice  = UiHelper.ToDoubleOrDefault( r[ResourceStrings.ResolveString(-1285193501)] , 0d );
+			orderItemsRow.Quantity = System.Convert.ToInt32(UiHelper.ToDoubleOrDefault(r[ResourceStrings.ResolveString(-1285308985)], 0d));
 
 			// Keeps quantity and price of the same sign, so a return shows as negative quantity
 			// with positive price. Example: quantity 2, price -10 becomes quantity -2, price 10.
@@ -1438,7 +1438,7 @@ internal sealed class PublishingImporter2
 				orderItemsRow.Quantity    = -orderItemsRow.Quantity;
 				}
 
-			orderItemsRow.Discount     = UiHelper.jhf( r[ResourceStrings.ResolveString(-1285309956)] , 0d );
+			orderItemsRow.Discount     = UiHelper.ToDoubleOrDefault( r[ResourceStrings.ResolveString(-1285309956)] , 0d );
 			// The gross is rounded to cents before the discount is applied, and that rounded gross
 			// is also added to ProductTotal. Example: 3 x 9.95 = 29.85, at 0.2 discount gives
 			// 23.88.

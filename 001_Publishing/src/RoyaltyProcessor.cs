@@ -687,14 +687,14 @@ internal sealed class RoyaltyProcessor
                                                             // whole amount.
                                                             if (solvoliaPaymentRow1.ReturnID >= 0)
                                                             {
-                                                                dblFactor = (UiHelper.jfl(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit, 0.001) ? 1 : UiHelper.DivideSafely(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit));
+                                                                dblFactor = (UiHelper.NearlyEqual(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit, 0.001) ? 1 : UiHelper.DivideSafely(solvoliaPaymentRow1.Amount, solvoliaOrderRow1.ReturnCredit));
                                                             }
                                                             else
                                                             {
                                                                 Double dblNet;
                                                                 dblNet = solvoliaOrderRow1.InvoiceTotal - solvoliaOrderRow1.ReturnCredit;
 
-                                                                dblFactor = (UiHelper.jfl(solvoliaPaymentRow1.Amount, dblNet, 0.001) ? 1 : UiHelper.DivideSafely(solvoliaPaymentRow1.Amount, dblNet));
+                                                                dblFactor = (UiHelper.NearlyEqual(solvoliaPaymentRow1.Amount, dblNet, 0.001) ? 1 : UiHelper.DivideSafely(solvoliaPaymentRow1.Amount, dblNet));
                                                             }
 
                                                             // Example: 10 ordered with factor 1 and 4 already

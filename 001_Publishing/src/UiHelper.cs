@@ -266,9 +266,9 @@ internal static partial class UiHelper
     internal static void ShowWarning(string text) { Show(null, text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 
     /// <summary>
-    /// Warns that a file the program needs is missing; the message is followed by the path.
+    /// Shows a warning whose text is followed, on the next line, by a file path.
     /// </summary>
-    internal static void jgg(object owner, string text, string path)
+    internal static void ShowWarningWithPath(object owner, string text, string path)
     {
         Show(owner as IWin32Window, text + Environment.NewLine + path, MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
@@ -392,7 +392,7 @@ internal static partial class UiHelper
         return showSymbol ? value.ToString("P2", Format) : (value * 100d).ToString("N2", Format);
     }
 
-    internal static string FormatNumber(object value, bool showDecimals) { return FormatNumber(jhf(value, 0d), showDecimals); }
+    internal static string FormatNumber(object value, bool showDecimals) { return FormatNumber(ToDoubleOrDefault(value, 0d), showDecimals); }
 
     /// <summary>
     /// As FormatCurrency; without showNegative a negative amount is shown without its sign.
@@ -482,7 +482,7 @@ internal static partial class UiHelper
     /// <summary>
     /// A stored value as a number; null, DBNull or a value that is not a number gives the default.
     /// </summary>
-    internal static double jhf(object value, double defaultValue)
+    internal static double ToDoubleOrDefault(object value, double defaultValue)
     {
         double result;
         if (IsNull(value))
@@ -552,7 +552,7 @@ internal static partial class UiHelper
     /// <summary>
     /// The two values differ by less than the tolerance.
     /// </summary>
-    internal static bool jfl(double first, double second, double tolerance)
+    internal static bool NearlyEqual(double first, double second, double tolerance)
     {
         return Math.Abs(first - second) < tolerance;
     }
@@ -590,7 +590,7 @@ internal static partial class UiHelper
     /// <summary>
     /// The earliest date the program stores; converted royalties start on it.
     /// </summary>
-    internal static DateTime jfa
+    internal static DateTime EarliestStoredDate
     {
         get { return new DateTime(1900, 1, 1); }
     }
@@ -613,7 +613,7 @@ internal static partial class UiHelper
 
     internal static bool IsNullOrZero(object value)
     {
-        return IsNull(value) || jhf(value, 0d) == 0d;
+        return IsNull(value) || ToDoubleOrDefault(value, 0d) == 0d;
     }
 
     internal static bool IsTrue(object value)
@@ -704,7 +704,7 @@ internal static partial class UiHelper
     /// <summary>
     /// A customer number, counting up from start, that no contact in the table of numbers has.
     /// </summary>
-    internal static string jil(int start, bool unused, DataRow publisher, Hashtable customerNumbers)
+    internal static string NextFreeCustomerNumber(int start, bool unused, DataRow publisher, Hashtable customerNumbers)
     {
         int number = start + 1;
         while (customerNumbers.ContainsValue(number.ToString(CultureInfo.InvariantCulture)))
@@ -717,7 +717,7 @@ internal static partial class UiHelper
     /// <summary>
     /// The two texts are equal, ignoring case.
     /// </summary>
-    internal static bool jib(string value, string expected)
+    internal static bool EqualsIgnoreCase(string value, string expected)
     {
         return string.Equals(value, expected, StringComparison.OrdinalIgnoreCase);
     }
