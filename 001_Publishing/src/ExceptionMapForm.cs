@@ -158,7 +158,7 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
     private ImportMapDataSet.solvoliaExceptionsRow AddExceptionRow(int index)
     {
         // The empty string is set before Rows.Add, so the data row never holds null text.
-        ImportMapDataSet.solvoliaExceptionsRow r = this.exceptionTable.pmx();
+        ImportMapDataSet.solvoliaExceptionsRow r = this.exceptionTable.NewExceptionsRow();
         r.ExceptionString = String.Empty;
         this.exceptionTable.Rows.Add(r);
         this.dataGridView1.Rows[index].Tag = r;
@@ -182,7 +182,7 @@ public sealed class ExceptionMapForm : System.Windows.Forms.Form
                     string value = e.FormattedValue.ToString();
                     // When the shared check fails, it has already set e, so the handler just
                     // returns.
-                    if (!UiHelper.ValidateLength(e.FormattedValue, this.exceptionTable.pmg(), e))
+                    if (!UiHelper.ValidateLength(e.FormattedValue, this.exceptionTable.ExceptionStringColumn(), e))
                     {
                         return;
                     }

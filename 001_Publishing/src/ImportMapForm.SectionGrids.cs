@@ -140,8 +140,8 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string message;
 			string text = ((TextBox)sender).Text;
 			EnterEditMode();
-			// The length limit for a phrase comes from the plc() column.
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), e, out message))
+			// The length limit for a phrase comes from BeginSpecificPhraseColumn().
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), e, out message))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).BeginSpecificPhrase = text;
 				BindSampleData();
@@ -169,7 +169,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string text = ((TextBox)sender).Text;
 			// null is passed instead of e, so an over-long phrase here shows a message but never
 			// keeps focus in the box.
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), null, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), null, out message))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).EndSpecificPhrase = text;
 				BindSampleData();
@@ -217,7 +217,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string message;
 			string text = ((TextBox)sender).Text;
 			EnterEditMode();
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), e, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), e, out message))
 			{
 				// The length check uses the sender's text, but the stored value is read from
 				// beginPhraseText.
@@ -266,7 +266,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string text = ((TextBox)sender).Text;
 			// ValidateLength gets its own throwaway CancelEventArgs, so its result decides only whether the
 			// phrase is stored. The caller's e is never cancelled.
-			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), new CancelEventArgs()))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(2).EndSpecificPhrase = text;
 				BindSampleData();
@@ -359,7 +359,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		if (!isLoaded)
 		{
 			EnterEditMode();
-			if (UiHelper.ValidateLength(beginPhraseText, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(beginPhraseText, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), new CancelEventArgs()))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).EndSpecificPhrase = endPhraseText.Text;
 				BindSampleData();
@@ -454,7 +454,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			string message;
 			string text = ((TextBox)sender).Text;
 			EnterEditMode();
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), e, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), e, out message))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(3).BeginSpecificPhrase = text;
 				BindSampleData();
@@ -849,7 +849,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			EnterEditMode();
 			string message;
 			string text = ((TextBox)sender).Text;
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), null, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), null, out message))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).BeginSpecificPhrase = text;
 				BindSampleData();
@@ -890,7 +890,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			EnterEditMode();
 			string message;
 			string text = ((TextBox)sender).Text;
-			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plc(), null, out message))
+			if (ValidatePhraseLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.BeginSpecificPhraseColumn(), null, out message))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(6).EndSpecificPhrase = text;
 				BindSampleData();
@@ -983,8 +983,8 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
-			// Section 7 checks phrase length against the plf() column, not plc().
-			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plf(), new CancelEventArgs()))
+			// Section 7 checks phrase length against EndSpecificPhraseColumn(), not BeginSpecificPhraseColumn().
+			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.EndSpecificPhraseColumn(), new CancelEventArgs()))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).BeginSpecificPhrase = text;
 				BindSampleData();
@@ -1025,7 +1025,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		{
 			EnterEditMode();
 			string text = ((TextBox)sender).Text;
-			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.plf(), new CancelEventArgs()))
+			if (UiHelper.ValidateLength(text, CurrentImportMap().ImportData.solvoliaMapTypes.EndSpecificPhraseColumn(), new CancelEventArgs()))
 			{
 				CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(7).EndSpecificPhrase = text;
 				BindSampleData();

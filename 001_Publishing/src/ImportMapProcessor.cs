@@ -124,13 +124,13 @@ internal sealed class ImportMapProcessor
         {
             var connectionString = Publishing.clsConnection.ToConnectionString(this.SourcePath);
             connection = Publishing.clsConnection.CreateConnection(true, connectionString);
-            // The field table is saved with load mode suspended, and piw() is passed as an extra
+            // The field table is saved with load mode suspended, and IDColumn() is passed as an extra
             // column argument.
             this.ImportData.solvoliaFields.BeginLoadData();
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaFields, this.ImportData.solvoliaFields.piw(), connection);
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaFields, this.ImportData.solvoliaFields.IDColumn(), connection);
             this.ImportData.solvoliaFields.EndLoadData();
             Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaMap, null, connection);
-            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.pdf(), null, connection);
+            Publishing.clsConnection.SaveTableWithConnection(this.ImportData.GetVerTable(), null, connection);
             Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaMapTypes, null, connection);
             Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaContributionSettings, null, connection);
             Publishing.clsConnection.SaveTableWithConnection(this.ImportData.solvoliaExceptions, null, connection);
@@ -486,7 +486,7 @@ internal sealed class ImportMapProcessor
         Publishing.clsConnection.FillTableFromQuery(data.solvoliaMap, ResourceStrings.ResolveString(-1285145464), connection);
         Publishing.clsConnection.FillTableFromQuery(data.solvoliaMapTypes, ResourceStrings.ResolveString(-1285145499), connection);
         Publishing.clsConnection.FillTableFromQuery(data.solvoliaContributionSettings, ResourceStrings.ResolveString(-1285145531), connection);
-        Publishing.clsConnection.FillTableFromQuery(data.pdf(), ResourceStrings.ResolveString(-1285150962), connection);
+        Publishing.clsConnection.FillTableFromQuery(data.GetVerTable(), ResourceStrings.ResolveString(-1285150962), connection);
         Publishing.clsConnection.FillTableFromQuery(data.solvoliaExceptions, ResourceStrings.ResolveString(-1285145563), connection);
         connection.Close();
         connection.Dispose();
@@ -495,7 +495,7 @@ internal sealed class ImportMapProcessor
 
     internal ImportMapDataSet.solvoliaFieldsRow AddFieldMapping(int mapTypeId)
     {
-        var field = this.ImportData.solvoliaFields.pjr();
+        var field = this.ImportData.solvoliaFields.NewFieldsRow();
         field.Source = string.Empty;
         field.solvoliaDescription = string.Empty;
         field.IsProductCode = false;
@@ -540,7 +540,7 @@ internal sealed class ImportMapProcessor
                 path = Path.Combine(path, extension + ResourceStrings.ResolveString(-1285316962) + number.ToString());
                 path = Path.ChangeExtension(path, extension);
             }
-            ImportMapDataSet.solvoliaMapTypesRow mapType1 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType1 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType1.MapTypeID = 1;
             mapType1.Description = ResourceStrings.ResolveString(-1285159950);
             mapType1.DataBeginsAt = 2;
@@ -552,7 +552,7 @@ internal sealed class ImportMapProcessor
             mapType1.DataEndsAtRow = 9999;
             mapType1.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType1);
-            ImportMapDataSet.solvoliaMapTypesRow mapType2 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType2 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType2.MapTypeID = 2;
             mapType2.Description = ResourceStrings.ResolveString(-1285156910);
             mapType2.DataBeginsAt = 2;
@@ -563,7 +563,7 @@ internal sealed class ImportMapProcessor
             mapType2.DataEndsAtRow = 9999;
             mapType2.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType2);
-            ImportMapDataSet.solvoliaMapTypesRow mapType3 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType3 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType3.MapTypeID = 3;
             mapType3.Description = ResourceStrings.ResolveString(-1285144606);
             mapType3.DataBeginsAt = 2;
@@ -574,7 +574,7 @@ internal sealed class ImportMapProcessor
             mapType3.DataEndsAtRow = 9999;
             mapType3.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType3);
-            ImportMapDataSet.solvoliaMapTypesRow mapType4 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType4 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType4.MapTypeID = 4;
             mapType4.Description = ResourceStrings.ResolveString(-1285158129);
             mapType4.DataBeginsAt = 2;
@@ -585,7 +585,7 @@ internal sealed class ImportMapProcessor
             mapType4.DataEndsAtRow = 9999;
             mapType4.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType4);
-            ImportMapDataSet.solvoliaMapTypesRow mapType5 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType5 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType5.MapTypeID = 5;
             mapType5.Description = ResourceStrings.ResolveString(-1285144616);
             mapType5.DataBeginsAt = 2;
@@ -596,7 +596,7 @@ internal sealed class ImportMapProcessor
             mapType5.DataEndsAtRow = 9999;
             mapType5.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType5);
-            ImportMapDataSet.solvoliaMapTypesRow mapType6 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType6 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType6.MapTypeID = 6;
             mapType6.Description = ResourceStrings.ResolveString(-1285524780);
             mapType6.DataBeginsAt = 2;
@@ -607,7 +607,7 @@ internal sealed class ImportMapProcessor
             mapType6.DataEndsAtRow = 9999;
             mapType6.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType6);
-            ImportMapDataSet.solvoliaMapTypesRow mapType7 = data.solvoliaMapTypes.plv();
+            ImportMapDataSet.solvoliaMapTypesRow mapType7 = data.solvoliaMapTypes.NewMapTypesRow();
             mapType7.MapTypeID = 7;
             mapType7.Description = ResourceStrings.ResolveString(-1285319893);
             mapType7.DataBeginsAt = 2;
@@ -618,7 +618,7 @@ internal sealed class ImportMapProcessor
             mapType7.DataEndsAtRow = 9999;
             mapType7.EndSpecificPhrase = string.Empty;
             data.solvoliaMapTypes.Rows.Add(mapType7);
-            ImportMapDataSet.solvoliaMapRow map = data.solvoliaMap.pgn();
+            ImportMapDataSet.solvoliaMapRow map = data.solvoliaMap.NewMapRow();
             // The first map type's data start is set again after all types have been added, which
             // overrides the value given above.
             data.solvoliaMapTypes.FindByID(1).DataBeginsAtRow = 1;
@@ -632,7 +632,7 @@ internal sealed class ImportMapProcessor
             map.ShowInMenu = true;
             map.SampleInputFile = string.Empty;
             data.solvoliaMap.Rows.Add(map);
-            ImportMapDataSet.solvoliaSalesMapRow salesMap = data.solvoliaContributionSettings.pif();
+            ImportMapDataSet.solvoliaSalesMapRow salesMap = data.solvoliaContributionSettings.NewSalesMapRow();
             salesMap.SalesMapID = 1;
             // These are the sales defaults: stock goes out of warehouse 2 and returns into
             // warehouse 1, no default customer (-1), multiplier and divisor of 1, and a payment is
@@ -649,7 +649,7 @@ internal sealed class ImportMapProcessor
             salesMap.RetailPriceDivisor = 1d;
             data.solvoliaContributionSettings.Rows.Add(salesMap);
             var versionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
-            ImportMapDataSet.solvoliaVerRow version = data.pdf().pol();
+            ImportMapDataSet.solvoliaVerRow version = data.GetVerTable().NewVerRow();
             // A new map is stamped with the file version parts, but UpgradeDatabase compares
             // against the product version parts.
             version.Major = versionInfo.FileMajorPart;
@@ -657,7 +657,7 @@ internal sealed class ImportMapProcessor
             version.Build = versionInfo.FileBuildPart;
             version.PrivatePart = versionInfo.FilePrivatePart;
             version.DateTimeStamp = DateTime.Now;
-            data.pdf().Rows.Add(version);
+            data.GetVerTable().Rows.Add(version);
         }
         catch (Exception ex)
         {
@@ -761,7 +761,7 @@ internal sealed class ImportMapProcessor
     {
         Version version;
         var connection = new OleDbConnection(Publishing.clsConnection.ToConnectionString(path));
-        var versionTable = new ImportMapDataSet.ImportMapTable2();
+        var versionTable = new ImportMapDataSet.VerDataTable();
         Publishing.clsConnection.FillTableFromQuery(versionTable, ResourceStrings.ResolveString(-1285150962), connection);
         version = new Version(versionTable[0].Major, versionTable[0].Minor, versionTable[0].Build, versionTable[0].PrivatePart);
         timeStamp = versionTable[0].DateTimeStamp;

@@ -227,7 +227,7 @@ public sealed class ImportMapTableAdapter : global::System.ComponentModel.Compon
     [global::System.Diagnostics.DebuggerNonUserCode()]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-    public int Fill3(global::Publishing.Import.ImportMapDataSet.ImportMapDataTable dataTable) {
+    public int Fill3(global::Publishing.Import.ImportMapDataSet.MapDataTable dataTable) {
         // The select command is assigned on every call, because the adapter is created without
         // one.
         this.Adapter.SelectCommand = this.GetCommands()[0];
@@ -241,17 +241,17 @@ public sealed class ImportMapTableAdapter : global::System.ComponentModel.Compon
     [global::System.Diagnostics.DebuggerNonUserCode()]
     [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public global::Publishing.Import.ImportMapDataSet.ImportMapDataTable GetData() {
+    public global::Publishing.Import.ImportMapDataSet.MapDataTable GetData() {
         // There is no clear step here, because the table is always newly created and starts empty.
         this.Adapter.SelectCommand = this.GetCommands()[0];
-        global::Publishing.Import.ImportMapDataSet.ImportMapDataTable dataTable = new global::Publishing.Import.ImportMapDataSet.ImportMapDataTable();
+        global::Publishing.Import.ImportMapDataSet.MapDataTable dataTable = new global::Publishing.Import.ImportMapDataSet.MapDataTable();
         this.Adapter.Fill(dataTable);
         return dataTable;
     }
     
     [global::System.Diagnostics.DebuggerNonUserCode()]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public int UpdateTable(global::Publishing.Import.ImportMapDataSet.ImportMapDataTable dataTable) {
+    public int UpdateTable(global::Publishing.Import.ImportMapDataSet.MapDataTable dataTable) {
         // The adapter runs the insert, update or delete command matching each row's RowState.
         // Unchanged rows are skipped, and the return value is the total rows affected.
         return this.Adapter.Update(dataTable);

@@ -167,7 +167,7 @@ using Publishing.Import;
         [DataObjectMethod(DataObjectMethodType.Fill, true)]
         [HelpKeyword("vs.data.TableAdapter")]
         [DebuggerNonUserCode]
-        public int Fill5(ImportMapDataSet.ImportMapTable2 dataTable)
+        public int Fill5(ImportMapDataSet.VerDataTable dataTable)
         {
             this.GetAdapter().SelectCommand = this.GetCommands()[0];
             if (this.GetClearBeforeFill())
@@ -181,17 +181,17 @@ using Publishing.Import;
         [HelpKeyword("vs.data.TableAdapter")]
         [DataObjectMethod(DataObjectMethodType.Select, true)]
         [DebuggerNonUserCode]
-        public ImportMapDataSet.ImportMapTable2 GetData()
+        public ImportMapDataSet.VerDataTable GetData()
         {
             this.GetAdapter().SelectCommand = this.GetCommands()[0];
-            ImportMapDataSet.ImportMapTable2 dataTable = new ImportMapDataSet.ImportMapTable2();
+            ImportMapDataSet.VerDataTable dataTable = new ImportMapDataSet.VerDataTable();
             this.GetAdapter().Fill(dataTable);
             return dataTable;
         }
 
         [HelpKeyword("vs.data.TableAdapter")]
         [DebuggerNonUserCode]
-        public int UpdateTable(ImportMapDataSet.ImportMapTable2 dataTable)
+        public int UpdateTable(ImportMapDataSet.VerDataTable dataTable)
         {
             return this.GetAdapter().Update(dataTable);
         }

@@ -184,7 +184,7 @@ public sealed class ImportMapTableAdapter3 : global::System.ComponentModel.Compo
     [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public int FillTable(global::Publishing.Import.ImportMapDataSet.ImportMapDataTable2 value) {
+    public int FillTable(global::Publishing.Import.ImportMapDataSet.SalesMapDataTable value) {
         this.GetAdapter().SelectCommand = this.GetCommands()[0];
         if ((this.GetClearBeforeFill() == true)) {
             value.Clear();
@@ -196,16 +196,16 @@ public sealed class ImportMapTableAdapter3 : global::System.ComponentModel.Compo
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public global::Publishing.Import.ImportMapDataSet.ImportMapDataTable2 GetData() {
+    public global::Publishing.Import.ImportMapDataSet.SalesMapDataTable GetData() {
         this.GetAdapter().SelectCommand = this.GetCommands()[0];
-        global::Publishing.Import.ImportMapDataSet.ImportMapDataTable2 dataTable = new global::Publishing.Import.ImportMapDataSet.ImportMapDataTable2();
+        global::Publishing.Import.ImportMapDataSet.SalesMapDataTable dataTable = new global::Publishing.Import.ImportMapDataSet.SalesMapDataTable();
         this.GetAdapter().Fill(dataTable);
         return dataTable;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public int UpdateTable(global::Publishing.Import.ImportMapDataSet.ImportMapDataTable2 dataTable) {
+    public int UpdateTable(global::Publishing.Import.ImportMapDataSet.SalesMapDataTable dataTable) {
         return this.GetAdapter().Update(dataTable);
     }
 

@@ -146,7 +146,7 @@ public sealed class ImportMapTableAdapter7 : System.ComponentModel.Component {
     [DataObjectMethod(DataObjectMethodType.Fill, true)]
     [System.Diagnostics.DebuggerNonUserCode]
     [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-    public int Fill25(Publishing.Import.ImportMapDataSet.ImportMapTable dataTable) {
+    public int Fill25(Publishing.Import.ImportMapDataSet.FieldsDataTable dataTable) {
         this.GetAdapter().SelectCommand = this.GetCommands()[0];
         if (this.GetClearBeforeFill()) {
             dataTable.Clear();
@@ -157,16 +157,16 @@ public sealed class ImportMapTableAdapter7 : System.ComponentModel.Component {
     [DataObjectMethod(DataObjectMethodType.Select, true)]
     [System.Diagnostics.DebuggerNonUserCode]
     [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-    public Publishing.Import.ImportMapDataSet.ImportMapTable GetData() {
+    public Publishing.Import.ImportMapDataSet.FieldsDataTable GetData() {
         this.GetAdapter().SelectCommand = this.GetCommands()[0];
-        Publishing.Import.ImportMapDataSet.ImportMapTable dataTable = new Publishing.Import.ImportMapDataSet.ImportMapTable();
+        Publishing.Import.ImportMapDataSet.FieldsDataTable dataTable = new Publishing.Import.ImportMapDataSet.FieldsDataTable();
         this.GetAdapter().Fill(dataTable);
         return dataTable;
     }
 
     [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     [System.Diagnostics.DebuggerNonUserCode]
-    public int UpdateTable(Publishing.Import.ImportMapDataSet.ImportMapTable dataTable) {
+    public int UpdateTable(Publishing.Import.ImportMapDataSet.FieldsDataTable dataTable) {
         return this.GetAdapter().Update(dataTable);
     }
 

@@ -12,40 +12,40 @@ namespace Publishing.Import
     /// </summary>
     public partial class ImportMapDataSet : DataSet
     {
-        private ImportMapDataTable tableMap;
+        private MapDataTable tableMap;
         private MapTypesDataTable tableMapTypes;
-        private ImportMapTable tableFields;
+        private FieldsDataTable tableFields;
         private AvailableFieldsDataTable tableAvailableFields;
-        private ImportMapDataTable2 tableSalesMap;
+        private SalesMapDataTable tableSalesMap;
         private ExceptionsTable tableExceptions;
-        private ImportMapTable2 tableVer;
+        private VerDataTable tableVer;
 
         public ImportMapDataSet()
         {
             DataSetName = "ImportMapDataSet";
-            tableMap = new ImportMapDataTable();
+            tableMap = new MapDataTable();
             tableMapTypes = new MapTypesDataTable();
-            tableFields = new ImportMapTable();
+            tableFields = new FieldsDataTable();
             tableAvailableFields = new AvailableFieldsDataTable();
-            tableSalesMap = new ImportMapDataTable2();
+            tableSalesMap = new SalesMapDataTable();
             tableExceptions = new ExceptionsTable();
-            tableVer = new ImportMapTable2();
+            tableVer = new VerDataTable();
             Tables.AddRange(new DataTable[] { tableMap, tableMapTypes, tableFields, tableAvailableFields, tableSalesMap, tableExceptions, tableVer });
         }
 
-        public ImportMapDataTable solvoliaMap => tableMap;
+        public MapDataTable solvoliaMap => tableMap;
 
         public MapTypesDataTable solvoliaMapTypes => tableMapTypes;
 
-        public ImportMapTable solvoliaFields => tableFields;
+        public FieldsDataTable solvoliaFields => tableFields;
 
         public AvailableFieldsDataTable solvoliaAvailableFields => tableAvailableFields;
 
-        public ImportMapDataTable2 solvoliaContributionSettings => tableSalesMap;
+        public SalesMapDataTable solvoliaContributionSettings => tableSalesMap;
 
         public ExceptionsTable solvoliaExceptions => tableExceptions;
 
-        public ImportMapTable2 pdf()
+        public VerDataTable GetVerTable()
         {
             return tableVer;
         }
@@ -95,9 +95,9 @@ namespace Publishing.Import
             }
         }
 
-        public partial class ImportMapDataTable : TypedTable<solvoliaMapRow>
+        public partial class MapDataTable : TypedTable<solvoliaMapRow>
         {
-            public ImportMapDataTable() : base("Map")
+            public MapDataTable() : base("Map")
             {
                 SetKey(AddColumn("ID", typeof(int)));
                 AddColumn("SampleInputFile", typeof(string));
@@ -110,7 +110,7 @@ namespace Publishing.Import
                 AddColumn("ShowInMenu", typeof(bool));
             }
 
-            public solvoliaMapRow pgn()
+            public solvoliaMapRow NewMapRow()
             {
                 return (solvoliaMapRow)NewRow();
             }
@@ -136,12 +136,12 @@ namespace Publishing.Import
                 AddColumn("UseColHeaders", typeof(bool));
             }
 
-            public DataColumn plc()
+            public DataColumn BeginSpecificPhraseColumn()
             {
                 return Columns["BeginSpecificPhrase"];
             }
 
-            public DataColumn plf()
+            public DataColumn EndSpecificPhraseColumn()
             {
                 return Columns["EndSpecificPhrase"];
             }
@@ -151,7 +151,7 @@ namespace Publishing.Import
                 return (solvoliaMapTypesRow)Rows.Find(mapTypeId);
             }
 
-            public solvoliaMapTypesRow plv()
+            public solvoliaMapTypesRow NewMapTypesRow()
             {
                 return (solvoliaMapTypesRow)NewRow();
             }
@@ -162,9 +162,9 @@ namespace Publishing.Import
             }
         }
 
-        public partial class ImportMapTable : TypedTable<solvoliaFieldsRow>
+        public partial class FieldsDataTable : TypedTable<solvoliaFieldsRow>
         {
-            public ImportMapTable() : base("Fields")
+            public FieldsDataTable() : base("Fields")
             {
                 SetKey(AddColumn("ID", typeof(int)));
                 AddColumn("solvoliaDescription", typeof(string));
@@ -176,12 +176,12 @@ namespace Publishing.Import
 
             public DataColumn solvoliaDescriptionColumn => Columns["solvoliaDescription"];
 
-            public DataColumn piw()
+            public DataColumn IDColumn()
             {
                 return Columns["ID"];
             }
 
-            public solvoliaFieldsRow pjr()
+            public solvoliaFieldsRow NewFieldsRow()
             {
                 return (solvoliaFieldsRow)NewRow();
             }
@@ -219,9 +219,9 @@ namespace Publishing.Import
             }
         }
 
-        public partial class ImportMapDataTable2 : TypedTable<solvoliaSalesMapRow>
+        public partial class SalesMapDataTable : TypedTable<solvoliaSalesMapRow>
         {
-            public ImportMapDataTable2() : base("SalesMap")
+            public SalesMapDataTable() : base("SalesMap")
             {
                 SetKey(AddColumn("SalesMapID", typeof(int)));
                 AddColumn("DefaultCustomer", typeof(int));
@@ -236,7 +236,7 @@ namespace Publishing.Import
                 AddColumn("RetailPriceDivisor", typeof(double));
             }
 
-            public solvoliaSalesMapRow pif()
+            public solvoliaSalesMapRow NewSalesMapRow()
             {
                 return (solvoliaSalesMapRow)NewRow();
             }
@@ -256,12 +256,12 @@ namespace Publishing.Import
                 AddColumn("ExceptionColumn", typeof(string));
             }
 
-            public DataColumn pmg()
+            public DataColumn ExceptionStringColumn()
             {
                 return Columns["ExceptionString"];
             }
 
-            public solvoliaExceptionsRow pmx()
+            public solvoliaExceptionsRow NewExceptionsRow()
             {
                 return (solvoliaExceptionsRow)NewRow();
             }
@@ -272,9 +272,9 @@ namespace Publishing.Import
             }
         }
 
-        public partial class ImportMapTable2 : TypedTable<solvoliaVerRow>
+        public partial class VerDataTable : TypedTable<solvoliaVerRow>
         {
-            public ImportMapTable2() : base("Ver")
+            public VerDataTable() : base("Ver")
             {
                 AddColumn("Major", typeof(int));
                 AddColumn("Minor", typeof(int));
@@ -283,7 +283,7 @@ namespace Publishing.Import
                 AddColumn("DateTimeStamp", typeof(DateTime));
             }
 
-            public solvoliaVerRow pol()
+            public solvoliaVerRow NewVerRow()
             {
                 return (solvoliaVerRow)NewRow();
             }
