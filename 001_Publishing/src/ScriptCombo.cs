@@ -149,7 +149,7 @@ public sealed class ExpressionChecker
 	private Type _evaluatorType;
 	private object _instance;
 
-	public ExpressionChecker(ValueDeixvozor[] expr)
+	public ExpressionChecker(ExpressionDescriptor[] expr)
 	{
 		Compile(expr);
 	}
@@ -157,25 +157,25 @@ public sealed class ExpressionChecker
 	public ExpressionChecker(Type tpReturn, string expr, string variableName)
 	{
 		// Create first expression and compile assembly
-		ValueDeixvozor[] arrExprs;
-		ValueDeixvozor[] arrT1 = new ValueDeixvozor[1];
-		arrT1[0] = new ValueDeixvozor(tpReturn, expr, variableName);
+		ExpressionDescriptor[] arrExprs;
+		ExpressionDescriptor[] arrT1 = new ExpressionDescriptor[1];
+		arrT1[0] = new ExpressionDescriptor(tpReturn, expr, variableName);
 		arrExprs = arrT1;
 		Compile(arrExprs);
 	}
 
-	public ExpressionChecker(ValueDeixvozor expr)
+	public ExpressionChecker(ExpressionDescriptor expr)
 	{
 		// Create expression array with one expression and compile assembly
-		ValueDeixvozor[] arrExprs;
-		ValueDeixvozor[] arrT1 = new ValueDeixvozor[1];
+		ExpressionDescriptor[] arrExprs;
+		ExpressionDescriptor[] arrT1 = new ExpressionDescriptor[1];
 		arrT1[0] = expr;
 		arrExprs = arrT1;
 		Compile(arrExprs);
 	}
 
 
-	private void Compile(ValueDeixvozor[] exprs)
+	private void Compile(ExpressionDescriptor[] exprs)
 	{
 		// Instantiate compilers
 		ICodeCompiler compiler;
@@ -201,7 +201,7 @@ public sealed class ExpressionChecker
 		sbCode.Append("{" + System.Environment.NewLine);
 		sbCode.Append("  public sealed class Evaluator" + System.Environment.NewLine);
 		sbCode.Append("  {" + System.Environment.NewLine);
-		foreach(ValueDeixvozor e in exprs)
+		foreach(ExpressionDescriptor e in exprs)
 		{
 			sbCode.AppendFormat("    public {0} {1}() " + Environment.NewLine, e.ValueType.Name, e.Description);
 			sbCode.Append("      { " + System.Environment.NewLine);
