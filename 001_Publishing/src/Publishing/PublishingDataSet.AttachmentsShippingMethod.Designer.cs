@@ -529,7 +529,7 @@ namespace Publishing
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.rowChangedHandler != null)) {
-                    this.rowChangedHandler(this, new ReturnItemsRowChangeEvent2(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new ReturnItemsToInvoiceItemsRowChangeEvent(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -537,7 +537,7 @@ namespace Publishing
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new ReturnItemsRowChangeEvent2(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new ReturnItemsToInvoiceItemsRowChangeEvent(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Publishing
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new ReturnItemsRowChangeEvent2(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new ReturnItemsToInvoiceItemsRowChangeEvent(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -553,7 +553,7 @@ namespace Publishing
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new ReturnItemsRowChangeEvent2(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new ReturnItemsToInvoiceItemsRowChangeEvent(((solvoliaReturnItemsToInvoiceItemsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -180,14 +180,14 @@ namespace Publishing {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public sealed class ContactTypeRowChangeEvent : global::System.EventArgs {
+        public sealed class ContactTypeDescriptionsRowChangeEvent : global::System.EventArgs {
             
             private solvoliaContactTypeDescriptionsRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ContactTypeRowChangeEvent(solvoliaContactTypeDescriptionsRow row, global::System.Data.DataRowAction action) {
+            public ContactTypeDescriptionsRowChangeEvent(solvoliaContactTypeDescriptionsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
@@ -224,14 +224,14 @@ namespace Publishing {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public sealed class RowChangeEvent10 : global::System.EventArgs {
+        public sealed class ContactAddressesRowChangeEvent : global::System.EventArgs {
             
             private solvoliaContactAddressesRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RowChangeEvent10(solvoliaContactAddressesRow row, global::System.Data.DataRowAction action) {
+            public ContactAddressesRowChangeEvent(solvoliaContactAddressesRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }

@@ -81,7 +81,7 @@ namespace Publishing {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.contactAddressesRowChangedHandlers != null)) {
-                    this.contactAddressesRowChangedHandlers(this, new RowChangeEvent10(((solvoliaContactAddressesRow)(e.Row)), e.Action));
+                    this.contactAddressesRowChangedHandlers(this, new ContactAddressesRowChangeEvent(((solvoliaContactAddressesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -89,7 +89,7 @@ namespace Publishing {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.contactAddressesRowChangingHandlers != null)) {
-                    this.contactAddressesRowChangingHandlers(this, new RowChangeEvent10(((solvoliaContactAddressesRow)(e.Row)), e.Action));
+                    this.contactAddressesRowChangingHandlers(this, new ContactAddressesRowChangeEvent(((solvoliaContactAddressesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -97,7 +97,7 @@ namespace Publishing {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.contactAddressesRowDeletedHandlers != null)) {
-                    this.contactAddressesRowDeletedHandlers(this, new RowChangeEvent10(((solvoliaContactAddressesRow)(e.Row)), e.Action));
+                    this.contactAddressesRowDeletedHandlers(this, new ContactAddressesRowChangeEvent(((solvoliaContactAddressesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Publishing {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.contactAddressesRowDeletingHandlers != null)) {
-                    this.contactAddressesRowDeletingHandlers(this, new RowChangeEvent10(((solvoliaContactAddressesRow)(e.Row)), e.Action));
+                    this.contactAddressesRowDeletingHandlers(this, new ContactAddressesRowChangeEvent(((solvoliaContactAddressesRow)(e.Row)), e.Action));
                 }
             }
             

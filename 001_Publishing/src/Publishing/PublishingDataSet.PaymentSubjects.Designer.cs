@@ -601,14 +601,14 @@ namespace Publishing {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public sealed class SalesChannelRowChangeEvent : global::System.EventArgs {
+        public sealed class SalesChannelRoyaltyRowChangeEvent : global::System.EventArgs {
             
             private solvoliaSalesChannelRoyaltyRow salesChannelRoyaltyRow;
             
             private global::System.Data.DataRowAction rowAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SalesChannelRowChangeEvent(solvoliaSalesChannelRoyaltyRow row, global::System.Data.DataRowAction action) {
+            public SalesChannelRoyaltyRowChangeEvent(solvoliaSalesChannelRoyaltyRow row, global::System.Data.DataRowAction action) {
                 this.salesChannelRoyaltyRow = row;
                 this.rowAction = action;
             }

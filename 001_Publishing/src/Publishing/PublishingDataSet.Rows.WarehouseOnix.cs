@@ -654,14 +654,14 @@ namespace Publishing {
         /// Each handler pairs with one table's row-change event argument type. A subscriber must
         /// use the delegate whose argument type matches the table it listens to.
         /// </summary>
-        public delegate void RowChangeHandler01(object sender, SalesChannelRowChangeEvent e);
+        public delegate void RowChangeHandler01(object sender, SalesChannelRoyaltyRowChangeEvent e);
         
         /// <summary>
-        /// The two ReturnItems handlers take different argument types, ReturnItemsRowChangeEvent2
+        /// The two ReturnItems handlers take different argument types, ReturnItemsToInvoiceItemsRowChangeEvent
         /// here and ReturnItemsRowChangeEvent below. Pick the one that matches the event being
         /// subscribed.
         /// </summary>
-        public delegate void ReturnItemsRowChangeEventHandler(object sender, ReturnItemsRowChangeEvent2 e);
+        public delegate void ReturnItemsRowChangeEventHandler(object sender, ReturnItemsToInvoiceItemsRowChangeEvent e);
         
         public delegate void RowChangeHandler03(object sender, RowChangeEvent03 e);
         
@@ -677,7 +677,7 @@ namespace Publishing {
         
         public delegate void OrderTypeRowChangeEventHandler(object sender, OrderTypeRowChangeEvent e);
         
-        public delegate void RowChangeHandler10(object sender, RowChangeEvent10 e);
+        public delegate void RowChangeHandler10(object sender, ContactAddressesRowChangeEvent e);
         
         public delegate void RowChangeHandler11(object sender, SubjectRowChangeEvent e);
         
@@ -787,13 +787,13 @@ namespace Publishing {
         
         /// <summary>
         /// This handler takes ReturnItemsRowChangeEvent, whereas ReturnItemsRowChangeEventHandler
-        /// above takes ReturnItemsRowChangeEvent2. The two are not interchangeable.
+        /// above takes ReturnItemsToInvoiceItemsRowChangeEvent. The two are not interchangeable.
         /// </summary>
         public delegate void ReturnItemsRowChangeEventHandler2(object sender, ReturnItemsRowChangeEvent e);
         
         public delegate void RowChangeHandler60(object sender, ShippingItemsRowChangeEvent e);
         
-        public delegate void RowChangeHandler61(object sender, ContactTypeRowChangeEvent e);
+        public delegate void RowChangeHandler61(object sender, ContactTypeDescriptionsRowChangeEvent e);
         
         public delegate void RowChangeHandler62(object sender, OnixCodeRowChangeEvent e);
         

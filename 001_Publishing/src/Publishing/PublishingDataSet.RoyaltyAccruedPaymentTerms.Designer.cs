@@ -528,7 +528,7 @@ namespace Publishing {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.rowChangedHandler != null)) {
-                    this.rowChangedHandler(this, new ContactTypeRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new ContactTypeDescriptionsRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -536,7 +536,7 @@ namespace Publishing {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new ContactTypeRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new ContactTypeDescriptionsRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -544,7 +544,7 @@ namespace Publishing {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new ContactTypeRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new ContactTypeDescriptionsRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -552,7 +552,7 @@ namespace Publishing {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new ContactTypeRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new ContactTypeDescriptionsRowChangeEvent(((PublishingDataSet.solvoliaContactTypeDescriptionsRow)(e.Row)), e.Action));
                 }
             }
             

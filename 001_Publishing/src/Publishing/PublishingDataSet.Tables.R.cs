@@ -1739,14 +1739,14 @@ namespace Publishing {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public sealed class ReturnItemsRowChangeEvent2 : global::System.EventArgs {
+        public sealed class ReturnItemsToInvoiceItemsRowChangeEvent : global::System.EventArgs {
             
             private solvoliaReturnItemsToInvoiceItemsRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ReturnItemsRowChangeEvent2(solvoliaReturnItemsToInvoiceItemsRow row, global::System.Data.DataRowAction action) {
+            public ReturnItemsToInvoiceItemsRowChangeEvent(solvoliaReturnItemsToInvoiceItemsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }

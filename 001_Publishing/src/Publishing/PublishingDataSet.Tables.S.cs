@@ -151,7 +151,7 @@ namespace Publishing {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.RowChanged != null)) {
-                    this.RowChanged(this, new SalesChannelRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
+                    this.RowChanged(this, new SalesChannelRoyaltyRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -159,7 +159,7 @@ namespace Publishing {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.RowChanging != null)) {
-                    this.RowChanging(this, new SalesChannelRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
+                    this.RowChanging(this, new SalesChannelRoyaltyRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -167,7 +167,7 @@ namespace Publishing {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.RowDeleted != null)) {
-                    this.RowDeleted(this, new SalesChannelRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
+                    this.RowDeleted(this, new SalesChannelRoyaltyRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -175,7 +175,7 @@ namespace Publishing {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.RowDeleting != null)) {
-                    this.RowDeleting(this, new SalesChannelRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
+                    this.RowDeleting(this, new SalesChannelRoyaltyRowChangeEvent(((solvoliaSalesChannelRoyaltyRow)(e.Row)), e.Action));
                 }
             }
             
