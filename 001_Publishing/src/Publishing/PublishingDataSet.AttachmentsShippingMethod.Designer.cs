@@ -318,13 +318,13 @@ namespace Publishing
             
             private global::System.Data.DataColumn taxColumn;
             
-            private ReturnItemsRowChangeEventHandler rowChangingHandler;
+            private ReturnItemsToInvoiceItemsRowChangeEventHandler rowChangingHandler;
             
-            private ReturnItemsRowChangeEventHandler rowChangedHandler;
+            private ReturnItemsToInvoiceItemsRowChangeEventHandler rowChangedHandler;
             
-            private ReturnItemsRowChangeEventHandler rowDeletingHandler;
+            private ReturnItemsToInvoiceItemsRowChangeEventHandler rowDeletingHandler;
             
-            private ReturnItemsRowChangeEventHandler rowDeletedHandler;
+            private ReturnItemsToInvoiceItemsRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ReturnItemsToInvoiceItemsColumns() {
@@ -393,43 +393,43 @@ namespace Publishing
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowChangingHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public void AddRowChangingHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowChangingHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public void RemoveRowChangingHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowChangedHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public void AddRowChangedHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowChangedHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public void RemoveRowChangedHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowDeletingHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public void AddRowDeletingHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowDeletingHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public void RemoveRowDeletingHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowDeletedHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public void AddRowDeletedHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(ReturnItemsRowChangeEventHandler handler) {
-                this.rowDeletedHandler = ((ReturnItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public void RemoveRowDeletedHandler(ReturnItemsToInvoiceItemsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((ReturnItemsToInvoiceItemsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -662,13 +662,13 @@ namespace Publishing
             
             private global::System.Data.DataColumn activeColumn;
             
-            private RowChangeHandler43 rowChangingHandler;
+            private ShippingMethodRowChangeEventHandler rowChangingHandler;
             
-            private RowChangeHandler43 rowChangedHandler;
+            private ShippingMethodRowChangeEventHandler rowChangedHandler;
             
-            private RowChangeHandler43 rowDeletingHandler;
+            private ShippingMethodRowChangeEventHandler rowDeletingHandler;
             
-            private RowChangeHandler43 rowDeletedHandler;
+            private ShippingMethodRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ShippingMethodDataTable() {
@@ -725,43 +725,43 @@ namespace Publishing
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(RowChangeHandler43 handler) {
-                this.rowChangingHandler = ((RowChangeHandler43)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public void AddRowChangingHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(RowChangeHandler43 handler) {
-                this.rowChangingHandler = ((RowChangeHandler43)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public void RemoveRowChangingHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(RowChangeHandler43 handler) {
-                this.rowChangedHandler = ((RowChangeHandler43)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public void AddRowChangedHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(RowChangeHandler43 handler) {
-                this.rowChangedHandler = ((RowChangeHandler43)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public void RemoveRowChangedHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(RowChangeHandler43 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler43)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public void AddRowDeletingHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(RowChangeHandler43 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler43)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public void RemoveRowDeletingHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(RowChangeHandler43 handler) {
-                this.rowDeletedHandler = ((RowChangeHandler43)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public void AddRowDeletedHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(RowChangeHandler43 handler) {
-                this.rowDeletedHandler = ((RowChangeHandler43)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public void RemoveRowDeletedHandler(ShippingMethodRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((ShippingMethodRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

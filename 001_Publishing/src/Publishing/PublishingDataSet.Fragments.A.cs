@@ -281,13 +281,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn widthColumn;
             
-            private event RowChangeHandler26 ImagesRowChanging;
+            private event ImagesRowChangeEventHandler ImagesRowChanging;
             
-            private event RowChangeHandler26 ImagesRowChanged;
+            private event ImagesRowChangeEventHandler ImagesRowChanged;
             
-            private event RowChangeHandler26 ImagesRowDeleting;
+            private event ImagesRowChangeEventHandler ImagesRowDeleting;
             
-            private event RowChangeHandler26 ImagesRowDeleted;
+            private event ImagesRowChangeEventHandler ImagesRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ImagesColumns() {
@@ -591,13 +591,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn issueNumberColumn;
             
-            private event RowChangeHandler47 ONIX_CodeListRowChanging;
+            private event ONIX_CodeListRowChangeEventHandler ONIX_CodeListRowChanging;
             
-            private event RowChangeHandler47 ONIX_CodeListRowChanged;
+            private event ONIX_CodeListRowChangeEventHandler ONIX_CodeListRowChanged;
             
-            private event RowChangeHandler47 ONIX_CodeListRowDeleting;
+            private event ONIX_CodeListRowChangeEventHandler ONIX_CodeListRowDeleting;
             
-            private event RowChangeHandler47 ONIX_CodeListRowDeleted;
+            private event ONIX_CodeListRowChangeEventHandler ONIX_CodeListRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ONIXCodeListTable() {

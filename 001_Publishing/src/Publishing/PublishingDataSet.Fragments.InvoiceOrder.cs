@@ -41,13 +41,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn lastIntColumn;
             
-            private RowChangeHandler22 rowChangingHandler;
+            private InvoiceRowChangeEventHandler rowChangingHandler;
             
-            private RowChangeHandler22 rowChangedHandler;
+            private InvoiceRowChangeEventHandler rowChangedHandler;
             
-            private RowChangeHandler22 rowDeletingHandler;
+            private InvoiceRowChangeEventHandler rowDeletingHandler;
             
-            private RowChangeHandler22 rowDeletedHandler;
+            private InvoiceRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceTable() {
@@ -282,13 +282,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn detailColumn60;
             
-            private RowChangeHandler40 detailRowChanging;
+            private OrderRowChangeEventHandler detailRowChanging;
             
-            private RowChangeHandler40 detailRowChanged;
+            private OrderRowChangeEventHandler detailRowChanged;
             
-            private RowChangeHandler40 detailRowDeleting;
+            private OrderRowChangeEventHandler detailRowDeleting;
             
-            private RowChangeHandler40 detailRowDeleted;
+            private OrderRowChangeEventHandler detailRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDataTable() {

@@ -9,38 +9,38 @@ namespace Publishing {
         public sealed partial class InvoiceTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowChangingHandler(RowChangeHandler22 handler) {
-                this.rowChangingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public  void RemoveRowChangingHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowChangedHandler(RowChangeHandler22 handler) {
-                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public  void AddRowChangedHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowChangedHandler(RowChangeHandler22 handler) {
-                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public  void RemoveRowChangedHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowDeletingHandler(RowChangeHandler22 handler) {
-                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public  void AddRowDeletingHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowDeletingHandler(RowChangeHandler22 handler) {
-                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public  void RemoveRowDeletingHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowDeletedHandler(RowChangeHandler22 handler) {
-                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public  void AddRowDeletedHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowDeletedHandler(RowChangeHandler22 handler) {
-                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler22)(System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public  void RemoveRowDeletedHandler(InvoiceRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.InvoiceRowChangeEventHandler)(System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -314,13 +314,13 @@ namespace Publishing {
 
             private global::System.Data.DataColumn thirdAmountColumn;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler45 rowChangingHandler;
+            private global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler rowChangingHandler;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler45 rowChangedHandler;
+            private global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler rowChangedHandler;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler45 rowDeletingHandler;
+            private global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler rowDeletingHandler;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler45 rowDeletedHandler;
+            private global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryValuesTable() {
@@ -401,43 +401,43 @@ namespace Publishing {
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowChangingHandler(RowChangeHandler45 handler) {
-                this.rowChangingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public  void AddRowChangingHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowChangingHandler(RowChangeHandler45 handler) {
-                this.rowChangingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public  void RemoveRowChangingHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowChangedHandler(RowChangeHandler45 handler) {
-                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public  void AddRowChangedHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowChangedHandler(RowChangeHandler45 handler) {
-                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public  void RemoveRowChangedHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowDeletingHandler(RowChangeHandler45 handler) {
-                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public  void AddRowDeletingHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowDeletingHandler(RowChangeHandler45 handler) {
-                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public  void RemoveRowDeletingHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void AddRowDeletedHandler(RowChangeHandler45 handler) {
-                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public  void AddRowDeletedHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public  void RemoveRowDeletedHandler(RowChangeHandler45 handler) {
-                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.RowChangeHandler45)(System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public  void RemoveRowDeletedHandler(InventoryValuesRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((global::Publishing.PublishingDataSet.InventoryValuesRowChangeEventHandler)(System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -670,13 +670,13 @@ namespace Publishing {
 
             private global::System.Data.DataColumn tenthColumn;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler39 rowChangingHandler;
+            private global::Publishing.PublishingDataSet.RoyaltyPaymentsRowChangeEventHandler rowChangingHandler;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler39 rowChangedHandler;
+            private global::Publishing.PublishingDataSet.RoyaltyPaymentsRowChangeEventHandler rowChangedHandler;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler39 rowDeletingHandler;
+            private global::Publishing.PublishingDataSet.RoyaltyPaymentsRowChangeEventHandler rowDeletingHandler;
 
-            private global::Publishing.PublishingDataSet.RowChangeHandler39 rowDeletedHandler;
+            private global::Publishing.PublishingDataSet.RoyaltyPaymentsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentsTable() {

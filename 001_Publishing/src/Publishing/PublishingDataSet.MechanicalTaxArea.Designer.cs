@@ -91,13 +91,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn isActiveColumn;
             
-            private PublishingDataSet.RowChangeHandler25 taxAreaRowChanging;
+            private PublishingDataSet.TaxAreaRowChangeEventHandler taxAreaRowChanging;
             
-            private PublishingDataSet.RowChangeHandler25 taxAreaRowChanged;
+            private PublishingDataSet.TaxAreaRowChangeEventHandler taxAreaRowChanged;
             
-            private PublishingDataSet.RowChangeHandler25 taxAreaRowDeleting;
+            private PublishingDataSet.TaxAreaRowChangeEventHandler taxAreaRowDeleting;
             
-            private PublishingDataSet.RowChangeHandler25 taxAreaRowDeleted;
+            private PublishingDataSet.TaxAreaRowChangeEventHandler taxAreaRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxAreaDataTable() {
@@ -160,43 +160,43 @@ namespace Publishing {
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddTaxAreaRowChangingHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowChanging = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Combine(this.taxAreaRowChanging, handler)));
+            public void AddTaxAreaRowChangingHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowChanging = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Combine(this.taxAreaRowChanging, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveTaxAreaRowChangingHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowChanging = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Remove(this.taxAreaRowChanging, handler)));
+            public void RemoveTaxAreaRowChangingHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowChanging = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Remove(this.taxAreaRowChanging, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddTaxAreaRowChangedHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowChanged = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Combine(this.taxAreaRowChanged, handler)));
+            public void AddTaxAreaRowChangedHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowChanged = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Combine(this.taxAreaRowChanged, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveTaxAreaRowChangedHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowChanged = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Remove(this.taxAreaRowChanged, handler)));
+            public void RemoveTaxAreaRowChangedHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowChanged = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Remove(this.taxAreaRowChanged, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddTaxAreaRowDeletingHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowDeleting = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Combine(this.taxAreaRowDeleting, handler)));
+            public void AddTaxAreaRowDeletingHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowDeleting = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Combine(this.taxAreaRowDeleting, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveTaxAreaRowDeletingHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowDeleting = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Remove(this.taxAreaRowDeleting, handler)));
+            public void RemoveTaxAreaRowDeletingHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowDeleting = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Remove(this.taxAreaRowDeleting, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddTaxAreaRowDeletedHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowDeleted = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Combine(this.taxAreaRowDeleted, handler)));
+            public void AddTaxAreaRowDeletedHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowDeleted = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Combine(this.taxAreaRowDeleted, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveTaxAreaRowDeletedHandler(PublishingDataSet.RowChangeHandler25 handler) {
-                this.taxAreaRowDeleted = ((PublishingDataSet.RowChangeHandler25)(global::System.Delegate.Remove(this.taxAreaRowDeleted, handler)));
+            public void RemoveTaxAreaRowDeletedHandler(PublishingDataSet.TaxAreaRowChangeEventHandler handler) {
+                this.taxAreaRowDeleted = ((PublishingDataSet.TaxAreaRowChangeEventHandler)(global::System.Delegate.Remove(this.taxAreaRowDeleted, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -359,13 +359,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn positionColumn;
             
-            private PublishingDataSet.RowChangeHandler53 publisherInfoRowChanging;
+            private PublishingDataSet.PublisherInfoRowChangeEventHandler publisherInfoRowChanging;
             
-            private PublishingDataSet.RowChangeHandler53 publisherInfoRowChanged;
+            private PublishingDataSet.PublisherInfoRowChangeEventHandler publisherInfoRowChanged;
             
-            private PublishingDataSet.RowChangeHandler53 publisherInfoRowDeleting;
+            private PublishingDataSet.PublisherInfoRowChangeEventHandler publisherInfoRowDeleting;
             
-            private PublishingDataSet.RowChangeHandler53 publisherInfoRowDeleted;
+            private PublishingDataSet.PublisherInfoRowChangeEventHandler publisherInfoRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublisherInfoColumns() {
@@ -503,43 +503,43 @@ namespace Publishing {
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowChanging = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Combine(this.publisherInfoRowChanging, handler)));
+            public void AddRowChangingHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowChanging = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.publisherInfoRowChanging, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowChanging = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Remove(this.publisherInfoRowChanging, handler)));
+            public void RemoveRowChangingHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowChanging = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.publisherInfoRowChanging, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowChanged = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Combine(this.publisherInfoRowChanged, handler)));
+            public void AddRowChangedHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowChanged = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.publisherInfoRowChanged, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowChanged = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Remove(this.publisherInfoRowChanged, handler)));
+            public void RemoveRowChangedHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowChanged = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.publisherInfoRowChanged, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowDeleting = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Combine(this.publisherInfoRowDeleting, handler)));
+            public void AddRowDeletingHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowDeleting = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.publisherInfoRowDeleting, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowDeleting = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Remove(this.publisherInfoRowDeleting, handler)));
+            public void RemoveRowDeletingHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowDeleting = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.publisherInfoRowDeleting, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowDeleted = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Combine(this.publisherInfoRowDeleted, handler)));
+            public void AddRowDeletedHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowDeleted = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.publisherInfoRowDeleted, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(PublishingDataSet.RowChangeHandler53 handler) {
-                this.publisherInfoRowDeleted = ((PublishingDataSet.RowChangeHandler53)(global::System.Delegate.Remove(this.publisherInfoRowDeleted, handler)));
+            public void RemoveRowDeletedHandler(PublishingDataSet.PublisherInfoRowChangeEventHandler handler) {
+                this.publisherInfoRowDeleted = ((PublishingDataSet.PublisherInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.publisherInfoRowDeleted, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

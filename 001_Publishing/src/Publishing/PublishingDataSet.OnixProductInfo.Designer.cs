@@ -206,13 +206,13 @@ namespace Publishing {
 
             private global::System.Data.DataColumn intColumn34;
 
-            private RowChangeHandler37 productInfoRowChangingHandler;
+            private ProductInfoRowChangeEventHandler productInfoRowChangingHandler;
             
-            private RowChangeHandler37 productInfoRowChangedHandler;
+            private ProductInfoRowChangeEventHandler productInfoRowChangedHandler;
             
-            private RowChangeHandler37 productInfoRowDeletingHandler;
+            private ProductInfoRowChangeEventHandler productInfoRowDeletingHandler;
             
-            private RowChangeHandler37 productInfoRowDeletedHandler;
+            private ProductInfoRowChangeEventHandler productInfoRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductInfoDataTable() {
@@ -389,43 +389,43 @@ namespace Publishing {
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddProductInfoRowChangingHandler(RowChangeHandler37 handler) {
-                this.productInfoRowChangingHandler = ((RowChangeHandler37)(global::System.Delegate.Combine(this.productInfoRowChangingHandler, handler)));
+            public void AddProductInfoRowChangingHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowChangingHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.productInfoRowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveProductInfoRowChangingHandler(RowChangeHandler37 handler) {
-                this.productInfoRowChangingHandler = ((RowChangeHandler37)(global::System.Delegate.Remove(this.productInfoRowChangingHandler, handler)));
+            public void RemoveProductInfoRowChangingHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowChangingHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.productInfoRowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddProductInfoRowChangedHandler(RowChangeHandler37 handler) {
-                this.productInfoRowChangedHandler = ((RowChangeHandler37)(global::System.Delegate.Combine(this.productInfoRowChangedHandler, handler)));
+            public void AddProductInfoRowChangedHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowChangedHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.productInfoRowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveProductInfoRowChangedHandler(RowChangeHandler37 handler) {
-                this.productInfoRowChangedHandler = ((RowChangeHandler37)(global::System.Delegate.Remove(this.productInfoRowChangedHandler, handler)));
+            public void RemoveProductInfoRowChangedHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowChangedHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.productInfoRowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddProductInfoRowDeletingHandler(RowChangeHandler37 handler) {
-                this.productInfoRowDeletingHandler = ((RowChangeHandler37)(global::System.Delegate.Combine(this.productInfoRowDeletingHandler, handler)));
+            public void AddProductInfoRowDeletingHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowDeletingHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.productInfoRowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveProductInfoRowDeletingHandler(RowChangeHandler37 handler) {
-                this.productInfoRowDeletingHandler = ((RowChangeHandler37)(global::System.Delegate.Remove(this.productInfoRowDeletingHandler, handler)));
+            public void RemoveProductInfoRowDeletingHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowDeletingHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.productInfoRowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddProductInfoRowDeletedHandler(RowChangeHandler37 handler) {
-                this.productInfoRowDeletedHandler = ((RowChangeHandler37)(global::System.Delegate.Combine(this.productInfoRowDeletedHandler, handler)));
+            public void AddProductInfoRowDeletedHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowDeletedHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Combine(this.productInfoRowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveProductInfoRowDeletedHandler(RowChangeHandler37 handler) {
-                this.productInfoRowDeletedHandler = ((RowChangeHandler37)(global::System.Delegate.Remove(this.productInfoRowDeletedHandler, handler)));
+            public void RemoveProductInfoRowDeletedHandler(ProductInfoRowChangeEventHandler handler) {
+                this.productInfoRowDeletedHandler = ((ProductInfoRowChangeEventHandler)(global::System.Delegate.Remove(this.productInfoRowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -761,13 +761,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn parameterColumn4;
             
-            private RowChangeHandler44 linkRowChangingHandler;
+            private LinkParametersRowChangeEventHandler linkRowChangingHandler;
             
-            private RowChangeHandler44 linkRowChangedHandler1;
+            private LinkParametersRowChangeEventHandler linkRowChangedHandler1;
             
-            private RowChangeHandler44 linkRowDeletingHandler;
+            private LinkParametersRowChangeEventHandler linkRowDeletingHandler;
 
-            private RowChangeHandler44 linkRowDeletedHandler;
+            private LinkParametersRowChangeEventHandler linkRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LinkParametersTable() {
@@ -824,13 +824,13 @@ namespace Publishing {
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddLinkParametersRowChangeHandler(RowChangeHandler44 handler) {
-                this.linkRowChangingHandler = ((RowChangeHandler44)(global::System.Delegate.Combine(this.linkRowChangingHandler, handler)));
+            public void AddLinkParametersRowChangeHandler(LinkParametersRowChangeEventHandler handler) {
+                this.linkRowChangingHandler = ((LinkParametersRowChangeEventHandler)(global::System.Delegate.Combine(this.linkRowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveLinkParametersRowChangeHandler(RowChangeHandler44 handler) {
-                this.linkRowChangingHandler = ((RowChangeHandler44)(global::System.Delegate.Remove(this.linkRowChangingHandler, handler)));
+            public void RemoveLinkParametersRowChangeHandler(LinkParametersRowChangeEventHandler handler) {
+                this.linkRowChangingHandler = ((LinkParametersRowChangeEventHandler)(global::System.Delegate.Remove(this.linkRowChangingHandler, handler)));
             }
         }
     }

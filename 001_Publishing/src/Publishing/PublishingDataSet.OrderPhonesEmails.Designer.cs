@@ -171,42 +171,42 @@ namespace Publishing {
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(RowChangeHandler40 handler) {
+            public void AddRowChangingHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowChanging += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(RowChangeHandler40 handler) {
+            public void RemoveRowChangingHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowChanging -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(RowChangeHandler40 handler) {
+            public void AddRowChangedHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowChanged += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(RowChangeHandler40 handler) {
+            public void RemoveRowChangedHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowChanged -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(RowChangeHandler40 handler) {
+            public void AddRowDeletingHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowDeleting += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(RowChangeHandler40 handler) {
+            public void RemoveRowDeletingHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowDeleting -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(RowChangeHandler40 handler) {
+            public void AddRowDeletedHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowDeleted += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(RowChangeHandler40 handler) {
+            public void RemoveRowDeletedHandler(OrderRowChangeEventHandler handler) {
                 this.detailRowDeleted -= handler;
             }
 
@@ -707,13 +707,13 @@ namespace Publishing {
 
             private global::System.Data.DataColumn sortOrderColumn;
 
-            private RowChangeHandler65 changingHandler;
+            private ContactPhonesEmailsRowChangeEventHandler changingHandler;
 
-            private RowChangeHandler65 changedHandler;
+            private ContactPhonesEmailsRowChangeEventHandler changedHandler;
 
-            private RowChangeHandler65 deletingHandler;
+            private ContactPhonesEmailsRowChangeEventHandler deletingHandler;
 
-            private RowChangeHandler65 deletedHandler;
+            private ContactPhonesEmailsRowChangeEventHandler deletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactPhonesEmailsDataTable() {

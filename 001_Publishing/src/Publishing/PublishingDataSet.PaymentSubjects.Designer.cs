@@ -168,13 +168,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn netAmount;
             
-            private RowChangeHandler16 rowChanging;
+            private PaymentRowChangeEventHandler rowChanging;
             
-            private RowChangeHandler16 rowChanged;
+            private PaymentRowChangeEventHandler rowChanged;
             
-            private RowChangeHandler16 rowDeleting;
+            private PaymentRowChangeEventHandler rowDeleting;
             
-            private RowChangeHandler16 rowDeleted;
+            private PaymentRowChangeEventHandler rowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentDataTable() {
@@ -283,42 +283,42 @@ namespace Publishing {
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(RowChangeHandler16 handler) {
+            public void AddRowChangingHandler(PaymentRowChangeEventHandler handler) {
                 this.rowChanging += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(RowChangeHandler16 handler) {
+            public void RemoveRowChangingHandler(PaymentRowChangeEventHandler handler) {
                 this.rowChanging -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(RowChangeHandler16 handler) {
+            public void AddRowChangedHandler(PaymentRowChangeEventHandler handler) {
                 this.rowChanged += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(RowChangeHandler16 handler) {
+            public void RemoveRowChangedHandler(PaymentRowChangeEventHandler handler) {
                 this.rowChanged -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(RowChangeHandler16 handler) {
+            public void AddRowDeletingHandler(PaymentRowChangeEventHandler handler) {
                 this.rowDeleting += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(RowChangeHandler16 handler) {
+            public void RemoveRowDeletingHandler(PaymentRowChangeEventHandler handler) {
                 this.rowDeleting -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(RowChangeHandler16 handler) {
+            public void AddRowDeletedHandler(PaymentRowChangeEventHandler handler) {
                 this.rowDeleted += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(RowChangeHandler16 handler) {
+            public void RemoveRowDeletedHandler(PaymentRowChangeEventHandler handler) {
                 this.rowDeleted -= handler;
             }
 
@@ -639,13 +639,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn sortOrder;
             
-            private RowChangeHandler05 changingHandler;
+            private ProductSubjectsRowChangeEventHandler changingHandler;
             
-            private RowChangeHandler05 productSubjectsRowChanged;
+            private ProductSubjectsRowChangeEventHandler productSubjectsRowChanged;
             
-            private RowChangeHandler05 deletingHandler;
+            private ProductSubjectsRowChangeEventHandler deletingHandler;
             
-            private RowChangeHandler05 deletedHandler;
+            private ProductSubjectsRowChangeEventHandler deletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductSubjectsDataTable() {
@@ -702,42 +702,42 @@ namespace Publishing {
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(RowChangeHandler05 handler) {
+            public void AddRowChangingHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.changingHandler += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(RowChangeHandler05 handler) {
+            public void RemoveRowChangingHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.changingHandler -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(RowChangeHandler05 handler) {
+            public void AddRowChangedHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.productSubjectsRowChanged += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(RowChangeHandler05 handler) {
+            public void RemoveRowChangedHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.productSubjectsRowChanged -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(RowChangeHandler05 handler) {
+            public void AddRowDeletingHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.deletingHandler += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(RowChangeHandler05 handler) {
+            public void RemoveRowDeletingHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.deletingHandler -= handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(RowChangeHandler05 handler) {
+            public void AddRowDeletedHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.deletedHandler += handler;
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(RowChangeHandler05 handler) {
+            public void RemoveRowDeletedHandler(ProductSubjectsRowChangeEventHandler handler) {
                 this.deletedHandler -= handler;
             }
 

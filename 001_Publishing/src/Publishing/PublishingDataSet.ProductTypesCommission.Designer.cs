@@ -197,13 +197,13 @@ namespace Publishing {
 
 			private global::System.Data.DataColumn textColumn;
 
-			private RowChangeHandler36 rowChangingHandler;
+			private OrderCommissionRowChangeEventHandler rowChangingHandler;
 
-			private RowChangeHandler36 rowChangedHandler;
+			private OrderCommissionRowChangeEventHandler rowChangedHandler;
 
-			private RowChangeHandler36 rowDeletingHandler;
+			private OrderCommissionRowChangeEventHandler rowDeletingHandler;
 
-			private RowChangeHandler36 rowDeletedHandler;
+			private OrderCommissionRowChangeEventHandler rowDeletedHandler;
 
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			public OrderCommissionDataTable() {
@@ -272,42 +272,42 @@ namespace Publishing {
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowChangingHandler(RowChangeHandler36 handler) {
+			public void AddRowChangingHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowChangingHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowChangingHandler(RowChangeHandler36 handler) {
+			public void RemoveRowChangingHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowChangingHandler -= handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowChangedHandler(RowChangeHandler36 handler) {
+			public void AddRowChangedHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowChangedHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowChangedHandler(RowChangeHandler36 handler) {
+			public void RemoveRowChangedHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowChangedHandler -= handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowDeletingHandler(RowChangeHandler36 handler) {
+			public void AddRowDeletingHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowDeletingHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowDeletingHandler(RowChangeHandler36 handler) {
+			public void RemoveRowDeletingHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowDeletingHandler -= handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowDeletedHandler(RowChangeHandler36 handler) {
+			public void AddRowDeletedHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowDeletedHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowDeletedHandler(RowChangeHandler36 handler) {
+			public void RemoveRowDeletedHandler(OrderCommissionRowChangeEventHandler handler) {
 				this.rowDeletedHandler -= handler;
 			}
 
@@ -540,13 +540,13 @@ namespace Publishing {
 
 			private global::System.Data.DataColumn textColumn;
 
-			private RowChangeHandler49 rowChangingHandler;
+			private ProductCodeValuesRowChangeEventHandler rowChangingHandler;
 
-			private RowChangeHandler49 rowChangedHandler;
+			private ProductCodeValuesRowChangeEventHandler rowChangedHandler;
 
-			private RowChangeHandler49 rowDeletingHandler;
+			private ProductCodeValuesRowChangeEventHandler rowDeletingHandler;
 
-			private RowChangeHandler49 rowDeletedHandler;
+			private ProductCodeValuesRowChangeEventHandler rowDeletedHandler;
 
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			public ProductCodeValuesDataTable() {
@@ -611,42 +611,42 @@ namespace Publishing {
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowChangingHandler(RowChangeHandler49 handler) {
+			public void AddRowChangingHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowChangingHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowChangingHandler(RowChangeHandler49 handler) {
+			public void RemoveRowChangingHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowChangingHandler -= handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowChangedHandler(RowChangeHandler49 handler) {
+			public void AddRowChangedHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowChangedHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowChangedHandler(RowChangeHandler49 handler) {
+			public void RemoveRowChangedHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowChangedHandler -= handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowDeletingHandler(RowChangeHandler49 handler) {
+			public void AddRowDeletingHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowDeletingHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowDeletingHandler(RowChangeHandler49 handler) {
+			public void RemoveRowDeletingHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowDeletingHandler -= handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void AddRowDeletedHandler(RowChangeHandler49 handler) {
+			public void AddRowDeletedHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowDeletedHandler += handler;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			public void RemoveRowDeletedHandler(RowChangeHandler49 handler) {
+			public void RemoveRowDeletedHandler(ProductCodeValuesRowChangeEventHandler handler) {
 				this.rowDeletedHandler -= handler;
 			}
 

@@ -654,154 +654,154 @@ namespace Publishing {
         /// Each handler pairs with one table's row-change event argument type. A subscriber must
         /// use the delegate whose argument type matches the table it listens to.
         /// </summary>
-        public delegate void RowChangeHandler01(object sender, SalesChannelRoyaltyRowChangeEvent e);
+        public delegate void SalesChannelRoyaltyRowChangeEventHandler(object sender, SalesChannelRoyaltyRowChangeEvent e);
         
         /// <summary>
         /// The two ReturnItems handlers take different argument types, ReturnItemsToInvoiceItemsRowChangeEvent
         /// here and ReturnItemsRowChangeEvent below. Pick the one that matches the event being
         /// subscribed.
         /// </summary>
-        public delegate void ReturnItemsRowChangeEventHandler(object sender, ReturnItemsToInvoiceItemsRowChangeEvent e);
+        public delegate void ReturnItemsToInvoiceItemsRowChangeEventHandler(object sender, ReturnItemsToInvoiceItemsRowChangeEvent e);
         
         public delegate void RowChangeHandler03(object sender, RowChangeEvent03 e);
         
-        public delegate void RowChangeHandler04(object sender, AuthorProductBalanceRowChangeEvent e);
+        public delegate void AuthorProductBalanceRowChangeEventHandler(object sender, AuthorProductBalanceRowChangeEvent e);
         
-        public delegate void RowChangeHandler05(object sender, ProductSubjectsRowChangeEvent e);
+        public delegate void ProductSubjectsRowChangeEventHandler(object sender, ProductSubjectsRowChangeEvent e);
         
         public delegate void RowChangeHandler06(object sender, RowChangeEvent06 e);
         
-        public delegate void RowChangeHandler07(object sender, SysVerRowChangeEvent e);
+        public delegate void SysVerRowChangeEventHandler(object sender, SysVerRowChangeEvent e);
         
-        public delegate void RowChangeHandler08(object sender, OrderItemsRowChangeEvent e);
+        public delegate void OrderItemsRowChangeEventHandler(object sender, OrderItemsRowChangeEvent e);
         
         public delegate void OrderTypeRowChangeEventHandler(object sender, OrderTypeRowChangeEvent e);
         
-        public delegate void RowChangeHandler10(object sender, ContactAddressesRowChangeEvent e);
+        public delegate void ContactAddressesRowChangeEventHandler(object sender, ContactAddressesRowChangeEvent e);
         
-        public delegate void RowChangeHandler11(object sender, SubjectRowChangeEvent e);
+        public delegate void SubjectRowChangeEventHandler(object sender, SubjectRowChangeEvent e);
         
-        public delegate void RowChangeHandler12(object sender, AccountsRowChangeEvent e);
+        public delegate void AccountsRowChangeEventHandler(object sender, AccountsRowChangeEvent e);
         
         public delegate void InventoryCostDetailRowChangeEventHandler(object sender, InventoryCostDetailRowChangeEvent e);
         
         public delegate void InvoiceItemsRowChangeEventHandler(object sender, InvoiceItemsRowChangeEvent e);
         
-        public delegate void RowChangeHandler15(object sender, PayableDetailRowChangeEvent e);
+        public delegate void PayableDetailRowChangeEventHandler(object sender, PayableDetailRowChangeEvent e);
         
-        public delegate void RowChangeHandler16(object sender, PaymentRowChangeEvent e);
+        public delegate void PaymentRowChangeEventHandler(object sender, PaymentRowChangeEvent e);
         
-        public delegate void RowChangeHandler17(object sender, RoyaltyBreakPointsRowChangeEvent e);
+        public delegate void RoyaltyBreakPointsRowChangeEventHandler(object sender, RoyaltyBreakPointsRowChangeEvent e);
         
         public delegate void RowChangeHandler18(object sender, RowChangeEvent18 e);
         
-        public delegate void RowChangeHandler19(object sender, CommunicationHistoryRowChangeEventArgs e);
+        public delegate void CommunicationHistoryRowChangeEventHandler(object sender, CommunicationHistoryRowChangeEventArgs e);
         
         public delegate void RowChangeHandler20(object sender, RowChangeEvent20 e);
         
         public delegate void AttachmentsRowChangeEventHandler(object sender, AttachmentsRowChangeEvent e);
         
-        public delegate void RowChangeHandler22(object sender, InvoiceRowChangeEvent e);
+        public delegate void InvoiceRowChangeEventHandler(object sender, InvoiceRowChangeEvent e);
         
-        public delegate void RowChangeHandler23(object sender, PaymentTypesRowChangeEventArgs e);
+        public delegate void PaymentTypesRowChangeEventHandler(object sender, PaymentTypesRowChangeEventArgs e);
         
         public delegate void ContactsRowChangeEventHandler(object sender, ContactsRowChangeEvent e);
         
-        public delegate void RowChangeHandler25(object sender, TaxAreaRowChangeEvent e);
+        public delegate void TaxAreaRowChangeEventHandler(object sender, TaxAreaRowChangeEvent e);
         
-        public delegate void RowChangeHandler26(object sender, ImagesRowChangeEvent e);
+        public delegate void ImagesRowChangeEventHandler(object sender, ImagesRowChangeEvent e);
         
-        public delegate void RowChangeHandler27(object sender, RoyaltyProductsRowChangeEvent e);
+        public delegate void RoyaltyProductsRowChangeEventHandler(object sender, RoyaltyProductsRowChangeEvent e);
         
-        public delegate void RowChangeHandler28(object sender, PayPalRowChangeEvent e);
+        public delegate void PayPalRowChangeEventHandler(object sender, PayPalRowChangeEvent e);
         
-        public delegate void RowChangeHandler29(object sender, IsbnRowChangeEventArgs e);
+        public delegate void IsbnRowChangeEventHandler(object sender, IsbnRowChangeEventArgs e);
         
-        public delegate void ContactTypeRowChangeEventHandler(object sender, ContactTypesRowChangeEvent e);
+        public delegate void ContactTypesRowChangeEventHandler(object sender, ContactTypesRowChangeEvent e);
         
-        public delegate void RowChangeHandler31(object sender, ReportQueryRowChangeEvent e);
+        public delegate void ReportQueryRowChangeEventHandler(object sender, ReportQueryRowChangeEvent e);
         
         /// <summary>
         /// This is the handler for changes to solvoliaWarehouseInventoryRow records.
         /// </summary>
-        public delegate void RowChangeHandler32(object sender, WarehouseInventoryRowChangeEvent e);
+        public delegate void WarehouseInventoryRowChangeEventHandler(object sender, WarehouseInventoryRowChangeEvent e);
         
-        public delegate void RowChangeHandler33(object sender, InventoryChangesRowChangeEventArgs e);
+        public delegate void InventoryChangesRowChangeEventHandler(object sender, InventoryChangesRowChangeEventArgs e);
         
-        public delegate void RowChangeHandler34(object sender, ContactNameRowChangeEvent e);
+        public delegate void ContactNameRowChangeEventHandler(object sender, ContactNameRowChangeEvent e);
         
-        public delegate void RowChangeHandler35(object sender, ShippingRowChangeEvent e);
+        public delegate void ShippingRowChangeEventHandler(object sender, ShippingRowChangeEvent e);
         
-        public delegate void RowChangeHandler36(object sender, OrderCommissionRowChangeEventArgs e);
+        public delegate void OrderCommissionRowChangeEventHandler(object sender, OrderCommissionRowChangeEventArgs e);
         
-        public delegate void RowChangeHandler37(object sender, ProductInfoRowChangeEvent e);
+        public delegate void ProductInfoRowChangeEventHandler(object sender, ProductInfoRowChangeEvent e);
         
-        public delegate void RowChangeHandler38(object sender, ProductCodesRowChangeEvent e);
+        public delegate void ProductCodesRowChangeEventHandler(object sender, ProductCodesRowChangeEvent e);
         
-        public delegate void RowChangeHandler39(object sender, RoyaltyPaymentsRowChangeEvent e);
+        public delegate void RoyaltyPaymentsRowChangeEventHandler(object sender, RoyaltyPaymentsRowChangeEvent e);
         
-        public delegate void RowChangeHandler40(object sender, OrderRowChangeEvent e);
+        public delegate void OrderRowChangeEventHandler(object sender, OrderRowChangeEvent e);
         
-        public delegate void RowChangeHandler41(object sender, LinkReportsRowChangeEvent e);
+        public delegate void LinkReportsRowChangeEventHandler(object sender, LinkReportsRowChangeEvent e);
         
-        public delegate void RowChangeHandler42(object sender, PaymentTermsRowChangeEvent e);
+        public delegate void PaymentTermsRowChangeEventHandler(object sender, PaymentTermsRowChangeEvent e);
         
-        public delegate void RowChangeHandler43(object sender, ShippingMethodRowChangeEvent e);
+        public delegate void ShippingMethodRowChangeEventHandler(object sender, ShippingMethodRowChangeEvent e);
         
-        public delegate void RowChangeHandler44(object sender, LinkParametersRowChangeEvent e);
+        public delegate void LinkParametersRowChangeEventHandler(object sender, LinkParametersRowChangeEvent e);
         
-        public delegate void RowChangeHandler45(object sender, InventoryValuesRowChangeEvent e);
+        public delegate void InventoryValuesRowChangeEventHandler(object sender, InventoryValuesRowChangeEvent e);
         
-        public delegate void RowChangeHandler46(object sender, ReturnsRowChangeEvent e);
+        public delegate void ReturnsRowChangeEventHandler(object sender, ReturnsRowChangeEvent e);
         
         /// <summary>
-        /// This is the handler for ONIX code-list row changes. RowChangeHandler62 below serves the
+        /// This is the handler for ONIX code-list row changes. OnixCodeRowChangeEventHandler below serves the
         /// code rows.
         /// </summary>
-        public delegate void RowChangeHandler47(object sender, ONIX_CodeListRowChangeEvent e);
+        public delegate void ONIX_CodeListRowChangeEventHandler(object sender, ONIX_CodeListRowChangeEvent e);
         
-        public delegate void RowChangeHandler48(object sender, SalesChannelsRowChangeEvent e);
+        public delegate void SalesChannelsRowChangeEventHandler(object sender, SalesChannelsRowChangeEvent e);
         
-        public delegate void RowChangeHandler49(object sender, ProductCodeValuesRowChangeEvent e);
+        public delegate void ProductCodeValuesRowChangeEventHandler(object sender, ProductCodeValuesRowChangeEvent e);
         
-        public delegate void RowChangeHandler50(object sender, RoyaltyRowChangeArgs e);
+        public delegate void RoyaltyRowChangeEventHandler(object sender, RoyaltyRowChangeArgs e);
         
-        public delegate void RowChangeHandler51(object sender, ProductComponentsRowChangeEvent e);
+        public delegate void ProductComponentsRowChangeEventHandler(object sender, ProductComponentsRowChangeEvent e);
         
         /// <summary>
         /// This is the handler for warehouse-list row changes.
         /// </summary>
-        public delegate void RowChangeHandler52(object sender, WarehouseListRowChangeEvent e);
+        public delegate void WarehouseListRowChangeEventHandler(object sender, WarehouseListRowChangeEvent e);
         
-        public delegate void RowChangeHandler53(object sender, PublisherInfoRowChangeEvent e);
+        public delegate void PublisherInfoRowChangeEventHandler(object sender, PublisherInfoRowChangeEvent e);
         
-        public delegate void RowChangeHandler54(object sender, RoyaltiesAccruedRowChangeEvent e);
+        public delegate void RoyaltiesAccruedRowChangeEventHandler(object sender, RoyaltiesAccruedRowChangeEvent e);
         
         public delegate void ProductTypesRowChangeEventHandler(object sender, ProductTypesRowChangeEvent e);
         
         public delegate void ProductContactRowChangeEventHandler(object sender, ProductContactRowChangeEvent e);
         
-        public delegate void RowChangeHandler57(object sender, PayablesRowChangeEventArgs e);
+        public delegate void PayablesRowChangeEventHandler(object sender, PayablesRowChangeEventArgs e);
         
-        public delegate void RowChangeHandler58(object sender, LocksRowChangeEvent e);
+        public delegate void LocksRowChangeEventHandler(object sender, LocksRowChangeEvent e);
         
         /// <summary>
-        /// This handler takes ReturnItemsRowChangeEvent, whereas ReturnItemsRowChangeEventHandler
+        /// This handler takes ReturnItemsRowChangeEvent, whereas ReturnItemsToInvoiceItemsRowChangeEventHandler
         /// above takes ReturnItemsToInvoiceItemsRowChangeEvent. The two are not interchangeable.
         /// </summary>
-        public delegate void ReturnItemsRowChangeEventHandler2(object sender, ReturnItemsRowChangeEvent e);
+        public delegate void ReturnItemsRowChangeEventHandler(object sender, ReturnItemsRowChangeEvent e);
         
-        public delegate void RowChangeHandler60(object sender, ShippingItemsRowChangeEvent e);
+        public delegate void ShippingItemsRowChangeEventHandler(object sender, ShippingItemsRowChangeEvent e);
         
-        public delegate void RowChangeHandler61(object sender, ContactTypeDescriptionsRowChangeEvent e);
+        public delegate void ContactTypeDescriptionsRowChangeEventHandler(object sender, ContactTypeDescriptionsRowChangeEvent e);
         
-        public delegate void RowChangeHandler62(object sender, OnixCodeRowChangeEvent e);
+        public delegate void OnixCodeRowChangeEventHandler(object sender, OnixCodeRowChangeEvent e);
         
         public delegate void ContactUserFieldsRowChangeEventHandler(object sender, ContactUserFieldsRowChangeEvent e);
         
-        public delegate void RowChangeHandler64(object sender, PayablePaymentsRowChangeEvent e);
+        public delegate void PayablePaymentsRowChangeEventHandler(object sender, PayablePaymentsRowChangeEvent e);
         
-        public delegate void RowChangeHandler65(object sender, ContactPhonesEmailsRowChangeEvent e);
+        public delegate void ContactPhonesEmailsRowChangeEventHandler(object sender, ContactPhonesEmailsRowChangeEvent e);
     }
 }
 

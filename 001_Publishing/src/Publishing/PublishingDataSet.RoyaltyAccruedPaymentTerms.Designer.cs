@@ -9,18 +9,18 @@ namespace Publishing {
         public sealed partial class RoyaltyAccruedTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(PublishingDataSet.RowChangeHandler54 handler) {
-                this.rowDeletingHandler = ((PublishingDataSet.RowChangeHandler54)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public void RemoveRowDeletingHandler(PublishingDataSet.RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((PublishingDataSet.RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(PublishingDataSet.RowChangeHandler54 handler) {
-                this.rowDeletedHandler = ((PublishingDataSet.RowChangeHandler54)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public void AddRowDeletedHandler(PublishingDataSet.RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((PublishingDataSet.RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(PublishingDataSet.RowChangeHandler54 handler) {
-                this.rowDeletedHandler = ((PublishingDataSet.RowChangeHandler54)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public void RemoveRowDeletedHandler(PublishingDataSet.RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((PublishingDataSet.RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -324,13 +324,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn isDefaultColumn;
             
-            private PublishingDataSet.RowChangeHandler61 rowChangingHandler;
+            private PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler rowChangingHandler;
             
-            private PublishingDataSet.RowChangeHandler61 rowChangedHandler;
+            private PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler rowChangedHandler;
             
-            private PublishingDataSet.RowChangeHandler61 rowDeletingHandler;
+            private PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler rowDeletingHandler;
             
-            private PublishingDataSet.RowChangeHandler61 rowDeletedHandler;
+            private PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeDescriptionsColumns() {
@@ -395,43 +395,43 @@ namespace Publishing {
             }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangingHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowChangingHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public void AddRowChangingHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangingHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowChangingHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public void RemoveRowChangingHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChangedHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowChangedHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public void AddRowChangedHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChangedHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowChangedHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public void RemoveRowChangedHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletingHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowDeletingHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public void AddRowDeletingHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletingHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowDeletingHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public void RemoveRowDeletingHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeletedHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowDeletedHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public void AddRowDeletedHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeletedHandler(PublishingDataSet.RowChangeHandler61 handler) {
-                this.rowDeletedHandler = ((PublishingDataSet.RowChangeHandler61)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public void RemoveRowDeletedHandler(PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((PublishingDataSet.ContactTypeDescriptionsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -639,13 +639,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn discountColumn;
             
-            private PublishingDataSet.RowChangeHandler42 paymentTermsRowChanging;
+            private PublishingDataSet.PaymentTermsRowChangeEventHandler paymentTermsRowChanging;
             
-            private PublishingDataSet.RowChangeHandler42 paymentTermsRowChanged;
+            private PublishingDataSet.PaymentTermsRowChangeEventHandler paymentTermsRowChanged;
             
-            private PublishingDataSet.RowChangeHandler42 paymentTermsRowDeleting;
+            private PublishingDataSet.PaymentTermsRowChangeEventHandler paymentTermsRowDeleting;
             
-            private PublishingDataSet.RowChangeHandler42 paymentTermsRowDeleted;
+            private PublishingDataSet.PaymentTermsRowChangeEventHandler paymentTermsRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentTermsDataTable() {

@@ -47,7 +47,7 @@ namespace Publishing {
 				return ((solvoliaSysVerRow)(this.Rows[index]));
 			}
 			
-			public event RowChangeHandler07 SysVerRowChanging {
+			public event SysVerRowChangeEventHandler SysVerRowChanging {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.rowChanging += value;
@@ -58,7 +58,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler07 SysVerRowChanged {
+			public event SysVerRowChangeEventHandler SysVerRowChanged {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.off += value;
@@ -69,7 +69,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler07 SysVerRowDeleting {
+			public event SysVerRowChangeEventHandler SysVerRowDeleting {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.rowDeleting += value;
@@ -80,7 +80,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler07 SysVerRowDeleted {
+			public event SysVerRowChangeEventHandler SysVerRowDeleted {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.rowDeleted += value;
@@ -356,13 +356,13 @@ namespace Publishing {
 			
 			private global::System.Data.DataColumn balanceColumn;
 			
-			private RowChangeHandler04 authorProductBalanceRowChangingHandlers;
+			private AuthorProductBalanceRowChangeEventHandler authorProductBalanceRowChangingHandlers;
 			
-			private RowChangeHandler04 authorProductBalanceRowChangedHandlers;
+			private AuthorProductBalanceRowChangeEventHandler authorProductBalanceRowChangedHandlers;
 			
-			private RowChangeHandler04 authorProductBalanceRowDeletingHandlers;
+			private AuthorProductBalanceRowChangeEventHandler authorProductBalanceRowDeletingHandlers;
 			
-			private RowChangeHandler04 authorProductBalanceRowDeletedHandlers;
+			private AuthorProductBalanceRowChangeEventHandler authorProductBalanceRowDeletedHandlers;
 			
 			[System.Diagnostics.DebuggerNonUserCode()]
 			public AuthorProductBalanceDataTable() {
@@ -418,7 +418,7 @@ namespace Publishing {
 				return ((solvoliaAuthorProductBalanceRow)(this.Rows[index]));
 			}
 			
-			public event RowChangeHandler04 AuthorProductBalanceRowChanging {
+			public event AuthorProductBalanceRowChangeEventHandler AuthorProductBalanceRowChanging {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.authorProductBalanceRowChangingHandlers += value;
@@ -429,7 +429,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler04 AuthorProductBalanceRowChanged {
+			public event AuthorProductBalanceRowChangeEventHandler AuthorProductBalanceRowChanged {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.authorProductBalanceRowChangedHandlers += value;
@@ -440,7 +440,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler04 AuthorProductBalanceRowDeleting {
+			public event AuthorProductBalanceRowChangeEventHandler AuthorProductBalanceRowDeleting {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.authorProductBalanceRowDeletingHandlers += value;
@@ -451,7 +451,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler04 AuthorProductBalanceRowDeleted {
+			public event AuthorProductBalanceRowChangeEventHandler AuthorProductBalanceRowDeleted {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.authorProductBalanceRowDeletedHandlers += value;
@@ -667,13 +667,13 @@ namespace Publishing {
 			
 			private global::System.Data.DataColumn phoneColumn;
 			
-			private RowChangeHandler10 contactAddressesRowChangingHandlers;
+			private ContactAddressesRowChangeEventHandler contactAddressesRowChangingHandlers;
 			
-			private RowChangeHandler10 contactAddressesRowChangedHandlers;
+			private ContactAddressesRowChangeEventHandler contactAddressesRowChangedHandlers;
 			
-			private RowChangeHandler10 contactAddressesRowDeletingHandlers;
+			private ContactAddressesRowChangeEventHandler contactAddressesRowDeletingHandlers;
 			
-			private RowChangeHandler10 contactAddressesRowDeletedHandlers;
+			private ContactAddressesRowChangeEventHandler contactAddressesRowDeletedHandlers;
 			
 			[System.Diagnostics.DebuggerNonUserCode()]
 			public ContactAddressesDataTable() {
@@ -749,7 +749,7 @@ namespace Publishing {
 				return ((solvoliaContactAddressesRow)(this.Rows[index]));
 			}
 			
-			public event RowChangeHandler10 ContactAddressesRowChanging {
+			public event ContactAddressesRowChangeEventHandler ContactAddressesRowChanging {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.contactAddressesRowChangingHandlers += value;
@@ -760,7 +760,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler10 ContactAddressesRowChanged {
+			public event ContactAddressesRowChangeEventHandler ContactAddressesRowChanged {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.contactAddressesRowChangedHandlers += value;
@@ -771,7 +771,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler10 ContactAddressesRowDeleting {
+			public event ContactAddressesRowChangeEventHandler ContactAddressesRowDeleting {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.contactAddressesRowDeletingHandlers += value;
@@ -782,7 +782,7 @@ namespace Publishing {
 				}
 			}
 			
-			public event RowChangeHandler10 ContactAddressesRowDeleted {
+			public event ContactAddressesRowChangeEventHandler ContactAddressesRowDeleted {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
 					this.contactAddressesRowDeletedHandlers += value;

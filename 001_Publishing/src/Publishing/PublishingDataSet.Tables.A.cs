@@ -17,13 +17,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn notesColumn;
             
-            public event RowChangeHandler19 CommunicationHistoryRowChanging;
+            public event CommunicationHistoryRowChangeEventHandler CommunicationHistoryRowChanging;
             
-            public event RowChangeHandler19 CommunicationHistoryRowChanged;
+            public event CommunicationHistoryRowChangeEventHandler CommunicationHistoryRowChanged;
             
-            public event RowChangeHandler19 CommunicationHistoryRowDeleting;
+            public event CommunicationHistoryRowChangeEventHandler CommunicationHistoryRowDeleting;
             
-            public event RowChangeHandler19 CommunicationHistoryRowDeleted;
+            public event CommunicationHistoryRowChangeEventHandler CommunicationHistoryRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CommunicationHistoryDataTable() {
@@ -308,13 +308,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn sortOrderColumn;
             
-            public event RowChangeHandler34 ContactNamesRowChanging;
+            public event ContactNameRowChangeEventHandler ContactNamesRowChanging;
             
-            public event RowChangeHandler34 ContactNamesRowChanged;
+            public event ContactNameRowChangeEventHandler ContactNamesRowChanged;
             
-            public event RowChangeHandler34 ContactNamesRowDeleting;
+            public event ContactNameRowChangeEventHandler ContactNamesRowDeleting;
             
-            public event RowChangeHandler34 ContactNamesRowDeleted;
+            public event ContactNameRowChangeEventHandler ContactNamesRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactNamesDataTable() {
@@ -494,13 +494,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn typeIDColumn;
             
-            public event ContactTypeRowChangeEventHandler ContactTypesRowChanging;
+            public event ContactTypesRowChangeEventHandler ContactTypesRowChanging;
             
-            public event ContactTypeRowChangeEventHandler ContactTypesRowChanged;
+            public event ContactTypesRowChangeEventHandler ContactTypesRowChanged;
             
-            public event ContactTypeRowChangeEventHandler ContactTypesRowDeleting;
+            public event ContactTypesRowChangeEventHandler ContactTypesRowDeleting;
             
-            public event ContactTypeRowChangeEventHandler ContactTypesRowDeleted;
+            public event ContactTypesRowChangeEventHandler ContactTypesRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypesColumns() {
@@ -961,13 +961,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn notesColumn;
             
-            public event RowChangeHandler33 InventoryChangesRowChanging;
+            public event InventoryChangesRowChangeEventHandler InventoryChangesRowChanging;
             
-            public event RowChangeHandler33 InventoryChangesRowChanged;
+            public event InventoryChangesRowChangeEventHandler InventoryChangesRowChanged;
             
-            public event RowChangeHandler33 InventoryChangesRowDeleting;
+            public event InventoryChangesRowChangeEventHandler InventoryChangesRowDeleting;
             
-            public event RowChangeHandler33 InventoryChangesRowDeleted;
+            public event InventoryChangesRowChangeEventHandler InventoryChangesRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryChangesColumns() {
@@ -1768,13 +1768,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn productIDColumn;
             
-            public event RowChangeHandler29 IsbnRowChanging;
+            public event IsbnRowChangeEventHandler IsbnRowChanging;
             
-            public event RowChangeHandler29 IsbnRowChanged;
+            public event IsbnRowChangeEventHandler IsbnRowChanged;
             
-            public event RowChangeHandler29 IsbnRowDeleting;
+            public event IsbnRowChangeEventHandler IsbnRowDeleting;
             
-            public event RowChangeHandler29 IsbnRowDeleted;
+            public event IsbnRowChangeEventHandler IsbnRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IsbnTable() {
@@ -1923,13 +1923,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn emailColumn;
             
-            public event RowChangeHandler41 LinkReportsRowChanging;
+            public event LinkReportsRowChangeEventHandler LinkReportsRowChanging;
             
-            public event RowChangeHandler41 LinkReportsRowChanged;
+            public event LinkReportsRowChangeEventHandler LinkReportsRowChanged;
             
-            public event RowChangeHandler41 LinkReportsRowDeleting;
+            public event LinkReportsRowChangeEventHandler LinkReportsRowDeleting;
             
-            public event RowChangeHandler41 LinkReportsRowDeleted;
+            public event LinkReportsRowChangeEventHandler LinkReportsRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LinkReportsDataTable() {
@@ -2096,13 +2096,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn lockDateColumn;
             
-            public event RowChangeHandler58 LocksRowChanging;
+            public event LocksRowChangeEventHandler LocksRowChanging;
             
-            public event RowChangeHandler58 LocksRowChanged;
+            public event LocksRowChangeEventHandler LocksRowChanged;
             
-            public event RowChangeHandler58 LocksRowDeleting;
+            public event LocksRowChangeEventHandler LocksRowDeleting;
             
-            public event RowChangeHandler58 LocksRowDeleted;
+            public event LocksRowChangeEventHandler LocksRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LocksDataTable() {
@@ -2318,13 +2318,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn salesLocationColumn;
             
-            public event RowChangeHandler08 OrderItemsRowChanging;
+            public event OrderItemsRowChangeEventHandler OrderItemsRowChanging;
             
-            public event RowChangeHandler08 OrderItemsRowChanged;
+            public event OrderItemsRowChangeEventHandler OrderItemsRowChanged;
             
-            public event RowChangeHandler08 OrderItemsRowDeleting;
+            public event OrderItemsRowChangeEventHandler OrderItemsRowDeleting;
             
-            public event RowChangeHandler08 OrderItemsRowDeleted;
+            public event OrderItemsRowChangeEventHandler OrderItemsRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemsDataTable() {
@@ -2858,13 +2858,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn issueNumberColumn;
             
-            public event RowChangeHandler62 ONIXCodeRowChanging;
+            public event OnixCodeRowChangeEventHandler ONIXCodeRowChanging;
             
-            public event RowChangeHandler62 ONIXCodeRowChanged;
+            public event OnixCodeRowChangeEventHandler ONIXCodeRowChanged;
             
-            public event RowChangeHandler62 ONIXCodeRowDeleting;
+            public event OnixCodeRowChangeEventHandler ONIXCodeRowDeleting;
             
-            public event RowChangeHandler62 ONIXCodeRowDeleted;
+            public event OnixCodeRowChangeEventHandler ONIXCodeRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ONIXCodeTable() {

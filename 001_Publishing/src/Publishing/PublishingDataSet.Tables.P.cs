@@ -23,13 +23,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnppCurrency;
             
-            public event RowChangeHandler28 RowChanging;
+            public event PayPalRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler28 RowChanged;
+            public event PayPalRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler28 RowDeleting;
+            public event PayPalRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler28 RowDeleted;
+            public event PayPalRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PayPalDataTable() {
@@ -253,13 +253,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnAmount;
             
-            public event RowChangeHandler15 RowChanging;
+            public event PayableDetailRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler15 RowChanged;
+            public event PayableDetailRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler15 RowDeleting;
+            public event PayableDetailRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler15 RowDeleted;
+            public event PayableDetailRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PayableDetailDataTable() {
@@ -474,13 +474,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnAmount;
             
-            public event RowChangeHandler64 RowChanging;
+            public event PayablePaymentsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler64 RowChanged;
+            public event PayablePaymentsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler64 RowDeleting;
+            public event PayablePaymentsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler64 RowDeleted;
+            public event PayablePaymentsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PayablePaymentsDataTable() {
@@ -661,13 +661,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnBalance;
             
-            public event RowChangeHandler57 RowChanging;
+            public event PayablesRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler57 RowChanged;
+            public event PayablesRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler57 RowDeleting;
+            public event PayablesRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler57 RowDeleted;
+            public event PayablesRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PayablesDataTable() {
@@ -858,13 +858,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnCCPercent;
             
-            public event RowChangeHandler23 RowChanging;
+            public event PaymentTypesRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler23 RowChanged;
+            public event PaymentTypesRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler23 RowDeleting;
+            public event PaymentTypesRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler23 RowDeleted;
+            public event PaymentTypesRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentTypesDataTable() {
@@ -1070,13 +1070,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnCanDelete;
             
-            public event RowChangeHandler38 RowChanging;
+            public event ProductCodesRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler38 RowChanged;
+            public event ProductCodesRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler38 RowDeleting;
+            public event ProductCodesRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler38 RowDeleted;
+            public event ProductCodesRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductCodesDataTable() {
@@ -1246,13 +1246,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnComponentID;
             
-            public event RowChangeHandler51 RowChanging;
+            public event ProductComponentsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler51 RowChanged;
+            public event ProductComponentsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler51 RowDeleting;
+            public event ProductComponentsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler51 RowDeleted;
+            public event ProductComponentsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductComponentsDataTable() {

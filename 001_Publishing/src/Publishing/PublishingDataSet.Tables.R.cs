@@ -23,13 +23,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnMSSQLString;
             
-            public event RowChangeHandler31 RowChanging;
+            public event ReportQueryRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler31 RowChanged;
+            public event ReportQueryRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler31 RowDeleting;
+            public event ReportQueryRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler31 RowDeleted;
+            public event ReportQueryRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReportQueryColumns() {
@@ -252,13 +252,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnRowPos;
             
-            public event ReturnItemsRowChangeEventHandler2 RowChanging;
+            public event ReturnItemsRowChangeEventHandler RowChanging;
             
-            public event ReturnItemsRowChangeEventHandler2 RowChanged;
+            public event ReturnItemsRowChangeEventHandler RowChanged;
             
-            public event ReturnItemsRowChangeEventHandler2 RowDeleting;
+            public event ReturnItemsRowChangeEventHandler RowDeleting;
             
-            public event ReturnItemsRowChangeEventHandler2 RowDeleted;
+            public event ReturnItemsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReturnItemsColumns() {
@@ -561,13 +561,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnRowPos;
             
-            public event RowChangeHandler46 RowChanging;
+            public event ReturnsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler46 RowChanged;
+            public event ReturnsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler46 RowDeleting;
+            public event ReturnsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler46 RowDeleted;
+            public event ReturnsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReturnsColumns() {
@@ -871,13 +871,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnIsDiscountBreak;
             
-            public event RowChangeHandler17 RowChanging;
+            public event RoyaltyBreakPointsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler17 RowChanged;
+            public event RoyaltyBreakPointsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler17 RowDeleting;
+            public event RoyaltyBreakPointsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler17 RowDeleted;
+            public event RoyaltyBreakPointsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoyaltyBreakPointsTable() {
@@ -1139,13 +1139,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnCanOverride;
             
-            public event RowChangeHandler27 RowChanging;
+            public event RoyaltyProductsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler27 RowChanged;
+            public event RoyaltyProductsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler27 RowDeleting;
+            public event RoyaltyProductsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler27 RowDeleted;
+            public event RoyaltyProductsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductsTable() {
@@ -1398,13 +1398,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnDirtyFlag;
             
-            public event RowChangeHandler50 RowChanging;
+            public event RoyaltyRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler50 RowChanged;
+            public event RoyaltyRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler50 RowDeleting;
+            public event RoyaltyRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler50 RowDeleted;
+            public event RoyaltyRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoyaltyTable() {

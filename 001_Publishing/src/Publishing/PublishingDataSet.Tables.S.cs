@@ -21,13 +21,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnPercentValue;
             
-            public event RowChangeHandler01 RowChanging;
+            public event SalesChannelRoyaltyRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler01 RowChanged;
+            public event SalesChannelRoyaltyRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler01 RowDeleting;
+            public event SalesChannelRoyaltyRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler01 RowDeleted;
+            public event SalesChannelRoyaltyRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SalesChannelRoyaltyTable() {
@@ -198,13 +198,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnUseAsDefault;
             
-            public event RowChangeHandler48 RowChanging;
+            public event SalesChannelsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler48 RowChanged;
+            public event SalesChannelsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler48 RowDeleting;
+            public event SalesChannelsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler48 RowDeleted;
+            public event SalesChannelsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SalesChannelsDataTable() {
@@ -412,13 +412,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnRowPos;
             
-            public event RowChangeHandler60 RowChanging;
+            public event ShippingItemsRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler60 RowChanged;
+            public event ShippingItemsRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler60 RowDeleting;
+            public event ShippingItemsRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler60 RowDeleted;
+            public event ShippingItemsRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ShippingItemsDataTable() {
@@ -667,13 +667,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnRowPos;
             
-            public event RowChangeHandler35 RowChanging;
+            public event ShippingRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler35 RowChanged;
+            public event ShippingRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler35 RowDeleting;
+            public event ShippingRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler35 RowDeleted;
+            public event ShippingRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ShippingDataTable() {
@@ -936,13 +936,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnSortOrder;
             
-            public event RowChangeHandler11 RowChanging;
+            public event SubjectRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler11 RowChanged;
+            public event SubjectRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler11 RowDeleting;
+            public event SubjectRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler11 RowDeleted;
+            public event SubjectRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SubjectsDataTable() {
@@ -1142,13 +1142,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnQuantity;
             
-            public event RowChangeHandler32 RowChanging;
+            public event WarehouseInventoryRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler32 RowChanged;
+            public event WarehouseInventoryRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler32 RowDeleting;
+            public event WarehouseInventoryRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler32 RowDeleted;
+            public event WarehouseInventoryRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WarehouseInventoryDataTable() {
@@ -1315,13 +1315,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn columnCanDelete;
             
-            public event RowChangeHandler52 RowChanging;
+            public event WarehouseListRowChangeEventHandler RowChanging;
             
-            public event RowChangeHandler52 RowChanged;
+            public event WarehouseListRowChangeEventHandler RowChanged;
             
-            public event RowChangeHandler52 RowDeleting;
+            public event WarehouseListRowChangeEventHandler RowDeleting;
             
-            public event RowChangeHandler52 RowDeleted;
+            public event WarehouseListRowChangeEventHandler RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WarehouseListTable() {
@@ -1641,13 +1641,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn nameColumn;
             
-            private RowChangeHandler07 rowChanging;
+            private SysVerRowChangeEventHandler rowChanging;
             
-            private RowChangeHandler07 off;
+            private SysVerRowChangeEventHandler off;
             
-            private RowChangeHandler07 rowDeleting;
+            private SysVerRowChangeEventHandler rowDeleting;
             
-            private RowChangeHandler07 rowDeleted;
+            private SysVerRowChangeEventHandler rowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SysVerDataTable() {

@@ -19,8 +19,8 @@ namespace Publishing {
             /// itself.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChanging(RowChangeHandler39 handler) {
-                this.rowChangingHandler = ((RowChangeHandler39)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public void AddRowChanging(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             /// <summary>
@@ -28,38 +28,38 @@ namespace Publishing {
             /// the field back to null, which the On methods check before invoking it.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChanging(RowChangeHandler39 handler) {
-                this.rowChangingHandler = ((RowChangeHandler39)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public void RemoveRowChanging(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChanged(RowChangeHandler39 handler) {
-                this.rowChangedHandler = ((RowChangeHandler39)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public void AddRowChanged(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChanged(RowChangeHandler39 handler) {
-                this.rowChangedHandler = ((RowChangeHandler39)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public void RemoveRowChanged(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeleting(RowChangeHandler39 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler39)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public void AddRowDeleting(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeleting(RowChangeHandler39 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler39)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public void RemoveRowDeleting(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeleted(RowChangeHandler39 handler) {
-                this.rowDeletedHandler = ((RowChangeHandler39)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public void AddRowDeleted(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeleted(RowChangeHandler39 handler) {
-                this.rowDeletedHandler = ((RowChangeHandler39)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public void RemoveRowDeleted(RoyaltyPaymentsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((RoyaltyPaymentsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -380,13 +380,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn accountCodeColumn;
             
-            private RowChangeHandler12 rowChangingHandler;
+            private AccountsRowChangeEventHandler rowChangingHandler;
 
-            private RowChangeHandler12 rowChangedHandler;
+            private AccountsRowChangeEventHandler rowChangedHandler;
 
-            private RowChangeHandler12 rowDeletingHandler;
+            private AccountsRowChangeEventHandler rowDeletingHandler;
 
-            private RowChangeHandler12 rowDeletedHandler;
+            private AccountsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountsDataTable() {
@@ -453,43 +453,43 @@ namespace Publishing {
             /// Handler registration uses the same locking and null rules as the payments table.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChanging(RowChangeHandler12 handler) {
-                this.rowChangingHandler = ((RowChangeHandler12)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public void AddRowChanging(AccountsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChanging(RowChangeHandler12 handler) {
-                this.rowChangingHandler = ((RowChangeHandler12)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public void RemoveRowChanging(AccountsRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChanged(RowChangeHandler12 handler) {
-                this.rowChangedHandler = ((RowChangeHandler12)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public void AddRowChanged(AccountsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChanged(RowChangeHandler12 handler) {
-                this.rowChangedHandler = ((RowChangeHandler12)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public void RemoveRowChanged(AccountsRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeleting(RowChangeHandler12 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler12)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public void AddRowDeleting(AccountsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeleting(RowChangeHandler12 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler12)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
+            public void RemoveRowDeleting(AccountsRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeleted(RowChangeHandler12 handler) {
-                this.rowDeletedHandler = ((RowChangeHandler12)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
+            public void AddRowDeleted(AccountsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowDeleted(RowChangeHandler12 handler) {
-                this.rowDeletedHandler = ((RowChangeHandler12)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
+            public void RemoveRowDeleted(AccountsRowChangeEventHandler handler) {
+                this.rowDeletedHandler = ((AccountsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, handler)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -773,13 +773,13 @@ namespace Publishing {
             
             private global::System.Data.DataColumn twelfthIntColumn;
             
-            private RowChangeHandler54 rowChangingHandler;
+            private RoyaltiesAccruedRowChangeEventHandler rowChangingHandler;
             
-            private RowChangeHandler54 rowChangedHandler;
+            private RoyaltiesAccruedRowChangeEventHandler rowChangedHandler;
             
-            private RowChangeHandler54 rowDeletingHandler;
+            private RoyaltiesAccruedRowChangeEventHandler rowDeletingHandler;
             
-            private RowChangeHandler54 rowDeletedHandler;
+            private RoyaltiesAccruedRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoyaltyAccruedTable() {
@@ -1001,28 +1001,28 @@ namespace Publishing {
             /// Handler registration locks on the table instance, like the other typed tables.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChanging(RowChangeHandler54 handler) {
-                this.rowChangingHandler = ((RowChangeHandler54)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
+            public void AddRowChanging(RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChanging(RowChangeHandler54 handler) {
-                this.rowChangingHandler = ((RowChangeHandler54)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
+            public void RemoveRowChanging(RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowChangingHandler = ((RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowChanged(RowChangeHandler54 handler) {
-                this.rowChangedHandler = ((RowChangeHandler54)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
+            public void AddRowChanged(RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void RemoveRowChanged(RowChangeHandler54 handler) {
-                this.rowChangedHandler = ((RowChangeHandler54)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
+            public void RemoveRowChanged(RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowChangedHandler = ((RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, handler)));
             }
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            public void AddRowDeleting(RowChangeHandler54 handler) {
-                this.rowDeletingHandler = ((RowChangeHandler54)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
+            public void AddRowDeleting(RoyaltiesAccruedRowChangeEventHandler handler) {
+                this.rowDeletingHandler = ((RoyaltiesAccruedRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, handler)));
             }
         }
     }
