@@ -64,7 +64,7 @@ internal sealed partial class ContactEditForm : Form
 		// never while the form is loading.
 		if(!shipToDifferent && !IsUpdating)
 		{
-			urlTextBox.Text=notesTextBox.Text;
+			urlTextBox.Text=billingStreetTextBox.Text;
 			titleTextBox.Text=mobileTextBox.Text;
 			companyTextBox.Text=faxTextBox.Text;
 			lastNameTextBox.Text=regionTextBox.Text;
@@ -93,7 +93,7 @@ internal sealed partial class ContactEditForm : Form
 		// The length limit comes from the dataset column, so the UI check follows schema changes;
 		// on failure e.Cancel keeps focus in the field.
 		int maxLength=dataSet.GetContacts().TextColumn6().MaxLength;
-		if(notesTextBox.Text.Length > maxLength)
+		if(billingStreetTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -101,12 +101,12 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().BillingStreet=notesTextBox.Text;
+		cp.GetCurrentContact().BillingStreet=billingStreetTextBox.Text;
 		// While shipping matches billing, each billing edit is also written to the shipping
 		// column, keeping the two in step.
 		if(!cp.GetCurrentContact().ShipToDifferent)
 		{
-			cp.GetCurrentContact().ShippingStreet=notesTextBox.Text;
+			cp.GetCurrentContact().ShippingStreet=billingStreetTextBox.Text;
 		}
 	}
 

@@ -93,7 +93,7 @@ internal sealed partial class ContactEditForm
         linkNoteColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         mailingClearLink = new System.Windows.Forms.LinkLabel();
         logTab = new System.Windows.Forms.TabPage();
-        logTextBox = new System.Windows.Forms.TextBox();
+        notesTextBox = new System.Windows.Forms.TextBox();
         summaryTab = new System.Windows.Forms.TabPage();
         summaryGrid = new System.Windows.Forms.DataGridView();
         summaryLinkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
@@ -132,7 +132,7 @@ internal sealed partial class ContactEditForm
         birthdayLabel = new System.Windows.Forms.Label();
         anniversaryLabel = new System.Windows.Forms.Label();
         notesLabel = new System.Windows.Forms.Label();
-        notesTextBox = new System.Windows.Forms.TextBox();
+        billingStreetTextBox = new System.Windows.Forms.TextBox();
         hoursLabel = new System.Windows.Forms.Label();
         hoursTextBox = new System.Windows.Forms.TextBox();
         birthdayTextBox = new System.Windows.Forms.TextBox();
@@ -148,7 +148,7 @@ internal sealed partial class ContactEditForm
         addFieldButton = new System.Windows.Forms.ToolStripButton();
         linkGrid = new System.Windows.Forms.DataGridView();
         contactNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        photoTab = new System.Windows.Forms.TabPage();
+        profileTab = new System.Windows.Forms.TabPage();
         publisherContactLabel = new System.Windows.Forms.Label();
         publisherContactComboBox = new System.Windows.Forms.ComboBox();
         resultsLabel = new System.Windows.Forms.Label();
@@ -156,7 +156,7 @@ internal sealed partial class ContactEditForm
         optionsTextBox = new System.Windows.Forms.TextBox();
         optionsCaptionLabel = new System.Windows.Forms.Label();
         optionsLabel = new System.Windows.Forms.Label();
-        optionsCombo = new System.Windows.Forms.ComboBox();
+        salesChannelCombo = new System.Windows.Forms.ComboBox();
         mailingPostalTextBox = new System.Windows.Forms.TextBox();
         mailingCountryLabel = new System.Windows.Forms.Label();
         mailingStateCombo = new System.Windows.Forms.ComboBox();
@@ -166,9 +166,9 @@ internal sealed partial class ContactEditForm
         fieldTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         fieldValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         fieldNameLabel = new System.Windows.Forms.Label();
-        photoPathTextBox = new System.Windows.Forms.TextBox();
+        sanTextBox = new System.Windows.Forms.TextBox();
         fieldValueLabel = new System.Windows.Forms.Label();
-        fieldNameTextBox = new System.Windows.Forms.TextBox();
+        sicCodeTextBox = new System.Windows.Forms.TextBox();
         historyTab = new System.Windows.Forms.TabPage();
         refreshResultsButton = new System.Windows.Forms.Button();
         historyLabel = new System.Windows.Forms.Label();
@@ -281,7 +281,7 @@ internal sealed partial class ContactEditForm
         userFieldPanel.SuspendLayout();
         userFieldToolStrip.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (linkGrid)).BeginInit();
-        photoTab.SuspendLayout();
+        profileTab.SuspendLayout();
         photoGroup.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (userFieldGrid)).BeginInit();
         historyTab.SuspendLayout();
@@ -1016,7 +1016,7 @@ internal sealed partial class ContactEditForm
         // 
         detailTabs.Controls.Add((System.Windows.Forms.Control) (generalTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (addressTab));
-        detailTabs.Controls.Add((System.Windows.Forms.Control) (photoTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (profileTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (historyTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (mailingTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (paymentsTab));
@@ -1286,7 +1286,7 @@ internal sealed partial class ContactEditForm
         // 
         // logTab
         // 
-        logTab.Controls.Add((System.Windows.Forms.Control) (logTextBox));
+        logTab.Controls.Add((System.Windows.Forms.Control) (notesTextBox));
         logTab.Location = new Point(4, 22);
         logTab.Name = ResourceStrings.ResolveString(-1285541742);
         logTab.Padding = new System.Windows.Forms.Padding(3);
@@ -1295,18 +1295,18 @@ internal sealed partial class ContactEditForm
         logTab.Text = ResourceStrings.ResolveString(-1285351892);
         logTab.UseVisualStyleBackColor = true;
         // 
-        // logTextBox
+        // notesTextBox
         // 
-        logTextBox.Dock = DockStyle.Fill;
-        logTextBox.Location = new Point(3, 3);
-        logTextBox.Multiline = true;
-        logTextBox.Name = ResourceStrings.ResolveString(-1285349294);
-        logTextBox.Size = new Size(727, 101);
-        logTextBox.TabIndex = 1;
-        logTextBox.TextChanged += (o, args) => SetViewMode();
-        logTextBox.Validated += delegate
+        notesTextBox.Dock = DockStyle.Fill;
+        notesTextBox.Location = new Point(3, 3);
+        notesTextBox.Multiline = true;
+        notesTextBox.Name = ResourceStrings.ResolveString(-1285349294);
+        notesTextBox.Size = new Size(727, 101);
+        notesTextBox.TabIndex = 1;
+        notesTextBox.TextChanged += (o, args) => SetViewMode();
+        notesTextBox.Validated += delegate
                              {
-                                 GetCurrentContact().SetNotes(logTextBox.Text);
+                                 GetCurrentContact().SetNotes(notesTextBox.Text);
                              };
         // 
         // summaryTab
@@ -1722,7 +1722,7 @@ internal sealed partial class ContactEditForm
         contactGroup.Controls.Add((System.Windows.Forms.Control) (birthdayLabel));
         contactGroup.Controls.Add((System.Windows.Forms.Control) (anniversaryLabel));
         contactGroup.Controls.Add((System.Windows.Forms.Control) (notesLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (notesTextBox));
+        contactGroup.Controls.Add((System.Windows.Forms.Control) (billingStreetTextBox));
         contactGroup.Controls.Add((System.Windows.Forms.Control) (hoursLabel));
         contactGroup.Controls.Add((System.Windows.Forms.Control) (hoursTextBox));
         contactGroup.Controls.Add((System.Windows.Forms.Control) (birthdayTextBox));
@@ -1747,7 +1747,7 @@ internal sealed partial class ContactEditForm
         closeButton.Click += delegate
                          {
                              string text = typeNoteTextBox.Text + Environment.NewLine;
-                             text = text + notesTextBox.Text + Environment.NewLine;
+                             text = text + billingStreetTextBox.Text + Environment.NewLine;
                              text += mobileTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285528924);
                              text += faxTextBox.Text;
@@ -1916,15 +1916,15 @@ internal sealed partial class ContactEditForm
         notesLabel.Text = ResourceStrings.ResolveString(-1285353748);
         notesLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // notesTextBox
+        // billingStreetTextBox
         // 
-        notesTextBox.Location = new Point(6, 35);
-        notesTextBox.Multiline = true;
-        notesTextBox.Name = ResourceStrings.ResolveString(-1285526817);
-        notesTextBox.Size = new Size(318, 35);
-        notesTextBox.TabIndex = 0;
-        notesTextBox.TextChanged += new System.EventHandler(this.OnRefreshIfNotLoading);
-        notesTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingStreet);
+        billingStreetTextBox.Location = new Point(6, 35);
+        billingStreetTextBox.Multiline = true;
+        billingStreetTextBox.Name = ResourceStrings.ResolveString(-1285526817);
+        billingStreetTextBox.Size = new Size(318, 35);
+        billingStreetTextBox.TabIndex = 0;
+        billingStreetTextBox.TextChanged += new System.EventHandler(this.OnRefreshIfNotLoading);
+        billingStreetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingStreet);
         // 
         // hoursLabel
         // 
@@ -2143,33 +2143,33 @@ internal sealed partial class ContactEditForm
         contactNameColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
         contactNameColumn.Name = ResourceStrings.ResolveString(-1285524089);
         // 
-        // photoTab
+        // profileTab
         // 
-        photoTab.Controls.Add((System.Windows.Forms.Control) (publisherContactLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (publisherContactComboBox));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (resultsLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (paymentTermsComboBox));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsTextBox));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsCaptionLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (optionsCombo));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalTextBox));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingCountryLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingStateCombo));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (mailingStateLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (photoGroup));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (fieldNameLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (photoPathTextBox));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (fieldValueLabel));
-        photoTab.Controls.Add((System.Windows.Forms.Control) (fieldNameTextBox));
-        photoTab.ImageKey = ResourceStrings.ResolveString(-1285524128);
-        photoTab.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-        photoTab.Location = new Point(4, 23);
-        photoTab.Name = ResourceStrings.ResolveString(-1285542410);
-        photoTab.Size = new Size(762, 506);
-        photoTab.TabIndex = 2;
-        photoTab.Text = ResourceStrings.ResolveString(-1285528833);
-        photoTab.UseVisualStyleBackColor = true;
+        profileTab.Controls.Add((System.Windows.Forms.Control) (publisherContactLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (publisherContactComboBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (resultsLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (paymentTermsComboBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (optionsTextBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (optionsCaptionLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (optionsLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (salesChannelCombo));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalTextBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (mailingCountryLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (mailingStateCombo));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (mailingStateLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (photoGroup));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (fieldNameLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (sanTextBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (fieldValueLabel));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (sicCodeTextBox));
+        profileTab.ImageKey = ResourceStrings.ResolveString(-1285524128);
+        profileTab.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+        profileTab.Location = new Point(4, 23);
+        profileTab.Name = ResourceStrings.ResolveString(-1285542410);
+        profileTab.Size = new Size(762, 506);
+        profileTab.TabIndex = 2;
+        profileTab.Text = ResourceStrings.ResolveString(-1285528833);
+        profileTab.UseVisualStyleBackColor = true;
         // 
         // publisherContactLabel
         // 
@@ -2281,15 +2281,15 @@ internal sealed partial class ContactEditForm
         optionsLabel.TabIndex = 17;
         optionsLabel.Text = ResourceStrings.ResolveString(-1285314635);
         // 
-        // optionsCombo
+        // salesChannelCombo
         // 
-        optionsCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        optionsCombo.FormattingEnabled = true;
-        optionsCombo.Location = new Point(299, 71);
-        optionsCombo.Name = ResourceStrings.ResolveString(-1285354305);
-        optionsCombo.Size = new Size(121, 21);
-        optionsCombo.TabIndex = 18;
-        optionsCombo.SelectedIndexChanged += (o, args) =>
+        salesChannelCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        salesChannelCombo.FormattingEnabled = true;
+        salesChannelCombo.Location = new Point(299, 71);
+        salesChannelCombo.Name = ResourceStrings.ResolveString(-1285354305);
+        salesChannelCombo.Size = new Size(121, 21);
+        salesChannelCombo.TabIndex = 18;
+        salesChannelCombo.SelectedIndexChanged += (o, args) =>
                                     {
                                         if (IsUpdating)
                                             {
@@ -2297,7 +2297,7 @@ internal sealed partial class ContactEditForm
                                             }
                                         SetViewMode();
                                         GetCurrentContact().GetCurrentContact().SalesChannelID =
-                                            dataSet.GetSalesChannels()[optionsCombo.SelectedIndex].SalesChannelID;
+                                            dataSet.GetSalesChannels()[salesChannelCombo.SelectedIndex].SalesChannelID;
                                     };
         // 
         // mailingPostalTextBox
@@ -2528,20 +2528,20 @@ internal sealed partial class ContactEditForm
         fieldNameLabel.TabIndex = 0;
         fieldNameLabel.Text = ResourceStrings.ResolveString(-1285524388);
         // 
-        // photoPathTextBox
+        // sanTextBox
         // 
-        photoPathTextBox.Location = new Point(144, 24);
-        photoPathTextBox.Name = ResourceStrings.ResolveString(-1285524408);
-        photoPathTextBox.Size = new Size(146, 20);
-        photoPathTextBox.TabIndex = 3;
-        photoPathTextBox.TextChanged += new System.EventHandler(this.OnTabRefresh);
-        photoPathTextBox.Validating += (sender, e) =>
+        sanTextBox.Location = new Point(144, 24);
+        sanTextBox.Name = ResourceStrings.ResolveString(-1285524408);
+        sanTextBox.Size = new Size(146, 20);
+        sanTextBox.TabIndex = 3;
+        sanTextBox.TextChanged += new System.EventHandler(this.OnTabRefresh);
+        sanTextBox.Validating += (sender, e) =>
                               {
                                   if (!IsUpdating)
                                       {
                                           int maxLength = dataSet.GetContacts().TextColumn21().MaxLength;
 
-                                          if (photoPathTextBox.Text.Length > maxLength)
+                                          if (sanTextBox.Text.Length > maxLength)
                                               {
                                                   UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                           maxLength + ResourceStrings.ResolveString(-1285357151), e,
@@ -2551,7 +2551,7 @@ internal sealed partial class ContactEditForm
                                           else
                                               {
                                                   ContactModel publisher = GetCurrentContact();
-                                                  publisher.GetCurrentContact().SAN = photoPathTextBox.Text;
+                                                  publisher.GetCurrentContact().SAN = sanTextBox.Text;
                                               }
                                       }
                               };
@@ -2569,14 +2569,14 @@ internal sealed partial class ContactEditForm
         fieldValueLabel.TabIndex = 2;
         fieldValueLabel.Text = ResourceStrings.ResolveString(-1285524421);
         // 
-        // fieldNameTextBox
+        // sicCodeTextBox
         // 
-        fieldNameTextBox.Location = new Point(17, 24);
-        fieldNameTextBox.Name = ResourceStrings.ResolveString(-1285524441);
-        fieldNameTextBox.Size = new Size(121, 20);
-        fieldNameTextBox.TabIndex = 1;
-        fieldNameTextBox.TextChanged += new System.EventHandler(this.OnGridRefresh);
-        fieldNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateSicCode);
+        sicCodeTextBox.Location = new Point(17, 24);
+        sicCodeTextBox.Name = ResourceStrings.ResolveString(-1285524441);
+        sicCodeTextBox.Size = new Size(121, 20);
+        sicCodeTextBox.TabIndex = 1;
+        sicCodeTextBox.TextChanged += new System.EventHandler(this.OnGridRefresh);
+        sicCodeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateSicCode);
         // 
         // historyTab
         // 
@@ -3888,8 +3888,8 @@ internal sealed partial class ContactEditForm
         userFieldToolStrip.ResumeLayout(false);
         userFieldToolStrip.PerformLayout();
         ((System.ComponentModel.ISupportInitialize) (linkGrid)).EndInit();
-        photoTab.ResumeLayout(false);
-        photoTab.PerformLayout();
+        profileTab.ResumeLayout(false);
+        profileTab.PerformLayout();
         photoGroup.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize) (userFieldGrid)).EndInit();
         historyTab.ResumeLayout(false);

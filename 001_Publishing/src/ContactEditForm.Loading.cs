@@ -957,7 +957,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 			}
 		}
 		this.selectContactButton.Visible = showSelectButton;
-		this.notesTextBox.Text = contact.GetCurrentContact().BillingStreet;
+		this.billingStreetTextBox.Text = contact.GetCurrentContact().BillingStreet;
 		this.mobileTextBox.Text = contact.GetCurrentContact().BillingCity;
 		this.faxTextBox.Text = contact.GetCurrentContact().BillingState;
 		this.regionTextBox.Text = contact.GetCurrentContact().BillingZip;
@@ -1042,10 +1042,10 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void LoadSalesChannels()
 	{
-		this.optionsCombo.Items.Clear();
+		this.salesChannelCombo.Items.Clear();
 		foreach (PublishingDataSet.solvoliaSalesChannelsRow salesChannelsRow in this.dataSet.GetSalesChannels())
 		{
-			this.optionsCombo.Items.Add(salesChannelsRow.Description);
+			this.salesChannelCombo.Items.Add(salesChannelsRow.Description);
 		}
 	}
 

@@ -6,7 +6,7 @@ using Publishing;
 
 internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 {
-    private void LoadContact2(ContactModel contact)
+    private void LoadProfileTab(ContactModel contact)
     {
         // The tab gets a marker when any profile value differs from its default: user fields
         // exist, text fields are non-empty, discount is not -1, a tax area is set, or the sales
@@ -21,20 +21,20 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         {
             // Image index 0 and the leading asterisk show that the profile holds data; index -1
             // clears the image.
-            photoTab.ImageIndex = 0;
-            photoTab.Text = "*Profile";
+            profileTab.ImageIndex = 0;
+            profileTab.Text = "*Profile";
         }
         else
         {
-            photoTab.ImageIndex = -1;
-            photoTab.Text = "Profile";
+            profileTab.ImageIndex = -1;
+            profileTab.Text = "Profile";
         }
-        logTextBox.Text = contact.GetNotes();
-        photoPathTextBox.Text = contact.GetCurrentContact().SAN;
-        fieldNameTextBox.Text = contact.GetCurrentContact().SicCode;
+        notesTextBox.Text = contact.GetNotes();
+        sanTextBox.Text = contact.GetCurrentContact().SAN;
+        sicCodeTextBox.Text = contact.GetCurrentContact().SicCode;
         // A negative ID means no sales channel, so the combo gets an empty string instead of a
         // lookup that would have no row to find.
-        optionsCombo.SelectedItem = (object)(contact.GetCurrentContact().SalesChannelID >= 0 ? dataSet.GetSalesChannels().FindBySalesChannelID(contact.GetCurrentContact().SalesChannelID).Description : string.Empty);
+        salesChannelCombo.SelectedItem = (object)(contact.GetCurrentContact().SalesChannelID >= 0 ? dataSet.GetSalesChannels().FindBySalesChannelID(contact.GetCurrentContact().SalesChannelID).Description : string.Empty);
         paymentTermsComboBox.SelectedItem = (object)(contact.GetCurrentContact().DefaultPaymentTerms >= 0 ? dataSet.GetPaymentTerms().FindByTermsID(contact.GetCurrentContact().DefaultPaymentTerms).Description : string.Empty);
         bool isPublisher = contact.HasPublisherType();
         publisherContactComboBox.Visible = isPublisher;
@@ -72,7 +72,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         if (!IsUpdating)
         {
             int maxLength = dataSet.GetContacts().TextColumn20().MaxLength;
-            if (fieldNameTextBox.Text.Length > maxLength)
+            if (sicCodeTextBox.Text.Length > maxLength)
             {
                 // With a limit of 20, a 21-character entry is rejected and focus stays in the box
                 // because Cancel is set.
@@ -81,7 +81,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
             }
             else
             {
-                GetCurrentContact().GetCurrentContact().SicCode = fieldNameTextBox.Text;
+                GetCurrentContact().GetCurrentContact().SicCode = sicCodeTextBox.Text;
             }
         }
     }

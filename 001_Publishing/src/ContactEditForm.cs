@@ -215,7 +215,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label notesLabel;
 
-	private TextBox notesTextBox;
+	private TextBox billingStreetTextBox;
 
 	private Label hoursLabel;
 
@@ -231,9 +231,9 @@ internal sealed partial class ContactEditForm : Form
 
 	private PictureBox contactPhoto;
 
-	private TabPage photoTab;
+	private TabPage profileTab;
 
-	private TextBox photoPathTextBox;
+	private TextBox sanTextBox;
 
 	private GroupBox photoGroup;
 
@@ -243,7 +243,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn fieldValueColumn;
 
-	private TextBox fieldNameTextBox;
+	private TextBox sicCodeTextBox;
 
 	private Label fieldNameLabel;
 
@@ -393,7 +393,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label optionsLabel;
 
-	private ComboBox optionsCombo;
+	private ComboBox salesChannelCombo;
 
 	private LinkLabel optionsLink;
 
@@ -453,7 +453,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private TabPage logTab;
 
-	private TextBox logTextBox;
+	private TextBox notesTextBox;
 
 	internal DataGridView ResultsGrid;
 
@@ -906,7 +906,7 @@ internal sealed partial class ContactEditForm : Form
 			{
 				LoadContact(contact);
 				LoadContacts(contact);
-				LoadContact2(contact);
+				LoadProfileTab(contact);
 				LoadCustomerPayments(contact);
 				LoadPayPalSettings(contact);
 				RefreshCommunicationGrid();
