@@ -115,7 +115,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                         if (gridRow.Tag != null)
                         {
                             int usedFieldId = (gridRow.Tag as PublishingDataSet.solvoliaContactUserFieldsRow).FieldID;
-                            picker.bgv.Add(usedFieldId);
+                            picker.ExcludedFieldIds.Add(usedFieldId);
                         }
                     }
                     UiHelper.BeginDialog(picker);
@@ -126,12 +126,12 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                     int rowIndex = userFieldGrid.CurrentCell.RowIndex;
                     {
                         System.Windows.Forms.DataGridViewRow currentRow = userFieldGrid.Rows[rowIndex];
-                        if (picker.bgs != null)
+                        if (picker.SelectedDescription != null)
                         {
                             // The description table is refilled before the chosen ID is read, so a
                             // field just added in the picker is known to the lookup.
                             clsConnection.FillTableFromQuery(dataSet.GetContactUserFieldDescriptions(), "Adding Record to ");
-                            fieldId = picker.bgs.FieldID;
+                            fieldId = picker.SelectedDescription.FieldID;
                             if (userField == null)
                             {
                                 userField = AddUserFieldRow(rowIndex);
@@ -154,7 +154,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
                         // When the picker reports no completion flag, the description table is
                         // reloaded from the database. The value cell is handed back for editing
                         // only if a field is set.
-                        if (!picker.bgr)
+                        if (!picker.Cancelled)
                         {
                             dataSet.GetContactUserFieldDescriptions().Rows.Clear();
                             clsConnection.LoadTable(dataSet.GetContactUserFieldDescriptions());

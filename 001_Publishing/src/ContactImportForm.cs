@@ -399,7 +399,7 @@ public sealed class ContactImportForm : Form
 							if (cell.Value != null)
 							{
 								int fieldID = userFieldDescriptions.GetRow(((DataGridViewComboBoxCell)this.dgvUserFieldAssignments[0, row]).Items.IndexOf(cell.Value)).FieldID;
-								picker.bgv.Add(fieldID);
+								picker.ExcludedFieldIds.Add(fieldID);
 							}
 						}
 
@@ -409,10 +409,10 @@ public sealed class ContactImportForm : Form
 						UiHelper.EndDialog(picker);
 						rowIndex = this.dgvUserFieldAssignments.CurrentCell.RowIndex;
 						DataGridViewRow currentRow = this.dgvUserFieldAssignments.Rows[rowIndex];
-						if (picker.bgs != null)
+						if (picker.SelectedDescription != null)
 						{
 							clsConnection.FillTableFromQuery(userFieldDescriptions, ResourceStrings.ResolveString(-1285528880));
-							selectedFieldID = picker.bgs.FieldID;
+							selectedFieldID = picker.SelectedDescription.FieldID;
 							this.populateUserFields(selectedFieldID);
 						}
 						else if (cmbUserField.Tag != null)

@@ -7,8 +7,9 @@ using Publishing;
 
 /// <summary>
 /// Edits the list of contact user-field descriptions and lets the caller pick one. Fields whose ids
-/// are in bgv are not offered. On OK the list is saved and bgs holds the selected description (null
-/// when the selected row is empty); bgr is true when the dialog was cancelled, so nothing changed.
+/// are in ExcludedFieldIds are not offered. On OK the list is saved and SelectedDescription holds the
+/// selected description (null when the selected row is empty); Cancelled is true when the dialog was
+/// cancelled, so nothing changed.
 /// </summary>
 public sealed class FieldPickerDialog : Form
 {
@@ -24,11 +25,11 @@ public sealed class FieldPickerDialog : Form
 
 	private PublishingDataSet dataSet;
 
-	internal List<int> bgv = new List<int>();
+	internal List<int> ExcludedFieldIds = new List<int>();
 
-	internal PublishingDataSet.solvoliaContactUserFieldDescriptionsRow bgs;
+	internal PublishingDataSet.solvoliaContactUserFieldDescriptionsRow SelectedDescription;
 
-	internal bool bgr;
+	internal bool Cancelled;
 
 	public FieldPickerDialog()
 	{
@@ -98,7 +99,7 @@ public sealed class FieldPickerDialog : Form
 		clsConnection.LoadTable(this.dataSet.GetContactUserFieldDescriptions());
 		foreach (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow field in this.dataSet.GetContactUserFieldDescriptions())
 		{
-			if (!this.bgv.Contains(field.FieldID))
+			if (!this.ExcludedFieldIds.Contains(field.FieldID))
 			{
 				int index = this.fieldGrid.Rows.Add(field.Description);
 				this.fieldGrid.Rows[index].Tag = field;
@@ -131,14 +132,14 @@ public sealed class FieldPickerDialog : Form
 		clsConnection.SaveTable(fields, fields.GetFieldIdColumn());
 		if (this.fieldGrid.CurrentRow != null)
 		{
-			this.bgs = (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow)this.fieldGrid.CurrentRow.Tag;
+			this.SelectedDescription = (PublishingDataSet.solvoliaContactUserFieldDescriptionsRow)this.fieldGrid.CurrentRow.Tag;
 		}
 		base.Close();
 	}
 
 	private void cancelButton_Click(object sender, EventArgs e)
 	{
-		this.bgr = true;
+		this.Cancelled = true;
 		base.Close();
 	}
 }
