@@ -5,13 +5,6 @@ using System.Windows.Forms;
 
 using Publishing;
 
-using com = System.ComponentModel;
-
-using sI = System.Object;
-using su = System.String;
-
-using sif = System.Windows.Forms;
-
 internal sealed partial class ContactEditForm : Form
 {
     private void RoyaltyGridCellClick(object sender, DataGridViewCellEventArgs e)
@@ -63,8 +56,8 @@ internal sealed partial class ContactEditForm : Form
     private void PopulateProductList(object sender, DataGridViewCellCancelEventArgs e)
     {
         if(e.ColumnIndex == fieldEditor.Index)
-        {   List<sI> items = new List<sI>(dataSet.GetProductInfo().Rows.Count);
-            List<sI> tags = new List<sI>(dataSet.GetProductInfo().Rows.Count);
+        {   List<object> items = new List<object>(dataSet.GetProductInfo().Rows.Count);
+            List<object> tags = new List<object>(dataSet.GetProductInfo().Rows.Count);
             foreach(PublishingDataSet.solvoliaProductInfoRow product in dataSet.GetProductInfo())
             {   items.Add(product.Title);
                 tags.Add(product);
@@ -74,7 +67,7 @@ internal sealed partial class ContactEditForm : Form
         }
     }
 
-    private bool ApplyCellEdit(int rowIndex, int columnIndex, string stringValue, com.CancelEventArgs cancel)
+    private bool ApplyCellEdit(int rowIndex, int columnIndex, string stringValue, System.ComponentModel.CancelEventArgs cancel)
     {   bool result = false;
         if(IsUpdating)
         {   return result;
@@ -178,7 +171,7 @@ internal sealed partial class ContactEditForm : Form
     }
 
     private void RefreshPaymentTypes()
-    {   List<sI> lst = new List<sI>(dataSet.GetPaymentTypes().Rows.Count);
+    {   List<object> lst = new List<object>(dataSet.GetPaymentTypes().Rows.Count);
         paymentTypeList.Items.Clear();
         foreach(PublishingDataSet.solvoliaPaymentTypesRow row in dataSet.GetPaymentTypes())
         {   paymentTypeList.Items.Add(new ListItem(row.PaymentTypeID,row.Description));
@@ -218,17 +211,17 @@ internal sealed partial class ContactEditForm : Form
                     {   paymentTypeEditor.SelectedIndex = -1;
                     }
                     else
-                    {   su description = dataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID).Description;
+                    {   string description = dataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID).Description;
                         paymentTypeEditor.SelectedItem = description;
                     }
                     mm.Dispose();
                 }
                 else
-                {   ApplyCellEdit(cell.RowIndex,cell.ColumnIndex,historyGrid.EditingControl.Text, new com.CancelEventArgs());
+                {   ApplyCellEdit(cell.RowIndex,cell.ColumnIndex,historyGrid.EditingControl.Text, new System.ComponentModel.CancelEventArgs());
                 }
             }
             else if(cell.ColumnIndex == statusColumn.Index)
-            {   ApplyCellEdit(cell.RowIndex,cell.ColumnIndex,historyGrid.EditingControl.Text, new com.CancelEventArgs());
+            {   ApplyCellEdit(cell.RowIndex,cell.ColumnIndex,historyGrid.EditingControl.Text, new System.ComponentModel.CancelEventArgs());
             }
         }
     }
@@ -358,7 +351,7 @@ internal sealed partial class ContactEditForm : Form
             // allInvoices once and its order is registered once.
             for(int t = 0; t < 1; ++t)
             {   for(int x = 0; x < payWindow.ResultsGrid.Rows.Count; ++x)
-                {   sI[] tags = (sI[])payWindow.ResultsGrid.Rows[x].Tag;
+                {   object[] tags = (object[])payWindow.ResultsGrid.Rows[x].Tag;
                     PublishingDataSet.solvoliaInvoiceRow inv1 = (PublishingDataSet.solvoliaInvoiceRow)tags[0];
                     PublishingDataSet.solvoliaPaymentRow pv1 = GetLastPayment(tags[1]);
                     pv1.PaymentTypeID = typeID;
@@ -378,8 +371,8 @@ internal sealed partial class ContactEditForm : Form
                     if(inv1.InvoiceBalance != 0.0)
                     {   foreach(DataGridViewRow row in payWindow.ResultsGrid.Rows)
                         {   if(row.Index != x)
-                            {   PublishingDataSet.solvoliaInvoiceRow inv2 = (PublishingDataSet.solvoliaInvoiceRow)((sI[])row.Tag)[0];
-                                PublishingDataSet.solvoliaPaymentRow pv2 = GetLastPayment(((sI[])row.Tag)[1]);
+                            {   PublishingDataSet.solvoliaInvoiceRow inv2 = (PublishingDataSet.solvoliaInvoiceRow)((object[])row.Tag)[0];
+                                PublishingDataSet.solvoliaPaymentRow pv2 = GetLastPayment(((object[])row.Tag)[1]);
                                 if(inv2.InvoiceBalance != 0.0)
                                 {   if(inv2.InvoiceBalance < 0.0)
                                     {   if(inv1.InvoiceBalance > 0.0 && inv2.InvoiceBalance <= inv1.InvoiceBalance)
@@ -416,7 +409,7 @@ internal sealed partial class ContactEditForm : Form
             // Rows whose pending payment ended at exactly zero are hidden instead of removed, so
             // row indexes and tags stay aligned with the lists built above.
             foreach(DataGridViewRow row in payWindow.ResultsGrid.Rows)
-            {   if(0.0 == GetLastPayment(((sI[])row.Tag)[1]).Amount)
+            {   if(0.0 == GetLastPayment(((object[])row.Tag)[1]).Amount)
                 {   row.Visible = false;
                 }
                 else
@@ -438,10 +431,10 @@ internal sealed partial class ContactEditForm : Form
         payWindow.balanceColumn.Visible = false;
         int invoiceID;
         DateTime paymentDate, before, after;
-        sif.DataGridViewRow oldRow, newRow;
-        sI[] tags;
+        DataGridViewRow oldRow, newRow;
+        object[] tags;
         int beforeInvoice, afterInvoice;
-        su dateFilter, select;
+        string dateFilter, select;
         bool loose;
         List<PublishingDataSet.solvoliaInvoiceRow> allInvoices = new List<PublishingDataSet.solvoliaInvoiceRow>();
         List<PublishingDataSet.solvoliaPaymentRow> allPayments = new List<PublishingDataSet.solvoliaPaymentRow>();
@@ -576,7 +569,7 @@ internal sealed partial class ContactEditForm : Form
                 data.Add(pv);
                 // The payment is rebound to the chosen invoice before allocation runs.
                 pv.InvoiceID = invoiceID;
-                tags = new sI[]{inv,data};
+                tags = new object[]{inv,data};
                 newRow.Tag = tags;
             }
         }
@@ -623,7 +616,7 @@ internal sealed partial class ContactEditForm : Form
         PublishingDataSet.solvoliaPaymentRow py;
         foreach(DataGridViewRow row in ResultsGrid.Rows)
         {   if(!row.Tag.Equals(-1))
-            {   py = GetLastPayment(((sI[])row.Tag)[1]);
+            {   py = GetLastPayment(((object[])row.Tag)[1]);
                 sum += py.Amount;
             }
         }
@@ -649,7 +642,7 @@ internal sealed partial class ContactEditForm : Form
                 double amountGiven;
                 PublishingDataSet.solvoliaInvoiceRow invoice;
                 PublishingDataSet.solvoliaPaymentRow payment;
-                sI[] tags = (sI[])ResultsGrid.Rows[e.RowIndex].Tag;
+                object[] tags = (object[])ResultsGrid.Rows[e.RowIndex].Tag;
                 invoice = (PublishingDataSet.solvoliaInvoiceRow)tags[0];
                 payment = GetLastPayment(tags[1]);
                 // An empty amount box places no limit on the total.
@@ -737,7 +730,7 @@ internal sealed partial class ContactEditForm : Form
 
     private static void RefreshInvoiceRow(int rowIndex, ContactModel order, ContactEditForm f)
     {   ContactEditForm payWindow = f;
-        sI[] tags = (sI[])payWindow.ResultsGrid.Rows[rowIndex].Tag;
+        object[] tags = (object[])payWindow.ResultsGrid.Rows[rowIndex].Tag;
         PublishingDataSet.solvoliaInvoiceRow invoice = (PublishingDataSet.solvoliaInvoiceRow)tags[0];
         PublishingDataSet.solvoliaPaymentRow payment = GetLastPayment(tags[1]);
         DataGridViewCell cell = payWindow.ResultsGrid[payWindow.invoiceNumberColumn.Index,rowIndex];
