@@ -34,14 +34,14 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         sicCodeTextBox.Text = contact.GetCurrentContact().SicCode;
         // A negative ID means no sales channel, so the combo gets an empty string instead of a
         // lookup that would have no row to find.
-        salesChannelCombo.SelectedItem = (object)(contact.GetCurrentContact().SalesChannelID >= 0 ? dataSet.GetSalesChannels().FindBySalesChannelID(contact.GetCurrentContact().SalesChannelID).Description : string.Empty);
-        paymentTermsComboBox.SelectedItem = (object)(contact.GetCurrentContact().DefaultPaymentTerms >= 0 ? dataSet.GetPaymentTerms().FindByTermsID(contact.GetCurrentContact().DefaultPaymentTerms).Description : string.Empty);
+        salesChannelCombo.SelectedItem = contact.GetCurrentContact().SalesChannelID >= 0 ? dataSet.GetSalesChannels().FindBySalesChannelID(contact.GetCurrentContact().SalesChannelID).Description : string.Empty;
+        paymentTermsComboBox.SelectedItem = contact.GetCurrentContact().DefaultPaymentTerms >= 0 ? dataSet.GetPaymentTerms().FindByTermsID(contact.GetCurrentContact().DefaultPaymentTerms).Description : string.Empty;
         bool isPublisher = contact.HasPublisherType();
         publisherContactComboBox.Visible = isPublisher;
         publisherContactLabel.Visible = isPublisher;
         // A negative publisher ID selects the empty entry. The combo is still filled when hidden,
         // so a later type change shows a consistent value.
-        publisherContactComboBox.SelectedItem = (object)(contact.GetCurrentContact().PublisherContactID >= 0 ? contactsAdapter.FindByContactsId(contact.GetCurrentContact().PublisherContactID).Name : string.Empty);
+        publisherContactComboBox.SelectedItem = contact.GetCurrentContact().PublisherContactID >= 0 ? contactsAdapter.FindByContactsId(contact.GetCurrentContact().PublisherContactID).Name : string.Empty;
         // Rows are cleared before refilling so that switching contacts leaves no rows from the
         // previous one; each row's Tag keeps its backing data row.
         userFieldGrid.Rows.Clear();
