@@ -17,13 +17,13 @@ public sealed partial class OrderForm : Form
         int maxLength = DataSet.GetOrder().GetDetailColumn49().MaxLength;
         // Text longer than the column's MaxLength is reported and the order field is left
         // unchanged.
-        if (kd212.Text.Length > maxLength)
+        if (shippingStateBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
-        order.ShippingState = kd212.Text;
+        order.ShippingState = shippingStateBox.Text;
     }
     private void ResetShippingSelection(object sender, System.EventArgs e)
     {
@@ -334,7 +334,7 @@ public sealed partial class OrderForm : Form
                     contact.GetCurrentContact().BillingCity = kd217.Text;
                     contact.GetCurrentContact().BillingZip = kd211.Text;
                     contact.GetCurrentContact().BillingCountry = kd220.Text;
-                    contact.GetCurrentContact().BillingState = kd212.Text;
+                    contact.GetCurrentContact().BillingState = shippingStateBox.Text;
                 }
                 else
                 {
@@ -342,7 +342,7 @@ public sealed partial class OrderForm : Form
                     contact.GetCurrentContact().ShippingCity = kd217.Text;
                     contact.GetCurrentContact().ShippingZip = kd211.Text;
                     contact.GetCurrentContact().ShippingCountry = kd220.Text;
-                    contact.GetCurrentContact().ShippingState = kd212.Text;
+                    contact.GetCurrentContact().ShippingState = shippingStateBox.Text;
                 }
             }
             else
@@ -352,7 +352,7 @@ public sealed partial class OrderForm : Form
                 address.City = kd217.Text;
                 address.Zip = kd211.Text;
                 address.Country = kd220.Text;
-                address.State = kd212.Text;
+                address.State = shippingStateBox.Text;
                 isStoredAddress = true;
             }
             contact.Save();
@@ -557,7 +557,7 @@ public sealed partial class OrderForm : Form
     {
         SetRowItem((Publishing.PublishingDataSet.solvoliaOrderItemsRow)e.Row.Tag, e.Row.Index);
         // After a row is left, the editability of the new-row cells is refreshed.
-        foreach (DataGridViewCell cell in grid10.Rows[grid10.NewRowIndex].Cells)
+        foreach (DataGridViewCell cell in orderItemsGrid.Rows[orderItemsGrid.NewRowIndex].Cells)
         {
             UpdateOrderItemGridCellEditable(cell);
         }
@@ -616,13 +616,13 @@ public sealed partial class OrderForm : Form
         Publishing.PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
         Publishing.PublishingDataSet.solvoliaOrderItemsRow[] items =
         (Publishing.PublishingDataSet.solvoliaOrderItemsRow[])itemsByOrder[order.OrderID];
-        int loadedOrderID = grid10.Tag == null ? -1 : System.Convert.ToInt32(grid10.Tag);
-        // grid10.Tag records which order's lines are loaded. A change of order, or a missing cache
+        int loadedOrderID = orderItemsGrid.Tag == null ? -1 : System.Convert.ToInt32(orderItemsGrid.Tag);
+        // orderItemsGrid.Tag records which order's lines are loaded. A change of order, or a missing cache
         // entry, reloads from the database. The whole itemsByOrder cache is cleared first, so it
         // only ever holds the current order.
         if (items == null || loadedOrderID != order.OrderID)
         {
-            grid10.Tag = order.OrderID;
+            orderItemsGrid.Tag = order.OrderID;
             DataSet.GetOrderItems().Rows.Clear();
             itemsByOrder.Clear();
             string query = ResourceStrings.ResolveString(-1285333514) + order.OrderID.ToString() +
@@ -682,9 +682,9 @@ public sealed partial class OrderForm : Form
     }
     private void ApplyOrderEditMode(Publishing.PublishingDataSet.solvoliaOrderRow order)
     {
-        grid10.ReadOnly = false;
-        grid10.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Window;
-        grid10.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
+        orderItemsGrid.ReadOnly = false;
+        orderItemsGrid.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Window;
+        orderItemsGrid.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
     }
     /// <summary>
     /// A contact ID below zero means no customer, and the line's discount is left as it is.

@@ -8,11 +8,11 @@ public sealed partial class OrderForm : Form
     /// </summary>
     private Publishing.PublishingDataSet.solvoliaOrderRow GetCurrentOrder()
     {
-        if (this.grid196.CurrentRow == null)
+        if (this.orderListGrid.CurrentRow == null)
         {
             return null;
         }
-        this.currentOrderCache = this.grid196.CurrentRow.Tag as Publishing.PublishingDataSet.solvoliaOrderRow;
+        this.currentOrderCache = this.orderListGrid.CurrentRow.Tag as Publishing.PublishingDataSet.solvoliaOrderRow;
         return this.currentOrderCache;
     }
 
@@ -68,8 +68,8 @@ public sealed partial class OrderForm : Form
     /// </summary>
     private int fniGetLastRow(Publishing.PublishingDataSet.solvoliaOrderRow order)
     {
-        int index = this.grid196.Rows.Add();
-        this.grid196.Rows[index].Tag = order;
+        int index = this.orderListGrid.Rows.Add();
+        this.orderListGrid.Rows[index].Tag = order;
         return index;
     }
 

@@ -30,7 +30,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		group33.Enabled = !inPhaseIn;
 		group76.Enabled = !inPhaseIn;
 		linkLabel99.Enabled = !inPhaseIn && !orderRow.IsCustomerLocked;
-		checkBox32.Enabled = !inPhaseIn;
+		shipToDifferentCheckBox.Enabled = !inPhaseIn;
 
 		textBox12.Text = orderRow.OrderNumber.ToString();
 		textBox13.Text = orderRow.CustomerNumber;
@@ -41,15 +41,15 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		orderTotalBox.Text = UiHelper.FormatCurrency(orderRow.OrderTotal, true);
 
 		// The grid must have a current cell. Its row shows the order number and billing name.
-		int rowIndex = grid196.CurrentCell.RowIndex;
-		grid196[textColumn396.Index, rowIndex].Value = orderRow.OrderNumber;
-		grid196[textColumn397.Index, rowIndex].Value = orderRow.BillingName;
+		int rowIndex = orderListGrid.CurrentCell.RowIndex;
+		orderListGrid[textColumn396.Index, rowIndex].Value = orderRow.OrderNumber;
+		orderListGrid[textColumn397.Index, rowIndex].Value = orderRow.BillingName;
 
 		// clear comboboxes
-		comboBox69.Items.Clear();
-		comboBox69.Text = string.Empty;
-		comboBox70.Items.Clear();
-		comboBox70.Text = string.Empty;
+		billingContactCombo.Items.Clear();
+		billingContactCombo.Text = string.Empty;
+		shippingContactCombo.Items.Clear();
+		shippingContactCombo.Text = string.Empty;
 
 		// Customer-dependent links work only once the order has a customer number.
 		bool activate = textBox13.Text.Length > 0;
@@ -70,10 +70,10 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			billingAddressCombo.Items.Clear();
 			billingAddressCombo.Text = string.Empty;
-			comboBox69.Items.Clear();
-			comboBox69.Text = string.Empty;
-			comboBox70.Items.Clear();
-			comboBox70.Text = string.Empty;
+			billingContactCombo.Items.Clear();
+			billingContactCombo.Text = string.Empty;
+			shippingContactCombo.Items.Clear();
+			shippingContactCombo.Text = string.Empty;
 			comboBox215.Items.Clear();
 			comboBox215.Text = string.Empty;
 
@@ -81,7 +81,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			// shipping entry's text depends on whether the order uses -3.
 			billingAddressCombo.Items.Add(new ListItem(-2, ResourceStrings.ResolveString(-1285336153)));
 			comboBox248.Items.Add(new ListItem(-2, ResourceStrings.ResolveString(-1285336153)));
-			comboBox69.Items.Add(new ListItem(-2, ResourceStrings.ResolveString(-1285336153)));
+			billingContactCombo.Items.Add(new ListItem(-2, ResourceStrings.ResolveString(-1285336153)));
 
 			if (orderRow.ShippingAddressID == -3)
 				name = ResourceStrings.ResolveString(-1285336175);
@@ -89,12 +89,12 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 				name = ResourceStrings.ResolveString(-1285336153);
 			comboBox215.Items.Add(new ListItem(-2, name));
 			comboBox234.Items.Add(new ListItem(-2, name));
-			comboBox70.Items.Add(new ListItem(-2, name));
+			shippingContactCombo.Items.Add(new ListItem(-2, name));
 
 			billingAddressCombo.SelectedIndex = 0;
 			comboBox248.SelectedIndex = 0;
-			comboBox69.SelectedIndex = 0;
-			comboBox70.SelectedIndex = 0;
+			billingContactCombo.SelectedIndex = 0;
+			shippingContactCombo.SelectedIndex = 0;
 			comboBox215.SelectedIndex = 0;
 			comboBox234.SelectedIndex = 0;
 		}
@@ -120,7 +120,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		kd38.Text = orderRow.BillingPhone;
 		kd51.Text = orderRow.BillingEmail;
 
-		checkBox32.Checked = orderRow.ShipToDifferent;
+		shipToDifferentCheckBox.Checked = orderRow.ShipToDifferent;
 		kd30.Text = orderRow.ShippingName;
 		kd189.Text = orderRow.ShippingContact;
 		kd40.Text = orderRow.ShippingPhone;
@@ -128,7 +128,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 
 		kd218.Text = orderRow.ShippingStreet;
 		kd217.Text = orderRow.ShippingCity;
-		kd212.Text = orderRow.ShippingState;
+		shippingStateBox.Text = orderRow.ShippingState;
 		kd211.Text = orderRow.ShippingZip;
 		kd220.Text = orderRow.ShippingCountry;
 
@@ -140,7 +140,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		kd53.Enabled = bShipping;
 		kd218.Enabled = bShipping;
 		kd217.Enabled = bShipping;
-		kd212.Enabled = bShipping;
+		shippingStateBox.Enabled = bShipping;
 		kd211.Enabled = bShipping;
 		kd220.Enabled = bShipping;
 		button229.Enabled = bShipping;
@@ -168,46 +168,46 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 
 		if (customer != null)
 		{
-			comboBox69.Enabled = false;
-			comboBox70.Enabled = false;
+			billingContactCombo.Enabled = false;
+			shippingContactCombo.Enabled = false;
 			comboBox215.Enabled = false;
 			billingAddressCombo.Enabled = false;
 
-			comboBox69.Items.Clear();
-			comboBox69.Text = string.Empty;
+			billingContactCombo.Items.Clear();
+			billingContactCombo.Text = string.Empty;
 			if (customer.GetCurrentContact().ShipToDifferent)
 			{
 				// Offer the -3 entry only when the customer keeps a separate shipping side. The
 				// selection code below assumes index 1 is -3.
-				comboBox69.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
-				comboBox69.Items.Add(new ListItem(-3, customer.GetName() + ResourceStrings.ResolveString(-1285336205)));
+				billingContactCombo.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
+				billingContactCombo.Items.Add(new ListItem(-3, customer.GetName() + ResourceStrings.ResolveString(-1285336205)));
 			}
 			else
-				comboBox69.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
+				billingContactCombo.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
 			if (orderRow.BillingContactID == -1)
-				comboBox69.SelectedIndex = -1;
+				billingContactCombo.SelectedIndex = -1;
 			else if (orderRow.BillingContactID == -2)
-				comboBox69.SelectedIndex = 0;
+				billingContactCombo.SelectedIndex = 0;
 			else if (orderRow.BillingContactID == -3)
-				comboBox69.SelectedIndex = 1;
+				billingContactCombo.SelectedIndex = 1;
 
-			comboBox70.Items.Clear();
-			comboBox70.Text = string.Empty;
+			shippingContactCombo.Items.Clear();
+			shippingContactCombo.Text = string.Empty;
 			// Shipping combos also offer -3 when only the order ships elsewhere, so a -3 stored on
 			// the order can still be selected.
 			if ( customer.GetCurrentContact().ShipToDifferent || orderRow.ShipToDifferent )
 			{
-				comboBox70.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
-				comboBox70.Items.Add(new ListItem(-3, customer.GetName() + ResourceStrings.ResolveString(-1285336205)));
+				shippingContactCombo.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
+				shippingContactCombo.Items.Add(new ListItem(-3, customer.GetName() + ResourceStrings.ResolveString(-1285336205)));
 			}
 			else
-				comboBox70.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
+				shippingContactCombo.Items.Add(new ListItem(-2, customer.GetName() + ResourceStrings.ResolveString(-1285336190)));
 			if (orderRow.ShippingContactID == -1)
-				comboBox70.SelectedIndex = -1;
+				shippingContactCombo.SelectedIndex = -1;
 			else if (orderRow.ShippingContactID == -2)
-				comboBox70.SelectedIndex = 0;
+				shippingContactCombo.SelectedIndex = 0;
 			else if (orderRow.ShippingContactID == -3)
-				comboBox70.SelectedIndex = 1;
+				shippingContactCombo.SelectedIndex = 1;
 
 			foreach ( ContactModel.ContactName contact in customer.GetContactNames() )
 			{
@@ -216,12 +216,12 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 					string item = contact.GetNameRow().Name + ResourceStrings.ResolveString(-1285315803) + row.Description;
 					// Billing and shipping get the same items in the same order. This lets the
 					// index returned for the billing combo be reused for the shipping combo.
-					nIndex = comboBox69.Items.Add( new ListItem(row.PhonesAndEmailsID, item) );
-					comboBox70.Items.Add( new ListItem(row.PhonesAndEmailsID, item) );
+					nIndex = billingContactCombo.Items.Add( new ListItem(row.PhonesAndEmailsID, item) );
+					shippingContactCombo.Items.Add( new ListItem(row.PhonesAndEmailsID, item) );
 					if (orderRow.BillingContactID == row.PhonesAndEmailsID)
-						comboBox69.SelectedIndex = nIndex;
+						billingContactCombo.SelectedIndex = nIndex;
 					if (orderRow.ShippingContactID == row.PhonesAndEmailsID)
-						comboBox70.SelectedIndex = nIndex;
+						shippingContactCombo.SelectedIndex = nIndex;
 				}
 			}
 
@@ -282,10 +282,10 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		}
 		else
 		{
-			comboBox69.Items.Clear();
-			comboBox69.Text = string.Empty;
-			comboBox70.Items.Clear();
-			comboBox70.Text = string.Empty;
+			billingContactCombo.Items.Clear();
+			billingContactCombo.Text = string.Empty;
+			shippingContactCombo.Items.Clear();
+			shippingContactCombo.Text = string.Empty;
 			billingAddressCombo.Items.Clear();
 			billingAddressCombo.Text = string.Empty;
 			comboBox248.Items.Clear();
@@ -679,7 +679,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 							orderRow.BillingAddressID = -2;
 							// When shipping is not separate, the shipping side mirrors the billing
 							// name and uses -2. When it is separate, it points at -3.
-							if (!checkBox32.Checked)
+							if (!shipToDifferentCheckBox.Checked)
 							{
 								// We aren't editing shipping controls so the selection
 								// here has to be passed to the shipping fields
@@ -705,7 +705,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			else
 			{
 				orderRow.BillingName = kd5.Text;
-				if ( !checkBox32.Checked )
+				if ( !shipToDifferentCheckBox.Checked )
 					kd30.Text = kd5.Text;
 			}
 		}
@@ -718,8 +718,8 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			BeginEdit();
 			// Without separate shipping, leaving a billing field copies its value into the
 			// matching shipping field.
-			if ( !checkBox32.Checked )
-				comboBox70.Text = comboBox69.Text;
+			if ( !shipToDifferentCheckBox.Checked )
+				shippingContactCombo.Text = billingContactCombo.Text;
 		}
 	}
 
@@ -793,7 +793,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
 			if ( orderRow.ContactID >= 0 )
 			{
-				ListItem item = (ListItem)comboBox69.SelectedItem;
+				ListItem item = (ListItem)billingContactCombo.SelectedItem;
 				if ( item != null )
 				{
 					int id = System.Convert.ToInt32( item.Value );
@@ -836,7 +836,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
 			if ( orderRow.ContactID >= 0 )
 			{
-				ListItem item = (ListItem)comboBox70.SelectedItem;
+				ListItem item = (ListItem)shippingContactCombo.SelectedItem;
 				if ( item != null )
 				{
 					int id = System.Convert.ToInt32( item.Value );
@@ -893,7 +893,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 							orderRow.ShippingContact = kd189.Text = customer.GetCurrentContact().BillingName;
 							orderRow.ShippingStreet = kd218.Text = customer.GetCurrentContact().BillingStreet;
 							orderRow.ShippingCity = kd217.Text = customer.GetCurrentContact().BillingCity;
-							orderRow.ShippingState = kd212.Text = customer.GetCurrentContact().BillingState;
+							orderRow.ShippingState = shippingStateBox.Text = customer.GetCurrentContact().BillingState;
 							orderRow.ShippingCountry = kd220.Text = customer.GetCurrentContact().BillingCountry;
 							orderRow.ShippingZip = kd211.Text = customer.GetCurrentContact().BillingZip;
 						}
@@ -902,7 +902,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 							orderRow.ShippingContact = kd189.Text = customer.GetCurrentContact().ShippingName;
 							orderRow.ShippingStreet = kd218.Text = customer.GetCurrentContact().ShippingStreet;
 							orderRow.ShippingCity = kd217.Text = customer.GetCurrentContact().ShippingCity;
-							orderRow.ShippingState = kd212.Text = customer.GetCurrentContact().ShippingState;
+							orderRow.ShippingState = shippingStateBox.Text = customer.GetCurrentContact().ShippingState;
 							orderRow.ShippingCountry = kd220.Text = customer.GetCurrentContact().ShippingCountry;
 							orderRow.ShippingZip = kd211.Text = customer.GetCurrentContact().ShippingZip;
 						}
@@ -912,7 +912,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 						Publishing.PublishingDataSet.solvoliaContactAddressesRow addressRow = customer.FindAddress(id);
 						orderRow.ShippingStreet = kd218.Text = addressRow.Street;
 						orderRow.ShippingCity = kd217.Text = addressRow.City;
-						orderRow.ShippingState = kd212.Text = addressRow.State;
+						orderRow.ShippingState = shippingStateBox.Text = addressRow.State;
 						orderRow.ShippingCountry = kd220.Text = addressRow.Country;
 						orderRow.ShippingZip = kd211.Text = addressRow.Zip;
 					}
@@ -944,7 +944,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			BeginEdit();
-			if ( !checkBox32.Checked )
+			if ( !shipToDifferentCheckBox.Checked )
 			{
 				kd40.Text = kd38.Text;
 			}
@@ -956,7 +956,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			BeginEdit();
-			if ( !checkBox32.Checked )
+			if ( !shipToDifferentCheckBox.Checked )
 			{
 				kd53.Text = kd51.Text;
 			}
@@ -968,7 +968,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			BeginEdit();
-			if (!checkBox32.Checked)
+			if (!shipToDifferentCheckBox.Checked)
 				comboBox215.Text = billingAddressCombo.Text;
 		}
 	}
@@ -978,8 +978,8 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			BeginEdit();
-			if (!checkBox32.Checked)
-				kd212.Text = billingStateBox.Text;
+			if (!shipToDifferentCheckBox.Checked)
+				shippingStateBox.Text = billingStateBox.Text;
 		}
 	}
 
@@ -988,7 +988,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			BeginEdit();
-			if (!checkBox32.Checked)
+			if (!shipToDifferentCheckBox.Checked)
 				kd211.Text = billingZipBox.Text;
 		}
 	}

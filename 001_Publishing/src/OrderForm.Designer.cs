@@ -36,7 +36,7 @@ public sealed partial class OrderForm : Form
         this.refreshButton = new ToolStripButton();
         this.panel95 = new Panel();
         this.comboBox307 = new ComboBox();
-        this.grid196 = new DataGridView();
+        this.orderListGrid = new DataGridView();
         this.detailTabs = new TabControl();
         this.ce306 = new CaptionBar();
         this.layoutPanel = new Panel();
@@ -71,7 +71,7 @@ public sealed partial class OrderForm : Form
         this.kd5 = new PlaceholderTextBox();
         this.label131 = new Label();
         this.kd188 = new PlaceholderTextBox();
-        this.comboBox69 = new ComboBox();
+        this.billingContactCombo = new ComboBox();
         this.kd38 = new PlaceholderTextBox();
         this.kd51 = new PlaceholderTextBox();
         this.billingAddressCombo = new ComboBox();
@@ -86,10 +86,10 @@ public sealed partial class OrderForm : Form
         this.linkLabel222 = new LinkLabel();
         this.linkLabel225 = new LinkLabel();
         this.group76 = new GroupBox();
-        this.checkBox32 = new CheckBox();
+        this.shipToDifferentCheckBox = new CheckBox();
         this.kd30 = new PlaceholderTextBox();
         this.kd189 = new PlaceholderTextBox();
-        this.comboBox70 = new ComboBox();
+        this.shippingContactCombo = new ComboBox();
         this.kd40 = new PlaceholderTextBox();
         this.kd53 = new PlaceholderTextBox();
         this.button229 = new Button();
@@ -97,7 +97,7 @@ public sealed partial class OrderForm : Form
         this.comboBox215 = new ComboBox();
         this.kd218 = new PlaceholderTextBox();
         this.kd217 = new PlaceholderTextBox();
-        this.kd212 = new PlaceholderTextBox();
+        this.shippingStateBox = new PlaceholderTextBox();
         this.kd211 = new PlaceholderTextBox();
         this.kd220 = new PlaceholderTextBox();
         this.linkLabel192 = new LinkLabel();
@@ -109,11 +109,11 @@ public sealed partial class OrderForm : Form
         this.panel241 = new Panel();
         this.button184 = new Button();
         this.button422 = new Button();
-        this.grid10 = new DataGridView();
+        this.orderItemsGrid = new DataGridView();
         this.panel259 = new Panel();
         this.button57 = new Button();
         this.button71 = new Button();
-        this.grid56 = new DataGridView();
+        this.shipmentGrid = new DataGridView();
         this.panel264 = new Panel();
         this.button139 = new Button();
         this.button137 = new Button();
@@ -121,19 +121,19 @@ public sealed partial class OrderForm : Form
         this.invoiceGrid = new DataGridView();
         this.group177 = new GroupBox();
         this.button185 = new Button();
-        this.grid58 = new DataGridView();
+        this.paymentGrid = new DataGridView();
         this.panel301 = new Panel();
         this.button182 = new Button();
         this.button181 = new Button();
         this.aw410 = new ReportLinkLabel();
-        this.grid183 = new DataGridView();
+        this.returnGrid = new DataGridView();
         this.group299 = new GroupBox();
         this.button486 = new Button();
         this.linkLabel458 = new LinkLabel();
         this.comboBox304 = new ComboBox();
         this.textBox119 = new TextBox();
         this.contactsGrid = new DataGridView();
-        this.grid118 = new DataGridView();
+        this.royaltyGrid = new DataGridView();
         this.textBox399 = new TextBox();
         this.panel226 = new Panel();
         this.panel227 = new Panel();
@@ -183,7 +183,7 @@ public sealed partial class OrderForm : Form
         this.textBox292 = new TextBox();
         this.textBox279 = new TextBox();
         this.textBox281 = new TextBox();
-        this.comboBox285 = new ComboBox();
+        this.paymentTypeCombo = new ComboBox();
         this.textBox280 = new TextBox();
         this.textBox403 = new TextBox();
         this.group175 = new GroupBox();
@@ -292,14 +292,14 @@ public sealed partial class OrderForm : Form
         this.textColumn464 = new DataGridViewTextBoxColumn();
         this.dockingManager168 = new Syncfusion.Windows.Forms.Tools.DockingManager(this.components);
         this.DataSet = new Publishing.PublishingDataSet();
-        ((ISupportInitialize)this.grid196).BeginInit();
-        ((ISupportInitialize)this.grid10).BeginInit();
-        ((ISupportInitialize)this.grid56).BeginInit();
+        ((ISupportInitialize)this.orderListGrid).BeginInit();
+        ((ISupportInitialize)this.orderItemsGrid).BeginInit();
+        ((ISupportInitialize)this.shipmentGrid).BeginInit();
         ((ISupportInitialize)this.invoiceGrid).BeginInit();
-        ((ISupportInitialize)this.grid58).BeginInit();
-        ((ISupportInitialize)this.grid183).BeginInit();
+        ((ISupportInitialize)this.paymentGrid).BeginInit();
+        ((ISupportInitialize)this.returnGrid).BeginInit();
         ((ISupportInitialize)this.contactsGrid).BeginInit();
-        ((ISupportInitialize)this.grid118).BeginInit();
+        ((ISupportInitialize)this.royaltyGrid).BeginInit();
         ((ISupportInitialize)this.grid255).BeginInit();
         ((ISupportInitialize)this.dockingManager168).BeginInit();
         this.splitContainer305.Panel1.SuspendLayout();
@@ -312,7 +312,7 @@ public sealed partial class OrderForm : Form
         this.splitContainer305.Dock = DockStyle.Fill;
         this.splitContainer305.Size = new Size(1024, 670);
         this.splitContainer305.SplitterDistance = 220;
-        this.splitContainer305.Panel1.Controls.Add(this.grid196);
+        this.splitContainer305.Panel1.Controls.Add(this.orderListGrid);
         this.splitContainer305.Panel1.Controls.Add(this.panel95);
         this.splitContainer305.Panel2.Controls.Add(this.detailTabs);
         this.splitContainer305.Panel2.Controls.Add(this.ce306);
@@ -351,16 +351,16 @@ public sealed partial class OrderForm : Form
         this.comboBox307.DropDownStyle = ComboBoxStyle.DropDownList;
         this.comboBox307.Items.AddRange(new object[] { DateRangeFilter.DateRangePreset.Today, DateRangeFilter.DateRangePreset.LastWeek, DateRangeFilter.DateRangePreset.ThisMonth, DateRangeFilter.DateRangePreset.LastQuarter, DateRangeFilter.DateRangePreset.All, DateRangeFilter.DateRangePreset.LastYear, DateRangeFilter.DateRangePreset.LastMonth });
         //
-        // grid196
+        // orderListGrid
         //
-        this.grid196.Dock = DockStyle.Fill;
-        this.grid196.Columns.AddRange(new DataGridViewColumn[] { this.textColumn396, this.textColumn397 });
-        this.grid196.AllowUserToAddRows = false;
-        this.grid196.ReadOnly = true;
-        this.grid196.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-        this.grid196.CellContentClick += new DataGridViewCellEventHandler(this.OnOrderCellContentClick);
-        this.grid196.CellContentDoubleClick += new DataGridViewCellEventHandler(this.OnOrderCellContentDoubleClick);
-        this.grid196.Scroll += new ScrollEventHandler(this.OnGridScrolled);
+        this.orderListGrid.Dock = DockStyle.Fill;
+        this.orderListGrid.Columns.AddRange(new DataGridViewColumn[] { this.textColumn396, this.textColumn397 });
+        this.orderListGrid.AllowUserToAddRows = false;
+        this.orderListGrid.ReadOnly = true;
+        this.orderListGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+        this.orderListGrid.CellContentClick += new DataGridViewCellEventHandler(this.OnOrderCellContentClick);
+        this.orderListGrid.CellContentDoubleClick += new DataGridViewCellEventHandler(this.OnOrderCellContentDoubleClick);
+        this.orderListGrid.Scroll += new ScrollEventHandler(this.OnGridScrolled);
         //
         // detailTabs
         //
@@ -416,12 +416,12 @@ public sealed partial class OrderForm : Form
         //
         // tabPage3
         //
-        this.tabPage3.Controls.Add(this.grid10);
+        this.tabPage3.Controls.Add(this.orderItemsGrid);
         this.tabPage3.Controls.Add(this.panel241);
         //
         // tabPage54
         //
-        this.tabPage54.Controls.Add(this.grid56);
+        this.tabPage54.Controls.Add(this.shipmentGrid);
         this.tabPage54.Controls.Add(this.panel259);
         //
         // tabPage135
@@ -431,12 +431,12 @@ public sealed partial class OrderForm : Form
         //
         // tabPage55
         //
-        this.tabPage55.Controls.Add(this.grid58);
+        this.tabPage55.Controls.Add(this.paymentGrid);
         this.tabPage55.Controls.Add(this.group177);
         //
         // tabPage180
         //
-        this.tabPage180.Controls.Add(this.grid183);
+        this.tabPage180.Controls.Add(this.returnGrid);
         this.tabPage180.Controls.Add(this.panel301);
         //
         // tabPage42
@@ -446,7 +446,7 @@ public sealed partial class OrderForm : Form
         //
         // tabPage117
         //
-        this.tabPage117.Controls.Add(this.grid118);
+        this.tabPage117.Controls.Add(this.royaltyGrid);
         //
         // tabPage398
         //
@@ -566,7 +566,7 @@ public sealed partial class OrderForm : Form
         this.group33.Controls.Add(this.kd5);
         this.group33.Controls.Add(this.label131);
         this.group33.Controls.Add(this.kd188);
-        this.group33.Controls.Add(this.comboBox69);
+        this.group33.Controls.Add(this.billingContactCombo);
         this.group33.Controls.Add(this.kd38);
         this.group33.Controls.Add(this.kd51);
         this.group33.Controls.Add(this.billingAddressCombo);
@@ -600,12 +600,12 @@ public sealed partial class OrderForm : Form
         this.kd188.Validating += new CancelEventHandler(this.ValidateContactName);
         this.kd188.TextChanged += new EventHandler(this.OnBillingContactTextChanged);
         //
-        // comboBox69
+        // billingContactCombo
         //
-        this.comboBox69.Location = new Point(110, 64);
-        this.comboBox69.Size = new Size(300, 21);
-        this.comboBox69.SelectedIndexChanged += new EventHandler(this.OnBillingContactSelected);
-        this.comboBox69.Leave += new EventHandler(this.OnBillingContactLeave);
+        this.billingContactCombo.Location = new Point(110, 64);
+        this.billingContactCombo.Size = new Size(300, 21);
+        this.billingContactCombo.SelectedIndexChanged += new EventHandler(this.OnBillingContactSelected);
+        this.billingContactCombo.Leave += new EventHandler(this.OnBillingContactLeave);
         //
         // kd38
         //
@@ -692,10 +692,10 @@ public sealed partial class OrderForm : Form
         //
         this.group76.Location = new Point(432, 160);
         this.group76.Size = new Size(420, 250);
-        this.group76.Controls.Add(this.checkBox32);
+        this.group76.Controls.Add(this.shipToDifferentCheckBox);
         this.group76.Controls.Add(this.kd30);
         this.group76.Controls.Add(this.kd189);
-        this.group76.Controls.Add(this.comboBox70);
+        this.group76.Controls.Add(this.shippingContactCombo);
         this.group76.Controls.Add(this.kd40);
         this.group76.Controls.Add(this.kd53);
         this.group76.Controls.Add(this.button229);
@@ -705,11 +705,11 @@ public sealed partial class OrderForm : Form
         this.group76.Controls.Add(this.linkLabel223);
         this.group76.Controls.Add(this.linkLabel224);
         //
-        // checkBox32
+        // shipToDifferentCheckBox
         //
-        this.checkBox32.Location = new Point(6, 16);
-        this.checkBox32.Size = new Size(100, 20);
-        this.checkBox32.CheckedChanged += new EventHandler(this.OnOrderFieldChanged);
+        this.shipToDifferentCheckBox.Location = new Point(6, 16);
+        this.shipToDifferentCheckBox.Size = new Size(100, 20);
+        this.shipToDifferentCheckBox.CheckedChanged += new EventHandler(this.OnOrderFieldChanged);
         //
         // kd30
         //
@@ -724,11 +724,11 @@ public sealed partial class OrderForm : Form
         this.kd189.Size = new Size(300, 20);
         this.kd189.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
         //
-        // comboBox70
+        // shippingContactCombo
         //
-        this.comboBox70.Location = new Point(110, 64);
-        this.comboBox70.Size = new Size(300, 21);
-        this.comboBox70.SelectedIndexChanged += new EventHandler(this.OnShippingContactSelected);
+        this.shippingContactCombo.Location = new Point(110, 64);
+        this.shippingContactCombo.Size = new Size(300, 21);
+        this.shippingContactCombo.SelectedIndexChanged += new EventHandler(this.OnShippingContactSelected);
         //
         // kd40
         //
@@ -755,7 +755,7 @@ public sealed partial class OrderForm : Form
         this.group221.Controls.Add(this.comboBox215);
         this.group221.Controls.Add(this.kd218);
         this.group221.Controls.Add(this.kd217);
-        this.group221.Controls.Add(this.kd212);
+        this.group221.Controls.Add(this.shippingStateBox);
         this.group221.Controls.Add(this.kd211);
         this.group221.Controls.Add(this.kd220);
         //
@@ -778,12 +778,12 @@ public sealed partial class OrderForm : Form
         this.kd217.Size = new Size(190, 20);
         this.kd217.TextChanged += new EventHandler(this.ResetShippingSelection);
         //
-        // kd212
+        // shippingStateBox
         //
-        this.kd212.Location = new Point(202, 64);
-        this.kd212.Size = new Size(60, 20);
-        this.kd212.Validating += new CancelEventHandler(this.ValidateShippingState);
-        this.kd212.TextChanged += new EventHandler(this.ResetShippingSelection);
+        this.shippingStateBox.Location = new Point(202, 64);
+        this.shippingStateBox.Size = new Size(60, 20);
+        this.shippingStateBox.Validating += new CancelEventHandler(this.ValidateShippingState);
+        this.shippingStateBox.TextChanged += new EventHandler(this.ResetShippingSelection);
         //
         // kd211
         //
@@ -852,16 +852,16 @@ public sealed partial class OrderForm : Form
         this.button422.Size = new Size(75, 23);
         this.button422.Click += new EventHandler(this.EditItemTitle);
         //
-        // grid10
+        // orderItemsGrid
         //
-        this.grid10.Dock = DockStyle.Fill;
-        this.grid10.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn470, this.ai471, this.ai472, this.ai473, this.textColumn474, this.textColumn475, this.comboColumn476, this.textColumn477, this.textColumn478, this.textColumn479, this.textColumn480, this.textColumn481, this.textColumn482, this.textColumn483, this.checkColumn484, this.linkColumn485, this.textColumn462 });
-        this.grid10.VirtualMode = true;
-        this.grid10.UserAddedRow += new DataGridViewRowEventHandler(this.OnItemRowLeave);
-        this.grid10.CurrentCellDirtyStateChanged += new EventHandler(this.CommitCurrentCell);
-        this.grid10.CellEndEdit += new DataGridViewCellEventHandler(this.DetachComboHandler);
-        this.grid10.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.OnOrderCellEditCanceled);
-        this.grid10.CancelRowEdit += new QuestionEventHandler(this.OnQuestionAsked);
+        this.orderItemsGrid.Dock = DockStyle.Fill;
+        this.orderItemsGrid.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn470, this.ai471, this.ai472, this.ai473, this.textColumn474, this.textColumn475, this.comboColumn476, this.textColumn477, this.textColumn478, this.textColumn479, this.textColumn480, this.textColumn481, this.textColumn482, this.textColumn483, this.checkColumn484, this.linkColumn485, this.textColumn462 });
+        this.orderItemsGrid.VirtualMode = true;
+        this.orderItemsGrid.UserAddedRow += new DataGridViewRowEventHandler(this.OnItemRowLeave);
+        this.orderItemsGrid.CurrentCellDirtyStateChanged += new EventHandler(this.CommitCurrentCell);
+        this.orderItemsGrid.CellEndEdit += new DataGridViewCellEventHandler(this.DetachComboHandler);
+        this.orderItemsGrid.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.OnOrderCellEditCanceled);
+        this.orderItemsGrid.CancelRowEdit += new QuestionEventHandler(this.OnQuestionAsked);
         //
         // panel259
         //
@@ -881,14 +881,14 @@ public sealed partial class OrderForm : Form
         this.button71.Size = new Size(75, 23);
         this.button71.Click += new EventHandler(this.DeleteShipment);
         //
-        // grid56
+        // shipmentGrid
         //
-        this.grid56.Dock = DockStyle.Fill;
-        this.grid56.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn358, this.warehouseColumn, this.shipMethodColumn, this.linkColumn371 });
-        this.grid56.AllowUserToAddRows = false;
-        this.grid56.VirtualMode = true;
-        this.grid56.CellEnter += new DataGridViewCellEventHandler(this.ShipmentGridCellEnter);
-        this.grid56.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.ShipmentEditingControlShowing);
+        this.shipmentGrid.Dock = DockStyle.Fill;
+        this.shipmentGrid.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn358, this.warehouseColumn, this.shipMethodColumn, this.linkColumn371 });
+        this.shipmentGrid.AllowUserToAddRows = false;
+        this.shipmentGrid.VirtualMode = true;
+        this.shipmentGrid.CellEnter += new DataGridViewCellEventHandler(this.ShipmentGridCellEnter);
+        this.shipmentGrid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.ShipmentEditingControlShowing);
         //
         // panel264
         //
@@ -938,16 +938,16 @@ public sealed partial class OrderForm : Form
         this.button185.Size = new Size(75, 23);
         this.button185.Click += new EventHandler(this.DeletePaymentClicked);
         //
-        // grid58
+        // paymentGrid
         //
-        this.grid58.Dock = DockStyle.Fill;
-        this.grid58.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn443, this.comboColumn444, this.paymentDateColumn, this.amountColumn, this.comboColumn447, this.cardNumberColumn, this.cardCapturedColumn, this.cardExpiryColumn, this.cardSecurityColumn, this.approvalCodeColumn, this.fixedFeesColumn, this.checkNumberColumn, this.linkColumn455 });
-        this.grid58.AllowUserToAddRows = false;
-        this.grid58.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.UserDeletingPaymentRow);
-        this.grid58.CellValidating += new DataGridViewCellValidatingEventHandler(this.PaymentCellValidating);
-        this.grid58.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.PaymentEditingControlShowing);
-        this.grid58.CellContentClick += new DataGridViewCellEventHandler(this.OnCellContentClick);
-        this.grid58.SelectionChanged += new EventHandler(this.HandleEmptyEvent);
+        this.paymentGrid.Dock = DockStyle.Fill;
+        this.paymentGrid.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn443, this.comboColumn444, this.paymentDateColumn, this.amountColumn, this.comboColumn447, this.cardNumberColumn, this.cardCapturedColumn, this.cardExpiryColumn, this.cardSecurityColumn, this.approvalCodeColumn, this.fixedFeesColumn, this.checkNumberColumn, this.linkColumn455 });
+        this.paymentGrid.AllowUserToAddRows = false;
+        this.paymentGrid.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.UserDeletingPaymentRow);
+        this.paymentGrid.CellValidating += new DataGridViewCellValidatingEventHandler(this.PaymentCellValidating);
+        this.paymentGrid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.PaymentEditingControlShowing);
+        this.paymentGrid.CellContentClick += new DataGridViewCellEventHandler(this.OnCellContentClick);
+        this.paymentGrid.SelectionChanged += new EventHandler(this.HandleEmptyEvent);
         //
         // panel301
         //
@@ -974,17 +974,17 @@ public sealed partial class OrderForm : Form
         this.aw410.Size = new Size(100, 20);
         this.aw410.LinkClicked += new LinkLabelLinkClickedEventHandler(this.OnOpenRelatedClicked);
         //
-        // grid183
+        // returnGrid
         //
-        this.grid183.Dock = DockStyle.Fill;
-        this.grid183.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn424, this.textColumn426, this.textColumn427, this.textColumn430, this.textColumn431, this.textColumn432, this.textColumn433, this.comboColumn434, this.textColumn435, this.textColumn436, this.textColumn437, this.textColumn439, this.has, this.linkColumn442 });
-        this.grid183.AllowUserToAddRows = false;
-        this.grid183.VirtualMode = true;
-        this.grid183.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.OnCellEditCancelled);
-        this.grid183.CurrentCellChanged += new EventHandler(this.OnCurrentCellChanged);
-        this.grid183.CellEnter += new DataGridViewCellEventHandler(this.OnCellEnter);
-        this.grid183.CellContentClick += new DataGridViewCellEventHandler(this.OnLinkCellClick);
-        this.grid183.CellMouseDown += new DataGridViewCellMouseEventHandler(this.OnCellMouseDown);
+        this.returnGrid.Dock = DockStyle.Fill;
+        this.returnGrid.Columns.AddRange(new DataGridViewColumn[] { this.comboColumn424, this.textColumn426, this.textColumn427, this.textColumn430, this.textColumn431, this.textColumn432, this.textColumn433, this.comboColumn434, this.textColumn435, this.textColumn436, this.textColumn437, this.textColumn439, this.has, this.linkColumn442 });
+        this.returnGrid.AllowUserToAddRows = false;
+        this.returnGrid.VirtualMode = true;
+        this.returnGrid.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.OnCellEditCancelled);
+        this.returnGrid.CurrentCellChanged += new EventHandler(this.OnCurrentCellChanged);
+        this.returnGrid.CellEnter += new DataGridViewCellEventHandler(this.OnCellEnter);
+        this.returnGrid.CellContentClick += new DataGridViewCellEventHandler(this.OnLinkCellClick);
+        this.returnGrid.CellMouseDown += new DataGridViewCellMouseEventHandler(this.OnCellMouseDown);
         //
         // group299
         //
@@ -1030,13 +1030,13 @@ public sealed partial class OrderForm : Form
         this.contactsGrid.CurrentCellDirtyStateChanged += new EventHandler(this.OnCommissionSelectionChanged);
         this.contactsGrid.SelectionChanged += new EventHandler(this.UpdateCommissionButtons);
         //
-        // grid118
+        // royaltyGrid
         //
-        this.grid118.Dock = DockStyle.Fill;
-        this.grid118.Columns.AddRange(new DataGridViewColumn[] { this.textColumn120, this.textColumn121, this.textColumn122, this.textColumn123, this.textColumn124, this.textColumn125, this.textColumn126, this.textColumn127, this.textColumn128, this.textColumn129, this.textColumn130, this.textColumn132, this.textColumn133, this.textColumn134, this.textColumn112, this.textColumn113, this.textColumn114 });
-        this.grid118.AllowUserToAddRows = false;
-        this.grid118.VirtualMode = true;
-        this.grid118.CellValueNeeded += new DataGridViewCellValueEventHandler(this.OnRoyaltyCellValueNeeded);
+        this.royaltyGrid.Dock = DockStyle.Fill;
+        this.royaltyGrid.Columns.AddRange(new DataGridViewColumn[] { this.textColumn120, this.textColumn121, this.textColumn122, this.textColumn123, this.textColumn124, this.textColumn125, this.textColumn126, this.textColumn127, this.textColumn128, this.textColumn129, this.textColumn130, this.textColumn132, this.textColumn133, this.textColumn134, this.textColumn112, this.textColumn113, this.textColumn114 });
+        this.royaltyGrid.AllowUserToAddRows = false;
+        this.royaltyGrid.VirtualMode = true;
+        this.royaltyGrid.CellValueNeeded += new DataGridViewCellValueEventHandler(this.OnRoyaltyCellValueNeeded);
         //
         // textBox399
         //
@@ -1270,7 +1270,7 @@ public sealed partial class OrderForm : Form
         this.tabPage401.Controls.Add(this.textBox292);
         this.tabPage401.Controls.Add(this.textBox279);
         this.tabPage401.Controls.Add(this.textBox281);
-        this.tabPage401.Controls.Add(this.comboBox285);
+        this.tabPage401.Controls.Add(this.paymentTypeCombo);
         this.tabPage401.Controls.Add(this.textBox280);
         //
         // tabPage402
@@ -1355,11 +1355,11 @@ public sealed partial class OrderForm : Form
         this.textBox281.Size = new Size(100, 20);
         this.textBox281.ReadOnly = true;
         //
-        // comboBox285
+        // paymentTypeCombo
         //
-        this.comboBox285.Location = new Point(6, 102);
-        this.comboBox285.Size = new Size(150, 21);
-        this.comboBox285.SelectedIndexChanged += new EventHandler(this.OnPaymentTypeChanged);
+        this.paymentTypeCombo.Location = new Point(6, 102);
+        this.paymentTypeCombo.Size = new Size(150, 21);
+        this.paymentTypeCombo.SelectedIndexChanged += new EventHandler(this.OnPaymentTypeChanged);
         //
         // textBox280
         //
@@ -1470,14 +1470,14 @@ public sealed partial class OrderForm : Form
         base.Deactivate += new EventHandler(this.OnFormDeactivate);
         base.FormClosing += new FormClosingEventHandler(this.AutoSaveOnClose);
         ((ISupportInitialize)this.dockingManager168).EndInit();
-        ((ISupportInitialize)this.grid196).EndInit();
-        ((ISupportInitialize)this.grid10).EndInit();
-        ((ISupportInitialize)this.grid56).EndInit();
+        ((ISupportInitialize)this.orderListGrid).EndInit();
+        ((ISupportInitialize)this.orderItemsGrid).EndInit();
+        ((ISupportInitialize)this.shipmentGrid).EndInit();
         ((ISupportInitialize)this.invoiceGrid).EndInit();
-        ((ISupportInitialize)this.grid58).EndInit();
-        ((ISupportInitialize)this.grid183).EndInit();
+        ((ISupportInitialize)this.paymentGrid).EndInit();
+        ((ISupportInitialize)this.returnGrid).EndInit();
         ((ISupportInitialize)this.contactsGrid).EndInit();
-        ((ISupportInitialize)this.grid118).EndInit();
+        ((ISupportInitialize)this.royaltyGrid).EndInit();
         ((ISupportInitialize)this.grid255).EndInit();
         this.splitContainer305.Panel1.ResumeLayout(false);
         this.splitContainer305.Panel2.ResumeLayout(false);

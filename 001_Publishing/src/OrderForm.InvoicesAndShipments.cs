@@ -350,7 +350,7 @@ public sealed partial class OrderForm : Form
 			button137.Enabled = enabled;
 		}
 		UpdateTaxCheckBox();
-		UpdateDeleteButton();
+		UpdateInvoiceDeleteButton();
 	}
 
 	/// <summary>
@@ -396,7 +396,7 @@ public sealed partial class OrderForm : Form
 	{
 		if (!suppressEvents)
 		{
-			UpdateDeleteButton();
+			UpdateInvoiceDeleteButton();
 		}
 	}
 
@@ -404,7 +404,7 @@ public sealed partial class OrderForm : Form
 	/// Delete is allowed for any live row when AllowDeletions is set; otherwise only when the row's
 	/// invoice is still in status 1.
 	/// </summary>
-	private void UpdateDeleteButton()
+	private void UpdateInvoiceDeleteButton()
 	{
 		DataGridViewCell currentCell = invoiceGrid.CurrentCell;
 		bool canDelete = false;
@@ -703,7 +703,7 @@ public sealed partial class OrderForm : Form
 		names.Add(ResourceStrings.ResolveString(-1285334322));
 		// Cells are cleared before the combo items are replaced so no cell keeps a value that is
 		// no longer in the list; the values are set again after.
-		foreach (DataGridViewRow row in grid56.Rows)
+		foreach (DataGridViewRow row in shipmentGrid.Rows)
 		{
 			if (row.Tag is PublishingDataSet.solvoliaShippingItemsRow)
 			{
@@ -711,7 +711,7 @@ public sealed partial class OrderForm : Form
 				cell.Value = string.Empty;
 			}
 		}
-		foreach (DataGridViewRow row in grid183.Rows)
+		foreach (DataGridViewRow row in returnGrid.Rows)
 		{
 			DataGridViewCell cell = row.Cells[comboColumn434.Index];
 			cell.Value = string.Empty;
@@ -739,7 +739,7 @@ public sealed partial class OrderForm : Form
 				comboBox504.Items.Add(name);
 			}
 		}
-		foreach (DataGridViewRow row in grid56.Rows)
+		foreach (DataGridViewRow row in shipmentGrid.Rows)
 		{
 			if (row.Tag is PublishingDataSet.solvoliaShippingItemsRow shippingItem && !UiHelper.IsRowDeleted(shippingItem))
 			{
@@ -747,7 +747,7 @@ public sealed partial class OrderForm : Form
 				cell.Value = DataSet.GetWarehouseList().FindByWarehouseNameID(shippingItem.WarehouseNameID).WarehouseName;
 			}
 		}
-		foreach (DataGridViewRow row in grid183.Rows)
+		foreach (DataGridViewRow row in returnGrid.Rows)
 		{
 			if (!(row.Tag is PublishingDataSet.solvoliaReturnItemsRow returnItem))
 			{
@@ -784,11 +784,11 @@ public sealed partial class OrderForm : Form
 	private ShipmentGroup CreateShipment(bool shipRemaining, int shipmentType)
 	{
 		PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
-		grid56.VirtualMode = false;
+		shipmentGrid.VirtualMode = false;
 		PublishingDataSet.solvoliaOrderItemsRow[] orderItems = GetOrderItems();
 		ShipmentGroup shipment = AddShipment(order.OrderID);
 		shipment.Shipment.Type = shipmentType;
-		int rowIndex = grid56.Rows.Count;
+		int rowIndex = shipmentGrid.Rows.Count;
 		SetRowData(shipment.Shipment, rowIndex);
 		foreach (PublishingDataSet.solvoliaOrderItemsRow orderItem in orderItems)
 		{
@@ -799,7 +799,7 @@ public sealed partial class OrderForm : Form
 			}
 		}
 		clsConnection.SaveTableAndAccept(DataSet.GetShippingItems(), DataSet.GetShippingItems().GetShippingItemsIDColumn(), true);
-		grid56.VirtualMode = true;
+		shipmentGrid.VirtualMode = true;
 		SetRowData(shipment.Shipment, rowIndex);
 		UpdateOrderShippingStatus();
 		ShowOrderDetails();
@@ -854,7 +854,7 @@ public sealed partial class OrderForm : Form
 		clsConnection.ExecuteCommand(sql);
 		sql = ResourceStrings.ResolveString(-1285331736) + newId + ResourceStrings.ResolveString(-1285331892) + oldId + ResourceStrings.ResolveString(-1285331943) + orderID + ResourceStrings.ResolveString(-1285331653);
 		clsConnection.ExecuteCommand(sql);
-		grid56.Tag = -1;
+		shipmentGrid.Tag = -1;
 	}
 
 	private void DeleteShipment(object sender, EventArgs e)
@@ -866,19 +866,19 @@ public sealed partial class OrderForm : Form
 			{
 				return;
 			}
-			if (grid56.CurrentCell != null)
+			if (shipmentGrid.CurrentCell != null)
 			{
 				BeginEdit();
 				SaveShipmentTables();
 				suppressEvents = true;
 				PublishingDataSet.solvoliaShippingRow shipping;
-				if (grid56.Rows[grid56.CurrentCell.RowIndex].Tag is PublishingDataSet.solvoliaShippingItemsRow selectedItem)
+				if (shipmentGrid.Rows[shipmentGrid.CurrentCell.RowIndex].Tag is PublishingDataSet.solvoliaShippingItemsRow selectedItem)
 				{
 					shipping = DataSet.GetShipping().FindByShippingID(selectedItem.ShippingID);
 				}
 				else
 				{
-					shipping = (PublishingDataSet.solvoliaShippingRow)grid56.Rows[grid56.CurrentCell.RowIndex].Tag;
+					shipping = (PublishingDataSet.solvoliaShippingRow)shipmentGrid.Rows[shipmentGrid.CurrentCell.RowIndex].Tag;
 				}
 				string sqlQuery = ResourceStrings.ResolveString(-1285330947) + shipping.ShippingID;
 				// lastRowPos is the last grid row of this shipment; when the query gives nothing,
@@ -915,8 +915,8 @@ public sealed partial class OrderForm : Form
 				sqlQuery = ResourceStrings.ResolveString(-1285331082) + shipping.ShippingID;
 				clsConnection.ExecuteCommand(sqlQuery);
 				// The grid shrinks by the header and item rows just removed.
-				grid56.RowCount -= removedRows;
-				grid56.Tag = -1;
+				shipmentGrid.RowCount -= removedRows;
+				shipmentGrid.Tag = -1;
 			}
 			UpdateOrderShippingStatus();
 			RefreshShipButton();
@@ -958,7 +958,7 @@ public sealed partial class OrderForm : Form
 		string name = UiHelper.MakeUniqueName(ResourceStrings.ResolveString(-1285331123), existingNames);
 		PublishingDataSet.solvoliaShippingRow shipping = DataSet.GetShipping().NewShippingRow();
 		ResetShipment(shipping);
-		shipping.RowPos = grid56.Rows.Count;
+		shipping.RowPos = shipmentGrid.Rows.Count;
 		shipping.ShipMethodID = DataSet.GetPublisherInfo()[0].DefaultShipmentID;
 		shipping.OrderID = orderId;
 		shipping.Description = name;
@@ -1049,8 +1049,8 @@ public sealed partial class OrderForm : Form
 			}
 		}
 		shippingItem.RowPos = rowPos;
-		grid56.Rows.Insert(rowPos, 1);
-		grid56.Rows[rowPos].Tag = shippingItem;
+		shipmentGrid.Rows.Insert(rowPos, 1);
+		shipmentGrid.Rows[rowPos].Tag = shippingItem;
 		PublishingDataSet.solvoliaShippingItemsRow[] items = new PublishingDataSet.solvoliaShippingItemsRow[shipment.Items.Length + 1];
 		Array.Copy(shipment.Items, items, shipment.Items.Length);
 		items[items.Length - 1] = shippingItem;

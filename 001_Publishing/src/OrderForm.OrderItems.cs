@@ -17,7 +17,7 @@ public sealed partial class OrderForm : Form
 	bool ValidateOrderCell(int i, int j, object input, CancelEventArgs e)
 	{
 		bool bInvalid = false;
-		PublishingDataSet.solvoliaOrderItemsRow drw = (PublishingDataSet.solvoliaOrderItemsRow) grid10.Rows[i].Tag;
+		PublishingDataSet.solvoliaOrderItemsRow drw = (PublishingDataSet.solvoliaOrderItemsRow) orderItemsGrid.Rows[i].Tag;
 
 	  if (!suppressEvents)
 		{
@@ -28,7 +28,7 @@ public sealed partial class OrderForm : Form
 			if (drw == null)
 			{
 				drw = AddOrderItem(i);
-				grid10.Rows[i].Tag = drw;
+				orderItemsGrid.Rows[i].Tag = drw;
 			}
 
 			PublishingDataSet.solvoliaProductInfoRow pRow;
@@ -260,7 +260,7 @@ public sealed partial class OrderForm : Form
 							else
 							{
 								//clears out the object in the datagridview
-								grid10.EndEdit(DataGridViewDataErrorContexts.Commit);
+								orderItemsGrid.EndEdit(DataGridViewDataErrorContexts.Commit);
 							}
 
 							e.Cancel = false; return false;
@@ -496,7 +496,7 @@ public sealed partial class OrderForm : Form
 
 				drw.RetailPrice = dPrice;
 				ReloadOrderData();
-				grid10.EndEdit();
+				orderItemsGrid.EndEdit();
 				SetRowItem(drw, i);
 			}
 			else if (textColumn474.Index == j)
@@ -518,7 +518,7 @@ public sealed partial class OrderForm : Form
 			{
 				// The order type is taken from the editing combo's index and used to index the
 				// order-types table, so both lists must be in the same order.
-				int iIndex = ((ComboBox)grid10.EditingControl).SelectedIndex;
+				int iIndex = ((ComboBox)orderItemsGrid.EditingControl).SelectedIndex;
 
 				if (drw.OrderTypeID != DataSet.GetOrderType().GetRow(iIndex).OrderTypeID)
 				{
@@ -592,7 +592,7 @@ public sealed partial class OrderForm : Form
 				}
 				drw.Discount = dPrice;
 				ReloadOrderData();
-				grid10.EndEdit();
+				orderItemsGrid.EndEdit();
 				SetRowItem(drw, i);
 			}
 			else if (textColumn481.Index == j)
@@ -617,7 +617,7 @@ public sealed partial class OrderForm : Form
 
 					ReloadOrderData();
 
-					grid10.EndEdit();
+					orderItemsGrid.EndEdit();
 
 					SetRowItem(drw, i);
 				}
@@ -673,8 +673,8 @@ public sealed partial class OrderForm : Form
 
 				if (ConfirmAutofulfillChange())
 				{
-					grid10.EndEdit(DataGridViewDataErrorContexts.Commit);
-					SetRowItem((PublishingDataSet.solvoliaOrderItemsRow)grid10.CurrentRow.Tag, grid10.CurrentRow.Index);
+					orderItemsGrid.EndEdit(DataGridViewDataErrorContexts.Commit);
+					SetRowItem((PublishingDataSet.solvoliaOrderItemsRow)orderItemsGrid.CurrentRow.Tag, orderItemsGrid.CurrentRow.Index);
 					return;
 				}
 
@@ -800,7 +800,7 @@ public sealed partial class OrderForm : Form
 
 			//Set cell to edit starting in the last row in the datagrid
 			int iIndex = fniGetLastRow(drw);
-			grid196.CurrentCell = grid196[0, iIndex];
+			orderListGrid.CurrentCell = orderListGrid[0, iIndex];
 
 			detailTabs.SelectedTab = tabPage258;
 
@@ -852,11 +852,11 @@ public sealed partial class OrderForm : Form
 	{
 
 		//sets the current cell to hold the new uppdated values from the combo
-		DataGridViewCell Cell = grid10.CurrentCell;
+		DataGridViewCell Cell = orderItemsGrid.CurrentCell;
 
 		if (comboBox500.SelectedIndex >= 0)
 		{
-			bool ret = ValidateOrderCell(Cell.RowIndex, Cell.ColumnIndex, grid10.EditingControl.Text, new CancelEventArgs());
+			bool ret = ValidateOrderCell(Cell.RowIndex, Cell.ColumnIndex, orderItemsGrid.EditingControl.Text, new CancelEventArgs());
 
 			if (!ret)
 			{
@@ -871,7 +871,7 @@ public sealed partial class OrderForm : Form
 					System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)s;
 					timer.Stop();
 					timer.Dispose();
-					grid10.EndEdit();
+					orderItemsGrid.EndEdit();
 					UpdateActionButtons();
 					UpdateItemButtons(s, EventArgs.Empty);
 				});
@@ -888,14 +888,14 @@ public sealed partial class OrderForm : Form
 	/// </summary>
 	void DetachComboHandler(object sender, DataGridViewCellEventArgs e)
 	{
-		grid10.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+		orderItemsGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
 
 		if (comboBox500 != null)
 		{
 			comboBox500.SelectedIndexChanged -= new EventHandler(OnComboSelectionChanged);
 
-			PublishingDataSet.solvoliaOrderItemsRow x = (PublishingDataSet.solvoliaOrderItemsRow) grid10.CurrentRow.Tag;
-			if (x != null && !UiHelper.IsNull(x)) SetRowItem(x, grid10.CurrentRow.Index);
+			PublishingDataSet.solvoliaOrderItemsRow x = (PublishingDataSet.solvoliaOrderItemsRow) orderItemsGrid.CurrentRow.Tag;
+			if (x != null && !UiHelper.IsNull(x)) SetRowItem(x, orderItemsGrid.CurrentRow.Index);
 
 			comboBox500 = null;
 		}
@@ -910,15 +910,15 @@ public sealed partial class OrderForm : Form
 		datePicker36.Value = drw.OrderDate;
 		textBox35.Text = drw.PurchaseOrderNumber;
 
-		grid10.Rows.Clear();
+		orderItemsGrid.Rows.Clear();
 		GetOrderItems();
 		// One extra row is kept for the grid's new-row placeholder.
-		grid10.RowCount = 1 + DataSet.GetOrderItems().GetRowCount();
+		orderItemsGrid.RowCount = 1 + DataSet.GetOrderItems().GetRowCount();
 
 		// With no items only the placeholder row exists, so its cells' editable state is set here.
-		if (grid10.Rows.Count < 2)
+		if (orderItemsGrid.Rows.Count < 2)
 		{
-			foreach (DataGridViewCell cell in grid10.Rows[grid10.NewRowIndex].Cells)
+			foreach (DataGridViewCell cell in orderItemsGrid.Rows[orderItemsGrid.NewRowIndex].Cells)
 			{
 				UpdateOrderItemGridCellEditable(cell);
 			}
@@ -929,8 +929,8 @@ public sealed partial class OrderForm : Form
 
 	private void SetRowItem(PublishingDataSet.solvoliaOrderItemsRow drw, int iRow)
 	{
-		grid10.Rows[iRow].Tag = drw;
-		grid10.InvalidateRow(iRow);
+		orderItemsGrid.Rows[iRow].Tag = drw;
+		orderItemsGrid.InvalidateRow(iRow);
 	}
 
 	private int GetTotalQuantity()
@@ -951,14 +951,14 @@ public sealed partial class OrderForm : Form
 
 	private void UpdateActionButtons()
 	{
-		DataGridViewCell cell = grid10.CurrentCell;
+		DataGridViewCell cell = orderItemsGrid.CurrentCell;
 		PublishingDataSet.solvoliaOrderItemsRow drw;
 		bool canDelete = false;
 		bool canEditTitle = false;
 
 		if (cell != null && cell.RowIndex >= 0 && cell.ColumnIndex >= 0)
 		{
-			drw = (PublishingDataSet.solvoliaOrderItemsRow)grid10.Rows[cell.RowIndex].Tag;
+			drw = (PublishingDataSet.solvoliaOrderItemsRow)orderItemsGrid.Rows[cell.RowIndex].Tag;
 
 			// Deleting is allowed for any row when the sales settings allow it, otherwise only for
 			// rows with status 1.
@@ -995,7 +995,7 @@ public sealed partial class OrderForm : Form
 
 	private void EditItemTitle(object sender, EventArgs e)
 	{
-		DataGridViewRow dRow = grid10.CurrentRow;
+		DataGridViewRow dRow = orderItemsGrid.CurrentRow;
 		PublishingDataSet.solvoliaOrderItemsRow row = (PublishingDataSet.solvoliaOrderItemsRow)dRow.Tag;
 		ValueEntryForm myItemTitle = new ValueEntryForm();
 		myItemTitle.Result = row.Title;
@@ -1020,7 +1020,7 @@ public sealed partial class OrderForm : Form
 
 		PublishingDataSet.solvoliaOrderItemsRow drw1;
 
-		drw1 = (PublishingDataSet.solvoliaOrderItemsRow)grid10.Rows[grid10.CurrentCell.RowIndex].Tag;
+		drw1 = (PublishingDataSet.solvoliaOrderItemsRow)orderItemsGrid.Rows[orderItemsGrid.CurrentCell.RowIndex].Tag;
 
 		string strSQL;
 
@@ -1047,9 +1047,9 @@ public sealed partial class OrderForm : Form
 
 				button184.Enabled = false;
 				button422.Enabled = false;
-				int iRow = grid10.CurrentCell.RowIndex;
-				grid10.CurrentCell = null;
-				grid10.Rows.RemoveAt(iRow);
+				int iRow = orderItemsGrid.CurrentCell.RowIndex;
+				orderItemsGrid.CurrentCell = null;
+				orderItemsGrid.Rows.RemoveAt(iRow);
 				return;
 			}
 
@@ -1109,13 +1109,13 @@ public sealed partial class OrderForm : Form
 				button184.Enabled = false;
 				button422.Enabled = false;
 
-				int iRow = grid10.CurrentCell.RowIndex;
+				int iRow = orderItemsGrid.CurrentCell.RowIndex;
 
 				// The current cell is cleared before the row is removed so the grid does not keep
 				// a cell on a removed row.
-				grid10.CurrentCell = null;
+				orderItemsGrid.CurrentCell = null;
 
-				grid10.Rows.RemoveAt(iRow);
+				orderItemsGrid.Rows.RemoveAt(iRow);
 
 				ReloadOrderData();
 				RefreshRows();

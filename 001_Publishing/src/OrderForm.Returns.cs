@@ -33,13 +33,13 @@ public sealed partial class OrderForm : Form
     }
 
 
-    void UpdateDeleteButton3()
+    void UpdatePaymentDeleteButton()
     {
-        DataGridViewCell cell = grid58.CurrentCell;
+        DataGridViewCell cell = paymentGrid.CurrentCell;
         bool enable = false;
         if ((cell != null) && (cell.ColumnIndex >= 0) && (cell.RowIndex >= 0))
         {
-            PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)grid58.Rows[cell.RowIndex].Tag;
+            PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)paymentGrid.Rows[cell.RowIndex].Tag;
             if (payment != null)
             {
                 if (DataSet.GetPublisherInfo().GetPublisherInfoRow(0).AllowDeletions)
@@ -63,16 +63,16 @@ public sealed partial class OrderForm : Form
 
     void DeletePaymentClicked(object sender, EventArgs e)
     {
-        DataGridViewCell cell = grid58.CurrentCell;
+        DataGridViewCell cell = paymentGrid.CurrentCell;
 
         if ((cell != null) && (cell.ColumnIndex >= 0) && (cell.RowIndex >= 0))
         {
             BeginEdit();
 
-            PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)grid58.Rows[cell.RowIndex].Tag;
-            if (grid58.IsCurrentCellInEditMode)
+            PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)paymentGrid.Rows[cell.RowIndex].Tag;
+            if (paymentGrid.IsCurrentCellInEditMode)
             {
-                grid58.EndEdit();
+                paymentGrid.EndEdit();
             }
 
             button185.Enabled = false;
@@ -91,11 +91,11 @@ public sealed partial class OrderForm : Form
                 payment.Delete();
                 // The grid row is removed along with the data row, so row indexes and Tags stay
                 // matched.
-                grid58.Rows.RemoveAt(cell.RowIndex);
+                paymentGrid.Rows.RemoveAt(cell.RowIndex);
             }
 
             SaveInvoiceAndPayments();
-            UpdateDeleteButton3();
+            UpdatePaymentDeleteButton();
             ShowOrderDetails();
         }
     }
@@ -107,7 +107,7 @@ public sealed partial class OrderForm : Form
         {
             if (e.ColumnIndex == linkColumn455.Index)
             {
-                PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)grid58.Rows[grid58.CurrentCell.RowIndex].Tag;
+                PublishingDataSet.solvoliaPaymentRow payment = (PublishingDataSet.solvoliaPaymentRow)paymentGrid.Rows[paymentGrid.CurrentCell.RowIndex].Tag;
                 NoteEditorForm editor = new NoteEditorForm(payment.Notes);
                 UiHelper.BeginDialog(editor);
                 editor.ShowDialog(this);
@@ -119,15 +119,15 @@ public sealed partial class OrderForm : Form
                     // The link text shows whether the payment has a note.
                     if (editor.NoteText.Length == 0)
                     {
-                        grid58[e.ColumnIndex, e.RowIndex].Value = ResourceStrings.ResolveString(-1285334566);
+                        paymentGrid[e.ColumnIndex, e.RowIndex].Value = ResourceStrings.ResolveString(-1285334566);
                     }
                     else
                     {
-                        grid58[e.ColumnIndex, e.RowIndex].Value = ResourceStrings.ResolveString(-1285334582);
+                        paymentGrid[e.ColumnIndex, e.RowIndex].Value = ResourceStrings.ResolveString(-1285334582);
                     }
                 }
             }
-            else if (grid58[e.ColumnIndex, e.RowIndex] is DataGridViewLinkCell)
+            else if (paymentGrid[e.ColumnIndex, e.RowIndex] is DataGridViewLinkCell)
             {
                 string message;
                 // Links open only when button18 is disabled; otherwise a message is shown instead.
@@ -138,7 +138,7 @@ public sealed partial class OrderForm : Form
                 }
                 else
                 {
-                    string url = grid58[e.ColumnIndex, e.RowIndex].Value.ToString();
+                    string url = paymentGrid[e.ColumnIndex, e.RowIndex].Value.ToString();
                     try
                     {
                         Process.Start(url);
@@ -173,7 +173,7 @@ public sealed partial class OrderForm : Form
             rowCount++;
             rowCount += returnOrder.Lines.Count;
         }
-        grid183.RowCount = rowCount;
+        returnGrid.RowCount = rowCount;
 
         if (GetCurrentOrder().TaxShippingAndHandling)
         {
@@ -189,7 +189,7 @@ public sealed partial class OrderForm : Form
 
     void ResetReturnRow(int rowIndex)
     {
-        object tag = grid183.Rows[rowIndex].Tag;
+        object tag = returnGrid.Rows[rowIndex].Tag;
         // A return takes one header row followed by one row per line, and line rows carry a return
         // item row as Tag. Walking up past those rows reaches the header row holding the
         // ReturnOrder. The loop assumes a header is always above a line row; otherwise the index
@@ -197,7 +197,7 @@ public sealed partial class OrderForm : Form
         while (tag is PublishingDataSet.solvoliaReturnItemsRow)
         {
             rowIndex--;
-            tag = grid183.Rows[rowIndex].Tag;
+            tag = returnGrid.Rows[rowIndex].Tag;
         }
         ReturnOrder returnOrder = (ReturnOrder)tag;
         SetRowData(rowIndex, returnOrder);
@@ -208,12 +208,12 @@ public sealed partial class OrderForm : Form
     {
         // A row is inserted only when the grid is too short, so this can add a row at the end or
         // overwrite the Tag of an existing row.
-        if (grid183.Rows.Count <= rowIndex)
+        if (returnGrid.Rows.Count <= rowIndex)
         {
-            grid183.Rows.Insert(rowIndex, 1);
+            returnGrid.Rows.Insert(rowIndex, 1);
         }
-        grid183.Rows[rowIndex].Tag = data;
-        grid183.InvalidateRow(rowIndex);
+        returnGrid.Rows[rowIndex].Tag = data;
+        returnGrid.InvalidateRow(rowIndex);
     }
 
 
@@ -255,7 +255,7 @@ public sealed partial class OrderForm : Form
 
     void DeleteReturn(object sender, System.EventArgs e)
     {
-        DataGridViewCell cell = grid183.CurrentCell;
+        DataGridViewCell cell = returnGrid.CurrentCell;
         int rowIndex = cell.RowIndex;
         PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
         BeginEdit();
@@ -264,15 +264,15 @@ public sealed partial class OrderForm : Form
         suppressEvents = true;
         try
         {
-            grid183.CurrentCellChanged -= this.OnCurrentCellChanged;
+            returnGrid.CurrentCellChanged -= this.OnCurrentCellChanged;
 
-            object tag = grid183.Rows[rowIndex].Tag;
+            object tag = returnGrid.Rows[rowIndex].Tag;
             // This climbs from the current line row to the header row of the same return, so the
             // whole return is deleted even when one of its line rows is selected.
             while (tag is PublishingDataSet.solvoliaReturnItemsRow)
             {
                 rowIndex--;
-                tag = grid183.Rows[rowIndex].Tag;
+                tag = returnGrid.Rows[rowIndex].Tag;
             }
             ReturnOrder target = (ReturnOrder)tag;
             List<ReturnOrder> remaining = new List<ReturnOrder>();
@@ -295,7 +295,7 @@ public sealed partial class OrderForm : Form
             // example, a header at row 5 with 3 lines removes rows 8, 7, 6 and then 5.
             for (int index = rowIndex + target.Lines.Count; index >= rowIndex; index--)
             {
-                grid183.Rows.RemoveAt(index);
+                returnGrid.Rows.RemoveAt(index);
             }
             // The cache is replaced with the other returns only, so the loop below goes over the
             // returns that remain.
@@ -326,7 +326,7 @@ public sealed partial class OrderForm : Form
         {
             // The handler is reattached and events are re-enabled in finally, so the grid keeps
             // working even if the deletion throws part way.
-            grid183.CurrentCellChanged += this.OnCurrentCellChanged;
+            returnGrid.CurrentCellChanged += this.OnCurrentCellChanged;
 
             suppressEvents = false;
             SaveAllReturns();
@@ -393,8 +393,8 @@ public sealed partial class OrderForm : Form
         bool invalid = false;
         if (!suppressEvents)
         {
-            DataGridViewCell cell = grid183[columnIndex, rowIndex];
-            object tag = grid183.CurrentRow.Tag;
+            DataGridViewCell cell = returnGrid[columnIndex, rowIndex];
+            object tag = returnGrid.CurrentRow.Tag;
             ReturnOrder returnOrder;
             DataRow row;
             if (tag is ReturnOrder)
@@ -470,7 +470,7 @@ public sealed partial class OrderForm : Form
                         // status.
                         for (int lineRow = rowIndex + 1; lineRow <= rowIndex + returnOrder.Lines.Count; lineRow++)
                         {
-                            object lineTag = grid183.Rows[lineRow].Tag;
+                            object lineTag = returnGrid.Rows[lineRow].Tag;
                             this.SetRowData(lineRow, lineTag);
                         }
                         PaymentAllocator.AllocateReturn(returnOrder, LoadOrderPayments(), GetOrderInvoices());
@@ -742,7 +742,7 @@ public sealed partial class OrderForm : Form
                         returnRow.TaxRate = taxRate;
                         // The editor text is replaced with the formatted rate, so the cell shows
                         // the normalized value after commit.
-                        grid183.EditingControl.Text = UiHelper.FormatPercent(taxRate, true);
+                        returnGrid.EditingControl.Text = UiHelper.FormatPercent(taxRate, true);
                         SaveAllReturns();
                         ShowOrderDetails();
                         SetRowData(rowIndex, returnOrder);
@@ -796,7 +796,7 @@ public sealed partial class OrderForm : Form
                     {
                         PublishingDataSet.solvoliaReturnItemsRow item = (PublishingDataSet.solvoliaReturnItemsRow)row;
                         item.RestockingFee = restockingFee;
-                        grid183.EditingControl.Text = UiHelper.FormatPercent(restockingFee, true);
+                        returnGrid.EditingControl.Text = UiHelper.FormatPercent(restockingFee, true);
                         SaveAllReturns();
                         ShowOrderDetails();
                         SetRowData(rowIndex, item);
@@ -823,7 +823,7 @@ public sealed partial class OrderForm : Form
                         // price of the credited units and rounded to 8 places. For example, a net
                         // credit of 90 on 2 units at 50 gives a discount of 0.1.
                         item.Discount = UiHelper.Round(1 - UiHelper.DivideSafely(item.NetCredit, item.UnitsToCredit * item.RetailPrice), 8);
-                        grid183.EditingControl.Text = UiHelper.FormatCurrency(netCredit, true);
+                        returnGrid.EditingControl.Text = UiHelper.FormatCurrency(netCredit, true);
                         SaveAllReturns();
                         ShowOrderDetails();
                         SetRowData(rowIndex, item);
@@ -838,7 +838,7 @@ public sealed partial class OrderForm : Form
                     if (!invalid)
                     {
                         returnRow.ReimbursedShipping = shipping;
-                        grid183.EditingControl.Text = UiHelper.FormatCurrency(shipping, true);
+                        returnGrid.EditingControl.Text = UiHelper.FormatCurrency(shipping, true);
                     }
                     else
                     {
@@ -857,7 +857,7 @@ public sealed partial class OrderForm : Form
                     if (!invalid)
                     {
                         returnRow.ReimbursedHandling = handling;
-                        grid183.EditingControl.Text = UiHelper.FormatCurrency(handling, true);
+                        returnGrid.EditingControl.Text = UiHelper.FormatCurrency(handling, true);
                     }
                     else
                     {
@@ -916,7 +916,7 @@ public sealed partial class OrderForm : Form
 
     void UpdateDetailButton()
     {
-        button181.Enabled = !(grid183.CurrentCell == null);
+        button181.Enabled = !(returnGrid.CurrentCell == null);
     }
 
 
@@ -930,15 +930,15 @@ public sealed partial class OrderForm : Form
     {
         if (e.ColumnIndex >= 0 && e.RowIndex >= 0)
         {
-            if (grid183[e.ColumnIndex, e.RowIndex] is DataGridViewComboBoxCell)
+            if (returnGrid[e.ColumnIndex, e.RowIndex] is DataGridViewComboBoxCell)
             {
                 // Combo cells open on entry so a single click shows the list; other cells wait for
                 // a keystroke or F2.
-                grid183.EditMode = DataGridViewEditMode.EditOnEnter;
+                returnGrid.EditMode = DataGridViewEditMode.EditOnEnter;
             }
             else
             {
-                grid183.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                returnGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             }
         }
     }
@@ -948,7 +948,7 @@ public sealed partial class OrderForm : Form
     {
         if (e.ColumnIndex >= 0 && e.RowIndex >= 0)
         {
-            if (grid183[e.ColumnIndex, e.RowIndex] is DataGridViewLinkCell)
+            if (returnGrid[e.ColumnIndex, e.RowIndex] is DataGridViewLinkCell)
             {
                 if (!button18.Enabled)
                 {
@@ -983,7 +983,7 @@ public sealed partial class OrderForm : Form
     void OnOpenRelatedClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         int returnId;
-        DataRow row = (DataRow)grid183.Rows[grid183.CurrentCell.RowIndex].Tag;
+        DataRow row = (DataRow)returnGrid.Rows[returnGrid.CurrentCell.RowIndex].Tag;
         if (row is PublishingDataSet.solvoliaReturnItemsRow)
         {
             returnId = ((PublishingDataSet.solvoliaReturnItemsRow)row).ReturnID;
@@ -1052,7 +1052,7 @@ public sealed partial class OrderForm : Form
         PublishingDataSet.solvoliaOrderRow order = GetCurrentOrder();
         returnOrder = new ReturnOrder(-1, order, productStockCache, true);
         // The new header goes after all existing rows, and its lines take the following positions.
-        returnOrder.Return.RowPos = grid183.RowCount;
+        returnOrder.Return.RowPos = returnGrid.RowCount;
         returnRow = returnOrder.Return;
         // Returns are numbered from the count of existing returns plus one. If that number is
         // already in the database it is raised until a free one is found.
@@ -1108,8 +1108,8 @@ public sealed partial class OrderForm : Form
             }
         }
         returnRow.TaxRate = taxRate;
-        int newRow = grid183.Rows.Add();
-        grid183.Rows[newRow].Tag = returnOrder;
+        int newRow = returnGrid.Rows.Add();
+        returnGrid.Rows[newRow].Tag = returnOrder;
         ReturnOrder[] existing = GetReturnsForOrder();
         ReturnOrder[] allReturns = new ReturnOrder[existing.Length + 1];
         Array.Copy(existing, allReturns, existing.Length);
@@ -1164,8 +1164,8 @@ public sealed partial class OrderForm : Form
                     orderItem.QuantityReturned += item.UnitsReturned;
                     ProductEditor.ApplyInventoryChange(line.InventoryChange, item.UnitsReturned, item.RestockWarehouse, editor.dataSet);
                 }
-                newRow = grid183.Rows.Add();
-                grid183.Rows[newRow].Tag = item;
+                newRow = returnGrid.Rows.Add();
+                returnGrid.Rows[newRow].Tag = item;
             }
         }
         returnOrder.SaveReturn();
@@ -1209,13 +1209,13 @@ public sealed partial class OrderForm : Form
         int orderId = order.OrderID;
         ReturnOrder[] returns;
         int loadedOrderId;
-        if (grid183.Tag == null)
+        if (returnGrid.Tag == null)
         {
             loadedOrderId = -1;
         }
         else
         {
-            loadedOrderId = Convert.ToInt32(grid183.Tag);
+            loadedOrderId = Convert.ToInt32(returnGrid.Tag);
         }
         // The cache is rebuilt when no entry exists for this order or the grid was last loaded for
         // a different order; both return tables and the whole cache are cleared first, so only one
@@ -1224,7 +1224,7 @@ public sealed partial class OrderForm : Form
         {
             // The grid's Tag records which order the return rows belong to, and the cache check
             // above relies on it.
-            grid183.Tag = orderId;
+            returnGrid.Tag = orderId;
             DataSet.GetReturns().Clear();
             DataSet.GetReturnItems().Clear();
             feesByOrder.Clear();

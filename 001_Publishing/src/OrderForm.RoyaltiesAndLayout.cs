@@ -133,24 +133,24 @@ public sealed partial class OrderForm : Form
     {
         this.GetCurrentOrder();
         int index = 0;
-        this.grid118.Rows.Clear();
+        this.royaltyGrid.Rows.Clear();
 
         PublishingDataSet.solvoliaRoyaltiesAccruedRow[] export = LoadRoyaltyRows(true);
         if (export.Length > 0)
         {
             // Rows are added in one batch and then bound by Tag in the same order as the array.
-            this.grid118.Rows.Add(export.Length);
+            this.royaltyGrid.Rows.Add(export.Length);
             foreach (PublishingDataSet.solvoliaRoyaltiesAccruedRow dsTransaction in export)
             {
-                grid118.Rows[index].Tag = dsTransaction;
+                royaltyGrid.Rows[index].Tag = dsTransaction;
                 index++;
             }
         }
-        this.grid118.Invalidate();
+        this.royaltyGrid.Invalidate();
     }
     private void InvalidateRoyaltyRow(PublishingDataSet.solvoliaRoyaltiesAccruedRow royalty, int row)
     {
-        this.grid118.InvalidateRow(row);
+        this.royaltyGrid.InvalidateRow(row);
     }
     private void OnOrderSaveRequested(object sender, EventArgs e)
     {
@@ -201,7 +201,7 @@ public sealed partial class OrderForm : Form
             List<DataGridViewRow> procCollection = new List<DataGridViewRow>();
             int moved = 0;
             Publishing.PublishingDataSet.solvoliaShippingRow shipping = null;
-            foreach (DataGridViewRow row in this.grid56.Rows)
+            foreach (DataGridViewRow row in this.shipmentGrid.Rows)
             {
                 if (row.Tag == null)
                 {
@@ -222,7 +222,7 @@ public sealed partial class OrderForm : Form
                         intProvFact = Convert.ToInt32(DatabaseHelper.ExecuteScalarOrDefault(profile, -1));
                         fnReportPlugins = DataSet.GetShippingItems().FindByShippingItemsID(intProvFact);
                     }
-                    this.grid56.Rows[row.Index].Tag = fnReportPlugins;
+                    this.shipmentGrid.Rows[row.Index].Tag = fnReportPlugins;
                 }
                 // A header row only records the current shipment so that inventory changes for the
                 // following item lines are booked against it. Once lines above it have been
@@ -263,7 +263,7 @@ public sealed partial class OrderForm : Form
 
             foreach (DataGridViewRow remove in procCollection)
             {
-                this.grid56.Rows.Remove(remove);
+                this.shipmentGrid.Rows.Remove(remove);
             }
 
             // The counter is reset because invoice row positions are independent of shipping row
@@ -542,14 +542,14 @@ public sealed partial class OrderForm : Form
             {
                 paymentType = DataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID);
 
-                this.comboBox285.Enabled = (order.OrderStatus == 1);
-                if (this.comboBox285.Items.Count == 1)
+                this.paymentTypeCombo.Enabled = (order.OrderStatus == 1);
+                if (this.paymentTypeCombo.Items.Count == 1)
                 {
-                    this.comboBox285.Items.Clear();
+                    this.paymentTypeCombo.Items.Clear();
                     foreach (string unused in this.comboColumn444.Items)
-                        this.comboBox285.Items.Add(unused);
+                        this.paymentTypeCombo.Items.Add(unused);
                 }
-                this.comboBox285.SelectedItem = paymentType.Description;
+                this.paymentTypeCombo.SelectedItem = paymentType.Description;
                 this.textBox280.Enabled = payments2[0].Status == 1;
             }
             else
@@ -569,31 +569,31 @@ public sealed partial class OrderForm : Form
                         break;
                     }
                 }
-                this.comboBox285.Items.Clear();
+                this.paymentTypeCombo.Items.Clear();
                 if (rowPos == -1)
                 {
-                    this.comboBox285.Items.Add("Multiple payment types");
-                    this.comboBox285.SelectedIndex = 0;
-                    this.comboBox285.Enabled = false;
+                    this.paymentTypeCombo.Items.Add("Multiple payment types");
+                    this.paymentTypeCombo.SelectedIndex = 0;
+                    this.paymentTypeCombo.Enabled = false;
                 }
                 else
                 {
                     foreach (string item2 in this.comboColumn444.Items)
                     {
-                        this.comboBox285.Items.Add(item2);
+                        this.paymentTypeCombo.Items.Add(item2);
                     }
                     // A single shared type across several payments is shown but locked. With no
                     // payments the choice is left open.
                     if (rowPos >= 0)
                     {
                         paymentType = DataSet.GetPaymentTypes().FindByPaymentTypeID(rowPos);
-                        this.comboBox285.SelectedItem = paymentType.Description;
-                        this.comboBox285.Enabled = false;
+                        this.paymentTypeCombo.SelectedItem = paymentType.Description;
+                        this.paymentTypeCombo.Enabled = false;
                     }
                     else
                     {
-                        this.comboBox285.SelectedIndex = -1;
-                        this.comboBox285.Enabled = true;
+                        this.paymentTypeCombo.SelectedIndex = -1;
+                        this.paymentTypeCombo.Enabled = true;
                     }
                 }
             }
@@ -654,7 +654,7 @@ public sealed partial class OrderForm : Form
             table505 = new Hashtable();
         }
         PlaceControlInPanel(piTable, kd5, kd247);
-        PlaceControlInPanel(piTable, checkBox32, checkBox228);
+        PlaceControlInPanel(piTable, shipToDifferentCheckBox, checkBox228);
         PlaceControlInPanel(piTable, kd188, textBox245);
         PlaceControlInPanel(piTable, billingAddressCombo, comboBox248);
         PlaceControlInPanel(piTable, billingStreetBox, textBox253);
@@ -668,7 +668,7 @@ public sealed partial class OrderForm : Form
         PlaceControlInPanel(piTable, kd218, textBox239);
         PlaceControlInPanel(piTable, kd217, textBox238);
         PlaceControlInPanel(piTable, kd220, textBox236);
-        PlaceControlInPanel(piTable, kd212, textBox237);
+        PlaceControlInPanel(piTable, shippingStateBox, textBox237);
         PlaceControlInPanel(piTable, kd211, textBox235);
         PlaceControlInPanel(piTable, textBox19, textBox267);
         PlaceControlInPanel(piTable, textBox399, textBox403);
@@ -753,9 +753,9 @@ public sealed partial class OrderForm : Form
         this.ReloadOrderData();
         {
             int num = rowIndex;
-            if (this.grid10.Rows.Count <= rowIndex + 1)
+            if (this.orderItemsGrid.Rows.Count <= rowIndex + 1)
             {
-                num = this.grid10.Rows.Add();
+                num = this.orderItemsGrid.Rows.Add();
             }
             this.SetRowItem(order, num);
             this.InvalidateItemRowAt(rowIndex);
@@ -1047,11 +1047,11 @@ public sealed partial class OrderForm : Form
                 {
                     payment = paymentRows[0];
                 }
-                int selectedIndex = this.comboBox285.SelectedIndex;
+                int selectedIndex = this.paymentTypeCombo.SelectedIndex;
                 // The last entry opens the payment-types editor, similar to ship methods. Any
                 // other choice sets the type on the first payment, creating a status-1 payment if
                 // none exists.
-                if (selectedIndex == this.comboBox285.Items.Count - 1)
+                if (selectedIndex == this.paymentTypeCombo.Items.Count - 1)
                 {
                     PaymentTypesForm theme = new PaymentTypesForm();
                     UiHelper.BeginDialog(theme);
@@ -1066,15 +1066,15 @@ public sealed partial class OrderForm : Form
                     this.suppressEvents = false;
                     if (theme.selectedPaymentType != null)
                     {
-                        this.comboBox285.SelectedItem = theme.selectedPaymentType.Description;
+                        this.paymentTypeCombo.SelectedItem = theme.selectedPaymentType.Description;
                     }
                     else if (payment == null)
                     {
-                        comboBox285.SelectedIndex = -1;
+                        paymentTypeCombo.SelectedIndex = -1;
                     }
                     else
                     {
-                        comboBox285.SelectedItem = DataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID).Description;
+                        paymentTypeCombo.SelectedItem = DataSet.GetPaymentTypes().FindByPaymentTypeID(payment.PaymentTypeID).Description;
                     }
                     theme.Dispose();
                 }
@@ -1157,17 +1157,17 @@ public sealed partial class OrderForm : Form
         {
             shipping = this.GetShipments()[0].Shipment;
         }
-        else if (this.grid56.Focused && this.grid56.CurrentCell.RowIndex >= 0)
+        else if (this.shipmentGrid.Focused && this.shipmentGrid.CurrentCell.RowIndex >= 0)
         {
-            shipping = (Publishing.PublishingDataSet.solvoliaShippingRow)this.grid56.Rows[this.grid56.CurrentCell.RowIndex].Tag;
+            shipping = (Publishing.PublishingDataSet.solvoliaShippingRow)this.shipmentGrid.Rows[this.shipmentGrid.CurrentCell.RowIndex].Tag;
         }
         if (shipping != null)
         {
             hashtable.Add(PromptChoice.Shipment, shipping.ShippingID);
         }
-        if (this.grid183.Focused && this.grid183.CurrentRow.Tag is ReturnOrder)
+        if (this.returnGrid.Focused && this.returnGrid.CurrentRow.Tag is ReturnOrder)
         {
-            returns = ((ReturnOrder)this.grid183.CurrentRow.Tag).Return;
+            returns = ((ReturnOrder)this.returnGrid.CurrentRow.Tag).Return;
             if (returns != null)
             {
                 hashtable.Add(PromptChoice.Return, returns.ReturnID);

@@ -29,7 +29,7 @@ public sealed partial class OrderForm : Form
             }
         }
         // This only sets the virtual row count. Rows get their data rows later through SetRowData.
-        grid56.RowCount = count;
+        shipmentGrid.RowCount = count;
         RefreshShipButton();
         UpdateButtonStates();
     }
@@ -58,12 +58,12 @@ public sealed partial class OrderForm : Form
     /// </summary>
     private void SetRowData(object rowTag, int gridRow)
     {
-        if (grid56.Rows.Count <= gridRow)
+        if (shipmentGrid.Rows.Count <= gridRow)
         {
-            grid56.Rows.Insert(gridRow, 1);
+            shipmentGrid.Rows.Insert(gridRow, 1);
         }
-        grid56.Rows[gridRow].Tag = rowTag;
-        grid56.InvalidateRow(gridRow);
+        shipmentGrid.Rows[gridRow].Tag = rowTag;
+        shipmentGrid.InvalidateRow(gridRow);
     }
 
     /// <summary>
@@ -114,9 +114,9 @@ public sealed partial class OrderForm : Form
         UpdateInventoryChanges(andItems.Shipment, row, -num1);
         // Every shipment header row and every item row for the same product is re-tagged and
         // repainted, because their shown totals depend on this change.
-        for (int num6 = 0; num6 < grid56.Rows.Count; num6++)
+        for (int num6 = 0; num6 < shipmentGrid.Rows.Count; num6++)
         {
-            DataRow data1 = (DataRow) grid56.Rows[num6].Tag;
+            DataRow data1 = (DataRow) shipmentGrid.Rows[num6].Tag;
             if (data1 is PublishingDataSet.solvoliaShippingItemsRow)
             {
                 int num7 = ((PublishingDataSet.solvoliaShippingItemsRow) data1).OrderItemsID;
@@ -156,7 +156,7 @@ public sealed partial class OrderForm : Form
         // were shipped.
         int remaining = unitsToReplace + totalQuantity - shipped;
         button57.Enabled = remaining != 0;
-        UpdateDeleteButton2();
+        UpdateShipmentDeleteButton();
     }
 
     /// <summary>
@@ -259,16 +259,16 @@ public sealed partial class OrderForm : Form
     private ShipmentGroup[] LoadShipments(bool ignoreClosed)
     {
         PublishingDataSet.solvoliaOrderRow row2 = GetCurrentOrder();
-        // grid56.Tag holds the ID of the order whose shipments the grid currently shows. -1 means
+        // shipmentGrid.Tag holds the ID of the order whose shipments the grid currently shows. -1 means
         // none.
-        int num1 = (grid56.Tag == null) ? -1 : Convert.ToInt32(grid56.Tag);
+        int num1 = (shipmentGrid.Tag == null) ? -1 : Convert.ToInt32(shipmentGrid.Tag);
         // Reloads when this order is not cached or the grid shows another order. Clearing both
         // tables and the cache means only one order's shipments are held at a time.
         if (!fulfillmentsByOrder.ContainsKey(row2.OrderID) || (num1 != row2.OrderID))
         {
             string strCommand = ResourceStrings.ResolveString(-1285331442) + row2.OrderID.ToString();
             // The tag is set before loading, so later calls for the same order use the cache.
-            grid56.Tag = row2.OrderID;
+            shipmentGrid.Tag = row2.OrderID;
             DataSet.GetShipping().Clear();
             fulfillmentsByOrder.Clear();
             DataSet.GetShippingItems().Clear();
@@ -346,7 +346,7 @@ public sealed partial class OrderForm : Form
     {
         // Unhooks the combo from the previous cell, so its handler cannot fire for a cell that is
         // no longer being edited.
-        grid56.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+        shipmentGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
         if (comboBox502 != null)
         {
             comboBox502.SelectedIndexChanged -= new EventHandler(ShipmentEditChanged);
@@ -356,11 +356,11 @@ public sealed partial class OrderForm : Form
 
     private void ShipmentEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
     {
-        DataGridViewCell currentCell = grid56.CurrentCell;
+        DataGridViewCell currentCell = shipmentGrid.CurrentCell;
         if (comboColumn358.Index == currentCell.ColumnIndex)
         {
-            PublishingDataSet.solvoliaShippingRow row = (PublishingDataSet.solvoliaShippingRow) grid56.Rows[currentCell.RowIndex].Tag;
-            comboBox502 = (ComboBox) grid56.EditingControl;
+            PublishingDataSet.solvoliaShippingRow row = (PublishingDataSet.solvoliaShippingRow) shipmentGrid.Rows[currentCell.RowIndex].Tag;
+            comboBox502 = (ComboBox) shipmentGrid.EditingControl;
             int num1;
             // Rows already saved read their stored status from the database. Added rows use -1 and
             // keep the full list.
@@ -386,14 +386,14 @@ public sealed partial class OrderForm : Form
             }
             comboBox502.SelectedIndexChanged += new EventHandler(ShipmentEditChanged);
         }
-        else if (grid56.Columns[grid56.CurrentCell.ColumnIndex] == warehouseColumn)
+        else if (shipmentGrid.Columns[shipmentGrid.CurrentCell.ColumnIndex] == warehouseColumn)
         {
-            comboBox502 = (ComboBox) grid56.EditingControl;
+            comboBox502 = (ComboBox) shipmentGrid.EditingControl;
             comboBox502.SelectedIndexChanged += new EventHandler(ShipmentEditChanged);
         }
-        else if (grid56.Columns[grid56.CurrentCell.ColumnIndex] == shipMethodColumn)
+        else if (shipmentGrid.Columns[shipmentGrid.CurrentCell.ColumnIndex] == shipMethodColumn)
         {
-            comboBox502 = (ComboBox) grid56.EditingControl;
+            comboBox502 = (ComboBox) shipmentGrid.EditingControl;
             comboBox502.SelectedIndexChanged += new EventHandler(ShipmentEditChanged);
         }
     }
@@ -406,10 +406,10 @@ public sealed partial class OrderForm : Form
         PublishingDataSet.solvoliaWarehouseListRow row7;
         int num1;
         int num2;
-        if (grid56.Columns[grid56.CurrentCell.ColumnIndex] == shipMethodColumn)
+        if (shipmentGrid.Columns[shipmentGrid.CurrentCell.ColumnIndex] == shipMethodColumn)
         {
             num1 = comboBox502.SelectedIndex;
-            row3 = (PublishingDataSet.solvoliaShippingRow) grid56.Rows[grid56.CurrentCell.RowIndex].Tag;
+            row3 = (PublishingDataSet.solvoliaShippingRow) shipmentGrid.Rows[shipmentGrid.CurrentCell.RowIndex].Tag;
             // The last entry in the list opens the shipping method editor, not a real method.
             if (num1 == (comboBox502.Items.Count - 1))
             {
@@ -449,21 +449,21 @@ public sealed partial class OrderForm : Form
                 row = DataSet.GetShippingMethod()[num1];
                 row3.ShipMethodID = row.ShipMethodID;
                 // The link column shows the tracking URL of the chosen method.
-                grid56[linkColumn371.Index, grid56.CurrentCell.RowIndex].Value = row.URL;
+                shipmentGrid[linkColumn371.Index, shipmentGrid.CurrentCell.RowIndex].Value = row.URL;
             }
             else
             {
                 row3.ShipMethodID = -1;
-                grid56[linkColumn371.Index, grid56.CurrentCell.RowIndex].Value = string.Empty;
+                shipmentGrid[linkColumn371.Index, shipmentGrid.CurrentCell.RowIndex].Value = string.Empty;
             }
         }
         else
         {
             int num3;
-            if (grid56.Columns[grid56.CurrentCell.ColumnIndex] == warehouseColumn)
+            if (shipmentGrid.Columns[shipmentGrid.CurrentCell.ColumnIndex] == warehouseColumn)
             {
                 num1 = comboBox502.SelectedIndex;
-                row5 = (PublishingDataSet.solvoliaShippingItemsRow) grid56.Rows[grid56.CurrentCell.RowIndex].Tag;
+                row5 = (PublishingDataSet.solvoliaShippingItemsRow) shipmentGrid.Rows[shipmentGrid.CurrentCell.RowIndex].Tag;
                 // The last warehouse entry opens the warehouse editor.
                 if (num1 == (comboBox502.Items.Count - 1))
                 {
@@ -509,16 +509,16 @@ public sealed partial class OrderForm : Form
                     // The full shipped quantity, negated, is applied to the newly chosen
                     // warehouse. When no warehouse is chosen, the ID is -1.
                     UpdateInventoryChanges(andItems.Shipment, row5, -row5.QuantityShipped);
-                    SetRowData(row5, grid56.CurrentCell.RowIndex);
+                    SetRowData(row5, shipmentGrid.CurrentCell.RowIndex);
                 }
             }
-            else if (grid56.Columns[grid56.CurrentCell.ColumnIndex] == comboColumn358)
+            else if (shipmentGrid.Columns[shipmentGrid.CurrentCell.ColumnIndex] == comboColumn358)
             {
                 // The status is the position in the column's full list plus 1. The column list is
                 // used, not the editing control, because the control may have had leading entries
                 // removed.
                 num1 = 1 + comboColumn358.Items.IndexOf(comboBox502.SelectedItem);
-                PublishingDataSet.solvoliaShippingRow row2 = (PublishingDataSet.solvoliaShippingRow) grid56.Rows[grid56.CurrentCell.RowIndex].Tag;
+                PublishingDataSet.solvoliaShippingRow row2 = (PublishingDataSet.solvoliaShippingRow) shipmentGrid.Rows[shipmentGrid.CurrentCell.RowIndex].Tag;
                 if (row2.Status != num1)
                 {
                     PublishingDataSet.solvoliaOrderRow row8;
@@ -540,7 +540,7 @@ public sealed partial class OrderForm : Form
                     // leaving status 3.
                     num2 = row2.Status;
                     row2.Status = num1;
-                    num3 = grid56.CurrentCell.RowIndex;
+                    num3 = shipmentGrid.CurrentCell.RowIndex;
                     foreach (ShipmentGroup andItems2 in GetShipments())
                     {
                         if (!UiHelper.IsNull(andItems2.Shipment) && (andItems2.Shipment.ShippingID == row2.ShippingID))
@@ -568,7 +568,7 @@ public sealed partial class OrderForm : Form
                             }
                         }
                     }
-                    SetRowData(row2, grid56.CurrentCell.RowIndex);
+                    SetRowData(row2, shipmentGrid.CurrentCell.RowIndex);
                     UpdateOrderShippingStatus();
                     ShowOrderDetails();
                     RefreshShipButton();
@@ -578,15 +578,15 @@ public sealed partial class OrderForm : Form
         }
     }
 
-    private void UpdateDeleteButton2()
+    private void UpdateShipmentDeleteButton()
     {
         PublishingDataSet.solvoliaShippingItemsRow row;
         PublishingDataSet.solvoliaShippingRow row2;
-        DataGridViewCell currentCell = grid56.CurrentCell;
+        DataGridViewCell currentCell = shipmentGrid.CurrentCell;
         bool flag = false;
         if ((currentCell != null) && (currentCell.RowIndex >= 0))
         {
-            object tag = grid56.Rows[grid56.CurrentCell.RowIndex].Tag;
+            object tag = shipmentGrid.Rows[shipmentGrid.CurrentCell.RowIndex].Tag;
             if ((tag != null) && !UiHelper.IsNull((DataRow) tag))
             {
                 if (tag is PublishingDataSet.solvoliaShippingItemsRow)
@@ -767,7 +767,7 @@ public sealed partial class OrderForm : Form
     private void RefreshPaymentGrid()
     {
         int num = 0;
-        grid58.Rows.Clear();
+        paymentGrid.Rows.Clear();
         comboColumn447.Items.Clear();
         List<int> refInvoiceIDArray = new List<int>();
         List<int> refReturnIDArray = new List<int>();
@@ -778,16 +778,16 @@ public sealed partial class OrderForm : Form
         {
             if (!UiHelper.IsNull(row))
             {
-                num = grid58.Rows.Add();
-                grid58.Rows[num].Tag = row;
+                num = paymentGrid.Rows.Add();
+                paymentGrid.Rows[num].Tag = row;
             }
         }
-        UpdateDeleteButton3();
+        UpdatePaymentDeleteButton();
     }
 
     private void InvalidatePaymentRow(PublishingDataSet.solvoliaPaymentRow row, int gridRow)
     {
-        grid58.InvalidateRow(gridRow);
+        paymentGrid.InvalidateRow(gridRow);
     }
 
     /// <summary>
@@ -808,14 +808,14 @@ public sealed partial class OrderForm : Form
         PublishingDataSet.solvoliaOrderRow currentOrderRow = GetCurrentOrder();
         if (!suppressEvents)
         {
-            PublishingDataSet.solvoliaPaymentRow row = (PublishingDataSet.solvoliaPaymentRow) grid58.Rows[rowIndex].Tag;
+            PublishingDataSet.solvoliaPaymentRow row = (PublishingDataSet.solvoliaPaymentRow) paymentGrid.Rows[rowIndex].Tag;
             // Editing the grid's new row creates the payment row on first use.
             if (row == null)
             {
                 row = AddPayment();
-                grid58.Rows[rowIndex].Tag = row;
+                paymentGrid.Rows[rowIndex].Tag = row;
             }
-            DataGridViewCell cell = grid58[columnIndex, rowIndex];
+            DataGridViewCell cell = paymentGrid[columnIndex, rowIndex];
             if (cell.ColumnIndex == comboColumn443.Index)
             {
                 // The status is the position in the column's full list plus 1. Status 2 is refused
@@ -825,7 +825,7 @@ public sealed partial class OrderForm : Form
                 {
                     UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285338485));
                     suppressEvents = true;
-                    comboBox503.SelectedIndex = row.Status - 1;
+                    paymentEditCombo.SelectedIndex = row.Status - 1;
                     suppressEvents = false;
                     return flag2 = true;
                 }
@@ -836,7 +836,7 @@ public sealed partial class OrderForm : Form
             }
             else if (cell.ColumnIndex == comboColumn444.Index)
             {
-                num3 = ((ComboBox) grid58.EditingControl).SelectedIndex;
+                num3 = ((ComboBox) paymentGrid.EditingControl).SelectedIndex;
                 // Clearing the payment type removes the payment and blanks the row. It returns
                 // true so the edit is cancelled.
                 if (num3 >= 0)
@@ -849,7 +849,7 @@ public sealed partial class OrderForm : Form
                     {
                         RemovePayment(row);
                     }
-                    grid58.Rows[rowIndex].Tag = null;
+                    paymentGrid.Rows[rowIndex].Tag = null;
                     ClearPaymentRow(rowIndex);
                     return true;
                 }
@@ -887,7 +887,7 @@ public sealed partial class OrderForm : Form
                         }
                     }
                     row.Amount = num2;
-                    grid58.EditingControl.Text = UiHelper.FormatCurrency(num2, true);
+                    paymentGrid.EditingControl.Text = UiHelper.FormatCurrency(num2, true);
                     SaveInvoiceAndPayments();
                     InvalidatePaymentRow(row, rowIndex);
                     ShowOrderDetails();
@@ -966,7 +966,7 @@ public sealed partial class OrderForm : Form
     {
         // Only cells the user actually changed are applied. Otherwise moving through cells would
         // rewrite the payment.
-        if (grid58.IsCurrentCellDirty)
+        if (paymentGrid.IsCurrentCellDirty)
         {
             e.Cancel = ApplyPaymentCell(e.RowIndex, e.ColumnIndex, e.FormattedValue, e);
         }
@@ -974,14 +974,14 @@ public sealed partial class OrderForm : Form
 
     private void PaymentEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
     {
-        PublishingDataSet.solvoliaPaymentRow tag = (PublishingDataSet.solvoliaPaymentRow) grid58.Rows[grid58.CurrentCell.RowIndex].Tag;
+        PublishingDataSet.solvoliaPaymentRow tag = (PublishingDataSet.solvoliaPaymentRow) paymentGrid.Rows[paymentGrid.CurrentCell.RowIndex].Tag;
         int num = 1;
         List<int> list1;
         List<int> list2;
         List<string> list3;
-        if (comboColumn443.Index == grid58.CurrentCell.ColumnIndex)
+        if (comboColumn443.Index == paymentGrid.CurrentCell.ColumnIndex)
         {
-            comboBox503 = (ComboBox) e.Control;
+            paymentEditCombo = (ComboBox) e.Control;
             num = 1;
             // Saved payments read their stored status, and leading statuses are removed as in the
             // shipping grid. New payments use status 1 and keep the full list.
@@ -992,24 +992,24 @@ public sealed partial class OrderForm : Form
             }
             if (num == 2)
             {
-                comboBox503.Items.RemoveAt(0);
+                paymentEditCombo.Items.RemoveAt(0);
             }
             else if (num == 3)
             {
-                comboBox503.Items.RemoveAt(0);
-                comboBox503.Items.RemoveAt(0);
+                paymentEditCombo.Items.RemoveAt(0);
+                paymentEditCombo.Items.RemoveAt(0);
             }
-            comboBox503.SelectedIndexChanged += new EventHandler(PaymentEditChanged);
+            paymentEditCombo.SelectedIndexChanged += new EventHandler(PaymentEditChanged);
         }
-        else if (comboColumn444.Index == grid58.CurrentCell.ColumnIndex)
+        else if (comboColumn444.Index == paymentGrid.CurrentCell.ColumnIndex)
         {
-            comboBox503 = (ComboBox) e.Control;
-            comboBox503.SelectedIndexChanged += new EventHandler(PaymentEditChanged);
+            paymentEditCombo = (ComboBox) e.Control;
+            paymentEditCombo.SelectedIndexChanged += new EventHandler(PaymentEditChanged);
         }
-        else if (comboColumn447.Index == grid58.CurrentCell.ColumnIndex)
+        else if (comboColumn447.Index == paymentGrid.CurrentCell.ColumnIndex)
         {
-            comboBox503 = (ComboBox) e.Control;
-            comboBox503.Items.Clear();
+            paymentEditCombo = (ComboBox) e.Control;
+            paymentEditCombo.Items.Clear();
             list1 = new List<int>();
             list2 = new List<int>();
             list3 = GetOpenInvoiceNumbers(out list1, out list2);
@@ -1022,7 +1022,7 @@ public sealed partial class OrderForm : Form
                     comboColumn447.Items.Add(current);
                 }
             }
-            comboBox503.Items.AddRange(list3.ToArray());
+            paymentEditCombo.Items.AddRange(list3.ToArray());
         }
     }
 
@@ -1031,17 +1031,17 @@ public sealed partial class OrderForm : Form
         PublishingDataSet.solvoliaPaymentRow row;
         DataGridViewCell cell;
         List<string> list1 = new List<string>();
-        foreach (DataGridViewRow gridRow in grid58.Rows)
+        foreach (DataGridViewRow gridRow in paymentGrid.Rows)
         {
             // Cells are blanked before the column list is cleared, so no cell holds a value
             // missing from its list.
             gridRow.Cells[comboColumn444.Index].Value = string.Empty;
         }
-        comboBox285.Items.Clear();
+        paymentTypeCombo.Items.Clear();
         comboColumn444.Items.Clear();
-        if (comboBox503 != null)
+        if (paymentEditCombo != null)
         {
-            comboBox503.Items.Clear();
+            paymentEditCombo.Items.Clear();
         }
         foreach (PublishingDataSet.solvoliaPaymentTypesRow row2 in DataSet.GetPaymentTypes())
         {
@@ -1053,13 +1053,13 @@ public sealed partial class OrderForm : Form
         foreach (string str in list1)
         {
             comboColumn444.Items.Add(str);
-            comboBox285.Items.Add(str);
-            if (comboBox503 != null)
+            paymentTypeCombo.Items.Add(str);
+            if (paymentEditCombo != null)
             {
-                comboBox503.Items.Add(str);
+                paymentEditCombo.Items.Add(str);
             }
         }
-        foreach (DataGridViewRow row3 in grid58.Rows)
+        foreach (DataGridViewRow row3 in paymentGrid.Rows)
         {
             if (!row3.IsNewRow && (row3.Tag != null))
             {
@@ -1067,14 +1067,14 @@ public sealed partial class OrderForm : Form
                 cell = row3.Cells[comboColumn444.Index];
                 cell.Value = DataSet.GetPaymentTypes().FindByPaymentTypeID(row.PaymentTypeID).Description;
                 // Re-selects the shown type in the open editor when it belongs to this cell.
-                if (((comboBox503 != null) && (cell.RowIndex == grid58.CurrentCell.RowIndex)) && (cell.ColumnIndex == grid58.CurrentCell.ColumnIndex))
+                if (((paymentEditCombo != null) && (cell.RowIndex == paymentGrid.CurrentCell.RowIndex)) && (cell.ColumnIndex == paymentGrid.CurrentCell.ColumnIndex))
                 {
-                    comboBox503.SelectedText = cell.Value.ToString();
+                    paymentEditCombo.SelectedText = cell.Value.ToString();
                 }
-                // The first row's payment type is mirrored in comboBox285.
+                // The first row's payment type is mirrored in paymentTypeCombo.
                 if (row3.Index == 0)
                 {
-                    comboBox285.SelectedText = cell.Value.ToString();
+                    paymentTypeCombo.SelectedText = cell.Value.ToString();
                 }
             }
         }
@@ -1082,18 +1082,18 @@ public sealed partial class OrderForm : Form
 
     private void PaymentEditChanged(object sender, EventArgs e)
     {
-        DataGridViewCell currentCell = grid58.CurrentCell;
-        if (grid58.CurrentCell.ColumnIndex == comboColumn444.Index)
+        DataGridViewCell currentCell = paymentGrid.CurrentCell;
+        if (paymentGrid.CurrentCell.ColumnIndex == comboColumn444.Index)
         {
             // The last entry opens the payment type editor. It is given the types in use in the
             // grid.
-            if (comboBox503.SelectedIndex == (comboBox503.Items.Count - 1))
+            if (paymentEditCombo.SelectedIndex == (paymentEditCombo.Items.Count - 1))
             {
-                PublishingDataSet.solvoliaPaymentRow tag = (PublishingDataSet.solvoliaPaymentRow) grid58.Rows[grid58.CurrentCell.RowIndex].Tag;
+                PublishingDataSet.solvoliaPaymentRow tag = (PublishingDataSet.solvoliaPaymentRow) paymentGrid.Rows[paymentGrid.CurrentCell.RowIndex].Tag;
                 string item;
                 PaymentTypesForm grid1 = new PaymentTypesForm();
                 grid1.usedDescriptions = new List<string>();
-                foreach (DataGridViewRow row2 in grid58.Rows)
+                foreach (DataGridViewRow row2 in paymentGrid.Rows)
                 {
                     if (!row2.IsNewRow)
                     {
@@ -1115,16 +1115,16 @@ public sealed partial class OrderForm : Form
                 }
                 if (grid1.selectedPaymentType != null)
                 {
-                    comboBox503.SelectedItem = grid1.selectedPaymentType.Description;
+                    paymentEditCombo.SelectedItem = grid1.selectedPaymentType.Description;
                 }
                 else if (tag == null)
                 {
-                    comboBox503.SelectedIndex = -1;
+                    paymentEditCombo.SelectedIndex = -1;
                 }
                 else
                 {
                     item = DataSet.GetPaymentTypes().FindByPaymentTypeID(tag.PaymentTypeID).Description;
-                    comboBox503.SelectedItem = item;
+                    paymentEditCombo.SelectedItem = item;
                 }
                 grid1.Dispose();
             }
@@ -1132,18 +1132,18 @@ public sealed partial class OrderForm : Form
             {
                 // The editor's text is passed as the value, with a throwaway cancel argument,
                 // because no validation event is running here.
-                ApplyPaymentCell(currentCell.RowIndex, currentCell.ColumnIndex, grid58.EditingControl.Text, new CancelEventArgs());
+                ApplyPaymentCell(currentCell.RowIndex, currentCell.ColumnIndex, paymentGrid.EditingControl.Text, new CancelEventArgs());
             }
         }
         else
         {
-            ApplyPaymentCell(currentCell.RowIndex, currentCell.ColumnIndex, grid58.EditingControl.Text, new CancelEventArgs());
+            ApplyPaymentCell(currentCell.RowIndex, currentCell.ColumnIndex, paymentGrid.EditingControl.Text, new CancelEventArgs());
         }
     }
 
     private void ClearPaymentRow(int rowIndex)
     {
-        foreach (DataGridViewCell cell in grid58.Rows[rowIndex].Cells)
+        foreach (DataGridViewCell cell in paymentGrid.Rows[rowIndex].Cells)
         {
             // After clearing, only the payment type cell stays editable, so a new payment must
             // start from its type.

@@ -320,7 +320,7 @@ public sealed partial class OrderForm : Form
 	{
 		string sql;
 		bool hasInvoice;
-		Publishing.PublishingDataSet.solvoliaOrderItemsRow orderItemRow = (Publishing.PublishingDataSet.solvoliaOrderItemsRow)this.grid10.Rows[cell.RowIndex].Tag;
+		Publishing.PublishingDataSet.solvoliaOrderItemsRow orderItemRow = (Publishing.PublishingDataSet.solvoliaOrderItemsRow)this.orderItemsGrid.Rows[cell.RowIndex].Tag;
 		if (orderItemRow == null)
 		{
 			if (ai471.Index == cell.ColumnIndex ||
@@ -759,7 +759,7 @@ public sealed partial class OrderForm : Form
 
 	private void OnRoyaltyCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
 	{
-		Publishing.PublishingDataSet.solvoliaRoyaltiesAccruedRow royaltyAccruedRow = (Publishing.PublishingDataSet.solvoliaRoyaltiesAccruedRow)grid118.Rows[e.RowIndex].Tag;
+		Publishing.PublishingDataSet.solvoliaRoyaltiesAccruedRow royaltyAccruedRow = (Publishing.PublishingDataSet.solvoliaRoyaltiesAccruedRow)royaltyGrid.Rows[e.RowIndex].Tag;
 		Publishing.PublishingDataSet.solvoliaRoyaltyRow royaltyRow = DataSet.GetRoyalty().FindByRoyaltyID(royaltyAccruedRow.RoyaltyID);
 		Publishing.PublishingDataSet.solvoliaProductInfoRow productRow = DataSet.GetProductInfo().FindById(royaltyRow.ProductID);
 

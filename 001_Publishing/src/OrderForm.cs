@@ -15,7 +15,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private PlaceholderTextBox billingCountryBox;
     private Label label8;
     private Label label9;
-    private DataGridView grid10;
+    private DataGridView orderItemsGrid;
     private Label label11;
     private TextBox textBox12;
     private TextBox textBox13;
@@ -41,7 +41,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private Label label29;
     private PlaceholderTextBox kd30;
     private Label label31;
-    private CheckBox checkBox32;
+    private CheckBox shipToDifferentCheckBox;
     private GroupBox group33;
     private Label label34;
     private TextBox textBox35;
@@ -65,9 +65,9 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private PlaceholderTextBox kd53;
     private TabPage tabPage54;
     private TabPage tabPage55;
-    private DataGridView grid56;
+    private DataGridView shipmentGrid;
     private Button button57;
-    private DataGridView grid58;
+    private DataGridView paymentGrid;
     private TextBox orderStatusBox;
     private Label label60;
     private DataGridViewTextBoxColumn textColumn61;
@@ -78,8 +78,8 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private DataGridViewTextBoxColumn textColumn66;
     private DataGridViewComboBoxColumn comboColumn67;
     private DataGridViewTextBoxColumn textColumn68;
-    private ComboBox comboBox69;
-    private ComboBox comboBox70;
+    private ComboBox billingContactCombo;
+    private ComboBox shippingContactCombo;
     private Button button71;
     internal ToolStripTextBox searchBox;
     private ToolStripLabel toolLabel73;
@@ -120,7 +120,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private DataGridViewTextBoxColumn textColumn115;
     private DataGridViewTextBoxColumn textColumn116;
     private TabPage tabPage117;
-    private DataGridView grid118;
+    private DataGridView royaltyGrid;
     private TextBox textBox119;
     private DataGridViewTextBoxColumn textColumn120;
     private DataGridViewTextBoxColumn textColumn121;
@@ -185,7 +185,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private TabPage tabPage180;
     private Button button181;
     private Button button182;
-    private DataGridView grid183;
+    private DataGridView returnGrid;
     private Button button184;
     private Button button185;
     private Label label186;
@@ -198,7 +198,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private ReportLinkLabel addItemButton;
     private ReportLinkLabel addPaymentButton;
     private ReportLinkLabel addReturnButton;
-    private DataGridView grid196;
+    private DataGridView orderListGrid;
     private GroupBox group197;
     private Label label198;
     private ComboBox billingAddressCombo;
@@ -214,7 +214,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private LinkLabel linkLabel209;
     private Label label210;
     private PlaceholderTextBox kd211;
-    private PlaceholderTextBox kd212;
+    private PlaceholderTextBox shippingStateBox;
     private Label label213;
     private Label label214;
     private ComboBox comboBox215;
@@ -287,7 +287,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private Label label282;
     private Label label283;
     private Label label284;
-    private ComboBox comboBox285;
+    private ComboBox paymentTypeCombo;
     private ComboBox comboBox286;
     private ComboBox comboBox287;
     private TextBox textBox288;
@@ -512,7 +512,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
     private ComboBox comboBox500;
     private ComboBox comboBox501;
     private ComboBox comboBox502;
-    private ComboBox comboBox503;
+    private ComboBox paymentEditCombo;
     private ComboBox comboBox504;
     private Hashtable table505;
     private ComboBox comboBox506;
@@ -538,10 +538,10 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
         this.detailTabs.BringToFront();
         // The gray background and white text, together with ReadOnly below, make this grid look
         // and act as display-only.
-        this.grid118.DefaultCellStyle.BackColor = Color.Gray;
-        this.grid118.DefaultCellStyle.ForeColor = Color.White;
+        this.royaltyGrid.DefaultCellStyle.BackColor = Color.Gray;
+        this.royaltyGrid.DefaultCellStyle.ForeColor = Color.White;
         // ReadOnly blocks cell edits from the user; code can still change the bound data.
-        this.grid118.ReadOnly = true;
+        this.royaltyGrid.ReadOnly = true;
         // Setting SelectedIndex below raises SelectedIndexChanged. While this flag is true,
         // handlers can tell that the change comes from setup and not from the user. If anything
         // between here and the reset throws, the flag stays true and later user changes would be

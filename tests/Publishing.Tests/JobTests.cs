@@ -228,7 +228,7 @@ public class JobTests : IDisposable
         mainForm.contactTypesForm.Shown += (sender, e) =>
         {
             var form = (Form)sender;
-            foreach (string name in new[] { "grid196", "detailTabs" })
+            foreach (string name in new[] { "orderListGrid", "detailTabs" })
             {
                 var control = (Control)typeof(OrderForm).GetField(name, all).GetValue(form);
                 Control top = control;
@@ -241,7 +241,7 @@ public class JobTests : IDisposable
             catch (Exception error) { errors.Add(error); }
         };
         Run(() => Click("reportEditMenuItem"), errors);
-        Assert.Equal(new[] { "grid196", "detailTabs" }, shown);
+        Assert.Equal(new[] { "orderListGrid", "detailTabs" }, shown);
         Assert.True(errors.Count > 0 && HiddenSqlFailed(errors[0]) && errors[0].ToString().Contains("CreateNewOrder"), string.Join("\n", errors));
     }
 }
