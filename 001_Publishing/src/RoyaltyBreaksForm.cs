@@ -22,7 +22,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
     }
 
     private IContainer components;
-    private DataGridView bre;
+    private DataGridView breaksGrid;
     private Button btnContinue;
     private DataGridViewTextBoxColumn Marker;
     private DataGridViewTextBoxColumn col1;
@@ -55,7 +55,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
         System.ComponentModel.ComponentResourceManager resources =
             new System.ComponentModel.ComponentResourceManager(typeof (RoyaltyBreaksForm));
-        this.bre = new System.Windows.Forms.DataGridView();
+        this.breaksGrid = new System.Windows.Forms.DataGridView();
         this.DeleteColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -74,14 +74,14 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         this.btnCancel = new System.Windows.Forms.Button();
         this.txtPreviousVolume = new System.Windows.Forms.TextBox();
         this.label1 = new System.Windows.Forms.Label();
-        ((System.ComponentModel.ISupportInitialize) (this.bre)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize) (this.breaksGrid)).BeginInit();
         this.SuspendLayout();
         // 
-        // bre
+        // breaksGrid
         // 
-        this.bre.AllowUserToAddRows = false;
-        this.bre.AllowUserToDeleteRows = false;
-        this.bre.Anchor = ((System.Windows.Forms.AnchorStyles) ((((System.Windows.Forms.AnchorStyles.Top |
+        this.breaksGrid.AllowUserToAddRows = false;
+        this.breaksGrid.AllowUserToDeleteRows = false;
+        this.breaksGrid.Anchor = ((System.Windows.Forms.AnchorStyles) ((((System.Windows.Forms.AnchorStyles.Top |
                                                                    System.Windows.Forms.AnchorStyles.Bottom)
                                                                   | System.Windows.Forms.AnchorStyles.Left)
                                                                  | System.Windows.Forms.AnchorStyles.Right)));
@@ -94,9 +94,9 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
         dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
         dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-        this.bre.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-        this.bre.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        this.bre.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[]
+        this.breaksGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+        this.breaksGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        this.breaksGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[]
                                       {
                                           this.DeleteColumn,
                                           this.Column1,
@@ -115,23 +115,23 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
         dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.Window;
         dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-        this.bre.DefaultCellStyle = dataGridViewCellStyle2;
-        this.bre.Location = new System.Drawing.Point(0, 37);
-        this.bre.Name = "bre";
-        this.bre.Size = new System.Drawing.Size(692, 374);
-        this.bre.TabIndex = 18;
-        this.bre.CellBeginEdit +=
-            new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.bre_CellBeginEdit);
-        this.bre.RowPostPaint +=
-            new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.bre_RowPostPaint);
-        this.bre.CellValidating +=
-            new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.bre_CellValidating);
-        this.bre.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.bre_CellEndEdit);
-        this.bre.CurrentCellChanged += new System.EventHandler(this.bre_CurrentCellChanged);
-        this.bre.Validating += new System.ComponentModel.CancelEventHandler(this.bre_Validating);
-        this.bre.SelectionChanged += new System.EventHandler(this.bre_SelectionChanged);
-        this.bre.CellContentClick +=
-            new System.Windows.Forms.DataGridViewCellEventHandler(this.bre_DeleteClicked);
+        this.breaksGrid.DefaultCellStyle = dataGridViewCellStyle2;
+        this.breaksGrid.Location = new System.Drawing.Point(0, 37);
+        this.breaksGrid.Name = "bre";
+        this.breaksGrid.Size = new System.Drawing.Size(692, 374);
+        this.breaksGrid.TabIndex = 18;
+        this.breaksGrid.CellBeginEdit +=
+            new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.breaksGrid_CellBeginEdit);
+        this.breaksGrid.RowPostPaint +=
+            new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.breaksGrid_RowPostPaint);
+        this.breaksGrid.CellValidating +=
+            new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.breaksGrid_CellValidating);
+        this.breaksGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.breaksGrid_CellEndEdit);
+        this.breaksGrid.CurrentCellChanged += new System.EventHandler(this.breaksGrid_CurrentCellChanged);
+        this.breaksGrid.Validating += new System.ComponentModel.CancelEventHandler(this.breaksGrid_Validating);
+        this.breaksGrid.SelectionChanged += new System.EventHandler(this.breaksGrid_SelectionChanged);
+        this.breaksGrid.CellContentClick +=
+            new System.Windows.Forms.DataGridViewCellEventHandler(this.breaksGrid_DeleteClicked);
         // 
         // DeleteColumn
         // 
@@ -305,13 +305,13 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         this.Controls.Add(this.btnCancel);
         this.Controls.Add(this.btnDelete);
         this.Controls.Add(this.btnContinue);
-        this.Controls.Add(this.bre);
+        this.Controls.Add(this.breaksGrid);
         this.Icon = ((System.Drawing.Icon) (resources.GetObject("$this.Icon")));
         this.Name = "RoyaltyBreaksForm";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "Europe Titles Royalty Breakpoints";
         this.Load += new System.EventHandler(this.RoyaltyBreaksForm_Load);
-        ((System.ComponentModel.ISupportInitialize) (this.bre)).EndInit();
+        ((System.ComponentModel.ISupportInitialize) (this.breaksGrid)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
     }
@@ -335,7 +335,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         this.RoyaltyData = royaltyData;
         InitializeComponent();
         new FormBinder(this);
-        this.bre.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+        this.breaksGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
         this.LoadData();
     }
 
@@ -361,12 +361,12 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
 
     private void LoadData()
     {
-        bre.Rows.Clear();
+        breaksGrid.Rows.Clear();
         foreach (
             PublishingDataSet.solvoliaRoyaltyBreakPointsRow rbpr in
                 GetRoyaltyBreakPointRows())
         {
-            int ri = bre.Rows.Add();
+            int ri = breaksGrid.Rows.Add();
             RefreshRow(rbpr, ri);
         }
     }
@@ -376,58 +376,58 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         // The grid row's Tag holds the dataset row. Every handler casts Tag back to
         // solvoliaRoyaltyBreakPointsRow, so each grid row must get its Tag here before anything else
         // reads it.
-        bre.Rows[ri].Tag = rbpr;
-        rbpr = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[ri].Tag;
+        breaksGrid.Rows[ri].Tag = rbpr;
+        rbpr = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[ri].Tag;
         // The open-ended volume row (HighVolume == Double.MaxValue) cannot be deleted, so the last
         // volume band always remains. Discount rows can always be deleted.
         bool deletable = rbpr.IsDiscountBreak ? true : !rbpr.HighVolume.Equals(Double.MaxValue);
-        UiHelper.SetCellReadOnly(bre[0, ri], !deletable);
+        UiHelper.SetCellReadOnly(breaksGrid[0, ri], !deletable);
         if (deletable)
         {
-            bre[0, ri].Value = "&Add New";
+            breaksGrid[0, ri].Value = "&Add New";
         }
         else
         {
-            bre[0, ri].Value = String.Empty;
+            breaksGrid[0, ri].Value = String.Empty;
         }
         // Volume columns are filled only on volume rows. Discount rows show them blank and
         // read-only because they take their range from the volume row above them.
         if (!rbpr.IsDiscountBreak)
         {
-            bre[1, ri].Value = "Volume";
-            UiHelper.SetCellReadOnly(bre[1, ri], true);
+            breaksGrid[1, ri].Value = "Volume";
+            UiHelper.SetCellReadOnly(breaksGrid[1, ri], true);
 
-            bre[2, ri].Value = UiHelper.FormatNumber(rbpr.LowVolume, false);
-            UiHelper.SetCellReadOnly(bre[2, ri], true);
+            breaksGrid[2, ri].Value = UiHelper.FormatNumber(rbpr.LowVolume, false);
+            UiHelper.SetCellReadOnly(breaksGrid[2, ri], true);
 
             // Double.MaxValue marks the top band, which is shown as "and above" rather than as a
             // number.
             if (rbpr.HighVolume == Double.MaxValue)
             {
-                bre[3, ri].Style.ForeColor = System.Drawing.Color.Gray;
-                bre[3, ri].Value = "and above";
+                breaksGrid[3, ri].Style.ForeColor = System.Drawing.Color.Gray;
+                breaksGrid[3, ri].Value = "and above";
             }
             else
             {
-                bre[3, ri].Style.ForeColor = SystemColors.ControlText;
-                bre[3, ri].Value = UiHelper.FormatNumber(rbpr.HighVolume, false);
+                breaksGrid[3, ri].Style.ForeColor = SystemColors.ControlText;
+                breaksGrid[3, ri].Value = UiHelper.FormatNumber(rbpr.HighVolume, false);
             }
         }
         else
         {
-            bre[1, ri].Value = String.Empty;
-            bre[2, ri].Value = String.Empty;
-            bre[3, ri].Value = String.Empty;
-            UiHelper.SetCellReadOnly(bre[1, ri], true);
-            UiHelper.SetCellReadOnly(bre[2, ri], true);
-            UiHelper.SetCellReadOnly(bre[3, ri], true);
+            breaksGrid[1, ri].Value = String.Empty;
+            breaksGrid[2, ri].Value = String.Empty;
+            breaksGrid[3, ri].Value = String.Empty;
+            UiHelper.SetCellReadOnly(breaksGrid[1, ri], true);
+            UiHelper.SetCellReadOnly(breaksGrid[2, ri], true);
+            UiHelper.SetCellReadOnly(breaksGrid[3, ri], true);
         }
 
         SetCell(4, ri, UiHelper.FormatPercent(rbpr.RoyaltyPercent, true));
         SetCell(5, ri, UiHelper.FormatPercent(rbpr.LowDiscount, true));
         // LowDiscount is never typed in. It is derived from the previous row's HighDiscount plus
         // 0.0001.
-        UiHelper.SetCellReadOnly(bre[5, ri], true);
+        UiHelper.SetCellReadOnly(breaksGrid[5, ri], true);
         SetCell(6, ri, UiHelper.FormatPercent(rbpr.HighDiscount, true));
     }
 
@@ -437,10 +437,10 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
     /// </summary>
     private void SetCell(int cellIndex, int rowIndex, object value)
     {
-        bre[cellIndex, rowIndex].Value = value;
-        if (bre[cellIndex, rowIndex].IsInEditMode)
+        breaksGrid[cellIndex, rowIndex].Value = value;
+        if (breaksGrid[cellIndex, rowIndex].IsInEditMode)
         {
-            bre.EditingControl.Text = value.ToString();
+            breaksGrid.EditingControl.Text = value.ToString();
         }
     }
 
@@ -473,21 +473,21 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         dgvRow.IsDiscountBreak = false;
     }
 
-    private void bre_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+    private void breaksGrid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
     {
         // Draws a box around the current cell so it stays visible even while whole rows are
         // highlighted.
-        if (bre.CurrentCell.RowIndex == e.RowIndex)
+        if (breaksGrid.CurrentCell.RowIndex == e.RowIndex)
         {
-            var r = bre.GetCellDisplayRectangle(bre.CurrentCell.ColumnIndex,
-                                                          bre.CurrentCell.RowIndex, true);
+            var r = breaksGrid.GetCellDisplayRectangle(breaksGrid.CurrentCell.ColumnIndex,
+                                                          breaksGrid.CurrentCell.RowIndex, true);
             r.Width -= 2;
             r.Height-=2;
             e.Graphics.DrawRectangle(Pens.Black, r);
         }
     }
 
-    private void bre_SelectionChanged(object sender, EventArgs e)
+    private void breaksGrid_SelectionChanged(object sender, EventArgs e)
     {
         // Changing Selected inside this handler raises SelectionChanged again. The flag stops that
         // from recursing, and the finally block clears it even if something throws.
@@ -497,33 +497,33 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
 
             try
             {
-                if (bre.SelectionMode != DataGridViewSelectionMode.RowHeaderSelect &&
-                    bre.SelectionMode != DataGridViewSelectionMode.ColumnHeaderSelect)
+                if (breaksGrid.SelectionMode != DataGridViewSelectionMode.RowHeaderSelect &&
+                    breaksGrid.SelectionMode != DataGridViewSelectionMode.ColumnHeaderSelect)
                 {
-                    if (bre.SelectedRows.Count >= 1)
+                    if (breaksGrid.SelectedRows.Count >= 1)
                     {
-                        var minIndex = Math.Min(bre.SelectedRows[0].Index, 
-                            bre.SelectedRows[bre.SelectedRows.Count - 1].Index);
-                        var maxIndex = Math.Max(bre.SelectedRows[0].Index,
-                            bre.SelectedRows[bre.SelectedRows.Count - 1].Index);
+                        var minIndex = Math.Min(breaksGrid.SelectedRows[0].Index, 
+                            breaksGrid.SelectedRows[breaksGrid.SelectedRows.Count - 1].Index);
+                        var maxIndex = Math.Max(breaksGrid.SelectedRows[0].Index,
+                            breaksGrid.SelectedRows[breaksGrid.SelectedRows.Count - 1].Index);
                         for (int i = minIndex; i <= maxIndex; ++i)
                         {
-                            var j = (BreakPointTag) bre.Rows[i].Tag;
+                            var j = (BreakPointTag) breaksGrid.Rows[i].Tag;
                             if (j.Kind == 0)
                             {
                                 // I am a title row. Select my children....
-                                j = (BreakPointTag) bre.Rows[i + 1].Tag;
-                                while (i < bre.Rows.Count - 1 && j.Kind != 0)
+                                j = (BreakPointTag) breaksGrid.Rows[i + 1].Tag;
+                                while (i < breaksGrid.Rows.Count - 1 && j.Kind != 0)
                                 {
-                                    bre.Rows[i + 1].Selected = true;
+                                    breaksGrid.Rows[i + 1].Selected = true;
                                     ++i;
                                 }
-                                maxIndex = Math.Max(bre.SelectedRows[0].Index,
-                                                    bre.SelectedRows[bre.SelectedRows.Count - 1].Index);
+                                maxIndex = Math.Max(breaksGrid.SelectedRows[0].Index,
+                                                    breaksGrid.SelectedRows[breaksGrid.SelectedRows.Count - 1].Index);
                             }
                         }
-                        saveSelected = bre.SelectedCells;
-                        foreach (DataGridViewCell dgvCell in bre.SelectedCells)
+                        saveSelected = breaksGrid.SelectedCells;
+                        foreach (DataGridViewCell dgvCell in breaksGrid.SelectedCells)
                         {
                             dgvCell.Style.SelectionBackColor = SystemColors.Highlight;
                             dgvCell.Style.SelectionForeColor = SystemColors.Window;
@@ -540,8 +540,8 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                         }
                         else
                         {
-                            dgvCell.Style.SelectionBackColor = bre.DefaultCellStyle.SelectionBackColor;
-                            dgvCell.Style.SelectionForeColor = bre.DefaultCellStyle.SelectionForeColor;
+                            dgvCell.Style.SelectionBackColor = breaksGrid.DefaultCellStyle.SelectionBackColor;
+                            dgvCell.Style.SelectionForeColor = breaksGrid.DefaultCellStyle.SelectionForeColor;
                         }
                     }
                     saveSelected = null;
@@ -559,12 +559,12 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
     /// discount row copies the volume range of the nearest volume row above it. A discount row in
     /// the first position has no volume row above it.
     /// </summary>
-    private void bre_Validating(object sender, CancelEventArgs e)
+    private void breaksGrid_Validating(object sender, CancelEventArgs e)
     {
         PublishingDataSet.solvoliaRoyaltyBreakPointsRow volumeRow = null;
-        for (int i = 0; i < bre.Rows.Count; ++i)
+        for (int i = 0; i < breaksGrid.Rows.Count; ++i)
         {
-            PublishingDataSet.solvoliaRoyaltyBreakPointsRow r = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[i].Tag;
+            PublishingDataSet.solvoliaRoyaltyBreakPointsRow r = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[i].Tag;
             r.SortOrder = i;
             if (!r.IsDiscountBreak)
             {
@@ -578,11 +578,11 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
     }
 
-    private void bre_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+    private void breaksGrid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
     {
         // Cells are checked only when the user has changed them, so moving through a cell without
         // editing it never reports an error.
-        if (bre.IsCurrentCellDirty)
+        if (breaksGrid.IsCurrentCellDirty)
         {
             // DataValid returns true on error, so that result cancels validation directly and
             // keeps the user in the cell.
@@ -595,7 +595,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         double dValue;
         bool error = false;
         PublishingDataSet.solvoliaRoyaltyBreakPointsRow currentRow =
-            (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[rowIndex].Tag;
+            (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[rowIndex].Tag;
         switch (colIndex)
         {
             case 3:
@@ -613,9 +613,9 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                     RefreshRow(currentRow, rowIndex);
                 }
                 // Set the lower bound of the next volume row
-                for (int i = rowIndex + 1; i < bre.Rows.Count; ++i)
+                for (int i = rowIndex + 1; i < breaksGrid.Rows.Count; ++i)
                 {
-                    PublishingDataSet.solvoliaRoyaltyBreakPointsRow r = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[i].Tag;
+                    PublishingDataSet.solvoliaRoyaltyBreakPointsRow r = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[i].Tag;
                     if (!r.IsDiscountBreak)
                     {
                         r.LowVolume = dValue + 1;
@@ -671,7 +671,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                     // example 0.25 gives 0.2501. This reads rowIndex + 1, so a following row has
                     // to exist.
                     PublishingDataSet.solvoliaRoyaltyBreakPointsRow nextVolumeRoyaltyBreakPoint =
-                        (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[rowIndex + 1].Tag;
+                        (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[rowIndex + 1].Tag;
                     nextVolumeRoyaltyBreakPoint.LowDiscount = dValue + 0.0001;
                     RefreshRow(nextVolumeRoyaltyBreakPoint, rowIndex + 1);
                 }
@@ -695,13 +695,13 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         try
         {
             inDelete = true;
-            currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[row].Tag;
+            currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[row].Tag;
             if (!currentRow.IsDiscountBreak)
             {
-                for (int j = row + 1; j < bre.Rows.Count; ++j)
+                for (int j = row + 1; j < breaksGrid.Rows.Count; ++j)
                 {
                     PublishingDataSet.solvoliaRoyaltyBreakPointsRow r =
-                        (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[j].Tag;
+                        (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[j].Tag;
                     if (!r.IsDiscountBreak)
                     {
                         adjustRow = r;
@@ -713,7 +713,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                 for (int j = row - 1; j >= 0; --j)
                 {
                     PublishingDataSet.solvoliaRoyaltyBreakPointsRow r =
-                        (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[j].Tag;
+                        (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[j].Tag;
                     if (!r.IsDiscountBreak)
                     {
                         deletedRow = r;
@@ -737,9 +737,9 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
             }
             else
             {
-                if (row < bre.RowCount - 1)
+                if (row < breaksGrid.RowCount - 1)
                 {
-                    adjustRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[row + 1].Tag;
+                    adjustRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[row + 1].Tag;
                     if (adjustRow.IsDiscountBreak)
                     {
                         adjustRowIndex = row + 1;
@@ -751,7 +751,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
                 }
                 if (row > 0)
                 {
-                    deletedRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[row - 1].Tag;
+                    deletedRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[row - 1].Tag;
                     deletedRowIndex = row - 1;
                 }
                 // For discount rows, the following discount row restarts just above the preceding
@@ -777,17 +777,17 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
             // afterwards.
             bool t = currentRow.IsDiscountBreak;
             currentRow.Delete();
-            bre.Rows.RemoveAt(row);
+            breaksGrid.Rows.RemoveAt(row);
             // Deleting a volume row also deletes the discount rows that follow it, since they
             // belong to that band. The loop keeps reading Rows[row] until it reaches a volume row.
             if (!t)
             {
-                currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[row].Tag;
+                currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[row].Tag;
                 while (currentRow.IsDiscountBreak)
                 {
                     currentRow.Delete();
-                    bre.Rows.RemoveAt(row);
-                    currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[row].Tag;
+                    breaksGrid.Rows.RemoveAt(row);
+                    currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[row].Tag;
                 }
             }
         }
@@ -798,7 +798,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
     }
 
-    private void bre_DeleteClicked(object sender, DataGridViewCellEventArgs e)
+    private void breaksGrid_DeleteClicked(object sender, DataGridViewCellEventArgs e)
     {
         if (e.ColumnIndex == 0)
         {
@@ -808,7 +808,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
 
     private void btnDelete_Click(object sender, EventArgs e)
     {
-        DeleteClicked(bre.CurrentCell.RowIndex);
+        DeleteClicked(breaksGrid.CurrentCell.RowIndex);
     }
 
     private void SetDeleteButtonState()
@@ -820,10 +820,10 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         // recomputes it once the delete is done.
         if (inDelete == false)
         {
-            if (bre.CurrentCell != null)
+            if (breaksGrid.CurrentCell != null)
             {
-                var row = bre.CurrentCell.RowIndex;
-                var currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[row].Tag;
+                var row = breaksGrid.CurrentCell.RowIndex;
+                var currentRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[row].Tag;
                 if (currentRow.IsDiscountBreak == false)
                 {
                     // Matches RefreshRow: the open-ended top band cannot be deleted.
@@ -839,7 +839,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
     }
 
-    private void bre_CurrentCellChanged(object sender, EventArgs e)
+    private void breaksGrid_CurrentCellChanged(object sender, EventArgs e)
     {
         SetDeleteButtonState();
     }
@@ -849,7 +849,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         txtPreviousVolume.Text = UiHelper.FormatNumber(RoyaltyData.GetRoyalty().FindByRoyaltyID(royaltyId).PreviousVolume, false);
         // Focus starts on the "To" cell of the first row, which is the cell the user normally
         // edits first.
-        bre.CurrentCell = bre[Column3.Index, 0];
+        breaksGrid.CurrentCell = breaksGrid[Column3.Index, 0];
     }
 
     private void btnCancel_Click(object sender, EventArgs e)
@@ -861,7 +861,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
     private void btnContinue_Click(object sender, EventArgs e)
     {
         // SortOrder is written in display order, so the rows reload in the same order next time.
-        foreach (DataGridViewRow dgvr in bre.Rows)
+        foreach (DataGridViewRow dgvr in breaksGrid.Rows)
         {
             PublishingDataSet.solvoliaRoyaltyBreakPointsRow rbpr = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) dgvr.Tag;
             rbpr.SortOrder = dgvr.Index;
@@ -881,7 +881,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
     }
 
-    private void bre_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+    private void breaksGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
     {
         int newRow;
         PublishingDataSet.solvoliaRoyaltyBreakPointsRow dRow;
@@ -891,14 +891,14 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         // it to one above the edited top.
         if (e.ColumnIndex == 3)
         {
-            dRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[e.RowIndex].Tag;
+            dRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[e.RowIndex].Tag;
             if (dRow.HighVolume == Double.MaxValue)
             {
                 dRow.HighVolume = 0;
-                bre.CurrentCell.Value = 0;
+                breaksGrid.CurrentCell.Value = 0;
 
-                newRow = bre.Rows.Count;
-                bre.Rows.Insert(newRow, 1);
+                newRow = breaksGrid.Rows.Count;
+                breaksGrid.Rows.Insert(newRow, 1);
                 dRow = this.CreateNewRow(royaltyId);
                 dRow.SortOrder = newRow;
                 this.RefreshRow(dRow, newRow);
@@ -906,11 +906,11 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
         else if (e.ColumnIndex == 6)
         {
-            dRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) bre.Rows[e.RowIndex].Tag;
+            dRow = (PublishingDataSet.solvoliaRoyaltyBreakPointsRow) breaksGrid.Rows[e.RowIndex].Tag;
             if (dRow.HighDiscount == 1)
             {
                 newRow = 1 + e.RowIndex;
-                bre.Rows.Insert(newRow, 1);
+                breaksGrid.Rows.Insert(newRow, 1);
                 dRow = this.CreateNewRow(royaltyId);
                 dRow.SortOrder = newRow;
                 dRow.IsDiscountBreak = true;
@@ -921,7 +921,7 @@ public sealed class RoyaltyBreaksForm : System.Windows.Forms.Form
         }
     }
 
-    private void bre_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+    private void breaksGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
     {
     }
 
