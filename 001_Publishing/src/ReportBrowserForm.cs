@@ -19,7 +19,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
     private System.Windows.Forms.Button buttonimport;
     private System.Windows.Forms.Button btnSaveAs;
     private System.Windows.Forms.TreeView treeView1;
-    private ParameterPanel rtie;
+    private ParameterPanel parameterPanel;
     private System.Windows.Forms.SplitContainer splitContainer1;
     internal bool restricted;
     private string selectedReportName;
@@ -60,7 +60,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         this.buttonopen = new System.Windows.Forms.Button();
         this.buttonimport = new System.Windows.Forms.Button();
         this.treeView1 = new System.Windows.Forms.TreeView();
-        this.rtie = new ParameterPanel();
+        this.parameterPanel = new ParameterPanel();
         this.splitContainer1 = new System.Windows.Forms.SplitContainer();
         this.splitContainer1.Panel1.SuspendLayout();
         this.splitContainer1.Panel2.SuspendLayout();
@@ -90,7 +90,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         this.buttonrename.Click += new System.EventHandler(
             delegate(object A_1, EventArgs A_2) 
             {
-                rtie.ApplyReportFilter();
+                parameterPanel.ApplyReportFilter();
                 clsReport clrOld;
                 List<string> naStuff = new List<string>(reports.Count);
                 foreach (clsReport item in reports)
@@ -194,7 +194,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(
             delegate(object A_1, System.Windows.Forms.TreeViewEventArgs A_2) 
             {
-                rtie.ApplyReportFilter();
+                parameterPanel.ApplyReportFilter();
                 clsReport clrtmp = (clsReport)treeView1.SelectedNode.Tag;
                 IndicateNowLoadingThatReport(false);
                 if (loaderThread != null && loaderThread.ThreadState != System.Threading.ThreadState.Stopped)
@@ -207,11 +207,11 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                     AutoOpenReport = true;
                     try
                     {
-                        rtie.LoadItems(clrtmp.GetAllParameters());
+                        parameterPanel.LoadItems(clrtmp.GetAllParameters());
                     }
                     catch
                     {
-                        rtie.LoadItems(new List<ColumnDescriptor>());
+                        parameterPanel.LoadItems(new List<ColumnDescriptor>());
                     }
                     selectedReportName = treeView1.SelectedNode.Text;
                     RegistryHelper.SetRegistryValue("Designer", selectedReportName);
@@ -219,7 +219,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 else
                 {
                     EnableReportActions(false);
-                    rtie.SetReport(null);
+                    parameterPanel.SetReport(null);
                     buttonrename.Enabled = true;
                 }
                 treeView1.Focus();
@@ -228,15 +228,15 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         this.treeView1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Treeview1MouseDown);
         this.treeView1.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.Treeview1BeforeSelect);
         // 
-        // rtie
+        // parameterPanel
         // 
-        this.rtie.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+        this.parameterPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
         | System.Windows.Forms.AnchorStyles.Left) 
         | System.Windows.Forms.AnchorStyles.Right)));
-        this.rtie.Location = new System.Drawing.Point(0, 0);
-        this.rtie.Name = "rtie";
-        this.rtie.Size = new System.Drawing.Size(769, 463);
-        this.rtie.TabIndex = 12;
+        this.parameterPanel.Location = new System.Drawing.Point(0, 0);
+        this.parameterPanel.Name = "rtie";
+        this.parameterPanel.Size = new System.Drawing.Size(769, 463);
+        this.parameterPanel.TabIndex = 12;
         // 
         // splitContainer1
         // 
@@ -252,7 +252,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         // 
         this.splitContainer1.Panel2.Controls.Add(this.btnSaveAs);
         this.splitContainer1.Panel2.Controls.Add(this.buttondelete);
-        this.splitContainer1.Panel2.Controls.Add(this.rtie);
+        this.splitContainer1.Panel2.Controls.Add(this.parameterPanel);
         this.splitContainer1.Panel2.Controls.Add(this.buttonimport);
         this.splitContainer1.Panel2.Controls.Add(this.btnSave);
         this.splitContainer1.Panel2.Controls.Add(this.buttonrename);
@@ -295,7 +295,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 }
                 Application.Idle += this.CaptionChanger;
                 RegistryHelper.DeleteRegistryValue("ReportDesigner");
-                rtie.AddChangedHandler(new SignalCallback(
+                parameterPanel.AddChangedHandler(new SignalCallback(
                     delegate(object changedItem) 
                     {
                         EnableReportActions(true);
@@ -338,7 +338,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
     /// </summary>
     private void BtnCloseClick(object sender, EventArgs e)
     {
-        rtie.ApplyReportFilter();
+        parameterPanel.ApplyReportFilter();
         Close();
     }
 
@@ -513,7 +513,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                     clrold.ReleaseResources();
                 }
             }
-            OpenReport = new object[] { rtie.Items, clrtmp };
+            OpenReport = new object[] { parameterPanel.Items, clrtmp };
             if (loaderThread != null && loaderThread.ThreadState != System.Threading.ThreadState.Stopped)
             {
                 loaderThread.Abort();
@@ -566,7 +566,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         {
             return;
         }
-        if (rtie.InvokeRequired)
+        if (parameterPanel.InvokeRequired)
         {
             try
             {
@@ -579,10 +579,10 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         }
         else
         {
-            rtie.SetReport(CurrentReport);
+            parameterPanel.SetReport(CurrentReport);
             EnableReportActions(false);
             IndicateNowLoadingThatReport(true);
-            foreach (System.Windows.Forms.Control item in rtie.Viewer.Controls)
+            foreach (System.Windows.Forms.Control item in parameterPanel.Viewer.Controls)
             {
                 if (item is PerpetuumSoft.Reporting.View.ReportViewer)
                 {
@@ -613,10 +613,10 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         clsReport clrtmp = (clsReport)treeView1.SelectedNode.Tag;
         if (clrtmp != null)
         {
-            rtie.ApplyReportFilter();
+            parameterPanel.ApplyReportFilter();
             try
             {
-                if (rtie.IsValid())
+                if (parameterPanel.IsValid())
                 {
                     ReportViewerForm tempTip = new ReportViewerForm(clrtmp);
                     MainForm.Instance.OpenChildForm(tempTip);
@@ -634,7 +634,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         clsReport clrtmp = (clsReport)treeView1.SelectedNode.Tag;
         if (clrtmp != null)
         {
-            rtie.ApplyReportFilter();
+            parameterPanel.ApplyReportFilter();
             System.DateTime OldfileTime = new System.IO.FileInfo(clrtmp.GetReportFilePath()).LastWriteTime;
             // Aborting a loader that is still running may leave the file time stale, so the old
             // time is reset to make the reload below always happen.
@@ -655,11 +655,11 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 IndicateNowLoadingThatReport(false);
                 try
                 {
-                    rtie.LoadItems(clrtmp.GetAllParameters());
+                    parameterPanel.LoadItems(clrtmp.GetAllParameters());
                 }
                 catch
                 {
-                    rtie.LoadItems(new List<ColumnDescriptor>());
+                    parameterPanel.LoadItems(new List<ColumnDescriptor>());
                 }
                 EnableReportActions(true);
                 this.AutoOpenReport = true;
@@ -708,7 +708,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         buttonrename.Enabled = !enabled;
         buttondelete.Enabled = flag & !enabled;
         btnSave.Enabled = flag & !enabled;
-        rtie.Visible = flag;
+        parameterPanel.Visible = flag;
     }
     /// <summary>
     /// true removes the loading splash and enables the viewer; false shows the splash centred over
@@ -723,7 +723,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 nowloading.Dispose();
             }
             nowloading = null;
-            rtie.Viewer.Enabled = true;
+            parameterPanel.Viewer.Enabled = true;
         }
         else
         {
@@ -733,14 +733,14 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
             {
                 nowloading = new SplashScreen("Loading Report Now, Please wait.");
                 nowloading.StartPosition = FormStartPosition.Manual;
-                System.Drawing.Point pt = rtie.PointToScreen(rtie.Location);
-                pt.Y += rtie.Height / 2 - nowloading.Height / 2;
-                pt.X += rtie.Width / 2 - nowloading.Width / 2;
+                System.Drawing.Point pt = parameterPanel.PointToScreen(parameterPanel.Location);
+                pt.Y += parameterPanel.Height / 2 - nowloading.Height / 2;
+                pt.X += parameterPanel.Width / 2 - nowloading.Width / 2;
                 nowloading.Location = pt;
                 nowloading.Owner = this;
                 UiHelper.ShowWindow(nowloading.Handle, (short)4);
             }
-            rtie.Viewer.Enabled = false;
+            parameterPanel.Viewer.Enabled = false;
         }
     }
     /// <summary>
@@ -766,7 +766,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
 
         if (null != clrOld)
         {
-            rtie.ApplyReportFilter();
+            parameterPanel.ApplyReportFilter();
             string sNewName;
             string sOldReportName = clrOld.GetReportFilePath();
             List<string> naStuff = new List<string>(reports.Count);
@@ -846,7 +846,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
     }
     private void ReportResize(object A_1, System.EventArgs A_2)
     {
-        rtie.LayoutCells();
+        parameterPanel.LayoutCells();
     }
     private void Treeview1MouseDown(object A_1, System.Windows.Forms.MouseEventArgs A_2)
     {
