@@ -66,7 +66,7 @@ public sealed partial class OrderForm : Form
     /// <summary>
     /// Adds a row for the order at the end of the order list and returns its index.
     /// </summary>
-    private int fniGetLastRow(Publishing.PublishingDataSet.solvoliaOrderRow order)
+    private int AddOrderListRow(Publishing.PublishingDataSet.solvoliaOrderRow order)
     {
         int index = this.orderListGrid.Rows.Add();
         this.orderListGrid.Rows[index].Tag = order;

@@ -799,7 +799,7 @@ public sealed partial class OrderForm : Form
 			}
 
 			//Set cell to edit starting in the last row in the datagrid
-			int iIndex = fniGetLastRow(drw);
+			int iIndex = AddOrderListRow(drw);
 			orderListGrid.CurrentCell = orderListGrid[0, iIndex];
 
 			detailTabs.SelectedTab = tabPage258;
