@@ -1454,7 +1454,7 @@ public sealed class RoyaltyForm : Form {
         bookCombo.Enabled = accruedGrid.Rows.Count == 0 && bookCombo.Items.Count > 0;
     }
     /// <summary>
-    /// Loads every contact that is a contributor with AuType 1. Combo indexes follow the Data.ksp()
+    /// Loads every contact that is a contributor with AuType 1. Combo indexes follow the Data.GetContacts()
     /// row order, which AuthorCombo_SelectedIndexChanged relies on.
     /// </summary>
     private void LoadAuthors( int contactId) {
