@@ -45,14 +45,14 @@ internal sealed partial class ContactEditForm : Form
 		ContactModel cp=GetCurrentContact();
 		bool shipToDifferent=cp.GetCurrentContact().ShipToDifferent;
 
-		stateTextBox.Enabled=shipToDifferent;
-		urlTextBox.Enabled=shipToDifferent;
-		titleTextBox.Enabled=shipToDifferent;
-		companyTextBox.Enabled=shipToDifferent;
-		firstNameTextBox.Enabled=shipToDifferent;
-		lastNameTextBox.Enabled=shipToDifferent;
-		countryTextBox.Enabled=shipToDifferent;
-		zipTextBox.Enabled=shipToDifferent;
+		shippingPhoneTextBox.Enabled=shipToDifferent;
+		shippingStreetTextBox.Enabled=shipToDifferent;
+		shippingCityTextBox.Enabled=shipToDifferent;
+		shippingStateTextBox.Enabled=shipToDifferent;
+		shippingCountryTextBox.Enabled=shipToDifferent;
+		shippingZipTextBox.Enabled=shipToDifferent;
+		shippingNameTextBox.Enabled=shipToDifferent;
+		shippingEmailTextBox.Enabled=shipToDifferent;
 	}
 
 	private void CopyBillingToShippingFields()
@@ -64,14 +64,14 @@ internal sealed partial class ContactEditForm : Form
 		// never while the form is loading.
 		if(!shipToDifferent && !IsUpdating)
 		{
-			urlTextBox.Text=billingStreetTextBox.Text;
-			titleTextBox.Text=mobileTextBox.Text;
-			companyTextBox.Text=faxTextBox.Text;
-			lastNameTextBox.Text=regionTextBox.Text;
-			firstNameTextBox.Text=postalTextBox.Text;
-			countryTextBox.Text=secondaryTextBox.Text;
-			stateTextBox.Text=birthdayTextBox.Text;
-			zipTextBox.Text=hoursTextBox.Text;
+			shippingStreetTextBox.Text=billingStreetTextBox.Text;
+			shippingCityTextBox.Text=billingCityTextBox.Text;
+			shippingStateTextBox.Text=billingStateTextBox.Text;
+			shippingZipTextBox.Text=billingZipTextBox.Text;
+			shippingCountryTextBox.Text=billingCountryTextBox.Text;
+			shippingNameTextBox.Text=billingNameTextBox.Text;
+			shippingPhoneTextBox.Text=billingPhoneTextBox.Text;
+			shippingEmailTextBox.Text=billingEmailTextBox.Text;
 		}
 	}
 
@@ -131,7 +131,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn10().MaxLength;
-		if(postalTextBox.Text.Length > maxLength)
+		if(billingCountryTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -139,10 +139,10 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().BillingCountry=postalTextBox.Text;
+		cp.GetCurrentContact().BillingCountry=billingCountryTextBox.Text;
 		if(!cp.GetCurrentContact().ShipToDifferent)
 		{
-			cp.GetCurrentContact().ShippingCountry=postalTextBox.Text;
+			cp.GetCurrentContact().ShippingCountry=billingCountryTextBox.Text;
 		}
 	}
 
@@ -171,7 +171,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn5().MaxLength;
-		if(hoursTextBox.Text.Length > maxLength)
+		if(billingEmailTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -179,10 +179,10 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().BillingEmail=hoursTextBox.Text;
+		cp.GetCurrentContact().BillingEmail=billingEmailTextBox.Text;
 		if(!cp.GetCurrentContact().ShipToDifferent)
 		{
-			cp.GetCurrentContact().ShippingEmail=hoursTextBox.Text;
+			cp.GetCurrentContact().ShippingEmail=billingEmailTextBox.Text;
 		}
 	}
 
@@ -197,7 +197,7 @@ internal sealed partial class ContactEditForm : Form
 
 			// Toggling the check copies every billing field into shipping even when it is switched
 			// on, so the shipping fields start from the billing values.
-			cp.GetCurrentContact().ShipToDifferent=isPrimaryCheck.Checked;
+			cp.GetCurrentContact().ShipToDifferent=shipToDifferentCheck.Checked;
 
 			// copy billing to shipping
 			cp.GetCurrentContact().ShippingCity=cp.GetCurrentContact().BillingCity;
@@ -235,7 +235,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn17().MaxLength;
-		if(companyTextBox.Text.Length > maxLength)
+		if(shippingStateTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -243,7 +243,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().ShippingState=companyTextBox.Text;
+		cp.GetCurrentContact().ShippingState=shippingStateTextBox.Text;
 	}
 
 	#endregion Ship State
@@ -255,7 +255,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn18().MaxLength;
-		if(lastNameTextBox.Text.Length > maxLength)
+		if(shippingZipTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -263,7 +263,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().ShippingZip=lastNameTextBox.Text;
+		cp.GetCurrentContact().ShippingZip=shippingZipTextBox.Text;
 	}
 
 	#endregion Ship Zip
@@ -280,7 +280,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn19().MaxLength;
-		if(firstNameTextBox.Text.Length > maxLength)
+		if(shippingCountryTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -288,7 +288,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().ShippingCountry=firstNameTextBox.Text;
+		cp.GetCurrentContact().ShippingCountry=shippingCountryTextBox.Text;
 	}
 
 	#endregion Ship Country
@@ -309,7 +309,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn12().MaxLength;
-		if(countryTextBox.Text.Length > maxLength)
+		if(shippingNameTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -317,7 +317,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().ShippingName=countryTextBox.Text;
+		cp.GetCurrentContact().ShippingName=shippingNameTextBox.Text;
 	}
 
 	#endregion Ship Name
@@ -329,7 +329,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		int maxLength=dataSet.GetContacts().TextColumn14().MaxLength;
-		if(zipTextBox.Text.Length > maxLength)
+		if(shippingEmailTextBox.Text.Length > maxLength)
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 			e.Cancel=true;
@@ -337,7 +337,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 
 		ContactModel cp=GetCurrentContact();
-		cp.GetCurrentContact().ShippingEmail=zipTextBox.Text;
+		cp.GetCurrentContact().ShippingEmail=shippingEmailTextBox.Text;
 	}
 
 	private void OnShippingEmailLeave(object sender,EventArgs e)

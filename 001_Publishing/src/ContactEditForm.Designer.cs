@@ -102,43 +102,43 @@ internal sealed partial class ContactEditForm
         summaryDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         summaryStatusColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         selectContactButton = new System.Windows.Forms.Button();
-        isPrimaryCheck = new System.Windows.Forms.CheckBox();
-        personGroup = new System.Windows.Forms.GroupBox();
-        exportButton = new System.Windows.Forms.Button();
+        shipToDifferentCheck = new System.Windows.Forms.CheckBox();
+        shippingGroup = new System.Windows.Forms.GroupBox();
+        copyShippingAddressButton = new System.Windows.Forms.Button();
         firstNameLabel = new System.Windows.Forms.Label();
-        firstNameTextBox = new System.Windows.Forms.TextBox();
+        shippingCountryTextBox = new System.Windows.Forms.TextBox();
         lastNameLabel = new System.Windows.Forms.Label();
-        lastNameTextBox = new System.Windows.Forms.TextBox();
-        companyTextBox = new System.Windows.Forms.TextBox();
-        titleTextBox = new System.Windows.Forms.TextBox();
+        shippingZipTextBox = new System.Windows.Forms.TextBox();
+        shippingStateTextBox = new System.Windows.Forms.TextBox();
+        shippingCityTextBox = new System.Windows.Forms.TextBox();
         faxLabel = new System.Windows.Forms.Label();
         mobileLabel = new System.Windows.Forms.Label();
         urlLabel = new System.Windows.Forms.Label();
-        urlTextBox = new System.Windows.Forms.TextBox();
+        shippingStreetTextBox = new System.Windows.Forms.TextBox();
         zipLabel = new System.Windows.Forms.Label();
-        zipTextBox = new System.Windows.Forms.TextBox();
-        stateTextBox = new System.Windows.Forms.TextBox();
+        shippingEmailTextBox = new System.Windows.Forms.TextBox();
+        shippingPhoneTextBox = new System.Windows.Forms.TextBox();
         stateLabel = new System.Windows.Forms.Label();
         countryLabel = new System.Windows.Forms.Label();
-        countryTextBox = new System.Windows.Forms.TextBox();
-        contactGroup = new System.Windows.Forms.GroupBox();
-        closeButton = new System.Windows.Forms.Button();
+        shippingNameTextBox = new System.Windows.Forms.TextBox();
+        billingGroup = new System.Windows.Forms.GroupBox();
+        copyBillingAddressButton = new System.Windows.Forms.Button();
         postalLabel = new System.Windows.Forms.Label();
-        postalTextBox = new System.Windows.Forms.TextBox();
+        billingCountryTextBox = new System.Windows.Forms.TextBox();
         regionLabel = new System.Windows.Forms.Label();
-        regionTextBox = new System.Windows.Forms.TextBox();
-        faxTextBox = new System.Windows.Forms.TextBox();
-        mobileTextBox = new System.Windows.Forms.TextBox();
+        billingZipTextBox = new System.Windows.Forms.TextBox();
+        billingStateTextBox = new System.Windows.Forms.TextBox();
+        billingCityTextBox = new System.Windows.Forms.TextBox();
         birthdayLabel = new System.Windows.Forms.Label();
         anniversaryLabel = new System.Windows.Forms.Label();
         notesLabel = new System.Windows.Forms.Label();
         billingStreetTextBox = new System.Windows.Forms.TextBox();
         hoursLabel = new System.Windows.Forms.Label();
-        hoursTextBox = new System.Windows.Forms.TextBox();
-        birthdayTextBox = new System.Windows.Forms.TextBox();
+        billingEmailTextBox = new System.Windows.Forms.TextBox();
+        billingPhoneTextBox = new System.Windows.Forms.TextBox();
         dateLabel = new System.Windows.Forms.Label();
         secondaryLabel = new System.Windows.Forms.Label();
-        secondaryTextBox = new System.Windows.Forms.TextBox();
+        billingNameTextBox = new System.Windows.Forms.TextBox();
         addressTab = new System.Windows.Forms.TabPage();
         contactSearchTextBox = new System.Windows.Forms.TextBox();
         contactSearchLabel = new System.Windows.Forms.Label();
@@ -275,8 +275,8 @@ internal sealed partial class ContactEditForm
         logTab.SuspendLayout();
         summaryTab.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (summaryGrid)).BeginInit();
-        personGroup.SuspendLayout();
-        contactGroup.SuspendLayout();
+        shippingGroup.SuspendLayout();
+        billingGroup.SuspendLayout();
         addressTab.SuspendLayout();
         userFieldPanel.SuspendLayout();
         userFieldToolStrip.SuspendLayout();
@@ -1032,9 +1032,9 @@ internal sealed partial class ContactEditForm
         // 
         generalTab.Controls.Add((System.Windows.Forms.Control) (resultTabs));
         generalTab.Controls.Add((System.Windows.Forms.Control) (selectContactButton));
-        generalTab.Controls.Add((System.Windows.Forms.Control) (isPrimaryCheck));
-        generalTab.Controls.Add((System.Windows.Forms.Control) (personGroup));
-        generalTab.Controls.Add((System.Windows.Forms.Control) (contactGroup));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (shipToDifferentCheck));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (shippingGroup));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (billingGroup));
         generalTab.Controls.Add((System.Windows.Forms.Control) (customerNumberTextBox));
         generalTab.Controls.Add((System.Windows.Forms.Control) (typeNoteTextBox));
         generalTab.Controls.Add((System.Windows.Forms.Control) (noteLabel));
@@ -1449,59 +1449,59 @@ internal sealed partial class ContactEditForm
                                       RefreshDetailPanel();
                                   };
         // 
-        // isPrimaryCheck
+        // shipToDifferentCheck
         // 
-        isPrimaryCheck.Location = new Point(403, 77);
-        isPrimaryCheck.Name = ResourceStrings.ResolveString(-1285527375);
-        isPrimaryCheck.Size = new Size(210, 24);
-        isPrimaryCheck.TabIndex = 7;
-        isPrimaryCheck.Text = ResourceStrings.ResolveString(-1285527406);
-        isPrimaryCheck.CheckedChanged += new System.EventHandler(this.ApplyShipToDifferentChanged);
+        shipToDifferentCheck.Location = new Point(403, 77);
+        shipToDifferentCheck.Name = ResourceStrings.ResolveString(-1285527375);
+        shipToDifferentCheck.Size = new Size(210, 24);
+        shipToDifferentCheck.TabIndex = 7;
+        shipToDifferentCheck.Text = ResourceStrings.ResolveString(-1285527406);
+        shipToDifferentCheck.CheckedChanged += new System.EventHandler(this.ApplyShipToDifferentChanged);
         // 
-        // personGroup
+        // shippingGroup
         // 
-        personGroup.Controls.Add((System.Windows.Forms.Control) (exportButton));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (firstNameLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (firstNameTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (lastNameLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (lastNameTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (companyTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (titleTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (faxLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (mobileLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (urlLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (urlTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (zipLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (zipTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (stateTextBox));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (stateLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (countryLabel));
-        personGroup.Controls.Add((System.Windows.Forms.Control) (countryTextBox));
-        personGroup.Location = new Point(403, 107);
-        personGroup.Name = ResourceStrings.ResolveString(-1285354437);
-        personGroup.Size = new Size(348, 260);
-        personGroup.TabIndex = 8;
-        personGroup.TabStop = false;
-        personGroup.Text = ResourceStrings.ResolveString(-1285527440);
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (copyShippingAddressButton));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (firstNameLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingCountryTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (lastNameLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingZipTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingStateTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingCityTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (faxLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (mobileLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (urlLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingStreetTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (zipLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingEmailTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingPhoneTextBox));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (stateLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (countryLabel));
+        shippingGroup.Controls.Add((System.Windows.Forms.Control) (shippingNameTextBox));
+        shippingGroup.Location = new Point(403, 107);
+        shippingGroup.Name = ResourceStrings.ResolveString(-1285354437);
+        shippingGroup.Size = new Size(348, 260);
+        shippingGroup.TabIndex = 8;
+        shippingGroup.TabStop = false;
+        shippingGroup.Text = ResourceStrings.ResolveString(-1285527440);
         // 
-        // exportButton
+        // copyShippingAddressButton
         // 
-        exportButton.Location = new Point(228, 134);
-        exportButton.Name = ResourceStrings.ResolveString(-1285527448);
-        exportButton.Size = new Size(96, 36);
-        exportButton.TabIndex = 125;
-        exportButton.Text = ResourceStrings.ResolveString(-1285527485);
-        exportButton.UseVisualStyleBackColor = true;
-        exportButton.Click += delegate
+        copyShippingAddressButton.Location = new Point(228, 134);
+        copyShippingAddressButton.Name = ResourceStrings.ResolveString(-1285527448);
+        copyShippingAddressButton.Size = new Size(96, 36);
+        copyShippingAddressButton.TabIndex = 125;
+        copyShippingAddressButton.Text = ResourceStrings.ResolveString(-1285527485);
+        copyShippingAddressButton.UseVisualStyleBackColor = true;
+        copyShippingAddressButton.Click += delegate
                          {
                              string text = typeNoteTextBox.Text + Environment.NewLine;
-                             text = text + urlTextBox.Text + Environment.NewLine;
-                             text += titleTextBox.Text;
+                             text = text + shippingStreetTextBox.Text + Environment.NewLine;
+                             text += shippingCityTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285528924);
-                             text += companyTextBox.Text;
+                             text += shippingStateTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285531601);
-                             text = text + lastNameTextBox.Text + Environment.NewLine;
-                             text += firstNameTextBox.Text;
+                             text = text + shippingZipTextBox.Text + Environment.NewLine;
+                             text += shippingCountryTextBox.Text;
                              Clipboard.SetData(DataFormats.Text, text);
                          };
         // 
@@ -1514,14 +1514,14 @@ internal sealed partial class ContactEditForm
         firstNameLabel.Text = ResourceStrings.ResolveString(-1285353711);
         firstNameLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // firstNameTextBox
+        // shippingCountryTextBox
         // 
-        firstNameTextBox.Location = new Point(6, 134);
-        firstNameTextBox.Name = ResourceStrings.ResolveString(-1285527493);
-        firstNameTextBox.Size = new Size(150, 20);
-        firstNameTextBox.TabIndex = 4;
-        firstNameTextBox.TextChanged += new System.EventHandler(this.OnShippingCityLeave);
-        firstNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingCountry);
+        shippingCountryTextBox.Location = new Point(6, 134);
+        shippingCountryTextBox.Name = ResourceStrings.ResolveString(-1285527493);
+        shippingCountryTextBox.Size = new Size(150, 20);
+        shippingCountryTextBox.TabIndex = 4;
+        shippingCountryTextBox.TextChanged += new System.EventHandler(this.OnShippingCityLeave);
+        shippingCountryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingCountry);
         // 
         // lastNameLabel
         // 
@@ -1532,32 +1532,32 @@ internal sealed partial class ContactEditForm
         lastNameLabel.Text = ResourceStrings.ResolveString(-1285353863);
         lastNameLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // lastNameTextBox
+        // shippingZipTextBox
         // 
-        lastNameTextBox.Location = new Point(224, 92);
-        lastNameTextBox.Name = ResourceStrings.ResolveString(-1285527534);
-        lastNameTextBox.Size = new Size(100, 20);
-        lastNameTextBox.TabIndex = 3;
-        lastNameTextBox.TextChanged += (o, args) => SetViewMode();
-        lastNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingZip);
+        shippingZipTextBox.Location = new Point(224, 92);
+        shippingZipTextBox.Name = ResourceStrings.ResolveString(-1285527534);
+        shippingZipTextBox.Size = new Size(100, 20);
+        shippingZipTextBox.TabIndex = 3;
+        shippingZipTextBox.TextChanged += (o, args) => SetViewMode();
+        shippingZipTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingZip);
         // 
-        // companyTextBox
+        // shippingStateTextBox
         // 
-        companyTextBox.Location = new Point(162, 92);
-        companyTextBox.Name = ResourceStrings.ResolveString(-1285527547);
-        companyTextBox.Size = new Size(56, 20);
-        companyTextBox.TabIndex = 2;
-        companyTextBox.TextChanged += new System.EventHandler(this.OnShippingStreetChanged);
-        companyTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingState);
+        shippingStateTextBox.Location = new Point(162, 92);
+        shippingStateTextBox.Name = ResourceStrings.ResolveString(-1285527547);
+        shippingStateTextBox.Size = new Size(56, 20);
+        shippingStateTextBox.TabIndex = 2;
+        shippingStateTextBox.TextChanged += new System.EventHandler(this.OnShippingStreetChanged);
+        shippingStateTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingState);
         // 
-        // titleTextBox
+        // shippingCityTextBox
         // 
-        titleTextBox.Location = new Point(6, 92);
-        titleTextBox.Name = ResourceStrings.ResolveString(-1285526530);
-        titleTextBox.Size = new Size(150, 20);
-        titleTextBox.TabIndex = 1;
-        titleTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneChanged);
-        titleTextBox.Validating += (sender, e) =>
+        shippingCityTextBox.Location = new Point(6, 92);
+        shippingCityTextBox.Name = ResourceStrings.ResolveString(-1285526530);
+        shippingCityTextBox.Size = new Size(150, 20);
+        shippingCityTextBox.TabIndex = 1;
+        shippingCityTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneChanged);
+        shippingCityTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1565,7 +1565,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn16().MaxLength;
 
-                                  if (titleTextBox.Text.Length > maxLength)
+                                  if (shippingCityTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1575,7 +1575,7 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().ShippingCity = titleTextBox.Text;
+                                          publisher.GetCurrentContact().ShippingCity = shippingCityTextBox.Text;
                                       }
                               };
         // 
@@ -1606,15 +1606,15 @@ internal sealed partial class ContactEditForm
         urlLabel.Text = ResourceStrings.ResolveString(-1285353748);
         urlLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // urlTextBox
+        // shippingStreetTextBox
         // 
-        urlTextBox.Location = new Point(6, 35);
-        urlTextBox.Multiline = true;
-        urlTextBox.Name = ResourceStrings.ResolveString(-1285526576);
-        urlTextBox.Size = new Size(318, 35);
-        urlTextBox.TabIndex = 0;
-        urlTextBox.TextChanged += new System.EventHandler(this.OnShippingCityChanged);
-        urlTextBox.Validating += (sender, e) =>
+        shippingStreetTextBox.Location = new Point(6, 35);
+        shippingStreetTextBox.Multiline = true;
+        shippingStreetTextBox.Name = ResourceStrings.ResolveString(-1285526576);
+        shippingStreetTextBox.Size = new Size(318, 35);
+        shippingStreetTextBox.TabIndex = 0;
+        shippingStreetTextBox.TextChanged += new System.EventHandler(this.OnShippingCityChanged);
+        shippingStreetTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1622,7 +1622,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn15().MaxLength;
 
-                                  if (urlTextBox.Text.Length > maxLength)
+                                  if (shippingStreetTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1632,7 +1632,7 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().ShippingStreet = urlTextBox.Text;
+                                          publisher.GetCurrentContact().ShippingStreet = shippingStreetTextBox.Text;
                                       }
                               };
         // 
@@ -1645,23 +1645,23 @@ internal sealed partial class ContactEditForm
         zipLabel.Text = ResourceStrings.ResolveString(-1285355179);
         zipLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // zipTextBox
+        // shippingEmailTextBox
         // 
-        zipTextBox.Location = new Point(217, 231);
-        zipTextBox.Name = ResourceStrings.ResolveString(-1285526584);
-        zipTextBox.Size = new Size(124, 20);
-        zipTextBox.TabIndex = 7;
-        zipTextBox.TextChanged += new System.EventHandler(this.OnShippingEmailLeave);
-        zipTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingEmail);
+        shippingEmailTextBox.Location = new Point(217, 231);
+        shippingEmailTextBox.Name = ResourceStrings.ResolveString(-1285526584);
+        shippingEmailTextBox.Size = new Size(124, 20);
+        shippingEmailTextBox.TabIndex = 7;
+        shippingEmailTextBox.TextChanged += new System.EventHandler(this.OnShippingEmailLeave);
+        shippingEmailTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingEmail);
         // 
-        // stateTextBox
+        // shippingPhoneTextBox
         // 
-        stateTextBox.Location = new Point(6, 231);
-        stateTextBox.Name = ResourceStrings.ResolveString(-1285526623);
-        stateTextBox.Size = new Size(204, 20);
-        stateTextBox.TabIndex = 6;
-        stateTextBox.TextChanged += (o, args) => SetViewMode();
-        stateTextBox.Validating += (sender, e) =>
+        shippingPhoneTextBox.Location = new Point(6, 231);
+        shippingPhoneTextBox.Name = ResourceStrings.ResolveString(-1285526623);
+        shippingPhoneTextBox.Size = new Size(204, 20);
+        shippingPhoneTextBox.TabIndex = 6;
+        shippingPhoneTextBox.TextChanged += (o, args) => SetViewMode();
+        shippingPhoneTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1669,7 +1669,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn13().MaxLength;
 
-                                  if (stateTextBox.Text.Length > maxLength)
+                                  if (shippingPhoneTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1679,7 +1679,7 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().ShippingPhone = stateTextBox.Text;
+                                          publisher.GetCurrentContact().ShippingPhone = shippingPhoneTextBox.Text;
                                       }
                               };
         // 
@@ -1701,59 +1701,59 @@ internal sealed partial class ContactEditForm
         countryLabel.Text = ResourceStrings.ResolveString(-1285526643);
         countryLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // countryTextBox
+        // shippingNameTextBox
         // 
-        countryTextBox.Location = new Point(6, 187);
-        countryTextBox.Name = ResourceStrings.ResolveString(-1285526681);
-        countryTextBox.Size = new Size(204, 20);
-        countryTextBox.TabIndex = 5;
-        countryTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneLeave);
-        countryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingName);
+        shippingNameTextBox.Location = new Point(6, 187);
+        shippingNameTextBox.Name = ResourceStrings.ResolveString(-1285526681);
+        shippingNameTextBox.Size = new Size(204, 20);
+        shippingNameTextBox.TabIndex = 5;
+        shippingNameTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneLeave);
+        shippingNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingName);
         // 
-        // contactGroup
+        // billingGroup
         // 
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (closeButton));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (postalLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (postalTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (regionLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (regionTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (faxTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (mobileTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (birthdayLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (anniversaryLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (notesLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (billingStreetTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (hoursLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (hoursTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (birthdayTextBox));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (dateLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (secondaryLabel));
-        contactGroup.Controls.Add((System.Windows.Forms.Control) (secondaryTextBox));
-        contactGroup.Location = new Point(9, 107);
-        contactGroup.Name = ResourceStrings.ResolveString(-1285355369);
-        contactGroup.Size = new Size(348, 260);
-        contactGroup.TabIndex = 6;
-        contactGroup.TabStop = false;
-        contactGroup.Text = ResourceStrings.ResolveString(-1285526695);
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (copyBillingAddressButton));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (postalLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingCountryTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (regionLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingZipTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingStateTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingCityTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (birthdayLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (anniversaryLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (notesLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingStreetTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (hoursLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingEmailTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingPhoneTextBox));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (dateLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (secondaryLabel));
+        billingGroup.Controls.Add((System.Windows.Forms.Control) (billingNameTextBox));
+        billingGroup.Location = new Point(9, 107);
+        billingGroup.Name = ResourceStrings.ResolveString(-1285355369);
+        billingGroup.Size = new Size(348, 260);
+        billingGroup.TabIndex = 6;
+        billingGroup.TabStop = false;
+        billingGroup.Text = ResourceStrings.ResolveString(-1285526695);
         // 
-        // closeButton
+        // copyBillingAddressButton
         // 
-        closeButton.Location = new Point(228, 134);
-        closeButton.Name = ResourceStrings.ResolveString(-1285526734);
-        closeButton.Size = new Size(96, 36);
-        closeButton.TabIndex = 124;
-        closeButton.Text = ResourceStrings.ResolveString(-1285527485);
-        closeButton.UseVisualStyleBackColor = true;
-        closeButton.Click += delegate
+        copyBillingAddressButton.Location = new Point(228, 134);
+        copyBillingAddressButton.Name = ResourceStrings.ResolveString(-1285526734);
+        copyBillingAddressButton.Size = new Size(96, 36);
+        copyBillingAddressButton.TabIndex = 124;
+        copyBillingAddressButton.Text = ResourceStrings.ResolveString(-1285527485);
+        copyBillingAddressButton.UseVisualStyleBackColor = true;
+        copyBillingAddressButton.Click += delegate
                          {
                              string text = typeNoteTextBox.Text + Environment.NewLine;
                              text = text + billingStreetTextBox.Text + Environment.NewLine;
-                             text += mobileTextBox.Text;
+                             text += billingCityTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285528924);
-                             text += faxTextBox.Text;
+                             text += billingStateTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285531601);
-                             text = text + regionTextBox.Text + Environment.NewLine;
-                             text += postalTextBox.Text;
+                             text = text + billingZipTextBox.Text + Environment.NewLine;
+                             text += billingCountryTextBox.Text;
                              Clipboard.SetData(DataFormats.Text, text);
                          };
         // 
@@ -1766,18 +1766,18 @@ internal sealed partial class ContactEditForm
         postalLabel.Text = ResourceStrings.ResolveString(-1285353711);
         postalLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // postalTextBox
+        // billingCountryTextBox
         // 
-        postalTextBox.Location = new Point(6, 134);
-        postalTextBox.Name = ResourceStrings.ResolveString(-1285526746);
-        postalTextBox.Size = new Size(150, 20);
-        postalTextBox.TabIndex = 4;
-        postalTextBox.TextChanged += (o, args) =>
+        billingCountryTextBox.Location = new Point(6, 134);
+        billingCountryTextBox.Name = ResourceStrings.ResolveString(-1285526746);
+        billingCountryTextBox.Size = new Size(150, 20);
+        billingCountryTextBox.TabIndex = 4;
+        billingCountryTextBox.TextChanged += (o, args) =>
                            {
                                SetViewMode();
                                CopyBillingToShippingFields();
                            };
-        postalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingCountry);
+        billingCountryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingCountry);
         // 
         // regionLabel
         // 
@@ -1788,18 +1788,18 @@ internal sealed partial class ContactEditForm
         regionLabel.Text = ResourceStrings.ResolveString(-1285353863);
         regionLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // regionTextBox
+        // billingZipTextBox
         // 
-        regionTextBox.Location = new Point(224, 92);
-        regionTextBox.Name = ResourceStrings.ResolveString(-1285526754);
-        regionTextBox.Size = new Size(100, 20);
-        regionTextBox.TabIndex = 3;
-        regionTextBox.TextChanged += (o, args) =>
+        billingZipTextBox.Location = new Point(224, 92);
+        billingZipTextBox.Name = ResourceStrings.ResolveString(-1285526754);
+        billingZipTextBox.Size = new Size(100, 20);
+        billingZipTextBox.TabIndex = 3;
+        billingZipTextBox.TextChanged += (o, args) =>
                            {
                                SetViewMode();
                                CopyBillingToShippingFields();
                            };
-        regionTextBox.Validating += (sender, e) =>
+        billingZipTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1807,7 +1807,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn9().MaxLength;
 
-                                  if (regionTextBox.Text.Length > maxLength)
+                                  if (billingZipTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1817,23 +1817,23 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().BillingZip = regionTextBox.Text;
+                                          publisher.GetCurrentContact().BillingZip = billingZipTextBox.Text;
 
                                           if (!publisher.GetCurrentContact().ShipToDifferent)
                                               {
-                                                  publisher.GetCurrentContact().ShippingZip = regionTextBox.Text;
+                                                  publisher.GetCurrentContact().ShippingZip = billingZipTextBox.Text;
                                               }
                                       }
                               };
         // 
-        // faxTextBox
+        // billingStateTextBox
         // 
-        faxTextBox.Location = new Point(162, 92);
-        faxTextBox.Name = ResourceStrings.ResolveString(-1285526798);
-        faxTextBox.Size = new Size(56, 20);
-        faxTextBox.TabIndex = 2;
-        faxTextBox.TextChanged += new System.EventHandler(this.OnBillingStateChanged);
-        faxTextBox.Validating += (sender, e) =>
+        billingStateTextBox.Location = new Point(162, 92);
+        billingStateTextBox.Name = ResourceStrings.ResolveString(-1285526798);
+        billingStateTextBox.Size = new Size(56, 20);
+        billingStateTextBox.TabIndex = 2;
+        billingStateTextBox.TextChanged += new System.EventHandler(this.OnBillingStateChanged);
+        billingStateTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1841,7 +1841,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn8().MaxLength;
 
-                                  if (faxTextBox.Text.Length > maxLength)
+                                  if (billingStateTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1851,18 +1851,18 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().BillingState = faxTextBox.Text;
+                                          publisher.GetCurrentContact().BillingState = billingStateTextBox.Text;
                                       }
                               };
         // 
-        // mobileTextBox
+        // billingCityTextBox
         // 
-        mobileTextBox.Location = new Point(6, 92);
-        mobileTextBox.Name = ResourceStrings.ResolveString(-1285526812);
-        mobileTextBox.Size = new Size(150, 20);
-        mobileTextBox.TabIndex = 1;
-        mobileTextBox.TextChanged += new System.EventHandler(this.OnBillingCityChanged);
-        mobileTextBox.Validating += (sender, e) =>
+        billingCityTextBox.Location = new Point(6, 92);
+        billingCityTextBox.Name = ResourceStrings.ResolveString(-1285526812);
+        billingCityTextBox.Size = new Size(150, 20);
+        billingCityTextBox.TabIndex = 1;
+        billingCityTextBox.TextChanged += new System.EventHandler(this.OnBillingCityChanged);
+        billingCityTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1870,7 +1870,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn7().MaxLength;
 
-                                  if (mobileTextBox.Text.Length > maxLength)
+                                  if (billingCityTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1880,11 +1880,11 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().BillingCity = mobileTextBox.Text;
+                                          publisher.GetCurrentContact().BillingCity = billingCityTextBox.Text;
 
                                           if (!publisher.GetCurrentContact().ShipToDifferent)
                                               {
-                                                  publisher.GetCurrentContact().ShippingCity = mobileTextBox.Text;
+                                                  publisher.GetCurrentContact().ShippingCity = billingCityTextBox.Text;
                                               }
                                       }
                               };
@@ -1935,27 +1935,27 @@ internal sealed partial class ContactEditForm
         hoursLabel.Text = ResourceStrings.ResolveString(-1285355179);
         hoursLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // hoursTextBox
+        // billingEmailTextBox
         // 
-        hoursTextBox.Location = new Point(217, 231);
-        hoursTextBox.Name = ResourceStrings.ResolveString(-1285526864);
-        hoursTextBox.Size = new Size(124, 20);
-        hoursTextBox.TabIndex = 7;
-        hoursTextBox.TextChanged += new System.EventHandler(this.OnBillingNameChanged);
-        hoursTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingEmail);
+        billingEmailTextBox.Location = new Point(217, 231);
+        billingEmailTextBox.Name = ResourceStrings.ResolveString(-1285526864);
+        billingEmailTextBox.Size = new Size(124, 20);
+        billingEmailTextBox.TabIndex = 7;
+        billingEmailTextBox.TextChanged += new System.EventHandler(this.OnBillingNameChanged);
+        billingEmailTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingEmail);
         // 
-        // birthdayTextBox
+        // billingPhoneTextBox
         // 
-        birthdayTextBox.Location = new Point(6, 231);
-        birthdayTextBox.Name = ResourceStrings.ResolveString(-1285526870);
-        birthdayTextBox.Size = new Size(204, 20);
-        birthdayTextBox.TabIndex = 6;
-        birthdayTextBox.TextChanged += (o, args) =>
+        billingPhoneTextBox.Location = new Point(6, 231);
+        billingPhoneTextBox.Name = ResourceStrings.ResolveString(-1285526870);
+        billingPhoneTextBox.Size = new Size(204, 20);
+        billingPhoneTextBox.TabIndex = 6;
+        billingPhoneTextBox.TextChanged += (o, args) =>
                            {
                                SetViewMode();
                                CopyBillingToShippingFields();
                            };
-        birthdayTextBox.Validating += (sender, e) =>
+        billingPhoneTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -1963,7 +1963,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn4().MaxLength;
 
-                                  if (birthdayTextBox.Text.Length > maxLength)
+                                  if (billingPhoneTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1973,11 +1973,11 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().BillingPhone = birthdayTextBox.Text;
+                                          publisher.GetCurrentContact().BillingPhone = billingPhoneTextBox.Text;
 
                                           if (!publisher.GetCurrentContact().ShipToDifferent)
                                               {
-                                                  publisher.GetCurrentContact().ShippingPhone = birthdayTextBox.Text;
+                                                  publisher.GetCurrentContact().ShippingPhone = billingPhoneTextBox.Text;
                                               }
                                       }
                               };
@@ -2000,14 +2000,14 @@ internal sealed partial class ContactEditForm
         secondaryLabel.Text = ResourceStrings.ResolveString(-1285526643);
         secondaryLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // secondaryTextBox
+        // billingNameTextBox
         // 
-        secondaryTextBox.Location = new Point(6, 187);
-        secondaryTextBox.Name = ResourceStrings.ResolveString(-1285526912);
-        secondaryTextBox.Size = new Size(204, 20);
-        secondaryTextBox.TabIndex = 5;
-        secondaryTextBox.TextChanged += new System.EventHandler(this.OnBillingZipChanged);
-        secondaryTextBox.Validating += (sender, e) =>
+        billingNameTextBox.Location = new Point(6, 187);
+        billingNameTextBox.Name = ResourceStrings.ResolveString(-1285526912);
+        billingNameTextBox.Size = new Size(204, 20);
+        billingNameTextBox.TabIndex = 5;
+        billingNameTextBox.TextChanged += new System.EventHandler(this.OnBillingZipChanged);
+        billingNameTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -2015,7 +2015,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn3().MaxLength;
 
-                                  if (secondaryTextBox.Text.Length > maxLength)
+                                  if (billingNameTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -2025,11 +2025,11 @@ internal sealed partial class ContactEditForm
                                   else
                                       {
                                           ContactModel publisher = GetCurrentContact();
-                                          publisher.GetCurrentContact().BillingName = secondaryTextBox.Text;
+                                          publisher.GetCurrentContact().BillingName = billingNameTextBox.Text;
 
                                           if (!publisher.GetCurrentContact().ShipToDifferent)
                                               {
-                                                  publisher.GetCurrentContact().ShippingName = secondaryTextBox.Text;
+                                                  publisher.GetCurrentContact().ShippingName = billingNameTextBox.Text;
                                               }
                                       }
                               };
@@ -3877,10 +3877,10 @@ internal sealed partial class ContactEditForm
         logTab.PerformLayout();
         summaryTab.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize) (summaryGrid)).EndInit();
-        personGroup.ResumeLayout(false);
-        personGroup.PerformLayout();
-        contactGroup.ResumeLayout(false);
-        contactGroup.PerformLayout();
+        shippingGroup.ResumeLayout(false);
+        shippingGroup.PerformLayout();
+        billingGroup.ResumeLayout(false);
+        billingGroup.PerformLayout();
         addressTab.ResumeLayout(false);
         addressTab.PerformLayout();
         userFieldPanel.ResumeLayout(false);

@@ -958,22 +958,22 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		}
 		this.selectContactButton.Visible = showSelectButton;
 		this.billingStreetTextBox.Text = contact.GetCurrentContact().BillingStreet;
-		this.mobileTextBox.Text = contact.GetCurrentContact().BillingCity;
-		this.faxTextBox.Text = contact.GetCurrentContact().BillingState;
-		this.regionTextBox.Text = contact.GetCurrentContact().BillingZip;
-		this.postalTextBox.Text = contact.GetCurrentContact().BillingCountry;
-		this.secondaryTextBox.Text = contact.GetCurrentContact().BillingName;
-		this.birthdayTextBox.Text = contact.GetCurrentContact().BillingPhone;
-		this.hoursTextBox.Text = contact.GetCurrentContact().BillingEmail;
-		this.isPrimaryCheck.Checked = contact.GetCurrentContact().ShipToDifferent;
-		this.urlTextBox.Text = contact.GetCurrentContact().ShippingStreet;
-		this.titleTextBox.Text = contact.GetCurrentContact().ShippingCity;
-		this.companyTextBox.Text = contact.GetCurrentContact().ShippingState;
-		this.lastNameTextBox.Text = contact.GetCurrentContact().ShippingZip;
-		this.firstNameTextBox.Text = contact.GetCurrentContact().ShippingCountry;
-		this.countryTextBox.Text = contact.GetCurrentContact().ShippingName;
-		this.stateTextBox.Text = contact.GetCurrentContact().ShippingPhone;
-		this.zipTextBox.Text = contact.GetCurrentContact().ShippingEmail;
+		this.billingCityTextBox.Text = contact.GetCurrentContact().BillingCity;
+		this.billingStateTextBox.Text = contact.GetCurrentContact().BillingState;
+		this.billingZipTextBox.Text = contact.GetCurrentContact().BillingZip;
+		this.billingCountryTextBox.Text = contact.GetCurrentContact().BillingCountry;
+		this.billingNameTextBox.Text = contact.GetCurrentContact().BillingName;
+		this.billingPhoneTextBox.Text = contact.GetCurrentContact().BillingPhone;
+		this.billingEmailTextBox.Text = contact.GetCurrentContact().BillingEmail;
+		this.shipToDifferentCheck.Checked = contact.GetCurrentContact().ShipToDifferent;
+		this.shippingStreetTextBox.Text = contact.GetCurrentContact().ShippingStreet;
+		this.shippingCityTextBox.Text = contact.GetCurrentContact().ShippingCity;
+		this.shippingStateTextBox.Text = contact.GetCurrentContact().ShippingState;
+		this.shippingZipTextBox.Text = contact.GetCurrentContact().ShippingZip;
+		this.shippingCountryTextBox.Text = contact.GetCurrentContact().ShippingCountry;
+		this.shippingNameTextBox.Text = contact.GetCurrentContact().ShippingName;
+		this.shippingPhoneTextBox.Text = contact.GetCurrentContact().ShippingPhone;
+		this.shippingEmailTextBox.Text = contact.GetCurrentContact().ShippingEmail;
 		this.UpdateShippingFieldsEnabled();
 		this.SelectTaxArea(contact);
 		if (contact.GetCurrentContact().CustomerDiscount >= 0d)

@@ -159,23 +159,23 @@ internal sealed partial class ContactEditForm : Form
 
 	private TabPage addressTab;
 
-	private GroupBox personGroup;
+	private GroupBox shippingGroup;
 
-	private GroupBox contactGroup;
+	private GroupBox billingGroup;
 
-	private CheckBox isPrimaryCheck;
+	private CheckBox shipToDifferentCheck;
 
 	private Label firstNameLabel;
 
-	private TextBox firstNameTextBox;
+	private TextBox shippingCountryTextBox;
 
 	private Label lastNameLabel;
 
-	private TextBox lastNameTextBox;
+	private TextBox shippingZipTextBox;
 
-	private TextBox companyTextBox;
+	private TextBox shippingStateTextBox;
 
-	private TextBox titleTextBox;
+	private TextBox shippingCityTextBox;
 
 	private Label faxLabel;
 
@@ -183,31 +183,31 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label urlLabel;
 
-	private TextBox urlTextBox;
+	private TextBox shippingStreetTextBox;
 
 	private Label zipLabel;
 
-	private TextBox zipTextBox;
+	private TextBox shippingEmailTextBox;
 
-	private TextBox stateTextBox;
+	private TextBox shippingPhoneTextBox;
 
 	private Label stateLabel;
 
 	private Label countryLabel;
 
-	private TextBox countryTextBox;
+	private TextBox shippingNameTextBox;
 
 	private Label postalLabel;
 
-	private TextBox postalTextBox;
+	private TextBox billingCountryTextBox;
 
 	private Label regionLabel;
 
-	private TextBox regionTextBox;
+	private TextBox billingZipTextBox;
 
-	private TextBox faxTextBox;
+	private TextBox billingStateTextBox;
 
-	private TextBox mobileTextBox;
+	private TextBox billingCityTextBox;
 
 	private Label birthdayLabel;
 
@@ -219,15 +219,15 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label hoursLabel;
 
-	private TextBox hoursTextBox;
+	private TextBox billingEmailTextBox;
 
-	private TextBox birthdayTextBox;
+	private TextBox billingPhoneTextBox;
 
 	private Label dateLabel;
 
 	private Label secondaryLabel;
 
-	private TextBox secondaryTextBox;
+	private TextBox billingNameTextBox;
 
 	private PictureBox contactPhoto;
 
@@ -311,9 +311,9 @@ internal sealed partial class ContactEditForm : Form
 
 	private ReportLinkLabel secondaryEditor;
 
-	private Button exportButton;
+	private Button copyShippingAddressButton;
 
-	private Button closeButton;
+	private Button copyBillingAddressButton;
 
 	private DockingManager dockingManager;
 
