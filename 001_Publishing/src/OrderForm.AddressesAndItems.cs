@@ -51,24 +51,24 @@ public sealed partial class OrderForm : Form
     private void ValidateShippingZip(object sender, System.ComponentModel.CancelEventArgs e)
     {
         int maxLength = DataSet.GetOrder().GetDetailColumn50().MaxLength;
-        if (kd211.Text.Length > maxLength)
+        if (shippingZipBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
-        GetCurrentOrder().ShippingZip = kd211.Text;
+        GetCurrentOrder().ShippingZip = shippingZipBox.Text;
     }
     private void ValidateShippingEmail(object sender, System.ComponentModel.CancelEventArgs e)
     {
         int maxLength = DataSet.GetOrder().GetDetailColumn45().MaxLength;
-        if (kd53.Text.Length > maxLength)
+        if (shippingEmailBox.Text.Length > maxLength)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + maxLength.ToString() +
             ResourceStrings.ResolveString(-1285357151), e, this);
             return;
         }
-        GetCurrentOrder().ShippingEmail = kd53.Text;
+        GetCurrentOrder().ShippingEmail = shippingEmailBox.Text;
     }
     private void ValidateBillingCountry(object sender, System.ComponentModel.CancelEventArgs e)
     {
@@ -330,28 +330,28 @@ public sealed partial class OrderForm : Form
                 order.ShippingAddressID = addressID;
                 if (addressID == -1)
                 {
-                    contact.GetCurrentContact().BillingStreet = kd218.Text;
-                    contact.GetCurrentContact().BillingCity = kd217.Text;
-                    contact.GetCurrentContact().BillingZip = kd211.Text;
-                    contact.GetCurrentContact().BillingCountry = kd220.Text;
+                    contact.GetCurrentContact().BillingStreet = shippingStreetBox.Text;
+                    contact.GetCurrentContact().BillingCity = shippingCityBox.Text;
+                    contact.GetCurrentContact().BillingZip = shippingZipBox.Text;
+                    contact.GetCurrentContact().BillingCountry = shippingCountryBox.Text;
                     contact.GetCurrentContact().BillingState = shippingStateBox.Text;
                 }
                 else
                 {
-                    contact.GetCurrentContact().ShippingStreet = kd218.Text;
-                    contact.GetCurrentContact().ShippingCity = kd217.Text;
-                    contact.GetCurrentContact().ShippingZip = kd211.Text;
-                    contact.GetCurrentContact().ShippingCountry = kd220.Text;
+                    contact.GetCurrentContact().ShippingStreet = shippingStreetBox.Text;
+                    contact.GetCurrentContact().ShippingCity = shippingCityBox.Text;
+                    contact.GetCurrentContact().ShippingZip = shippingZipBox.Text;
+                    contact.GetCurrentContact().ShippingCountry = shippingCountryBox.Text;
                     contact.GetCurrentContact().ShippingState = shippingStateBox.Text;
                 }
             }
             else
             {
                 address = (Publishing.PublishingDataSet.solvoliaContactAddressesRow)picker.selectedTag;
-                address.Street = kd218.Text;
-                address.City = kd217.Text;
-                address.Zip = kd211.Text;
-                address.Country = kd220.Text;
+                address.Street = shippingStreetBox.Text;
+                address.City = shippingCityBox.Text;
+                address.Zip = shippingZipBox.Text;
+                address.Country = shippingCountryBox.Text;
                 address.State = shippingStateBox.Text;
                 isStoredAddress = true;
             }

@@ -108,41 +108,41 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			label295.Visible = label131.Visible = orderRow.ContactID == -1 && orderRow.BillingName.Length > 0;
 		}
 
-		kd5.Text = orderRow.BillingName;
+		billingNameBox.Text = orderRow.BillingName;
 		// The billing name can be edited only until a customer number is assigned.
-		kd5.Enabled = orderRow.CustomerNumber.Length == 0;
+		billingNameBox.Enabled = orderRow.CustomerNumber.Length == 0;
 		billingStreetBox.Text = orderRow.BillingStreet;
-		kd202.Text = orderRow.BillingCity;
+		billingCityBox.Text = orderRow.BillingCity;
 		billingStateBox.Text = orderRow.BillingState;
 		billingZipBox.Text = orderRow.BillingZip;
 		billingCountryBox.Text = orderRow.BillingCountry;
-		kd188.Text = orderRow.BillingContact;
-		kd38.Text = orderRow.BillingPhone;
-		kd51.Text = orderRow.BillingEmail;
+		billingContactBox.Text = orderRow.BillingContact;
+		billingPhoneBox.Text = orderRow.BillingPhone;
+		billingEmailBox.Text = orderRow.BillingEmail;
 
 		shipToDifferentCheckBox.Checked = orderRow.ShipToDifferent;
-		kd30.Text = orderRow.ShippingName;
-		kd189.Text = orderRow.ShippingContact;
-		kd40.Text = orderRow.ShippingPhone;
-		kd53.Text = orderRow.ShippingEmail;
+		shippingNameBox.Text = orderRow.ShippingName;
+		shippingContactBox.Text = orderRow.ShippingContact;
+		shippingPhoneBox.Text = orderRow.ShippingPhone;
+		shippingEmailBox.Text = orderRow.ShippingEmail;
 
-		kd218.Text = orderRow.ShippingStreet;
-		kd217.Text = orderRow.ShippingCity;
+		shippingStreetBox.Text = orderRow.ShippingStreet;
+		shippingCityBox.Text = orderRow.ShippingCity;
 		shippingStateBox.Text = orderRow.ShippingState;
-		kd211.Text = orderRow.ShippingZip;
-		kd220.Text = orderRow.ShippingCountry;
+		shippingZipBox.Text = orderRow.ShippingZip;
+		shippingCountryBox.Text = orderRow.ShippingCountry;
 
 		// The order shipping flag decides whether the separate shipping fields can be edited.
 		bool bShipping = this.GetCurrentOrder().ShipToDifferent;
-		kd30.Enabled = bShipping;
-		kd189.Enabled = bShipping;
-		kd40.Enabled = bShipping;
-		kd53.Enabled = bShipping;
-		kd218.Enabled = bShipping;
-		kd217.Enabled = bShipping;
+		shippingNameBox.Enabled = bShipping;
+		shippingContactBox.Enabled = bShipping;
+		shippingPhoneBox.Enabled = bShipping;
+		shippingEmailBox.Enabled = bShipping;
+		shippingStreetBox.Enabled = bShipping;
+		shippingCityBox.Enabled = bShipping;
 		shippingStateBox.Enabled = bShipping;
-		kd211.Enabled = bShipping;
-		kd220.Enabled = bShipping;
+		shippingZipBox.Enabled = bShipping;
+		shippingCountryBox.Enabled = bShipping;
 		button229.Enabled = bShipping;
 
 		linkLabel223.Enabled = bShipping && activate;
@@ -632,7 +632,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 
 		this.textBox13.Text = customer.GetCurrentContact().CustomerNumber;
 		this.textBox28.Text = customer.GetName();
-		this.kd5.Text = customer.GetName();
+		this.billingNameBox.Text = customer.GetName();
 
 		// PopulateOrderForm runs last so the screen reflects the ID fields and items updated
 		// above.
@@ -656,11 +656,11 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 					// Suppress events while the dialog runs and the order is updated, so other
 					// leave and change handlers do not react to these writes.
 					suppressEvents = true;
-					SearchForm searchForm = new SearchForm(kd5.Text);
+					SearchForm searchForm = new SearchForm(billingNameBox.Text);
 					searchForm.ShowDialog(this);
 					if (searchForm.moreRequested)
 					{
-						kd5.Text = string.Empty;
+						billingNameBox.Text = string.Empty;
 					}
 					else
 					{
@@ -673,7 +673,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 						}
 						else
 						{
-							kd5.Text = searchForm.initialSearch;
+							billingNameBox.Text = searchForm.initialSearch;
 							orderRow.BillingName = searchForm.initialSearch;
 							orderRow.BillingContactID = -2;
 							orderRow.BillingAddressID = -2;
@@ -683,7 +683,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 							{
 								// We aren't editing shipping controls so the selection
 								// here has to be passed to the shipping fields
-								kd30.Text = searchForm.initialSearch;
+								shippingNameBox.Text = searchForm.initialSearch;
 								orderRow.ShippingName = searchForm.initialSearch;
 								orderRow.ShippingContactID = -2;
 								orderRow.ShippingAddressID = -2;
@@ -704,9 +704,9 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			}
 			else
 			{
-				orderRow.BillingName = kd5.Text;
+				orderRow.BillingName = billingNameBox.Text;
 				if ( !shipToDifferentCheckBox.Checked )
-					kd30.Text = kd5.Text;
+					shippingNameBox.Text = billingNameBox.Text;
 			}
 		}
 	}
@@ -747,9 +747,9 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 						if (id == -2)
 						{
 							orderRow.BillingAddressID = id;
-							orderRow.BillingContact = kd188.Text = customer.GetCurrentContact().BillingName;
+							orderRow.BillingContact = billingContactBox.Text = customer.GetCurrentContact().BillingName;
 							orderRow.BillingStreet = billingStreetBox.Text = customer.GetCurrentContact().BillingStreet;
-							orderRow.BillingCity = kd202.Text = customer.GetCurrentContact().BillingCity;
+							orderRow.BillingCity = billingCityBox.Text = customer.GetCurrentContact().BillingCity;
 							orderRow.BillingState = billingStateBox.Text = customer.GetCurrentContact().BillingState;
 							orderRow.BillingCountry = billingCountryBox.Text = customer.GetCurrentContact().BillingCountry;
 							orderRow.BillingZip = billingZipBox.Text = customer.GetCurrentContact().BillingZip;
@@ -757,9 +757,9 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 						else if ( id == -3 )
 						{
 							orderRow.BillingAddressID = id;
-							orderRow.BillingContact = kd188.Text = customer.GetCurrentContact().ShippingName;
+							orderRow.BillingContact = billingContactBox.Text = customer.GetCurrentContact().ShippingName;
 							orderRow.BillingStreet = billingStreetBox.Text = customer.GetCurrentContact().ShippingStreet;
-							orderRow.BillingCity = kd202.Text = customer.GetCurrentContact().ShippingCity;
+							orderRow.BillingCity = billingCityBox.Text = customer.GetCurrentContact().ShippingCity;
 							orderRow.BillingState = billingStateBox.Text = customer.GetCurrentContact().ShippingState;
 							orderRow.BillingCountry = billingCountryBox.Text = customer.GetCurrentContact().ShippingCountry;
 							orderRow.BillingZip = billingZipBox.Text = customer.GetCurrentContact().ShippingZip;
@@ -772,7 +772,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 						Publishing.PublishingDataSet.solvoliaContactAddressesRow addressRow = customer.FindAddress(id);
 						orderRow.BillingAddressID = addressRow.AddressID;
 						orderRow.BillingStreet = billingStreetBox.Text = addressRow.Street;
-						orderRow.BillingCity = kd202.Text = addressRow.City;
+						orderRow.BillingCity = billingCityBox.Text = addressRow.City;
 						orderRow.BillingState = billingStateBox.Text = addressRow.State;
 						orderRow.BillingCountry = billingCountryBox.Text = addressRow.Country;
 						orderRow.BillingZip = billingZipBox.Text = addressRow.Zip;
@@ -803,20 +803,20 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 					{
 						if (id == -2)
 						{
-							orderRow.BillingPhone = kd38.Text = customer.GetCurrentContact().BillingPhone;
-							orderRow.BillingEmail = kd51.Text = customer.GetCurrentContact().BillingEmail;
+							orderRow.BillingPhone = billingPhoneBox.Text = customer.GetCurrentContact().BillingPhone;
+							orderRow.BillingEmail = billingEmailBox.Text = customer.GetCurrentContact().BillingEmail;
 						}
 						else if ( id == -3 )
 						{
-							orderRow.BillingPhone = kd38.Text = customer.GetCurrentContact().ShippingPhone;
-							orderRow.BillingEmail = kd51.Text = customer.GetCurrentContact().ShippingEmail;
+							orderRow.BillingPhone = billingPhoneBox.Text = customer.GetCurrentContact().ShippingPhone;
+							orderRow.BillingEmail = billingEmailBox.Text = customer.GetCurrentContact().ShippingEmail;
 						}
 					}
 					else
 					{
 						Publishing.PublishingDataSet.solvoliaContactPhonesEmailsRow contactRow = customer.FindPhoneEmail(id);
-						orderRow.BillingPhone = kd38.Text = contactRow.Phone;
-						orderRow.BillingEmail = kd51.Text = contactRow.Email;
+						orderRow.BillingPhone = billingPhoneBox.Text = contactRow.Phone;
+						orderRow.BillingEmail = billingEmailBox.Text = contactRow.Email;
 					}
 				}
 			}
@@ -846,20 +846,20 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 					{
 						if (id == -2)
 						{
-							orderRow.ShippingPhone = kd40.Text = customer.GetCurrentContact().BillingPhone;
-							orderRow.ShippingEmail = kd53.Text = customer.GetCurrentContact().BillingEmail;
+							orderRow.ShippingPhone = shippingPhoneBox.Text = customer.GetCurrentContact().BillingPhone;
+							orderRow.ShippingEmail = shippingEmailBox.Text = customer.GetCurrentContact().BillingEmail;
 						}
 						else if ( id == -3 )
 						{
-							orderRow.ShippingPhone = kd40.Text = customer.GetCurrentContact().ShippingPhone;
-							orderRow.ShippingEmail = kd53.Text = customer.GetCurrentContact().ShippingEmail;
+							orderRow.ShippingPhone = shippingPhoneBox.Text = customer.GetCurrentContact().ShippingPhone;
+							orderRow.ShippingEmail = shippingEmailBox.Text = customer.GetCurrentContact().ShippingEmail;
 						}
 					}
 					else
 					{
 						Publishing.PublishingDataSet.solvoliaContactPhonesEmailsRow contactRow = customer.FindPhoneEmail(id);
-						orderRow.ShippingPhone = kd40.Text = contactRow.Phone;
-						orderRow.ShippingEmail = kd53.Text = contactRow.Email;
+						orderRow.ShippingPhone = shippingPhoneBox.Text = contactRow.Phone;
+						orderRow.ShippingEmail = shippingEmailBox.Text = contactRow.Email;
 					}
 				}
 			}
@@ -890,31 +890,31 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 					{
 						if (id == -2)
 						{
-							orderRow.ShippingContact = kd189.Text = customer.GetCurrentContact().BillingName;
-							orderRow.ShippingStreet = kd218.Text = customer.GetCurrentContact().BillingStreet;
-							orderRow.ShippingCity = kd217.Text = customer.GetCurrentContact().BillingCity;
+							orderRow.ShippingContact = shippingContactBox.Text = customer.GetCurrentContact().BillingName;
+							orderRow.ShippingStreet = shippingStreetBox.Text = customer.GetCurrentContact().BillingStreet;
+							orderRow.ShippingCity = shippingCityBox.Text = customer.GetCurrentContact().BillingCity;
 							orderRow.ShippingState = shippingStateBox.Text = customer.GetCurrentContact().BillingState;
-							orderRow.ShippingCountry = kd220.Text = customer.GetCurrentContact().BillingCountry;
-							orderRow.ShippingZip = kd211.Text = customer.GetCurrentContact().BillingZip;
+							orderRow.ShippingCountry = shippingCountryBox.Text = customer.GetCurrentContact().BillingCountry;
+							orderRow.ShippingZip = shippingZipBox.Text = customer.GetCurrentContact().BillingZip;
 						}
 						else if ( id == -3 )
 						{
-							orderRow.ShippingContact = kd189.Text = customer.GetCurrentContact().ShippingName;
-							orderRow.ShippingStreet = kd218.Text = customer.GetCurrentContact().ShippingStreet;
-							orderRow.ShippingCity = kd217.Text = customer.GetCurrentContact().ShippingCity;
+							orderRow.ShippingContact = shippingContactBox.Text = customer.GetCurrentContact().ShippingName;
+							orderRow.ShippingStreet = shippingStreetBox.Text = customer.GetCurrentContact().ShippingStreet;
+							orderRow.ShippingCity = shippingCityBox.Text = customer.GetCurrentContact().ShippingCity;
 							orderRow.ShippingState = shippingStateBox.Text = customer.GetCurrentContact().ShippingState;
-							orderRow.ShippingCountry = kd220.Text = customer.GetCurrentContact().ShippingCountry;
-							orderRow.ShippingZip = kd211.Text = customer.GetCurrentContact().ShippingZip;
+							orderRow.ShippingCountry = shippingCountryBox.Text = customer.GetCurrentContact().ShippingCountry;
+							orderRow.ShippingZip = shippingZipBox.Text = customer.GetCurrentContact().ShippingZip;
 						}
 					}
 					else
 					{
 						Publishing.PublishingDataSet.solvoliaContactAddressesRow addressRow = customer.FindAddress(id);
-						orderRow.ShippingStreet = kd218.Text = addressRow.Street;
-						orderRow.ShippingCity = kd217.Text = addressRow.City;
+						orderRow.ShippingStreet = shippingStreetBox.Text = addressRow.Street;
+						orderRow.ShippingCity = shippingCityBox.Text = addressRow.City;
 						orderRow.ShippingState = shippingStateBox.Text = addressRow.State;
-						orderRow.ShippingCountry = kd220.Text = addressRow.Country;
-						orderRow.ShippingZip = kd211.Text = addressRow.Zip;
+						orderRow.ShippingCountry = shippingCountryBox.Text = addressRow.Country;
+						orderRow.ShippingZip = shippingZipBox.Text = addressRow.Zip;
 					}
 				}
 			}
@@ -946,7 +946,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			BeginEdit();
 			if ( !shipToDifferentCheckBox.Checked )
 			{
-				kd40.Text = kd38.Text;
+				shippingPhoneBox.Text = billingPhoneBox.Text;
 			}
 		}
 	}
@@ -958,7 +958,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			BeginEdit();
 			if ( !shipToDifferentCheckBox.Checked )
 			{
-				kd53.Text = kd51.Text;
+				shippingEmailBox.Text = billingEmailBox.Text;
 			}
 		}
 	}
@@ -989,7 +989,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			BeginEdit();
 			if (!shipToDifferentCheckBox.Checked)
-				kd211.Text = billingZipBox.Text;
+				shippingZipBox.Text = billingZipBox.Text;
 		}
 	}
 
@@ -1001,10 +1001,10 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			// A blank billing name blocks the commit. The first tab is shown and the name box is
 			// focused before the warning appears.
-			if (kd5.Text.Trim().Length == 0)
+			if (billingNameBox.Text.Trim().Length == 0)
 			{
 				mainTabs.SelectedIndex = 0;
-				kd5.Focus();
+				billingNameBox.Focus();
 				UiHelper.ShowWarning(ResourceStrings.ResolveString(-1285336244));
 				return isValid;
 			}
@@ -1024,7 +1024,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	private void ValidateContactName(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		int length = DataSet.GetOrder().GetDetailColumn07().MaxLength;
-		if ( kd188.Text.Length > length)
+		if ( billingContactBox.Text.Length > length)
 		{
 			// The limit comes from the column's MaxLength in the dataset, so the message follows
 			// the schema. The message is passed the cancel args e.
@@ -1038,7 +1038,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		if (this.suppressEvents == false)
 		{
 			Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
-			orderRow.BillingContact = kd188.Text;
+			orderRow.BillingContact = billingContactBox.Text;
 			// Without separate shipping, the shipping contact follows the billing contact.
 			if (orderRow.ShipToDifferent == false)
 			{
@@ -1051,7 +1051,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	{
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
 		int size = DataSet.GetOrder().GetDetailColumn08().MaxLength;
-		if ( kd38.Text.Length > size )
+		if ( billingPhoneBox.Text.Length > size )
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
 				e, this);
@@ -1060,7 +1060,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		}
 		else
 		{
-			orderRow.BillingPhone = kd38.Text;
+			orderRow.BillingPhone = billingPhoneBox.Text;
 			if (orderRow.ShipToDifferent == false)
 			{
 				orderRow.ShippingPhone = orderRow.BillingPhone;
@@ -1072,7 +1072,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	{
 		Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
 		int size = DataSet.GetOrder().GetDetailColumn09().MaxLength;
-		if ( kd51.Text.Length > size )
+		if ( billingEmailBox.Text.Length > size )
 		{
 			UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + size.ToString() + ResourceStrings.ResolveString(-1285357151),
 				e, this);
@@ -1080,7 +1080,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		}
 		else
 		{
-			orderRow.BillingEmail = kd51.Text;
+			orderRow.BillingEmail = billingEmailBox.Text;
 			if (orderRow.ShipToDifferent == false)
 			{
 				orderRow.ShippingEmail = orderRow.BillingEmail;
@@ -1102,7 +1102,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		{
 			Publishing.PublishingDataSet.solvoliaOrderRow orderRow = this.GetCurrentOrder();
 			int length = DataSet.GetOrder().GetDetailColumn47().MaxLength;
-			if ( kd218.Text.Length > length)
+			if ( shippingStreetBox.Text.Length > length)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + length.ToString() + ResourceStrings.ResolveString(-1285357151),
 					e, this);
@@ -1110,7 +1110,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 			}
 			else
 			{
-				orderRow.ShippingStreet = kd218.Text;
+				orderRow.ShippingStreet = shippingStreetBox.Text;
 			}
 		}
 	}
@@ -1118,7 +1118,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 	private void OnShippingNameChanged(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		// This handler runs even while events are suppressed.
-		this.GetCurrentOrder().ShippingName = this.kd30.Text;
+		this.GetCurrentOrder().ShippingName = this.shippingNameBox.Text;
 	}
 
 	private void OnOrderFieldLeave(object sender, System.EventArgs e)

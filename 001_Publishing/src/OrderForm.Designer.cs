@@ -68,15 +68,15 @@ public sealed partial class OrderForm : Form
         this.comboBox261 = new ComboBox();
         this.textBox19 = new TextBox();
         this.group33 = new GroupBox();
-        this.kd5 = new PlaceholderTextBox();
+        this.billingNameBox = new PlaceholderTextBox();
         this.label131 = new Label();
-        this.kd188 = new PlaceholderTextBox();
+        this.billingContactBox = new PlaceholderTextBox();
         this.billingContactCombo = new ComboBox();
-        this.kd38 = new PlaceholderTextBox();
-        this.kd51 = new PlaceholderTextBox();
+        this.billingPhoneBox = new PlaceholderTextBox();
+        this.billingEmailBox = new PlaceholderTextBox();
         this.billingAddressCombo = new ComboBox();
         this.billingStreetBox = new PlaceholderTextBox();
-        this.kd202 = new PlaceholderTextBox();
+        this.billingCityBox = new PlaceholderTextBox();
         this.billingStateBox = new PlaceholderTextBox();
         this.billingZipBox = new PlaceholderTextBox();
         this.billingCountryBox = new PlaceholderTextBox();
@@ -87,19 +87,19 @@ public sealed partial class OrderForm : Form
         this.linkLabel225 = new LinkLabel();
         this.group76 = new GroupBox();
         this.shipToDifferentCheckBox = new CheckBox();
-        this.kd30 = new PlaceholderTextBox();
-        this.kd189 = new PlaceholderTextBox();
+        this.shippingNameBox = new PlaceholderTextBox();
+        this.shippingContactBox = new PlaceholderTextBox();
         this.shippingContactCombo = new ComboBox();
-        this.kd40 = new PlaceholderTextBox();
-        this.kd53 = new PlaceholderTextBox();
+        this.shippingPhoneBox = new PlaceholderTextBox();
+        this.shippingEmailBox = new PlaceholderTextBox();
         this.button229 = new Button();
         this.group221 = new GroupBox();
         this.comboBox215 = new ComboBox();
-        this.kd218 = new PlaceholderTextBox();
-        this.kd217 = new PlaceholderTextBox();
+        this.shippingStreetBox = new PlaceholderTextBox();
+        this.shippingCityBox = new PlaceholderTextBox();
         this.shippingStateBox = new PlaceholderTextBox();
-        this.kd211 = new PlaceholderTextBox();
-        this.kd220 = new PlaceholderTextBox();
+        this.shippingZipBox = new PlaceholderTextBox();
+        this.shippingCountryBox = new PlaceholderTextBox();
         this.linkLabel192 = new LinkLabel();
         this.linkLabel209 = new LinkLabel();
         this.linkLabel223 = new LinkLabel();
@@ -563,15 +563,15 @@ public sealed partial class OrderForm : Form
         //
         this.group33.Location = new Point(6, 160);
         this.group33.Size = new Size(420, 250);
-        this.group33.Controls.Add(this.kd5);
+        this.group33.Controls.Add(this.billingNameBox);
         this.group33.Controls.Add(this.label131);
-        this.group33.Controls.Add(this.kd188);
+        this.group33.Controls.Add(this.billingContactBox);
         this.group33.Controls.Add(this.billingContactCombo);
-        this.group33.Controls.Add(this.kd38);
-        this.group33.Controls.Add(this.kd51);
+        this.group33.Controls.Add(this.billingPhoneBox);
+        this.group33.Controls.Add(this.billingEmailBox);
         this.group33.Controls.Add(this.billingAddressCombo);
         this.group33.Controls.Add(this.billingStreetBox);
-        this.group33.Controls.Add(this.kd202);
+        this.group33.Controls.Add(this.billingCityBox);
         this.group33.Controls.Add(this.billingStateBox);
         this.group33.Controls.Add(this.billingZipBox);
         this.group33.Controls.Add(this.billingCountryBox);
@@ -581,11 +581,11 @@ public sealed partial class OrderForm : Form
         this.group33.Controls.Add(this.linkLabel222);
         this.group33.Controls.Add(this.linkLabel225);
         //
-        // kd5
+        // billingNameBox
         //
-        this.kd5.Location = new Point(110, 16);
-        this.kd5.Size = new Size(300, 20);
-        this.kd5.Leave += new EventHandler(this.OnBillingNameLeave);
+        this.billingNameBox.Location = new Point(110, 16);
+        this.billingNameBox.Size = new Size(300, 20);
+        this.billingNameBox.Leave += new EventHandler(this.OnBillingNameLeave);
         //
         // label131
         //
@@ -593,12 +593,12 @@ public sealed partial class OrderForm : Form
         this.label131.Size = new Size(100, 20);
         this.label131.Visible = false;
         //
-        // kd188
+        // billingContactBox
         //
-        this.kd188.Location = new Point(110, 40);
-        this.kd188.Size = new Size(300, 20);
-        this.kd188.Validating += new CancelEventHandler(this.ValidateContactName);
-        this.kd188.TextChanged += new EventHandler(this.OnBillingContactTextChanged);
+        this.billingContactBox.Location = new Point(110, 40);
+        this.billingContactBox.Size = new Size(300, 20);
+        this.billingContactBox.Validating += new CancelEventHandler(this.ValidateContactName);
+        this.billingContactBox.TextChanged += new EventHandler(this.OnBillingContactTextChanged);
         //
         // billingContactCombo
         //
@@ -607,19 +607,19 @@ public sealed partial class OrderForm : Form
         this.billingContactCombo.SelectedIndexChanged += new EventHandler(this.OnBillingContactSelected);
         this.billingContactCombo.Leave += new EventHandler(this.OnBillingContactLeave);
         //
-        // kd38
+        // billingPhoneBox
         //
-        this.kd38.Location = new Point(110, 88);
-        this.kd38.Size = new Size(145, 20);
-        this.kd38.Validating += new CancelEventHandler(this.ValidateBillingPhone);
-        this.kd38.Leave += new EventHandler(this.OnBillingPhoneLeave);
+        this.billingPhoneBox.Location = new Point(110, 88);
+        this.billingPhoneBox.Size = new Size(145, 20);
+        this.billingPhoneBox.Validating += new CancelEventHandler(this.ValidateBillingPhone);
+        this.billingPhoneBox.Leave += new EventHandler(this.OnBillingPhoneLeave);
         //
-        // kd51
+        // billingEmailBox
         //
-        this.kd51.Location = new Point(265, 88);
-        this.kd51.Size = new Size(145, 20);
-        this.kd51.Validating += new CancelEventHandler(this.ValidateBillingEmail);
-        this.kd51.Leave += new EventHandler(this.OnBillingEmailLeave);
+        this.billingEmailBox.Location = new Point(265, 88);
+        this.billingEmailBox.Size = new Size(145, 20);
+        this.billingEmailBox.Validating += new CancelEventHandler(this.ValidateBillingEmail);
+        this.billingEmailBox.Leave += new EventHandler(this.OnBillingEmailLeave);
         //
         // billingAddressCombo
         //
@@ -634,11 +634,11 @@ public sealed partial class OrderForm : Form
         this.billingStreetBox.Size = new Size(300, 20);
         this.billingStreetBox.Validating += new CancelEventHandler(this.ValidateBillingStreet);
         //
-        // kd202
+        // billingCityBox
         //
-        this.kd202.Location = new Point(110, 160);
-        this.kd202.Size = new Size(145, 20);
-        this.kd202.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
+        this.billingCityBox.Location = new Point(110, 160);
+        this.billingCityBox.Size = new Size(145, 20);
+        this.billingCityBox.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
         //
         // billingStateBox
         //
@@ -693,11 +693,11 @@ public sealed partial class OrderForm : Form
         this.group76.Location = new Point(432, 160);
         this.group76.Size = new Size(420, 250);
         this.group76.Controls.Add(this.shipToDifferentCheckBox);
-        this.group76.Controls.Add(this.kd30);
-        this.group76.Controls.Add(this.kd189);
+        this.group76.Controls.Add(this.shippingNameBox);
+        this.group76.Controls.Add(this.shippingContactBox);
         this.group76.Controls.Add(this.shippingContactCombo);
-        this.group76.Controls.Add(this.kd40);
-        this.group76.Controls.Add(this.kd53);
+        this.group76.Controls.Add(this.shippingPhoneBox);
+        this.group76.Controls.Add(this.shippingEmailBox);
         this.group76.Controls.Add(this.button229);
         this.group76.Controls.Add(this.group221);
         this.group76.Controls.Add(this.linkLabel192);
@@ -711,18 +711,18 @@ public sealed partial class OrderForm : Form
         this.shipToDifferentCheckBox.Size = new Size(100, 20);
         this.shipToDifferentCheckBox.CheckedChanged += new EventHandler(this.OnOrderFieldChanged);
         //
-        // kd30
+        // shippingNameBox
         //
-        this.kd30.Location = new Point(110, 16);
-        this.kd30.Size = new Size(300, 20);
-        this.kd30.Validating += new CancelEventHandler(this.OnShippingNameChanged);
-        this.kd30.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
+        this.shippingNameBox.Location = new Point(110, 16);
+        this.shippingNameBox.Size = new Size(300, 20);
+        this.shippingNameBox.Validating += new CancelEventHandler(this.OnShippingNameChanged);
+        this.shippingNameBox.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
         //
-        // kd189
+        // shippingContactBox
         //
-        this.kd189.Location = new Point(110, 40);
-        this.kd189.Size = new Size(300, 20);
-        this.kd189.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
+        this.shippingContactBox.Location = new Point(110, 40);
+        this.shippingContactBox.Size = new Size(300, 20);
+        this.shippingContactBox.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
         //
         // shippingContactCombo
         //
@@ -730,17 +730,17 @@ public sealed partial class OrderForm : Form
         this.shippingContactCombo.Size = new Size(300, 21);
         this.shippingContactCombo.SelectedIndexChanged += new EventHandler(this.OnShippingContactSelected);
         //
-        // kd40
+        // shippingPhoneBox
         //
-        this.kd40.Location = new Point(110, 88);
-        this.kd40.Size = new Size(145, 20);
-        this.kd40.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
+        this.shippingPhoneBox.Location = new Point(110, 88);
+        this.shippingPhoneBox.Size = new Size(145, 20);
+        this.shippingPhoneBox.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
         //
-        // kd53
+        // shippingEmailBox
         //
-        this.kd53.Location = new Point(265, 88);
-        this.kd53.Size = new Size(145, 20);
-        this.kd53.Validating += new CancelEventHandler(this.ValidateShippingEmail);
+        this.shippingEmailBox.Location = new Point(265, 88);
+        this.shippingEmailBox.Size = new Size(145, 20);
+        this.shippingEmailBox.Validating += new CancelEventHandler(this.ValidateShippingEmail);
         //
         // button229
         //
@@ -753,11 +753,11 @@ public sealed partial class OrderForm : Form
         this.group221.Location = new Point(6, 110);
         this.group221.Size = new Size(408, 110);
         this.group221.Controls.Add(this.comboBox215);
-        this.group221.Controls.Add(this.kd218);
-        this.group221.Controls.Add(this.kd217);
+        this.group221.Controls.Add(this.shippingStreetBox);
+        this.group221.Controls.Add(this.shippingCityBox);
         this.group221.Controls.Add(this.shippingStateBox);
-        this.group221.Controls.Add(this.kd211);
-        this.group221.Controls.Add(this.kd220);
+        this.group221.Controls.Add(this.shippingZipBox);
+        this.group221.Controls.Add(this.shippingCountryBox);
         //
         // comboBox215
         //
@@ -765,18 +765,18 @@ public sealed partial class OrderForm : Form
         this.comboBox215.Size = new Size(396, 21);
         this.comboBox215.SelectedIndexChanged += new EventHandler(this.OnShippingAddressSelected);
         //
-        // kd218
+        // shippingStreetBox
         //
-        this.kd218.Location = new Point(6, 40);
-        this.kd218.Size = new Size(396, 20);
-        this.kd218.Validating += new CancelEventHandler(this.ValidateShippingStreet);
-        this.kd218.TextChanged += new EventHandler(this.ResetShippingSelection);
+        this.shippingStreetBox.Location = new Point(6, 40);
+        this.shippingStreetBox.Size = new Size(396, 20);
+        this.shippingStreetBox.Validating += new CancelEventHandler(this.ValidateShippingStreet);
+        this.shippingStreetBox.TextChanged += new EventHandler(this.ResetShippingSelection);
         //
-        // kd217
+        // shippingCityBox
         //
-        this.kd217.Location = new Point(6, 64);
-        this.kd217.Size = new Size(190, 20);
-        this.kd217.TextChanged += new EventHandler(this.ResetShippingSelection);
+        this.shippingCityBox.Location = new Point(6, 64);
+        this.shippingCityBox.Size = new Size(190, 20);
+        this.shippingCityBox.TextChanged += new EventHandler(this.ResetShippingSelection);
         //
         // shippingStateBox
         //
@@ -785,19 +785,19 @@ public sealed partial class OrderForm : Form
         this.shippingStateBox.Validating += new CancelEventHandler(this.ValidateShippingState);
         this.shippingStateBox.TextChanged += new EventHandler(this.ResetShippingSelection);
         //
-        // kd211
+        // shippingZipBox
         //
-        this.kd211.Location = new Point(268, 64);
-        this.kd211.Size = new Size(134, 20);
-        this.kd211.Validating += new CancelEventHandler(this.ValidateShippingZip);
-        this.kd211.TextChanged += new EventHandler(this.ResetShippingSelection);
+        this.shippingZipBox.Location = new Point(268, 64);
+        this.shippingZipBox.Size = new Size(134, 20);
+        this.shippingZipBox.Validating += new CancelEventHandler(this.ValidateShippingZip);
+        this.shippingZipBox.TextChanged += new EventHandler(this.ResetShippingSelection);
         //
-        // kd220
+        // shippingCountryBox
         //
-        this.kd220.Location = new Point(6, 88);
-        this.kd220.Size = new Size(396, 20);
-        this.kd220.TextChanged += new EventHandler(this.ResetShippingSelection);
-        this.kd220.Leave += new EventHandler(this.OnOrderFieldLeave);
+        this.shippingCountryBox.Location = new Point(6, 88);
+        this.shippingCountryBox.Size = new Size(396, 20);
+        this.shippingCountryBox.TextChanged += new EventHandler(this.ResetShippingSelection);
+        this.shippingCountryBox.Leave += new EventHandler(this.OnOrderFieldLeave);
         //
         // linkLabel192
         //

@@ -653,23 +653,23 @@ public sealed partial class OrderForm : Form
             // the last mode-0 pass.
             table505 = new Hashtable();
         }
-        PlaceControlInPanel(piTable, kd5, kd247);
+        PlaceControlInPanel(piTable, billingNameBox, kd247);
         PlaceControlInPanel(piTable, shipToDifferentCheckBox, checkBox228);
-        PlaceControlInPanel(piTable, kd188, textBox245);
+        PlaceControlInPanel(piTable, billingContactBox, textBox245);
         PlaceControlInPanel(piTable, billingAddressCombo, comboBox248);
         PlaceControlInPanel(piTable, billingStreetBox, textBox253);
-        PlaceControlInPanel(piTable, kd202, textBox252);
+        PlaceControlInPanel(piTable, billingCityBox, textBox252);
         PlaceControlInPanel(piTable, billingStateBox, textBox251);
         PlaceControlInPanel(piTable, billingCountryBox, textBox250);
         PlaceControlInPanel(piTable, billingZipBox, textBox249);
-        PlaceControlInPanel(piTable, kd30, textBox233);
-        PlaceControlInPanel(piTable, kd189, textBox231);
+        PlaceControlInPanel(piTable, shippingNameBox, textBox233);
+        PlaceControlInPanel(piTable, shippingContactBox, textBox231);
         PlaceControlInPanel(piTable, comboBox215, comboBox234);
-        PlaceControlInPanel(piTable, kd218, textBox239);
-        PlaceControlInPanel(piTable, kd217, textBox238);
-        PlaceControlInPanel(piTable, kd220, textBox236);
+        PlaceControlInPanel(piTable, shippingStreetBox, textBox239);
+        PlaceControlInPanel(piTable, shippingCityBox, textBox238);
+        PlaceControlInPanel(piTable, shippingCountryBox, textBox236);
         PlaceControlInPanel(piTable, shippingStateBox, textBox237);
-        PlaceControlInPanel(piTable, kd211, textBox235);
+        PlaceControlInPanel(piTable, shippingZipBox, textBox235);
         PlaceControlInPanel(piTable, textBox19, textBox267);
         PlaceControlInPanel(piTable, textBox399, textBox403);
         PlaceControlInPanel(piTable, label131, label295);
