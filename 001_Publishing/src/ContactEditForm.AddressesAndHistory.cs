@@ -15,14 +15,14 @@ internal sealed partial class ContactEditForm : Form
 		string sql=ResourceStrings.ResolveString(-1285532835);
 		Publishing.clsConnection.FillTableFromQuery(dataSet.GetTaxArea(),sql);
 
-		mailingStateCombo.Items.Clear();
+		taxAreaCombo.Items.Clear();
 		foreach(Publishing.PublishingDataSet.solvoliaTaxAreaRow taxAreaRow in dataSet.GetTaxArea())
 		{
-			mailingStateCombo.Items.Add(new ListItem(taxAreaRow.TaxAreaID,taxAreaRow.TaxArea));
+			taxAreaCombo.Items.Add(new ListItem(taxAreaRow.TaxAreaID,taxAreaRow.TaxArea));
 		}
 		// A -1 entry is added after the tax areas, so the list always ends with an item that has
 		// no tax area row.
-		mailingStateCombo.Items.Add(new ListItem(-1,ResourceStrings.ResolveString(-1285532866)));
+		taxAreaCombo.Items.Add(new ListItem(-1,ResourceStrings.ResolveString(-1285532866)));
 	}
 
 	#endregion Tax
@@ -150,7 +150,7 @@ internal sealed partial class ContactEditForm : Form
 
 	#region Zip code
 
-	private void OnBillingZipChanged(object sender,EventArgs e)
+	private void OnBillingNameChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 		CopyBillingToShippingFields();
@@ -158,7 +158,7 @@ internal sealed partial class ContactEditForm : Form
 
 	#endregion Zip code
 
-	private void OnBillingNameChanged(object sender,EventArgs e)
+	private void OnBillingEmailChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 		CopyBillingToShippingFields();
@@ -213,17 +213,17 @@ internal sealed partial class ContactEditForm : Form
 		}
 	}
 
+	private void OnShippingStreetChanged(object sender,EventArgs e)
+	{
+		SetViewMode();
+	}
+
 	private void OnShippingCityChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
 
-	private void OnShippingPhoneChanged(object sender,EventArgs e)
-	{
-		SetViewMode();
-	}
-
-	private void OnShippingStreetChanged(object sender,EventArgs e)
+	private void OnShippingStateChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
@@ -268,7 +268,7 @@ internal sealed partial class ContactEditForm : Form
 
 	#endregion Ship Zip
 
-	private void OnShippingCityLeave(object sender,EventArgs e)
+	private void OnShippingCountryChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
@@ -295,7 +295,7 @@ internal sealed partial class ContactEditForm : Form
 
 	#region Ship Phone
 
-	private void OnShippingPhoneLeave(object sender,EventArgs e)
+	private void OnShippingNameChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
@@ -340,7 +340,7 @@ internal sealed partial class ContactEditForm : Form
 		cp.GetCurrentContact().ShippingEmail=shippingEmailTextBox.Text;
 	}
 
-	private void OnShippingEmailLeave(object sender,EventArgs e)
+	private void OnShippingEmailChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
@@ -354,7 +354,7 @@ internal sealed partial class ContactEditForm : Form
 		if(IsUpdating) return;
 
 		bool fail;
-		string discountString=mailingPostalTextBox.Text.Trim();
+		string discountString=customerDiscountTextBox.Text.Trim();
 		// A blank entry stores -1.0 and passes validation without the parsing below.
 		if(discountString.Length == 0)
 		{
@@ -383,7 +383,7 @@ internal sealed partial class ContactEditForm : Form
 		GetCurrentContact().GetCurrentContact().CustomerDiscount=d;
 		// The box shows the stored value again in rounded percent form, so what it displays
 		// matches CustomerDiscount.
-		mailingPostalTextBox.Text=UiHelper.FormatPercent(d,true);
+		customerDiscountTextBox.Text=UiHelper.FormatPercent(d,true);
 	}
 
 	#endregion Customer Discount
@@ -737,16 +737,16 @@ internal sealed partial class ContactEditForm : Form
 				}
 
 				addressTabControl.Enabled=false;
-				contactSearchTextBox.Text=string.Empty;
-				contactSearchTextBox.Enabled=false;
+				contactNameTextBox.Text=string.Empty;
+				contactNameTextBox.Enabled=false;
 
 			}else
 			{
 				productGrid.Enabled=true;
 
 				addressTabControl.Enabled=true;
-				contactSearchTextBox.Text=contactName.GetNameRow().Name;
-				contactSearchTextBox.Enabled=true;
+				contactNameTextBox.Text=contactName.GetNameRow().Name;
+				contactNameTextBox.Enabled=true;
 
 				foreach(Publishing.PublishingDataSet.solvoliaContactPhonesEmailsRow phoneRow in contactName.GetPhoneEmails())
 				{
@@ -823,18 +823,18 @@ internal sealed partial class ContactEditForm : Form
 				if(contactName.GetAddresses().Count > 0)
 				{
 					current=addressTabControl.SelectedIndex;
-					phoneTextBox.Text=contactName.GetAddresses()[current].Street;
-					emailTextBox.Text=contactName.GetAddresses()[current].City;
+					addressStreetTextBox.Text=contactName.GetAddresses()[current].Street;
+					addressCityTextBox.Text=contactName.GetAddresses()[current].City;
 					addressStateTextBox.Text=contactName.GetAddresses()[current].State;
-					addressTextBox.Text=contactName.GetAddresses()[current].Zip;
-					cityTextBox.Text=contactName.GetAddresses()[current].Country;
+					addressZipTextBox.Text=contactName.GetAddresses()[current].Zip;
+					addressCountryTextBox.Text=contactName.GetAddresses()[current].Country;
 				}else
 				{
-					phoneTextBox.Text=string.Empty;
-					emailTextBox.Text=string.Empty;
+					addressStreetTextBox.Text=string.Empty;
+					addressCityTextBox.Text=string.Empty;
 					addressStateTextBox.Text=string.Empty;
-					addressTextBox.Text=string.Empty;
-					cityTextBox.Text=string.Empty;
+					addressZipTextBox.Text=string.Empty;
+					addressCountryTextBox.Text=string.Empty;
 				}
 
 				// More than two tabs means at least two real addresses, because one address gives
@@ -861,7 +861,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			ContactModel.ContactName address=(ContactModel.ContactName)linkGrid.Rows[e.RowIndex].Tag;
 			address.GetNameRow().Name=e.FormattedValue.ToString();
-			contactSearchTextBox.Text=address.GetNameRow().Name;
+			contactNameTextBox.Text=address.GetNameRow().Name;
 		}
 	}
 
@@ -871,7 +871,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			int row=linkGrid.CurrentCell.RowIndex;
 
-			if(contactSearchTextBox.Text.Trim().Length == 0)
+			if(contactNameTextBox.Text.Trim().Length == 0)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285533165),e,this);
 				e.Cancel=true;
@@ -879,7 +879,7 @@ internal sealed partial class ContactEditForm : Form
 			}
 
 			int maxLength=dataSet.GetContactNames().GetNameColumn().MaxLength;
-			if(contactSearchTextBox.Text.Length > maxLength)
+			if(contactNameTextBox.Text.Length > maxLength)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094)+maxLength.ToString()+ ResourceStrings.ResolveString(-1285357151),e,this);
 				e.Cancel=true;
@@ -887,8 +887,8 @@ internal sealed partial class ContactEditForm : Form
 			}
 
 			ContactModel.ContactName address=(ContactModel.ContactName)linkGrid.Rows[row].Tag;
-			address.GetNameRow().Name=contactSearchTextBox.Text;
-			linkGrid.Rows[row].Cells[0].Value=contactSearchTextBox.Text;
+			address.GetNameRow().Name=contactNameTextBox.Text;
+			linkGrid.Rows[row].Cells[0].Value=contactNameTextBox.Text;
 		}
 	}
 
@@ -1049,7 +1049,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 		linkGrid.CurrentCell=linkGrid[0,row];
 		RefreshContactDetails();
-		contactSearchTextBox.Focus();
+		contactNameTextBox.Focus();
 		SetViewMode();
 		// A new name starts empty, so removal stays off until OnContactNameChanged sees some text.
 		removeRowButton.Enabled=false;
@@ -1060,7 +1060,7 @@ internal sealed partial class ContactEditForm : Form
 		if(!IsUpdating)
 		{
 			SetViewMode();
-			removeRowButton.Enabled=(contactSearchTextBox.Text.Length > 0);
+			removeRowButton.Enabled=(contactNameTextBox.Text.Length > 0);
 		}
 	}
 
@@ -1069,8 +1069,8 @@ internal sealed partial class ContactEditForm : Form
 		string sql;
 		if(cp.HasVendorType())
 		{
-			defaultNameTextBox.Text=UiHelper.FormatCurrency(cp.GetCurrentContact().RoyaltyPayThreshold,true);
-			isDefaultCheck.Checked=cp.GetCurrentContact().HoldPayments;
+			royaltyThresholdTextBox.Text=UiHelper.FormatCurrency(cp.GetCurrentContact().RoyaltyPayThreshold,true);
+			holdPaymentsCheck.Checked=cp.GetCurrentContact().HoldPayments;
 			if(historyTab.Parent != detailTabs)
 			{
 				detailTabs.TabPages.Add(historyTab);
@@ -1150,10 +1150,10 @@ internal sealed partial class ContactEditForm : Form
 		double gross=customerProperties.GetDueAmounts(out rate);
 		double pending=customerProperties.GetPendingRoyalties();
 
-		historySearchTextBox.Text=rate.ToString();
-		historyAmountTextBox.Text=UiHelper.DoubleToCurrencyString(gross,true,true);
-		historyNoteTextBox.Text=UiHelper.FormatCurrency(pending,true);
-		historyTextBox.Text=double.IsNaN(customerProperties.GetCurrentContact().RoyaltiesDue) ? ResourceStrings.ResolveString(-1285531237) : UiHelper.DoubleToCurrencyString(customerProperties.GetCurrentContact().RoyaltiesDue,true,true);
+		lastPaymentTextBox.Text=rate.ToString();
+		royaltiesToDateTextBox.Text=UiHelper.DoubleToCurrencyString(gross,true,true);
+		pendingRoyaltiesTextBox.Text=UiHelper.FormatCurrency(pending,true);
+		royaltiesDueTextBox.Text=double.IsNaN(customerProperties.GetCurrentContact().RoyaltiesDue) ? ResourceStrings.ResolveString(-1285531237) : UiHelper.DoubleToCurrencyString(customerProperties.GetCurrentContact().RoyaltiesDue,true,true);
 	}
 
 	private void FillRoyaltyPaymentRow(int row,Publishing.PublishingDataSet.solvoliaRoyaltyPaymentsRow r)

@@ -52,15 +52,15 @@ internal sealed partial class ContactEditForm
         addressLabel = new System.Windows.Forms.Label();
         addressStateTextBox = new System.Windows.Forms.TextBox();
         cityLabel = new System.Windows.Forms.Label();
-        emailTextBox = new System.Windows.Forms.TextBox();
-        phoneTextBox = new System.Windows.Forms.TextBox();
-        addressTextBox = new System.Windows.Forms.TextBox();
-        cityTextBox = new System.Windows.Forms.TextBox();
+        addressCityTextBox = new System.Windows.Forms.TextBox();
+        addressStreetTextBox = new System.Windows.Forms.TextBox();
+        addressZipTextBox = new System.Windows.Forms.TextBox();
+        addressCountryTextBox = new System.Windows.Forms.TextBox();
         typesTab = new Syncfusion.Windows.Forms.Tools.TabPageAdv();
         noteLabel = new System.Windows.Forms.Label();
         customerNumberTextBox = new System.Windows.Forms.TextBox();
         typeLabel = new System.Windows.Forms.Label();
-        typeNoteTextBox = new System.Windows.Forms.TextBox();
+        nameTextBox = new System.Windows.Forms.TextBox();
         typeCheckList = new System.Windows.Forms.CheckedListBox();
         productGrid = new System.Windows.Forms.DataGridView();
         fieldIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -140,7 +140,7 @@ internal sealed partial class ContactEditForm
         secondaryLabel = new System.Windows.Forms.Label();
         billingNameTextBox = new System.Windows.Forms.TextBox();
         addressTab = new System.Windows.Forms.TabPage();
-        contactSearchTextBox = new System.Windows.Forms.TextBox();
+        contactNameTextBox = new System.Windows.Forms.TextBox();
         contactSearchLabel = new System.Windows.Forms.Label();
         userFieldPanel = new System.Windows.Forms.Panel();
         userFieldToolStrip = new System.Windows.Forms.ToolStrip();
@@ -153,13 +153,13 @@ internal sealed partial class ContactEditForm
         publisherContactComboBox = new System.Windows.Forms.ComboBox();
         resultsLabel = new System.Windows.Forms.Label();
         paymentTermsComboBox = new System.Windows.Forms.ComboBox();
-        optionsTextBox = new System.Windows.Forms.TextBox();
+        taxIdTextBox = new System.Windows.Forms.TextBox();
         optionsCaptionLabel = new System.Windows.Forms.Label();
         optionsLabel = new System.Windows.Forms.Label();
         salesChannelCombo = new System.Windows.Forms.ComboBox();
-        mailingPostalTextBox = new System.Windows.Forms.TextBox();
+        customerDiscountTextBox = new System.Windows.Forms.TextBox();
         mailingCountryLabel = new System.Windows.Forms.Label();
-        mailingStateCombo = new System.Windows.Forms.ComboBox();
+        taxAreaCombo = new System.Windows.Forms.ComboBox();
         mailingStateLabel = new System.Windows.Forms.Label();
         photoGroup = new System.Windows.Forms.GroupBox();
         userFieldGrid = new System.Windows.Forms.DataGridView();
@@ -172,13 +172,13 @@ internal sealed partial class ContactEditForm
         historyTab = new System.Windows.Forms.TabPage();
         refreshResultsButton = new System.Windows.Forms.Button();
         historyLabel = new System.Windows.Forms.Label();
-        historyAmountTextBox = new System.Windows.Forms.TextBox();
-        historySearchTextBox = new System.Windows.Forms.TextBox();
+        royaltiesToDateTextBox = new System.Windows.Forms.TextBox();
+        lastPaymentTextBox = new System.Windows.Forms.TextBox();
         historyTotalLabel = new System.Windows.Forms.Label();
         historyDateLabel = new System.Windows.Forms.Label();
         historyAmountLabel = new System.Windows.Forms.Label();
         browseButton = new System.Windows.Forms.Button();
-        historyTextBox = new System.Windows.Forms.TextBox();
+        royaltiesDueTextBox = new System.Windows.Forms.TextBox();
         optionsGroup = new System.Windows.Forms.GroupBox();
         historyGrid = new System.Windows.Forms.DataGridView();
         statusColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -189,20 +189,20 @@ internal sealed partial class ContactEditForm
         amountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         checkNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         notesColumn2 = new System.Windows.Forms.DataGridViewLinkColumn();
-        defaultNameTextBox = new System.Windows.Forms.TextBox();
+        royaltyThresholdTextBox = new System.Windows.Forms.TextBox();
         defaultNameLabel = new System.Windows.Forms.Label();
-        historyNoteTextBox = new System.Windows.Forms.TextBox();
-        isDefaultCheck = new System.Windows.Forms.CheckBox();
+        pendingRoyaltiesTextBox = new System.Windows.Forms.TextBox();
+        holdPaymentsCheck = new System.Windows.Forms.CheckBox();
         contactEditor = new ReportLinkLabel();
         mailingTab = new System.Windows.Forms.TabPage();
-        countryCombo = new System.Windows.Forms.ComboBox();
-        mailingNameTextBox = new System.Windows.Forms.TextBox();
-        mailingAddressTextBox = new System.Windows.Forms.TextBox();
+        payPalCurrencyCombo = new System.Windows.Forms.ComboBox();
+        payPalSignatureTextBox = new System.Windows.Forms.TextBox();
+        payPalPasswordTextBox = new System.Windows.Forms.TextBox();
         currencyLabel = new System.Windows.Forms.Label();
         mailingAddressLabel = new System.Windows.Forms.Label();
         mailingCityLabel = new System.Windows.Forms.Label();
         mailingPostalLabel = new System.Windows.Forms.Label();
-        mailingCityTextBox = new System.Windows.Forms.TextBox();
+        payPalEmailTextBox = new System.Windows.Forms.TextBox();
         paymentsTab = new System.Windows.Forms.TabPage();
         byOrderOption = new System.Windows.Forms.RadioButton();
         byInvoiceOption = new System.Windows.Forms.RadioButton();
@@ -469,10 +469,10 @@ internal sealed partial class ContactEditForm
         detailPanel.Controls.Add((System.Windows.Forms.Control) (addressLabel));
         detailPanel.Controls.Add((System.Windows.Forms.Control) (addressStateTextBox));
         detailPanel.Controls.Add((System.Windows.Forms.Control) (cityLabel));
-        detailPanel.Controls.Add((System.Windows.Forms.Control) (emailTextBox));
-        detailPanel.Controls.Add((System.Windows.Forms.Control) (phoneTextBox));
-        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressTextBox));
-        detailPanel.Controls.Add((System.Windows.Forms.Control) (cityTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressCityTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressStreetTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressZipTextBox));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (addressCountryTextBox));
         detailPanel.Dock = DockStyle.Fill;
         detailPanel.Location = new Point(0, 0);
         detailPanel.Name = ResourceStrings.ResolveString(-1285309062);
@@ -592,27 +592,27 @@ internal sealed partial class ContactEditForm
         cityLabel.TabIndex = 12;
         cityLabel.Text = ResourceStrings.ResolveString(-1285353748);
         // 
-        // emailTextBox
+        // addressCityTextBox
         // 
-        emailTextBox.Location = new Point(7, 97);
-        emailTextBox.Name = ResourceStrings.ResolveString(-1285526508);
-        emailTextBox.Size = new Size(217, 20);
-        emailTextBox.TabIndex = 1;
-        emailTextBox.TextChanged += (o, args) => SetViewMode();
-        emailTextBox.Validated += OnCityChanged;
-        emailTextBox.Validating += ValidateCityLength;
+        addressCityTextBox.Location = new Point(7, 97);
+        addressCityTextBox.Name = ResourceStrings.ResolveString(-1285526508);
+        addressCityTextBox.Size = new Size(217, 20);
+        addressCityTextBox.TabIndex = 1;
+        addressCityTextBox.TextChanged += (o, args) => SetViewMode();
+        addressCityTextBox.Validated += OnCityChanged;
+        addressCityTextBox.Validating += ValidateCityLength;
         // 
-        // phoneTextBox
+        // addressStreetTextBox
         // 
-        phoneTextBox.Location = new Point(7, 35);
-        phoneTextBox.Multiline = true;
-        phoneTextBox.Name = ResourceStrings.ResolveString(-1285526522);
-        phoneTextBox.Size = new Size(379, 35);
-        phoneTextBox.TabIndex = 0;
-        phoneTextBox.TextChanged += (o, args) => SetViewMode();
-        phoneTextBox.Validated += (o, args) =>
-                             { if (!IsUpdating) GetCurrentAddressRow(true).Street = phoneTextBox.Text; };
-        phoneTextBox.Validating += (sender, e) =>
+        addressStreetTextBox.Location = new Point(7, 35);
+        addressStreetTextBox.Multiline = true;
+        addressStreetTextBox.Name = ResourceStrings.ResolveString(-1285526522);
+        addressStreetTextBox.Size = new Size(379, 35);
+        addressStreetTextBox.TabIndex = 0;
+        addressStreetTextBox.TextChanged += (o, args) => SetViewMode();
+        addressStreetTextBox.Validated += (o, args) =>
+                             { if (!IsUpdating) GetCurrentAddressRow(true).Street = addressStreetTextBox.Text; };
+        addressStreetTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -620,7 +620,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContactAddresses().GetLine2Column().MaxLength;
 
-                                  if (phoneTextBox.Text.Length > maxLength)
+                                  if (addressStreetTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -629,16 +629,16 @@ internal sealed partial class ContactEditForm
                                       }
                               };
         // 
-        // addressTextBox
+        // addressZipTextBox
         // 
-        addressTextBox.Location = new Point(283, 97);
-        addressTextBox.Name = ResourceStrings.ResolveString(-1285525515);
-        addressTextBox.Size = new Size(101, 20);
-        addressTextBox.TabIndex = 3;
-        addressTextBox.TextChanged += new System.EventHandler(this.OnContactFieldLeave);
-        addressTextBox.Validated += (o, args) =>
-                             { if (!IsUpdating) GetCurrentAddressRow(true).Zip = addressTextBox.Text; };
-        addressTextBox.Validating += (sender, e) =>
+        addressZipTextBox.Location = new Point(283, 97);
+        addressZipTextBox.Name = ResourceStrings.ResolveString(-1285525515);
+        addressZipTextBox.Size = new Size(101, 20);
+        addressZipTextBox.TabIndex = 3;
+        addressZipTextBox.TextChanged += new System.EventHandler(this.OnContactFieldLeave);
+        addressZipTextBox.Validated += (o, args) =>
+                             { if (!IsUpdating) GetCurrentAddressRow(true).Zip = addressZipTextBox.Text; };
+        addressZipTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -646,7 +646,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContactAddresses().GetPostalCodeColumn().MaxLength;
 
-                                  if (addressTextBox.Text.Length > maxLength)
+                                  if (addressZipTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -655,15 +655,15 @@ internal sealed partial class ContactEditForm
                                       }
                               };
         // 
-        // cityTextBox
+        // addressCountryTextBox
         // 
-        cityTextBox.Location = new Point(7, 142);
-        cityTextBox.Name = ResourceStrings.ResolveString(-1285525536);
-        cityTextBox.Size = new Size(124, 20);
-        cityTextBox.TabIndex = 4;
-        cityTextBox.TextChanged += new System.EventHandler(this.OnAccountFieldLeave);
-        cityTextBox.Validated += new System.EventHandler(this.OnCountryChanged);
-        cityTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCountryLength);
+        addressCountryTextBox.Location = new Point(7, 142);
+        addressCountryTextBox.Name = ResourceStrings.ResolveString(-1285525536);
+        addressCountryTextBox.Size = new Size(124, 20);
+        addressCountryTextBox.TabIndex = 4;
+        addressCountryTextBox.TextChanged += new System.EventHandler(this.OnAccountFieldLeave);
+        addressCountryTextBox.Validated += new System.EventHandler(this.OnCountryChanged);
+        addressCountryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCountryLength);
         // 
         // typesTab
         // 
@@ -714,23 +714,23 @@ internal sealed partial class ContactEditForm
         typeLabel.TabIndex = 0;
         typeLabel.Text = ResourceStrings.ResolveString(-1285356372);
         // 
-        // typeNoteTextBox
+        // nameTextBox
         // 
-        typeNoteTextBox.Location = new Point(9, 37);
-        typeNoteTextBox.Name = ResourceStrings.ResolveString(-1285525610);
-        typeNoteTextBox.Size = new Size(354, 20);
-        typeNoteTextBox.TabIndex = 1;
-        typeNoteTextBox.TextChanged += new System.EventHandler(this.OnRefreshAndCopyRequested);
-        typeNoteTextBox.Validated += delegate
+        nameTextBox.Location = new Point(9, 37);
+        nameTextBox.Name = ResourceStrings.ResolveString(-1285525610);
+        nameTextBox.Size = new Size(354, 20);
+        nameTextBox.TabIndex = 1;
+        nameTextBox.TextChanged += new System.EventHandler(this.OnRefreshAndCopyRequested);
+        nameTextBox.Validated += delegate
                              {
                                  ContactModel publisher = GetCurrentContact();
                                  if (publisher != null &&
-                                     typeNoteTextBox.Text != publisher.GetCurrentContact().Name)
+                                     nameTextBox.Text != publisher.GetCurrentContact().Name)
                                  {
-                                     GetCurrentContact().GetCurrentContact().Name = typeNoteTextBox.Text;
+                                     GetCurrentContact().GetCurrentContact().Name = nameTextBox.Text;
                                  }
                              };
-        typeNoteTextBox.Validating += delegate(object sender, CancelEventArgs e)
+        nameTextBox.Validating += delegate(object sender, CancelEventArgs e)
                               {
                                   if (IsUpdating)
                                       {
@@ -738,7 +738,7 @@ internal sealed partial class ContactEditForm
                                       }
                                   int maxLength = dataSet.GetContacts().TextColumn1().MaxLength;
 
-                                  if (typeNoteTextBox.Text.Length > maxLength)
+                                  if (nameTextBox.Text.Length > maxLength)
                                       {
                                           UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) +
                                                   maxLength + ResourceStrings.ResolveString(-1285357151),
@@ -1036,7 +1036,7 @@ internal sealed partial class ContactEditForm
         generalTab.Controls.Add((System.Windows.Forms.Control) (shippingGroup));
         generalTab.Controls.Add((System.Windows.Forms.Control) (billingGroup));
         generalTab.Controls.Add((System.Windows.Forms.Control) (customerNumberTextBox));
-        generalTab.Controls.Add((System.Windows.Forms.Control) (typeNoteTextBox));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (nameTextBox));
         generalTab.Controls.Add((System.Windows.Forms.Control) (noteLabel));
         generalTab.Controls.Add((System.Windows.Forms.Control) (typeCheckList));
         generalTab.Controls.Add((System.Windows.Forms.Control) (typeLabel));
@@ -1494,7 +1494,7 @@ internal sealed partial class ContactEditForm
         copyShippingAddressButton.UseVisualStyleBackColor = true;
         copyShippingAddressButton.Click += delegate
                          {
-                             string text = typeNoteTextBox.Text + Environment.NewLine;
+                             string text = nameTextBox.Text + Environment.NewLine;
                              text = text + shippingStreetTextBox.Text + Environment.NewLine;
                              text += shippingCityTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285528924);
@@ -1520,7 +1520,7 @@ internal sealed partial class ContactEditForm
         shippingCountryTextBox.Name = ResourceStrings.ResolveString(-1285527493);
         shippingCountryTextBox.Size = new Size(150, 20);
         shippingCountryTextBox.TabIndex = 4;
-        shippingCountryTextBox.TextChanged += new System.EventHandler(this.OnShippingCityLeave);
+        shippingCountryTextBox.TextChanged += new System.EventHandler(this.OnShippingCountryChanged);
         shippingCountryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingCountry);
         // 
         // lastNameLabel
@@ -1547,7 +1547,7 @@ internal sealed partial class ContactEditForm
         shippingStateTextBox.Name = ResourceStrings.ResolveString(-1285527547);
         shippingStateTextBox.Size = new Size(56, 20);
         shippingStateTextBox.TabIndex = 2;
-        shippingStateTextBox.TextChanged += new System.EventHandler(this.OnShippingStreetChanged);
+        shippingStateTextBox.TextChanged += new System.EventHandler(this.OnShippingStateChanged);
         shippingStateTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingState);
         // 
         // shippingCityTextBox
@@ -1556,7 +1556,7 @@ internal sealed partial class ContactEditForm
         shippingCityTextBox.Name = ResourceStrings.ResolveString(-1285526530);
         shippingCityTextBox.Size = new Size(150, 20);
         shippingCityTextBox.TabIndex = 1;
-        shippingCityTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneChanged);
+        shippingCityTextBox.TextChanged += new System.EventHandler(this.OnShippingCityChanged);
         shippingCityTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
@@ -1613,7 +1613,7 @@ internal sealed partial class ContactEditForm
         shippingStreetTextBox.Name = ResourceStrings.ResolveString(-1285526576);
         shippingStreetTextBox.Size = new Size(318, 35);
         shippingStreetTextBox.TabIndex = 0;
-        shippingStreetTextBox.TextChanged += new System.EventHandler(this.OnShippingCityChanged);
+        shippingStreetTextBox.TextChanged += new System.EventHandler(this.OnShippingStreetChanged);
         shippingStreetTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
@@ -1651,7 +1651,7 @@ internal sealed partial class ContactEditForm
         shippingEmailTextBox.Name = ResourceStrings.ResolveString(-1285526584);
         shippingEmailTextBox.Size = new Size(124, 20);
         shippingEmailTextBox.TabIndex = 7;
-        shippingEmailTextBox.TextChanged += new System.EventHandler(this.OnShippingEmailLeave);
+        shippingEmailTextBox.TextChanged += new System.EventHandler(this.OnShippingEmailChanged);
         shippingEmailTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingEmail);
         // 
         // shippingPhoneTextBox
@@ -1707,7 +1707,7 @@ internal sealed partial class ContactEditForm
         shippingNameTextBox.Name = ResourceStrings.ResolveString(-1285526681);
         shippingNameTextBox.Size = new Size(204, 20);
         shippingNameTextBox.TabIndex = 5;
-        shippingNameTextBox.TextChanged += new System.EventHandler(this.OnShippingPhoneLeave);
+        shippingNameTextBox.TextChanged += new System.EventHandler(this.OnShippingNameChanged);
         shippingNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateShippingName);
         // 
         // billingGroup
@@ -1746,7 +1746,7 @@ internal sealed partial class ContactEditForm
         copyBillingAddressButton.UseVisualStyleBackColor = true;
         copyBillingAddressButton.Click += delegate
                          {
-                             string text = typeNoteTextBox.Text + Environment.NewLine;
+                             string text = nameTextBox.Text + Environment.NewLine;
                              text = text + billingStreetTextBox.Text + Environment.NewLine;
                              text += billingCityTextBox.Text;
                              text += ResourceStrings.ResolveString(-1285528924);
@@ -1941,7 +1941,7 @@ internal sealed partial class ContactEditForm
         billingEmailTextBox.Name = ResourceStrings.ResolveString(-1285526864);
         billingEmailTextBox.Size = new Size(124, 20);
         billingEmailTextBox.TabIndex = 7;
-        billingEmailTextBox.TextChanged += new System.EventHandler(this.OnBillingNameChanged);
+        billingEmailTextBox.TextChanged += new System.EventHandler(this.OnBillingEmailChanged);
         billingEmailTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingEmail);
         // 
         // billingPhoneTextBox
@@ -2006,7 +2006,7 @@ internal sealed partial class ContactEditForm
         billingNameTextBox.Name = ResourceStrings.ResolveString(-1285526912);
         billingNameTextBox.Size = new Size(204, 20);
         billingNameTextBox.TabIndex = 5;
-        billingNameTextBox.TextChanged += new System.EventHandler(this.OnBillingZipChanged);
+        billingNameTextBox.TextChanged += new System.EventHandler(this.OnBillingNameChanged);
         billingNameTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
@@ -2036,7 +2036,7 @@ internal sealed partial class ContactEditForm
         // 
         // addressTab
         // 
-        addressTab.Controls.Add((System.Windows.Forms.Control) (contactSearchTextBox));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (contactNameTextBox));
         addressTab.Controls.Add((System.Windows.Forms.Control) (contactSearchLabel));
         addressTab.Controls.Add((System.Windows.Forms.Control) (addressGroup));
         addressTab.Controls.Add((System.Windows.Forms.Control) (productGroup));
@@ -2049,14 +2049,14 @@ internal sealed partial class ContactEditForm
         addressTab.Text = ResourceStrings.ResolveString(-1285526917);
         addressTab.UseVisualStyleBackColor = true;
         // 
-        // contactSearchTextBox
+        // contactNameTextBox
         // 
-        contactSearchTextBox.Location = new Point(210, 26);
-        contactSearchTextBox.Name = ResourceStrings.ResolveString(-1285526959);
-        contactSearchTextBox.Size = new Size(354, 20);
-        contactSearchTextBox.TabIndex = 1;
-        contactSearchTextBox.TextChanged += new System.EventHandler(this.OnContactNameChanged);
-        contactSearchTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateContactName);
+        contactNameTextBox.Location = new Point(210, 26);
+        contactNameTextBox.Name = ResourceStrings.ResolveString(-1285526959);
+        contactNameTextBox.Size = new Size(354, 20);
+        contactNameTextBox.TabIndex = 1;
+        contactNameTextBox.TextChanged += new System.EventHandler(this.OnContactNameChanged);
+        contactNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateContactName);
         // 
         // contactSearchLabel
         // 
@@ -2149,13 +2149,13 @@ internal sealed partial class ContactEditForm
         profileTab.Controls.Add((System.Windows.Forms.Control) (publisherContactComboBox));
         profileTab.Controls.Add((System.Windows.Forms.Control) (resultsLabel));
         profileTab.Controls.Add((System.Windows.Forms.Control) (paymentTermsComboBox));
-        profileTab.Controls.Add((System.Windows.Forms.Control) (optionsTextBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (taxIdTextBox));
         profileTab.Controls.Add((System.Windows.Forms.Control) (optionsCaptionLabel));
         profileTab.Controls.Add((System.Windows.Forms.Control) (optionsLabel));
         profileTab.Controls.Add((System.Windows.Forms.Control) (salesChannelCombo));
-        profileTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalTextBox));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (customerDiscountTextBox));
         profileTab.Controls.Add((System.Windows.Forms.Control) (mailingCountryLabel));
-        profileTab.Controls.Add((System.Windows.Forms.Control) (mailingStateCombo));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (taxAreaCombo));
         profileTab.Controls.Add((System.Windows.Forms.Control) (mailingStateLabel));
         profileTab.Controls.Add((System.Windows.Forms.Control) (photoGroup));
         profileTab.Controls.Add((System.Windows.Forms.Control) (fieldNameLabel));
@@ -2238,20 +2238,20 @@ internal sealed partial class ContactEditForm
                                             dataSet.GetPaymentTerms().GetPaymentTermsRow(paymentTermsComboBox.SelectedIndex).TermsID;
                                     };
         // 
-        // optionsTextBox
+        // taxIdTextBox
         // 
-        optionsTextBox.Location = new Point(438, 74);
-        optionsTextBox.Name = ResourceStrings.ResolveString(-1285524204);
-        optionsTextBox.Size = new Size(96, 20);
-        optionsTextBox.TabIndex = 20;
-        optionsTextBox.TextAlign = HorizontalAlignment.Right;
-        optionsTextBox.TextChanged += new System.EventHandler(this.OnContactsRefresh);
-        optionsTextBox.Validating += (sender, e) =>
+        taxIdTextBox.Location = new Point(438, 74);
+        taxIdTextBox.Name = ResourceStrings.ResolveString(-1285524204);
+        taxIdTextBox.Size = new Size(96, 20);
+        taxIdTextBox.TabIndex = 20;
+        taxIdTextBox.TextAlign = HorizontalAlignment.Right;
+        taxIdTextBox.TextChanged += new System.EventHandler(this.OnContactsRefresh);
+        taxIdTextBox.Validating += (sender, e) =>
                                      {
-                                         if (UiHelper.ValidateLength(optionsTextBox.Text,
+                                         if (UiHelper.ValidateLength(taxIdTextBox.Text,
                                                                           dataSet.GetContacts().TextColumn23(), e))
                                          {
-                                             GetCurrentContact().GetCurrentContact().TaxIDNum = optionsTextBox.Text;
+                                             GetCurrentContact().GetCurrentContact().TaxIDNum = taxIdTextBox.Text;
                                          }
                                      };
         // 
@@ -2300,15 +2300,15 @@ internal sealed partial class ContactEditForm
                                             dataSet.GetSalesChannels()[salesChannelCombo.SelectedIndex].SalesChannelID;
                                     };
         // 
-        // mailingPostalTextBox
+        // customerDiscountTextBox
         // 
-        mailingPostalTextBox.Location = new Point(438, 25);
-        mailingPostalTextBox.Name = ResourceStrings.ResolveString(-1285524227);
-        mailingPostalTextBox.Size = new Size(96, 20);
-        mailingPostalTextBox.TabIndex = 16;
-        mailingPostalTextBox.TextAlign = HorizontalAlignment.Right;
-        mailingPostalTextBox.TextChanged += (o, args) => SetViewMode();
-        mailingPostalTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCustomerDiscount);
+        customerDiscountTextBox.Location = new Point(438, 25);
+        customerDiscountTextBox.Name = ResourceStrings.ResolveString(-1285524227);
+        customerDiscountTextBox.Size = new Size(96, 20);
+        customerDiscountTextBox.TabIndex = 16;
+        customerDiscountTextBox.TextAlign = HorizontalAlignment.Right;
+        customerDiscountTextBox.TextChanged += (o, args) => SetViewMode();
+        customerDiscountTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCustomerDiscount);
         // 
         // mailingCountryLabel
         // 
@@ -2323,15 +2323,15 @@ internal sealed partial class ContactEditForm
         mailingCountryLabel.TabIndex = 13;
         mailingCountryLabel.Text = ResourceStrings.ResolveString(-1285524261);
         // 
-        // mailingStateCombo
+        // taxAreaCombo
         // 
-        mailingStateCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        mailingStateCombo.FormattingEnabled = true;
-        mailingStateCombo.Location = new Point(299, 24);
-        mailingStateCombo.Name = ResourceStrings.ResolveString(-1285356952);
-        mailingStateCombo.Size = new Size(121, 21);
-        mailingStateCombo.TabIndex = 14;
-        mailingStateCombo.SelectedIndexChanged += (o, args) =>
+        taxAreaCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        taxAreaCombo.FormattingEnabled = true;
+        taxAreaCombo.Location = new Point(299, 24);
+        taxAreaCombo.Name = ResourceStrings.ResolveString(-1285356952);
+        taxAreaCombo.Size = new Size(121, 21);
+        taxAreaCombo.TabIndex = 14;
+        taxAreaCombo.SelectedIndexChanged += (o, args) =>
                                     {
                                         if (IsUpdating)
                                             {
@@ -2343,7 +2343,7 @@ internal sealed partial class ContactEditForm
 
                                         SetViewMode();
 
-                                        if (mailingStateCombo.SelectedIndex == mailingStateCombo.Items.Count - 1)
+                                        if (taxAreaCombo.SelectedIndex == taxAreaCombo.Items.Count - 1)
                                             {
                                                 TaxAreaForm taxareas = new TaxAreaForm();
                                                 taxareas.protectedTaxAreaId =
@@ -2367,9 +2367,9 @@ internal sealed partial class ContactEditForm
                                                     }
                                                 SelectTaxArea(GetCurrentContact());
                                             }
-                                        else if (!mailingStateCombo.DroppedDown)
+                                        else if (!taxAreaCombo.DroppedDown)
                                             {
-                                                ListItem t = (ListItem) mailingStateCombo.SelectedItem;
+                                                ListItem t = (ListItem) taxAreaCombo.SelectedItem;
                                                 publisher.GetCurrentContact().TaxAreaID = Convert.ToInt32(t.Value);
                                             }
                                         IsUpdating = false;
@@ -2582,18 +2582,18 @@ internal sealed partial class ContactEditForm
         // 
         historyTab.Controls.Add((System.Windows.Forms.Control) (refreshResultsButton));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyLabel));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (historyAmountTextBox));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (historySearchTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (royaltiesToDateTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (lastPaymentTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyTotalLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyDateLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyAmountLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (browseButton));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (historyTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (royaltiesDueTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (optionsGroup));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (defaultNameTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (royaltyThresholdTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (defaultNameLabel));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (historyNoteTextBox));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (isDefaultCheck));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (pendingRoyaltiesTextBox));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (holdPaymentsCheck));
         historyTab.Controls.Add((System.Windows.Forms.Control) (contactEditor));
         historyTab.Location = new Point(4, 23);
         historyTab.Name = ResourceStrings.ResolveString(-1285524462);
@@ -2621,33 +2621,33 @@ internal sealed partial class ContactEditForm
         historyLabel.TabIndex = 18;
         historyLabel.Text = ResourceStrings.ResolveString(-1285523491);
         // 
-        // historyAmountTextBox
+        // royaltiesToDateTextBox
         // 
-        historyAmountTextBox.BackColor = SystemColors.Window;
-        historyAmountTextBox.BorderStyle = BorderStyle.None;
-        historyAmountTextBox.Location = new Point(403, 36);
-        historyAmountTextBox.Multiline = true;
-        historyAmountTextBox.Name = ResourceStrings.ResolveString(-1285311529);
-        historyAmountTextBox.ReadOnly = true;
-        historyAmountTextBox.Size = new Size(72, 17);
-        historyAmountTextBox.TabIndex = 1;
-        historyAmountTextBox.TabStop = false;
-        historyAmountTextBox.Text = ResourceStrings.ResolveString(-1285312506);
-        historyAmountTextBox.TextAlign = HorizontalAlignment.Right;
+        royaltiesToDateTextBox.BackColor = SystemColors.Window;
+        royaltiesToDateTextBox.BorderStyle = BorderStyle.None;
+        royaltiesToDateTextBox.Location = new Point(403, 36);
+        royaltiesToDateTextBox.Multiline = true;
+        royaltiesToDateTextBox.Name = ResourceStrings.ResolveString(-1285311529);
+        royaltiesToDateTextBox.ReadOnly = true;
+        royaltiesToDateTextBox.Size = new Size(72, 17);
+        royaltiesToDateTextBox.TabIndex = 1;
+        royaltiesToDateTextBox.TabStop = false;
+        royaltiesToDateTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        royaltiesToDateTextBox.TextAlign = HorizontalAlignment.Right;
         // 
-        // historySearchTextBox
+        // lastPaymentTextBox
         // 
-        historySearchTextBox.BackColor = SystemColors.Window;
-        historySearchTextBox.BorderStyle = BorderStyle.None;
-        historySearchTextBox.Location = new Point(403, 11);
-        historySearchTextBox.Multiline = true;
-        historySearchTextBox.Name = ResourceStrings.ResolveString(-1285523536);
-        historySearchTextBox.ReadOnly = true;
-        historySearchTextBox.Size = new Size(72, 13);
-        historySearchTextBox.TabIndex = 0;
-        historySearchTextBox.TabStop = false;
-        historySearchTextBox.Text = ResourceStrings.ResolveString(-1285312506);
-        historySearchTextBox.TextAlign = HorizontalAlignment.Right;
+        lastPaymentTextBox.BackColor = SystemColors.Window;
+        lastPaymentTextBox.BorderStyle = BorderStyle.None;
+        lastPaymentTextBox.Location = new Point(403, 11);
+        lastPaymentTextBox.Multiline = true;
+        lastPaymentTextBox.Name = ResourceStrings.ResolveString(-1285523536);
+        lastPaymentTextBox.ReadOnly = true;
+        lastPaymentTextBox.Size = new Size(72, 13);
+        lastPaymentTextBox.TabIndex = 0;
+        lastPaymentTextBox.TabStop = false;
+        lastPaymentTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        lastPaymentTextBox.TextAlign = HorizontalAlignment.Right;
         // 
         // historyTotalLabel
         // 
@@ -2704,19 +2704,19 @@ internal sealed partial class ContactEditForm
                              }
                          };
         // 
-        // historyTextBox
+        // royaltiesDueTextBox
         // 
-        historyTextBox.BackColor = SystemColors.Window;
-        historyTextBox.BorderStyle = BorderStyle.None;
-        historyTextBox.Location = new Point(589, 36);
-        historyTextBox.Multiline = true;
-        historyTextBox.Name = ResourceStrings.ResolveString(-1285523604);
-        historyTextBox.ReadOnly = true;
-        historyTextBox.Size = new Size(103, 17);
-        historyTextBox.TabIndex = 3;
-        historyTextBox.TabStop = false;
-        historyTextBox.Text = ResourceStrings.ResolveString(-1285312506);
-        historyTextBox.TextAlign = HorizontalAlignment.Right;
+        royaltiesDueTextBox.BackColor = SystemColors.Window;
+        royaltiesDueTextBox.BorderStyle = BorderStyle.None;
+        royaltiesDueTextBox.Location = new Point(589, 36);
+        royaltiesDueTextBox.Multiline = true;
+        royaltiesDueTextBox.Name = ResourceStrings.ResolveString(-1285523604);
+        royaltiesDueTextBox.ReadOnly = true;
+        royaltiesDueTextBox.Size = new Size(103, 17);
+        royaltiesDueTextBox.TabIndex = 3;
+        royaltiesDueTextBox.TabStop = false;
+        royaltiesDueTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        royaltiesDueTextBox.TextAlign = HorizontalAlignment.Right;
         // 
         // optionsGroup
         // 
@@ -2866,15 +2866,15 @@ internal sealed partial class ContactEditForm
         notesColumn2.Resizable = DataGridViewTriState.True;
         notesColumn2.SortMode = DataGridViewColumnSortMode.Automatic;
         // 
-        // defaultNameTextBox
+        // royaltyThresholdTextBox
         // 
-        defaultNameTextBox.Location = new Point(185, 30);
-        defaultNameTextBox.Name = ResourceStrings.ResolveString(-1285523776);
-        defaultNameTextBox.Size = new Size(96, 20);
-        defaultNameTextBox.TabIndex = 18;
-        defaultNameTextBox.TextAlign = HorizontalAlignment.Right;
-        defaultNameTextBox.TextChanged += new System.EventHandler(this.OnPayPalRefresh);
-        defaultNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnRoyaltyThresholdValidating);
+        royaltyThresholdTextBox.Location = new Point(185, 30);
+        royaltyThresholdTextBox.Name = ResourceStrings.ResolveString(-1285523776);
+        royaltyThresholdTextBox.Size = new Size(96, 20);
+        royaltyThresholdTextBox.TabIndex = 18;
+        royaltyThresholdTextBox.TextAlign = HorizontalAlignment.Right;
+        royaltyThresholdTextBox.TextChanged += new System.EventHandler(this.OnPayPalRefresh);
+        royaltyThresholdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnRoyaltyThresholdValidating);
         // 
         // defaultNameLabel
         // 
@@ -2889,31 +2889,31 @@ internal sealed partial class ContactEditForm
         defaultNameLabel.TabIndex = 17;
         defaultNameLabel.Text = ResourceStrings.ResolveString(-1285523787);
         // 
-        // historyNoteTextBox
+        // pendingRoyaltiesTextBox
         // 
-        historyNoteTextBox.BackColor = SystemColors.Window;
-        historyNoteTextBox.BorderStyle = BorderStyle.None;
-        historyNoteTextBox.Location = new Point(589, 11);
-        historyNoteTextBox.Multiline = true;
-        historyNoteTextBox.Name = ResourceStrings.ResolveString(-1285523795);
-        historyNoteTextBox.ReadOnly = true;
-        historyNoteTextBox.Size = new Size(103, 13);
-        historyNoteTextBox.TabIndex = 2;
-        historyNoteTextBox.TabStop = false;
-        historyNoteTextBox.Text = ResourceStrings.ResolveString(-1285312506);
-        historyNoteTextBox.TextAlign = HorizontalAlignment.Right;
+        pendingRoyaltiesTextBox.BackColor = SystemColors.Window;
+        pendingRoyaltiesTextBox.BorderStyle = BorderStyle.None;
+        pendingRoyaltiesTextBox.Location = new Point(589, 11);
+        pendingRoyaltiesTextBox.Multiline = true;
+        pendingRoyaltiesTextBox.Name = ResourceStrings.ResolveString(-1285523795);
+        pendingRoyaltiesTextBox.ReadOnly = true;
+        pendingRoyaltiesTextBox.Size = new Size(103, 13);
+        pendingRoyaltiesTextBox.TabIndex = 2;
+        pendingRoyaltiesTextBox.TabStop = false;
+        pendingRoyaltiesTextBox.Text = ResourceStrings.ResolveString(-1285312506);
+        pendingRoyaltiesTextBox.TextAlign = HorizontalAlignment.Right;
         // 
-        // isDefaultCheck
+        // holdPaymentsCheck
         // 
-        isDefaultCheck.Location = new Point(9, 11);
-        isDefaultCheck.Name = ResourceStrings.ResolveString(-1285523834);
-        isDefaultCheck.Size = new Size(159, 24);
-        isDefaultCheck.TabIndex = 8;
-        isDefaultCheck.Text = ResourceStrings.ResolveString(-1285523847);
-        isDefaultCheck.CheckedChanged += (o, args) =>
+        holdPaymentsCheck.Location = new Point(9, 11);
+        holdPaymentsCheck.Name = ResourceStrings.ResolveString(-1285523834);
+        holdPaymentsCheck.Size = new Size(159, 24);
+        holdPaymentsCheck.TabIndex = 8;
+        holdPaymentsCheck.Text = ResourceStrings.ResolveString(-1285523847);
+        holdPaymentsCheck.CheckedChanged += (o, args) =>
                               {
                                   SetViewMode();
-                                  GetCurrentContact().GetCurrentContact().HoldPayments = isDefaultCheck.Checked;
+                                  GetCurrentContact().GetCurrentContact().HoldPayments = holdPaymentsCheck.Checked;
                               };
         // 
         // contactEditor
@@ -2938,14 +2938,14 @@ internal sealed partial class ContactEditForm
         // 
         // mailingTab
         // 
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (countryCombo));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingNameTextBox));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingAddressTextBox));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalCurrencyCombo));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalSignatureTextBox));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalPasswordTextBox));
         mailingTab.Controls.Add((System.Windows.Forms.Control) (currencyLabel));
         mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingAddressLabel));
         mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingCityLabel));
         mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalLabel));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingCityTextBox));
+        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalEmailTextBox));
         mailingTab.Location = new Point(4, 23);
         mailingTab.Name = ResourceStrings.ResolveString(-1285523947);
         mailingTab.Padding = new System.Windows.Forms.Padding(3);
@@ -2955,15 +2955,15 @@ internal sealed partial class ContactEditForm
         mailingTab.UseVisualStyleBackColor = true;
         mailingTab.Click += new System.EventHandler(this.HandleNoOpC);
         // 
-        // countryCombo
+        // payPalCurrencyCombo
         // 
-        countryCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        countryCombo.FormattingEnabled = true;
-        countryCombo.Location = new Point(146, 135);
-        countryCombo.Name = ResourceStrings.ResolveString(-1285525008);
-        countryCombo.Size = new Size(87, 21);
-        countryCombo.TabIndex = 27;
-        countryCombo.SelectedIndexChanged += (o, args) =>
+        payPalCurrencyCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        payPalCurrencyCombo.FormattingEnabled = true;
+        payPalCurrencyCombo.Location = new Point(146, 135);
+        payPalCurrencyCombo.Name = ResourceStrings.ResolveString(-1285525008);
+        payPalCurrencyCombo.Size = new Size(87, 21);
+        payPalCurrencyCombo.TabIndex = 27;
+        payPalCurrencyCombo.SelectedIndexChanged += (o, args) =>
                                     {
                                         if (IsUpdating)
                                             {
@@ -2977,16 +2977,16 @@ internal sealed partial class ContactEditForm
                                                 publisher.PayPalDetails = publisher.AddPayPalDetails();
                                             }
                                         publisher.PayPalDetails.ppCurrency =
-                                            countryCombo.Items[countryCombo.SelectedIndex].ToString();
+                                            payPalCurrencyCombo.Items[payPalCurrencyCombo.SelectedIndex].ToString();
                                     };
         // 
-        // mailingNameTextBox
+        // payPalSignatureTextBox
         // 
-        mailingNameTextBox.Location = new Point(146, 95);
-        mailingNameTextBox.Name = ResourceStrings.ResolveString(-1285525020);
-        mailingNameTextBox.Size = new Size(297, 20);
-        mailingNameTextBox.TabIndex = 25;
-        mailingNameTextBox.TextChanged += (o, args) =>
+        payPalSignatureTextBox.Location = new Point(146, 95);
+        payPalSignatureTextBox.Name = ResourceStrings.ResolveString(-1285525020);
+        payPalSignatureTextBox.Size = new Size(297, 20);
+        payPalSignatureTextBox.TabIndex = 25;
+        payPalSignatureTextBox.TextChanged += (o, args) =>
                            {
                                if (IsUpdating)
                                    {
@@ -2994,7 +2994,7 @@ internal sealed partial class ContactEditForm
                                    }
                                SetViewMode();
                            };
-        mailingNameTextBox.Validating += (sender, e) =>
+        payPalSignatureTextBox.Validating += (sender, e) =>
                               {
                                   if (IsUpdating)
                                       {
@@ -3013,14 +3013,14 @@ internal sealed partial class ContactEditForm
                                       }
                               };
         // 
-        // mailingAddressTextBox
+        // payPalPasswordTextBox
         // 
-        mailingAddressTextBox.Location = new Point(146, 55);
-        mailingAddressTextBox.Name = ResourceStrings.ResolveString(-1285525025);
-        mailingAddressTextBox.PasswordChar = '*';
-        mailingAddressTextBox.Size = new Size(297, 20);
-        mailingAddressTextBox.TabIndex = 23;
-        mailingAddressTextBox.TextChanged += (o, args) =>
+        payPalPasswordTextBox.Location = new Point(146, 55);
+        payPalPasswordTextBox.Name = ResourceStrings.ResolveString(-1285525025);
+        payPalPasswordTextBox.PasswordChar = '*';
+        payPalPasswordTextBox.Size = new Size(297, 20);
+        payPalPasswordTextBox.TabIndex = 23;
+        payPalPasswordTextBox.TextChanged += (o, args) =>
                            {
                                if (IsUpdating)
                                    {
@@ -3028,7 +3028,7 @@ internal sealed partial class ContactEditForm
                                    }
                                SetViewMode();
                            };
-        mailingAddressTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnPayPalPasswordValidating);
+        payPalPasswordTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnPayPalPasswordValidating);
         // 
         // currencyLabel
         // 
@@ -3086,13 +3086,13 @@ internal sealed partial class ContactEditForm
         mailingPostalLabel.Text = ResourceStrings.ResolveString(-1285525114);
         mailingPostalLabel.Click += new System.EventHandler(this.HandleNoOpB);
         // 
-        // mailingCityTextBox
+        // payPalEmailTextBox
         // 
-        mailingCityTextBox.Location = new Point(146, 15);
-        mailingCityTextBox.Name = ResourceStrings.ResolveString(-1285525126);
-        mailingCityTextBox.Size = new Size(297, 20);
-        mailingCityTextBox.TabIndex = 21;
-        mailingCityTextBox.TextChanged += (o, args) =>
+        payPalEmailTextBox.Location = new Point(146, 15);
+        payPalEmailTextBox.Name = ResourceStrings.ResolveString(-1285525126);
+        payPalEmailTextBox.Size = new Size(297, 20);
+        payPalEmailTextBox.TabIndex = 21;
+        payPalEmailTextBox.TextChanged += (o, args) =>
                            {
                                if (IsUpdating)
                                    {
@@ -3100,7 +3100,7 @@ internal sealed partial class ContactEditForm
                                    }
                                SetViewMode();
                            };
-        mailingCityTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnPayPalEmailValidating);
+        payPalEmailTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnPayPalEmailValidating);
         // 
         // paymentsTab
         // 

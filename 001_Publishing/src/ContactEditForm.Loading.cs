@@ -453,19 +453,19 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				this.addressTabControl.SelectedTab.Controls.Add(this.detailPanel);
 				if (solvoliaContactAddressesRow1 == null)
 				{
-					this.phoneTextBox.Text = string.Empty;
-					this.emailTextBox.Text = string.Empty;
+					this.addressStreetTextBox.Text = string.Empty;
+					this.addressCityTextBox.Text = string.Empty;
 					this.addressStateTextBox.Text = string.Empty;
-					this.cityTextBox.Text = string.Empty;
-					this.addressTextBox.Text = string.Empty;
+					this.addressCountryTextBox.Text = string.Empty;
+					this.addressZipTextBox.Text = string.Empty;
 				}
 				else
 				{
-					this.phoneTextBox.Text = solvoliaContactAddressesRow1.Street;
-					this.emailTextBox.Text = solvoliaContactAddressesRow1.City;
+					this.addressStreetTextBox.Text = solvoliaContactAddressesRow1.Street;
+					this.addressCityTextBox.Text = solvoliaContactAddressesRow1.City;
 					this.addressStateTextBox.Text = solvoliaContactAddressesRow1.State;
-					this.cityTextBox.Text = solvoliaContactAddressesRow1.Country;
-					this.addressTextBox.Text = solvoliaContactAddressesRow1.Zip;
+					this.addressCountryTextBox.Text = solvoliaContactAddressesRow1.Country;
+					this.addressZipTextBox.Text = solvoliaContactAddressesRow1.Zip;
 				}
 			}
 			else
@@ -485,11 +485,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				TabPageAdv tabPageAdv1 = new TabPageAdv(text);
 				this.addressTabControl.TabPages.Insert(this.addressTabControl.TabCount - 1, tabPageAdv1);
 				tabPageAdv1.Controls.Add(this.detailPanel);
-				this.phoneTextBox.Text = string.Empty;
-				this.emailTextBox.Text = string.Empty;
-				this.addressTextBox.Text = string.Empty;
+				this.addressStreetTextBox.Text = string.Empty;
+				this.addressCityTextBox.Text = string.Empty;
+				this.addressZipTextBox.Text = string.Empty;
 				this.addressStateTextBox.Text = string.Empty;
-				this.cityTextBox.Text = string.Empty;
+				this.addressCountryTextBox.Text = string.Empty;
 				this.addressTabControl.SelectedIndex = this.addressTabControl.TabCount - 2;
 				this.addProductLink.Enabled = (this.addressTabControl.TabCount > 2);
 			}
@@ -522,7 +522,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		if (!this.IsUpdating)
 		{
 			int i = this.dataSet.GetContactAddresses().GetCityColumn().MaxLength;
-			if (emailTextBox.Text.Length > i)
+			if (addressCityTextBox.Text.Length > i)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
 				e.Cancel = true;
@@ -535,7 +535,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		if (!this.IsUpdating)
 		{
 			int i = this.dataSet.GetContactAddresses().GetCountryColumn().MaxLength;
-			if (cityTextBox.Text.Length > i)
+			if (addressCountryTextBox.Text.Length > i)
 			{
 				UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285357094) + i.ToString() + ResourceStrings.ResolveString(-1285357151), e, this);
 				e.Cancel = true;
@@ -547,7 +547,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (!this.IsUpdating)
 		{
-			this.GetCurrentAddressRow(true).City = this.emailTextBox.Text;
+			this.GetCurrentAddressRow(true).City = this.addressCityTextBox.Text;
 		}
 	}
 
@@ -555,7 +555,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (!this.IsUpdating)
 		{
-			this.GetCurrentAddressRow(true).Country = this.cityTextBox.Text;
+			this.GetCurrentAddressRow(true).Country = this.addressCountryTextBox.Text;
 		}
 	}
 
@@ -591,7 +591,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void OnTaxAreaChanged(object sender, EventArgs e)
 	{
-		ListItem taxAreaItem = (ListItem)this.mailingStateCombo.SelectedItem;
+		ListItem taxAreaItem = (ListItem)this.taxAreaCombo.SelectedItem;
 		ContactModel contact = this.GetCurrentContact();
 		if (taxAreaItem == null)
 		{
@@ -921,7 +921,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void LoadContact(ContactModel contact)
 	{
-		this.typeNoteTextBox.Text = contact.GetName();
+		this.nameTextBox.Text = contact.GetName();
 		this.customerNumberTextBox.Text = contact.GetCurrentContact().CustomerNumber;
 		this.customerNumberTextBox.Enabled = contact.GetCurrentContact().RowState == DataRowState.Added;
 		ListItem typeItem;
@@ -930,13 +930,13 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		{
 			this.typeCheckList.Visible = false;
 			this.mailingStateLabel.Visible = false;
-			this.mailingPostalTextBox.Visible = false;
+			this.customerDiscountTextBox.Visible = false;
 		}
 		else
 		{
 			this.typeCheckList.Visible = true;
 			this.mailingStateLabel.Visible = true;
-			this.mailingPostalTextBox.Visible = true;
+			this.customerDiscountTextBox.Visible = true;
 			for (int i = 0; i < this.typeCheckList.Items.Count; i++)
 			{
 				this.typeCheckList.SetItemChecked(i, false);
@@ -978,13 +978,13 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		this.SelectTaxArea(contact);
 		if (contact.GetCurrentContact().CustomerDiscount >= 0d)
 		{
-			this.mailingPostalTextBox.Text = UiHelper.FormatNumber(contact.GetCurrentContact().CustomerDiscount, true);
+			this.customerDiscountTextBox.Text = UiHelper.FormatNumber(contact.GetCurrentContact().CustomerDiscount, true);
 		}
 		else
 		{
-			this.mailingPostalTextBox.Text = string.Empty;
+			this.customerDiscountTextBox.Text = string.Empty;
 		}
-		this.optionsTextBox.Text = contact.GetCurrentContact().TaxIDNum;
+		this.taxIdTextBox.Text = contact.GetCurrentContact().TaxIDNum;
 		this.ShowPhoto(contact.GetImageBitmap());
 		this.RefreshCommunicationGrid();
 	}
@@ -1017,14 +1017,14 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void SelectTaxArea(ContactModel contact)
 	{
-		this.mailingStateCombo.SelectedIndex = -1;
+		this.taxAreaCombo.SelectedIndex = -1;
 		if (!contact.GetCurrentContact().IsTaxAreaIDNull())
 		{
-			foreach (ListItem taxAreaItem in this.mailingStateCombo.Items)
+			foreach (ListItem taxAreaItem in this.taxAreaCombo.Items)
 			{
 				if (contact.GetCurrentContact().TaxAreaID.Equals(taxAreaItem.Value) && !taxAreaItem.Value.Equals(-1))
 				{
-					this.mailingStateCombo.SelectedItem = taxAreaItem;
+					this.taxAreaCombo.SelectedItem = taxAreaItem;
 					break;
 				}
 			}
@@ -1051,11 +1051,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void LoadPayPalCurrencies()
 	{
-		this.countryCombo.Items.Clear();
+		this.payPalCurrencyCombo.Items.Clear();
 		PayPalCurrencies currencies = new PayPalCurrencies();
 		foreach (string currency in currencies.List.Keys)
 		{
-			this.countryCombo.Items.Add(currency);
+			this.payPalCurrencyCombo.Items.Add(currency);
 		}
 	}
 }

@@ -250,9 +250,9 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         // Only the contact matching the first row of that table is treated as the account owner.
         // Password, signature and currency are shown only for that contact.
         bool isSelf = (contact.GetContactId() == dataSet.GetPublisherInfo().GetPublisherInfoRow(0).ContactID);
-        mailingAddressTextBox.Visible = isSelf; //Password Entry Textbox
-        mailingNameTextBox.Visible = isSelf; //Signature Line Textbox
-        countryCombo.Visible = isSelf;
+        payPalPasswordTextBox.Visible = isSelf; //Password Entry Textbox
+        payPalSignatureTextBox.Visible = isSelf; //Signature Line Textbox
+        payPalCurrencyCombo.Visible = isSelf;
         if (isSelf)
         {
             mailingPostalLabel.Text = "We strongly recommend that you create and use a special PayPal email account specifically for Dashbook. Here is how to do that.";
@@ -266,29 +266,29 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         currencyLabel.Visible = isSelf;
         // Contacts without PayPal details show empty fields, and the currency index becomes -1
         // unless an empty key exists.
-        mailingCityTextBox.Text = contact.PayPalDetails == null ? string.Empty : contact.PayPalDetails.ppEmail;
+        payPalEmailTextBox.Text = contact.PayPalDetails == null ? string.Empty : contact.PayPalDetails.ppEmail;
         string password = contact.PayPalDetails == null ? string.Empty : contact.PayPalDetails.ppPassword;
         if (password.Length == 0)
         {
-            mailingAddressTextBox.Text = string.Empty;
+            payPalPasswordTextBox.Text = string.Empty;
         }
         else
         {
             try
             {
-                mailingAddressTextBox.Text = password;
+                payPalPasswordTextBox.Text = password;
             }
             catch
             {
                 // If the password cannot be shown, it is wiped from the contact so that the
                 // failing value is not kept.
                 contact.PayPalDetails.ppPassword = string.Empty;
-                mailingAddressTextBox.Text = string.Empty;
+                payPalPasswordTextBox.Text = string.Empty;
             }
         }
-        mailingNameTextBox.Text = contact.PayPalDetails != null ? contact.PayPalDetails.ppSignature : string.Empty;
+        payPalSignatureTextBox.Text = contact.PayPalDetails != null ? contact.PayPalDetails.ppSignature : string.Empty;
         PayPalCurrencies currencies = new PayPalCurrencies();
-        countryCombo.SelectedIndex = currencies.List.IndexOfKey((object)(contact.PayPalDetails != null ? contact.PayPalDetails.ppCurrency : string.Empty));
+        payPalCurrencyCombo.SelectedIndex = currencies.List.IndexOfKey((object)(contact.PayPalDetails != null ? contact.PayPalDetails.ppCurrency : string.Empty));
     }
 
     private void OnPayPalEmailValidating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -341,9 +341,9 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
     private void OnRoyaltyThresholdValidating(object sender, System.ComponentModel.CancelEventArgs e)
     {
-        if (UiHelper.ValidateLength(this.defaultNameTextBox.Text, dataSet.GetContacts().DoubleColumn3(), e))
+        if (UiHelper.ValidateLength(this.royaltyThresholdTextBox.Text, dataSet.GetContacts().DoubleColumn3(), e))
         {
-            GetCurrentContact().GetCurrentContact().RoyaltyPayThreshold = UiHelper.ParseAmount(defaultNameTextBox.Text);
+            GetCurrentContact().GetCurrentContact().RoyaltyPayThreshold = UiHelper.ParseAmount(royaltyThresholdTextBox.Text);
         }
     }
 

@@ -99,13 +99,13 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label cityLabel;
 
-	private TextBox emailTextBox;
+	private TextBox addressCityTextBox;
 
-	private TextBox phoneTextBox;
+	private TextBox addressStreetTextBox;
 
-	private TextBox addressTextBox;
+	private TextBox addressZipTextBox;
 
-	private TextBox cityTextBox;
+	private TextBox addressCountryTextBox;
 
 	private TabPageAdv typesTab;
 
@@ -113,7 +113,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label typeLabel;
 
-	private TextBox typeNoteTextBox;
+	private TextBox nameTextBox;
 
 	private Label noteLabel;
 
@@ -271,7 +271,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridView contactsGrid;
 
-	private TextBox contactSearchTextBox;
+	private TextBox contactNameTextBox;
 
 	private Label contactSearchLabel;
 
@@ -291,17 +291,17 @@ internal sealed partial class ContactEditForm : Form
 
 	private ReportLinkLabel contactEditor;
 
-	private TextBox historyTextBox;
+	private TextBox royaltiesDueTextBox;
 
 	private Label historyLabel;
 
-	private TextBox historySearchTextBox;
+	private TextBox lastPaymentTextBox;
 
 	private Label historyDateLabel;
 
-	private TextBox historyAmountTextBox;
+	private TextBox royaltiesToDateTextBox;
 
-	private TextBox historyNoteTextBox;
+	private TextBox pendingRoyaltiesTextBox;
 
 	private Label historyAmountLabel;
 
@@ -323,11 +323,11 @@ internal sealed partial class ContactEditForm : Form
 
 	private TabPage mailingTab;
 
-	private ComboBox countryCombo;
+	private ComboBox payPalCurrencyCombo;
 
-	private TextBox mailingNameTextBox;
+	private TextBox payPalSignatureTextBox;
 
-	private TextBox mailingAddressTextBox;
+	private TextBox payPalPasswordTextBox;
 
 	private Label currencyLabel;
 
@@ -337,7 +337,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label mailingPostalLabel;
 
-	private TextBox mailingCityTextBox;
+	private TextBox payPalEmailTextBox;
 
 	private LinkLabel mailingCopyLink;
 
@@ -345,11 +345,11 @@ internal sealed partial class ContactEditForm : Form
 
 	private LinkLabel mailingClearLink;
 
-	private TextBox mailingPostalTextBox;
+	private TextBox customerDiscountTextBox;
 
 	private Label mailingCountryLabel;
 
-	private ComboBox mailingStateCombo;
+	private ComboBox taxAreaCombo;
 
 	private Label mailingStateLabel;
 
@@ -371,9 +371,9 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn addressNoteColumn;
 
-	private CheckBox isDefaultCheck;
+	private CheckBox holdPaymentsCheck;
 
-	private TextBox defaultNameTextBox;
+	private TextBox royaltyThresholdTextBox;
 
 	private Label defaultNameLabel;
 
@@ -397,7 +397,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private LinkLabel optionsLink;
 
-	private TextBox optionsTextBox;
+	private TextBox taxIdTextBox;
 
 	private Label optionsCaptionLabel;
 
