@@ -1115,7 +1115,7 @@ public sealed partial class OrderForm : System.Windows.Forms.Form
 		}
 	}
 
-	private void OnShippingNameChanged(object sender, System.ComponentModel.CancelEventArgs e)
+	private void OnShippingNameValidating(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		// This handler runs even while events are suppressed.
 		this.GetCurrentOrder().ShippingName = this.shippingNameBox.Text;

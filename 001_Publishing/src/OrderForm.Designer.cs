@@ -715,7 +715,7 @@ public sealed partial class OrderForm : Form
         //
         this.shippingNameBox.Location = new Point(110, 16);
         this.shippingNameBox.Size = new Size(300, 20);
-        this.shippingNameBox.Validating += new CancelEventHandler(this.OnShippingNameChanged);
+        this.shippingNameBox.Validating += new CancelEventHandler(this.OnShippingNameValidating);
         this.shippingNameBox.TextChanged += new EventHandler(this.SaveIfNotSuppressed);
         //
         // shippingContactBox
