@@ -148,7 +148,7 @@ internal sealed partial class ContactEditForm : Form
 
 	#endregion Billing Country
 
-	#region Zip code
+	#region Billing Name
 
 	private void OnBillingNameChanged(object sender,EventArgs e)
 	{
@@ -156,7 +156,7 @@ internal sealed partial class ContactEditForm : Form
 		CopyBillingToShippingFields();
 	}
 
-	#endregion Zip code
+	#endregion Billing Name
 
 	private void OnBillingEmailChanged(object sender,EventArgs e)
 	{
@@ -293,14 +293,14 @@ internal sealed partial class ContactEditForm : Form
 
 	#endregion Ship Country
 
-	#region Ship Phone
+	#region Ship Name Changed
 
 	private void OnShippingNameChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
 
-	#endregion Ship Phone
+	#endregion Ship Name Changed
 
 	#region Ship Name
 
