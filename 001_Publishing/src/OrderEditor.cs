@@ -77,7 +77,7 @@ internal sealed class OrderEditor
             Publishing.clsConnection.FillTableFromQuery(DataSet.GetInvoiceItems(), ResourceStrings.ResolveString(-1285552609) + orderid.ToString());
             Publishing.clsConnection.FillTableFromQuery(DataSet.GetPayment(), ResourceStrings.ResolveString(-1285332711) + orderid.ToString());
         }
-        // These tables are loaded for both new and existing orders. Row 0 of DataSet.ksw()
+        // These tables are loaded for both new and existing orders. Row 0 of DataSet.GetPublisherInfo()
         // supplies the default ship method, terms and payment type used by the Add methods, so it
         // must hold at least one row.
         Publishing.clsConnection.LoadTable(DataSet.GetPublisherInfo());
@@ -223,7 +223,7 @@ internal sealed class OrderEditor
 
     internal void SaveOrderItems()
     {
-        // The constructor argument is the int from oui(), which becomes the list's initial
+        // The constructor argument is the int from GetRowCount(), which becomes the list's initial
         // capacity. No rows are copied in this step.
         List<Publishing.PublishingDataSet.solvoliaOrderItemsRow> temp = new List<Publishing.PublishingDataSet.solvoliaOrderItemsRow>(DataSet.GetOrderItems().GetRowCount());
 
