@@ -31,7 +31,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 			return;
 		}
 		EnterEditMode();
-		// pls(n) picks the section each handler edits. This group of handlers writes section 1 and
+		// FindByID(n) picks the section each handler edits. This group of handlers writes section 1 and
 		// the others write sections 2 to 7, so copying one means changing the number in every
 		// line.
 		CurrentImportMap().ImportData.solvoliaMapTypes.FindByID(1).DataBeginsAt = 1;
