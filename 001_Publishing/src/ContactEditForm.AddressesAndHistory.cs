@@ -717,7 +717,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			IsUpdating=true;
 
-			productGrid.Rows.Clear();
+			phoneEmailGrid.Rows.Clear();
 			// Strip all but one page first; the loop below reuses existing pages by index before
 			// adding new ones.
 			while(addressTabControl.TabCount > 1)
@@ -728,10 +728,10 @@ internal sealed partial class ContactEditForm : Form
 			TabPageAdv tabPage;
 			if(contactName == null)
 			{
-				productGrid.Enabled=false;
+				phoneEmailGrid.Enabled=false;
 				// With no contact name the grid has just been cleared, so this relies on the grid
 				// still having a row at index 0, such as a new-row placeholder.
-				foreach(DataGridViewCell cell in productGrid.Rows[0].Cells)
+				foreach(DataGridViewCell cell in phoneEmailGrid.Rows[0].Cells)
 				{
 					UiHelper.SetCellReadOnly(cell,true);
 				}
@@ -742,7 +742,7 @@ internal sealed partial class ContactEditForm : Form
 
 			}else
 			{
-				productGrid.Enabled=true;
+				phoneEmailGrid.Enabled=true;
 
 				addressTabControl.Enabled=true;
 				contactNameTextBox.Text=contactName.GetNameRow().Name;
@@ -750,11 +750,11 @@ internal sealed partial class ContactEditForm : Form
 
 				foreach(Publishing.PublishingDataSet.solvoliaContactPhonesEmailsRow phoneRow in contactName.GetPhoneEmails())
 				{
-					current=productGrid.Rows.Add();
-					productGrid.Rows[current].Tag=phoneRow;
-					productGrid[0,current].Value=phoneRow.Description;
-					productGrid[1,current].Value=phoneRow.Phone;
-					productGrid[2,current].Value=phoneRow.Email;
+					current=phoneEmailGrid.Rows.Add();
+					phoneEmailGrid.Rows[current].Tag=phoneRow;
+					phoneEmailGrid[0,current].Value=phoneRow.Description;
+					phoneEmailGrid[1,current].Value=phoneRow.Phone;
+					phoneEmailGrid[2,current].Value=phoneRow.Email;
 				}
 
 				current=0;
@@ -839,7 +839,7 @@ internal sealed partial class ContactEditForm : Form
 
 				// More than two tabs means at least two real addresses, because one address gives
 				// two tabs and none also gives two.
-				addProductLink.Enabled=(addressTabControl.TabCount > 2);
+				removeAddressLink.Enabled=(addressTabControl.TabCount > 2);
 			}
 		}finally
 		{
@@ -892,11 +892,11 @@ internal sealed partial class ContactEditForm : Form
 		}
 	}
 
-	private void OpenWebsiteLink(object sender,EventArgs e)
+	private void OnRenameAddressRequested(object sender,EventArgs e)
 	{
-		// This forwards to the rename handler with the first link of removeProductLink as the
+		// This forwards to the rename handler with the first link of renameAddressLink as the
 		// event argument.
-		OnRenameAddressClicked(sender,new LinkLabelLinkClickedEventArgs(removeProductLink.Links[0]));
+		OnRenameAddressClicked(sender,new LinkLabelLinkClickedEventArgs(renameAddressLink.Links[0]));
 	}
 
 	private void ValidateCheckedItem(object sender,ItemCheckEventArgs e)
@@ -977,12 +977,12 @@ internal sealed partial class ContactEditForm : Form
 		customerNumberTextBox.Text=string.Empty;
 	}
 
-	private void OnContactFieldLeave(object sender,EventArgs e)
+	private void OnAddressZipChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}
 
-	private void OnAccountFieldLeave(object sender,EventArgs e)
+	private void OnAddressCountryChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 	}

@@ -44,8 +44,8 @@ internal sealed partial class ContactEditForm
         addressTabControl = new Syncfusion.Windows.Forms.Tools.TabControlAdv();
         detailsTab = new Syncfusion.Windows.Forms.Tools.TabPageAdv();
         detailPanel = new System.Windows.Forms.Panel();
-        addProductLink = new System.Windows.Forms.LinkLabel();
-        removeProductLink = new System.Windows.Forms.LinkLabel();
+        removeAddressLink = new System.Windows.Forms.LinkLabel();
+        renameAddressLink = new System.Windows.Forms.LinkLabel();
         nameLabel = new System.Windows.Forms.Label();
         emailLabel = new System.Windows.Forms.Label();
         phoneLabel = new System.Windows.Forms.Label();
@@ -62,13 +62,13 @@ internal sealed partial class ContactEditForm
         typeLabel = new System.Windows.Forms.Label();
         nameTextBox = new System.Windows.Forms.TextBox();
         typeCheckList = new System.Windows.Forms.CheckedListBox();
-        productGrid = new System.Windows.Forms.DataGridView();
-        fieldIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        fieldLabelColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        fieldOrderColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        productGroup = new System.Windows.Forms.GroupBox();
+        phoneEmailGrid = new System.Windows.Forms.DataGridView();
+        phoneDescriptionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        phoneNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        emailAddressColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        phoneEmailGroup = new System.Windows.Forms.GroupBox();
         addressGroup = new System.Windows.Forms.GroupBox();
-        printButton = new System.Windows.Forms.Button();
+        browseImageButton = new System.Windows.Forms.Button();
         searchPanel = new System.Windows.Forms.Panel();
         contactsGrid = new System.Windows.Forms.DataGridView();
         phoneColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -194,14 +194,14 @@ internal sealed partial class ContactEditForm
         pendingRoyaltiesTextBox = new System.Windows.Forms.TextBox();
         holdPaymentsCheck = new System.Windows.Forms.CheckBox();
         contactEditor = new ReportLinkLabel();
-        mailingTab = new System.Windows.Forms.TabPage();
+        payPalTab = new System.Windows.Forms.TabPage();
         payPalCurrencyCombo = new System.Windows.Forms.ComboBox();
         payPalSignatureTextBox = new System.Windows.Forms.TextBox();
         payPalPasswordTextBox = new System.Windows.Forms.TextBox();
         currencyLabel = new System.Windows.Forms.Label();
         mailingAddressLabel = new System.Windows.Forms.Label();
         mailingCityLabel = new System.Windows.Forms.Label();
-        mailingPostalLabel = new System.Windows.Forms.Label();
+        payPalEmailLabel = new System.Windows.Forms.Label();
         payPalEmailTextBox = new System.Windows.Forms.TextBox();
         paymentsTab = new System.Windows.Forms.TabPage();
         byOrderOption = new System.Windows.Forms.RadioButton();
@@ -261,8 +261,8 @@ internal sealed partial class ContactEditForm
         ((System.Windows.Forms.Control) (addressTabControl)).SuspendLayout();
         ((System.Windows.Forms.Control) (detailsTab)).SuspendLayout();
         detailPanel.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize) (productGrid)).BeginInit();
-        productGroup.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (phoneEmailGrid)).BeginInit();
+        phoneEmailGroup.SuspendLayout();
         addressGroup.SuspendLayout();
         searchPanel.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (contactsGrid)).BeginInit();
@@ -287,7 +287,7 @@ internal sealed partial class ContactEditForm
         historyTab.SuspendLayout();
         optionsGroup.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (historyGrid)).BeginInit();
-        mailingTab.SuspendLayout();
+        payPalTab.SuspendLayout();
         paymentsTab.SuspendLayout();
         optionsGroup2.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (ResultsGrid)).BeginInit();
@@ -430,22 +430,22 @@ internal sealed partial class ContactEditForm
                         {
                             var contextMenu = new ContextMenu();
                             var menuItem1 = new MenuItem(ResourceStrings.ResolveString(-1285530125));
-                            menuItem1.Click += OpenWebsiteLink;
+                            menuItem1.Click += OnRenameAddressRequested;
                             contextMenu.MenuItems.Add(menuItem1);
                             var menuItem2 = new MenuItem(ResourceStrings.ResolveString(-1285530141))
                                                 {
-                                                    Enabled = addProductLink.Enabled
+                                                    Enabled = removeAddressLink.Enabled
                                                 };
                             menuItem2.Click +=
                                 (o, args) =>
-                                OnRemoveAddressClicked(o, new LinkLabelLinkClickedEventArgs(addProductLink.Links[0]));
+                                OnRemoveAddressClicked(o, new LinkLabelLinkClickedEventArgs(removeAddressLink.Links[0]));
                             contextMenu.MenuItems.Add(menuItem2);
                             contextMenu.Show(addressTabControl, e.Location);
                             SetViewMode();
                         }
                 };
         ((System.Windows.Forms.Control) (addressTabControl)).MouseDoubleClick +=
-            (sender, e) => OpenWebsiteLink(sender, System.EventArgs.Empty);
+            (sender, e) => OnRenameAddressRequested(sender, System.EventArgs.Empty);
         addressTabControl.SelectedIndexChanged += new System.EventHandler(OnAddAddressTab);
         // 
         // detailsTab
@@ -461,8 +461,8 @@ internal sealed partial class ContactEditForm
         // 
         // detailPanel
         // 
-        detailPanel.Controls.Add((System.Windows.Forms.Control) (addProductLink));
-        detailPanel.Controls.Add((System.Windows.Forms.Control) (removeProductLink));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (removeAddressLink));
+        detailPanel.Controls.Add((System.Windows.Forms.Control) (renameAddressLink));
         detailPanel.Controls.Add((System.Windows.Forms.Control) (nameLabel));
         detailPanel.Controls.Add((System.Windows.Forms.Control) (emailLabel));
         detailPanel.Controls.Add((System.Windows.Forms.Control) (phoneLabel));
@@ -479,27 +479,27 @@ internal sealed partial class ContactEditForm
         detailPanel.Size = new Size(545, 249);
         detailPanel.TabIndex = 0;
         // 
-        // addProductLink
+        // removeAddressLink
         // 
-        addProductLink.AutoSize = true;
-        addProductLink.Location = new Point(353, 19);
-        addProductLink.Name = ResourceStrings.ResolveString(-1285526440);
-        addProductLink.Size = new Size(38, 13);
-        addProductLink.TabIndex = 6;
-        addProductLink.TabStop = true;
-        addProductLink.Text = ResourceStrings.ResolveString(-1285352153);
-        addProductLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnRemoveAddressClicked);
+        removeAddressLink.AutoSize = true;
+        removeAddressLink.Location = new Point(353, 19);
+        removeAddressLink.Name = ResourceStrings.ResolveString(-1285526440);
+        removeAddressLink.Size = new Size(38, 13);
+        removeAddressLink.TabIndex = 6;
+        removeAddressLink.TabStop = true;
+        removeAddressLink.Text = ResourceStrings.ResolveString(-1285352153);
+        removeAddressLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnRemoveAddressClicked);
         // 
-        // removeProductLink
+        // renameAddressLink
         // 
-        removeProductLink.AutoSize = true;
-        removeProductLink.Location = new Point(344, 4);
-        removeProductLink.Name = ResourceStrings.ResolveString(-1285526456);
-        removeProductLink.Size = new Size(47, 13);
-        removeProductLink.TabIndex = 5;
-        removeProductLink.TabStop = true;
-        removeProductLink.Text = ResourceStrings.ResolveString(-1285526472);
-        removeProductLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnRenameAddressClicked);
+        renameAddressLink.AutoSize = true;
+        renameAddressLink.Location = new Point(344, 4);
+        renameAddressLink.Name = ResourceStrings.ResolveString(-1285526456);
+        renameAddressLink.Size = new Size(47, 13);
+        renameAddressLink.TabIndex = 5;
+        renameAddressLink.TabStop = true;
+        renameAddressLink.Text = ResourceStrings.ResolveString(-1285526472);
+        renameAddressLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnRenameAddressClicked);
         // 
         // nameLabel
         // 
@@ -635,7 +635,7 @@ internal sealed partial class ContactEditForm
         addressZipTextBox.Name = ResourceStrings.ResolveString(-1285525515);
         addressZipTextBox.Size = new Size(101, 20);
         addressZipTextBox.TabIndex = 3;
-        addressZipTextBox.TextChanged += new System.EventHandler(this.OnContactFieldLeave);
+        addressZipTextBox.TextChanged += new System.EventHandler(this.OnAddressZipChanged);
         addressZipTextBox.Validated += (o, args) =>
                              { if (!IsUpdating) GetCurrentAddressRow(true).Zip = addressZipTextBox.Text; };
         addressZipTextBox.Validating += (sender, e) =>
@@ -661,7 +661,7 @@ internal sealed partial class ContactEditForm
         addressCountryTextBox.Name = ResourceStrings.ResolveString(-1285525536);
         addressCountryTextBox.Size = new Size(124, 20);
         addressCountryTextBox.TabIndex = 4;
-        addressCountryTextBox.TextChanged += new System.EventHandler(this.OnAccountFieldLeave);
+        addressCountryTextBox.TextChanged += new System.EventHandler(this.OnAddressCountryChanged);
         addressCountryTextBox.Validated += new System.EventHandler(this.OnCountryChanged);
         addressCountryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCountryLength);
         // 
@@ -758,14 +758,14 @@ internal sealed partial class ContactEditForm
         typeCheckList.Validating += new System.ComponentModel.CancelEventHandler(this.NoOpHandler15);
         typeCheckList.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ValidateCheckedItem);
         // 
-        // productGrid
+        // phoneEmailGrid
         // 
-        productGrid.BackgroundColor = SystemColors.Control;
-        productGrid.BorderStyle = BorderStyle.None;
-        productGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        productGrid.Columns.AddRange(new DataGridViewColumn[]
+        phoneEmailGrid.BackgroundColor = SystemColors.Control;
+        phoneEmailGrid.BorderStyle = BorderStyle.None;
+        phoneEmailGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        phoneEmailGrid.Columns.AddRange(new DataGridViewColumn[]
                                  {
-                                     fieldIdColumn, fieldLabelColumn, fieldOrderColumn
+                                     phoneDescriptionColumn, phoneNumberColumn, emailAddressColumn
                                  });
         dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle1.BackColor = SystemColors.Window;
@@ -777,53 +777,53 @@ internal sealed partial class ContactEditForm
         dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
         dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
         dataGridViewCellStyle1.WrapMode = DataGridViewTriState.False;
-        productGrid.DefaultCellStyle = dataGridViewCellStyle1;
-        productGrid.Dock = DockStyle.Fill;
-        productGrid.Location = new Point(3, 16);
-        productGrid.Name = ResourceStrings.ResolveString(-1285525656);
-        productGrid.Size = new Size(545, 152);
-        productGrid.TabIndex = 0;
-        productGrid.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.OnPhoneRowUserDeleting);
-        productGrid.CellBeginEdit += (o, args) => SetViewMode();
-        productGrid.Enter += new System.EventHandler(this.OnGridGotFocus);
-        productGrid.Validated += new System.EventHandler(this.NoOpHandler14);
-        productGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.NoOpRowPostPaint);
-        productGrid.Leave += new System.EventHandler(this.OnGridLostFocus);
-        productGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.OnGridCellValidating);
-        productGrid.RowsAdded += (o, args) => { };
-        productGrid.RowsRemoved +=
+        phoneEmailGrid.DefaultCellStyle = dataGridViewCellStyle1;
+        phoneEmailGrid.Dock = DockStyle.Fill;
+        phoneEmailGrid.Location = new Point(3, 16);
+        phoneEmailGrid.Name = ResourceStrings.ResolveString(-1285525656);
+        phoneEmailGrid.Size = new Size(545, 152);
+        phoneEmailGrid.TabIndex = 0;
+        phoneEmailGrid.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.OnPhoneRowUserDeleting);
+        phoneEmailGrid.CellBeginEdit += (o, args) => SetViewMode();
+        phoneEmailGrid.Enter += new System.EventHandler(this.OnGridGotFocus);
+        phoneEmailGrid.Validated += new System.EventHandler(this.NoOpHandler14);
+        phoneEmailGrid.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.NoOpRowPostPaint);
+        phoneEmailGrid.Leave += new System.EventHandler(this.OnGridLostFocus);
+        phoneEmailGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.OnGridCellValidating);
+        phoneEmailGrid.RowsAdded += (o, args) => { };
+        phoneEmailGrid.RowsRemoved +=
             new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.OnPhoneRowsRemoved);
         // 
-        // fieldIdColumn
+        // phoneDescriptionColumn
         // 
-        fieldIdColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
-        fieldIdColumn.HeaderText = ResourceStrings.ResolveString(-1285314682);
-        fieldIdColumn.Name = ResourceStrings.ResolveString(-1285309551);
-        fieldIdColumn.Width = 85;
+        phoneDescriptionColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        phoneDescriptionColumn.HeaderText = ResourceStrings.ResolveString(-1285314682);
+        phoneDescriptionColumn.Name = ResourceStrings.ResolveString(-1285309551);
+        phoneDescriptionColumn.Width = 85;
         // 
-        // fieldLabelColumn
+        // phoneNumberColumn
         // 
-        fieldLabelColumn.HeaderText = ResourceStrings.ResolveString(-1285388807);
-        fieldLabelColumn.Name = ResourceStrings.ResolveString(-1285307193);
+        phoneNumberColumn.HeaderText = ResourceStrings.ResolveString(-1285388807);
+        phoneNumberColumn.Name = ResourceStrings.ResolveString(-1285307193);
         // 
-        // fieldOrderColumn
+        // emailAddressColumn
         // 
-        fieldOrderColumn.HeaderText = ResourceStrings.ResolveString(-1285355507);
-        fieldOrderColumn.Name = ResourceStrings.ResolveString(-1285307215);
-        fieldOrderColumn.Width = 150;
+        emailAddressColumn.HeaderText = ResourceStrings.ResolveString(-1285355507);
+        emailAddressColumn.Name = ResourceStrings.ResolveString(-1285307215);
+        emailAddressColumn.Width = 150;
         // 
-        // productGroup
+        // phoneEmailGroup
         // 
-        productGroup.Anchor =
+        phoneEmailGroup.Anchor =
             (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
              | System.Windows.Forms.AnchorStyles.Right))));
-        productGroup.Controls.Add((System.Windows.Forms.Control) (productGrid));
-        productGroup.Location = new Point(200, 48);
-        productGroup.Name = ResourceStrings.ResolveString(-1285324047);
-        productGroup.Size = new Size(551, 171);
-        productGroup.TabIndex = 2;
-        productGroup.TabStop = false;
-        productGroup.Text = ResourceStrings.ResolveString(-1285525672);
+        phoneEmailGroup.Controls.Add((System.Windows.Forms.Control) (phoneEmailGrid));
+        phoneEmailGroup.Location = new Point(200, 48);
+        phoneEmailGroup.Name = ResourceStrings.ResolveString(-1285324047);
+        phoneEmailGroup.Size = new Size(551, 171);
+        phoneEmailGroup.TabIndex = 2;
+        phoneEmailGroup.TabStop = false;
+        phoneEmailGroup.Text = ResourceStrings.ResolveString(-1285525672);
         // 
         // addressGroup
         // 
@@ -839,16 +839,16 @@ internal sealed partial class ContactEditForm
         addressGroup.TabStop = false;
         addressGroup.Text = ResourceStrings.ResolveString(-1285525681);
         // 
-        // printButton
+        // browseImageButton
         // 
-        printButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right);
-        printButton.Location = new Point(742, 162);
-        printButton.Name = ResourceStrings.ResolveString(-1285543010);
-        printButton.Size = new Size(75, 75);
-        printButton.TabIndex = 13;
-        printButton.Text = ResourceStrings.ResolveString(-1285541564);
-        printButton.UseVisualStyleBackColor = true;
-        printButton.Click += new System.EventHandler(this.OnBrowseImageClicked);
+        browseImageButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right);
+        browseImageButton.Location = new Point(742, 162);
+        browseImageButton.Name = ResourceStrings.ResolveString(-1285543010);
+        browseImageButton.Size = new Size(75, 75);
+        browseImageButton.TabIndex = 13;
+        browseImageButton.Text = ResourceStrings.ResolveString(-1285541564);
+        browseImageButton.UseVisualStyleBackColor = true;
+        browseImageButton.Click += new System.EventHandler(this.OnBrowseImageClicked);
         // 
         // searchPanel
         // 
@@ -1018,7 +1018,7 @@ internal sealed partial class ContactEditForm
         detailTabs.Controls.Add((System.Windows.Forms.Control) (addressTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (profileTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (historyTab));
-        detailTabs.Controls.Add((System.Windows.Forms.Control) (mailingTab));
+        detailTabs.Controls.Add((System.Windows.Forms.Control) (payPalTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (paymentsTab));
         detailTabs.Dock = DockStyle.Fill;
         detailTabs.ImageList = pickerImages;
@@ -2039,7 +2039,7 @@ internal sealed partial class ContactEditForm
         addressTab.Controls.Add((System.Windows.Forms.Control) (contactNameTextBox));
         addressTab.Controls.Add((System.Windows.Forms.Control) (contactSearchLabel));
         addressTab.Controls.Add((System.Windows.Forms.Control) (addressGroup));
-        addressTab.Controls.Add((System.Windows.Forms.Control) (productGroup));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (phoneEmailGroup));
         addressTab.Controls.Add((System.Windows.Forms.Control) (userFieldPanel));
         addressTab.Location = new Point(4, 23);
         addressTab.Name = ResourceStrings.ResolveString(-1285541977);
@@ -2873,7 +2873,7 @@ internal sealed partial class ContactEditForm
         royaltyThresholdTextBox.Size = new Size(96, 20);
         royaltyThresholdTextBox.TabIndex = 18;
         royaltyThresholdTextBox.TextAlign = HorizontalAlignment.Right;
-        royaltyThresholdTextBox.TextChanged += new System.EventHandler(this.OnPayPalRefresh);
+        royaltyThresholdTextBox.TextChanged += new System.EventHandler(this.OnRoyaltyThresholdChanged);
         royaltyThresholdTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.OnRoyaltyThresholdValidating);
         // 
         // defaultNameLabel
@@ -2936,24 +2936,24 @@ internal sealed partial class ContactEditForm
                 return hashtable;
             }));
         // 
-        // mailingTab
+        // payPalTab
         // 
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalCurrencyCombo));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalSignatureTextBox));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalPasswordTextBox));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (currencyLabel));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingAddressLabel));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingCityLabel));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (mailingPostalLabel));
-        mailingTab.Controls.Add((System.Windows.Forms.Control) (payPalEmailTextBox));
-        mailingTab.Location = new Point(4, 23);
-        mailingTab.Name = ResourceStrings.ResolveString(-1285523947);
-        mailingTab.Padding = new System.Windows.Forms.Padding(3);
-        mailingTab.Size = new Size(762, 506);
-        mailingTab.TabIndex = 4;
-        mailingTab.Text = ResourceStrings.ResolveString(-1285523963);
-        mailingTab.UseVisualStyleBackColor = true;
-        mailingTab.Click += new System.EventHandler(this.HandleNoOpC);
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (payPalCurrencyCombo));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (payPalSignatureTextBox));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (payPalPasswordTextBox));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (currencyLabel));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (mailingAddressLabel));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (mailingCityLabel));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (payPalEmailLabel));
+        payPalTab.Controls.Add((System.Windows.Forms.Control) (payPalEmailTextBox));
+        payPalTab.Location = new Point(4, 23);
+        payPalTab.Name = ResourceStrings.ResolveString(-1285523947);
+        payPalTab.Padding = new System.Windows.Forms.Padding(3);
+        payPalTab.Size = new Size(762, 506);
+        payPalTab.TabIndex = 4;
+        payPalTab.Text = ResourceStrings.ResolveString(-1285523963);
+        payPalTab.UseVisualStyleBackColor = true;
+        payPalTab.Click += new System.EventHandler(this.HandleNoOpC);
         // 
         // payPalCurrencyCombo
         // 
@@ -3072,19 +3072,19 @@ internal sealed partial class ContactEditForm
         mailingCityLabel.Text = ResourceStrings.ResolveString(-1285525102);
         mailingCityLabel.Click += new System.EventHandler(this.HandleNoOpD);
         // 
-        // mailingPostalLabel
+        // payPalEmailLabel
         // 
-        mailingPostalLabel.Anchor =
+        payPalEmailLabel.Anchor =
             (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
              | System.Windows.Forms.AnchorStyles.Right))));
-        mailingPostalLabel.AutoSize = true;
-        mailingPostalLabel.BackColor = Color.Transparent;
-        mailingPostalLabel.Location = new Point(25, 18);
-        mailingPostalLabel.Name = ResourceStrings.ResolveString(-1285345168);
-        mailingPostalLabel.Size = new Size(78, 13);
-        mailingPostalLabel.TabIndex = 20;
-        mailingPostalLabel.Text = ResourceStrings.ResolveString(-1285525114);
-        mailingPostalLabel.Click += new System.EventHandler(this.HandleNoOpB);
+        payPalEmailLabel.AutoSize = true;
+        payPalEmailLabel.BackColor = Color.Transparent;
+        payPalEmailLabel.Location = new Point(25, 18);
+        payPalEmailLabel.Name = ResourceStrings.ResolveString(-1285345168);
+        payPalEmailLabel.Size = new Size(78, 13);
+        payPalEmailLabel.TabIndex = 20;
+        payPalEmailLabel.Text = ResourceStrings.ResolveString(-1285525114);
+        payPalEmailLabel.Click += new System.EventHandler(this.HandleNoOpB);
         // 
         // payPalEmailTextBox
         // 
@@ -3598,7 +3598,7 @@ internal sealed partial class ContactEditForm
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (selectButton));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (historyRefreshButton));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (okButton));
-        dockingPanel.Controls.Add((System.Windows.Forms.Control) (printButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (browseImageButton));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (contactPhoto));
         dockingPanel.Location = new Point(191, 25);
         dockingPanel.Name = ResourceStrings.ResolveString(-1285310346);
@@ -3858,8 +3858,8 @@ internal sealed partial class ContactEditForm
         ((System.Windows.Forms.Control) (detailsTab)).ResumeLayout(false);
         detailPanel.ResumeLayout(false);
         detailPanel.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize) (productGrid)).EndInit();
-        productGroup.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize) (phoneEmailGrid)).EndInit();
+        phoneEmailGroup.ResumeLayout(false);
         addressGroup.ResumeLayout(false);
         searchPanel.ResumeLayout(false);
         searchPanel.PerformLayout();
@@ -3896,8 +3896,8 @@ internal sealed partial class ContactEditForm
         historyTab.PerformLayout();
         optionsGroup.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize) (historyGrid)).EndInit();
-        mailingTab.ResumeLayout(false);
-        mailingTab.PerformLayout();
+        payPalTab.ResumeLayout(false);
+        payPalTab.PerformLayout();
         paymentsTab.ResumeLayout(false);
         paymentsTab.PerformLayout();
         optionsGroup2.ResumeLayout(false);

@@ -491,7 +491,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				this.addressStateTextBox.Text = string.Empty;
 				this.addressCountryTextBox.Text = string.Empty;
 				this.addressTabControl.SelectedIndex = this.addressTabControl.TabCount - 2;
-				this.addProductLink.Enabled = (this.addressTabControl.TabCount > 2);
+				this.removeAddressLink.Enabled = (this.addressTabControl.TabCount > 2);
 			}
 			this.IsUpdating = false;
 		}
@@ -630,14 +630,14 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void OnGridGotFocus(object sender, EventArgs e)
 	{
-		this.productGrid.DefaultCellStyle.SelectionBackColor = SystemColors.Highlight;
-		this.productGrid.DefaultCellStyle.SelectionForeColor = SystemColors.HighlightText;
+		this.phoneEmailGrid.DefaultCellStyle.SelectionBackColor = SystemColors.Highlight;
+		this.phoneEmailGrid.DefaultCellStyle.SelectionForeColor = SystemColors.HighlightText;
 	}
 
 	private void OnGridLostFocus(object sender, EventArgs e)
 	{
-		this.productGrid.DefaultCellStyle.SelectionBackColor = this.productGrid.DefaultCellStyle.BackColor;
-		this.productGrid.DefaultCellStyle.SelectionForeColor = this.productGrid.DefaultCellStyle.ForeColor;
+		this.phoneEmailGrid.DefaultCellStyle.SelectionBackColor = this.phoneEmailGrid.DefaultCellStyle.BackColor;
+		this.phoneEmailGrid.DefaultCellStyle.SelectionForeColor = this.phoneEmailGrid.DefaultCellStyle.ForeColor;
 	}
 
 	private bool HasAddressLinks(PublishingDataSet.solvoliaContactAddressesRow addressRow)
@@ -669,7 +669,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		int tabIndex = this.addressTabControl.TabPages.IndexOf(this.addressTabControl.SelectedTab);
 		this.addressTabControl.SelectedIndex = Math.Max(0, tabIndex - 1);
 		this.addressTabControl.TabPages.RemoveAt(tabIndex);
-		this.addProductLink.Enabled = (this.addressTabControl.TabCount > 2);
+		this.removeAddressLink.Enabled = (this.addressTabControl.TabCount > 2);
 	}
 
 	private void OnRenameAddressClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -809,17 +809,17 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	// Contact Details Functions
 	private void OnGridCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
 	{
-		if (this.productGrid.IsCurrentCellDirty && !this.IsUpdating)
+		if (this.phoneEmailGrid.IsCurrentCellDirty && !this.IsUpdating)
 		{
 			int i;
 
-			PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow)this.productGrid.Rows[e.RowIndex].Tag;
+			PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow)this.phoneEmailGrid.Rows[e.RowIndex].Tag;
 			if( solvoliaContactPhonesEmailsRow2 == null )
 			{
 				ContactModel.ContactName contactName = this.GetSelectedLinkedItem();
 				solvoliaContactPhonesEmailsRow2 = contactName.AddPhoneEmail(string.Empty, string.Empty, string.Empty);
 				solvoliaContactPhonesEmailsRow2.ContactNameID = contactName.GetNameRow().ContactNameID;
-				this.productGrid.Rows[e.RowIndex].Tag = solvoliaContactPhonesEmailsRow2;
+				this.phoneEmailGrid.Rows[e.RowIndex].Tag = solvoliaContactPhonesEmailsRow2;
 			}
 			switch( e.ColumnIndex )
 			{
@@ -876,12 +876,12 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void OnPhoneRowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
 	{
-		if (e.RowIndex > this.productGrid.Rows.Count)
+		if (e.RowIndex > this.phoneEmailGrid.Rows.Count)
 		{
 			ContactModel.ContactName contactName = this.GetSelectedLinkedItem();
 			if (contactName != null)
 			{
-				PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow) this.productGrid.Rows[e.RowIndex].Tag;
+				PublishingDataSet.solvoliaContactPhonesEmailsRow solvoliaContactPhonesEmailsRow2 = (PublishingDataSet.solvoliaContactPhonesEmailsRow) this.phoneEmailGrid.Rows[e.RowIndex].Tag;
 				if (solvoliaContactPhonesEmailsRow2 != null)
 				{
 					contactName.RemovePhoneEmail(solvoliaContactPhonesEmailsRow2);

@@ -255,11 +255,11 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         payPalCurrencyCombo.Visible = isSelf;
         if (isSelf)
         {
-            mailingPostalLabel.Text = "We strongly recommend that you create and use a special PayPal email account specifically for Dashbook. Here is how to do that.";
+            payPalEmailLabel.Text = "We strongly recommend that you create and use a special PayPal email account specifically for Dashbook. Here is how to do that.";
         }
         else
         {
-            mailingPostalLabel.Text = "Your email address connects your contact to your PayPal account. For contacts that do not have their own PayPal account use your own PayPal email address.";
+            payPalEmailLabel.Text = "Your email address connects your contact to your PayPal account. For contacts that do not have their own PayPal account use your own PayPal email address.";
         }
         mailingCityLabel.Visible = isSelf;
         mailingAddressLabel.Visible = isSelf;
@@ -334,7 +334,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         }
     }
 
-    private void OnPayPalRefresh(object sender, System.EventArgs e)
+    private void OnRoyaltyThresholdChanged(object sender, System.EventArgs e)
     {
         SetViewMode();
     }

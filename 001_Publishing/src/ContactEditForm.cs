@@ -121,15 +121,15 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn productNameColumn;
 
-	private DataGridView productGrid;
+	private DataGridView phoneEmailGrid;
 
-	private GroupBox productGroup;
+	private GroupBox phoneEmailGroup;
 
 	private GroupBox addressGroup;
 
-	private LinkLabel addProductLink;
+	private LinkLabel removeAddressLink;
 
-	private LinkLabel removeProductLink;
+	private LinkLabel renameAddressLink;
 
 	private ToolStripButton runSearchButton;
 
@@ -137,7 +137,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn quantityColumn;
 
-	private Button printButton;
+	private Button browseImageButton;
 
 	private Panel searchPanel;
 
@@ -249,11 +249,11 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label fieldValueLabel;
 
-	private DataGridViewTextBoxColumn fieldIdColumn;
+	private DataGridViewTextBoxColumn phoneDescriptionColumn;
 
-	private DataGridViewTextBoxColumn fieldLabelColumn;
+	private DataGridViewTextBoxColumn phoneNumberColumn;
 
-	private DataGridViewTextBoxColumn fieldOrderColumn;
+	private DataGridViewTextBoxColumn emailAddressColumn;
 
 	private Panel userFieldPanel;
 
@@ -321,7 +321,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn phoneColumn;
 
-	private TabPage mailingTab;
+	private TabPage payPalTab;
 
 	private ComboBox payPalCurrencyCombo;
 
@@ -335,7 +335,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label mailingCityLabel;
 
-	private Label mailingPostalLabel;
+	private Label payPalEmailLabel;
 
 	private TextBox payPalEmailTextBox;
 
@@ -856,7 +856,7 @@ internal sealed partial class ContactEditForm : Form
 		IsUpdating = true;
 		if (contact == null)
 		{
-			printButton.Visible = false;
+			browseImageButton.Visible = false;
 			contactPhoto.Visible = false;
 			formPanel.Visible = false;
 			deleteToolButton.Enabled = false;
@@ -891,7 +891,7 @@ internal sealed partial class ContactEditForm : Form
 			// Choosing the contact back into the owner only works for rows already stored, and
 			// only when the owner is a MainForm.
 			selectContactButton.Enabled = (Owner is MainForm && contact.GetCurrentContact().RowState != DataRowState.Added);
-			printButton.Visible = true;
+			browseImageButton.Visible = true;
 			contactPhoto.Visible = true;
 			deleteToolButton.Enabled = true;
 			formPanel.Visible = true;
