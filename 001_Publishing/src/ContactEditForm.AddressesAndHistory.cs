@@ -34,7 +34,7 @@ internal sealed partial class ContactEditForm : Form
 		SetViewMode();
 	}
 
-	private void OnRefreshAndCopyRequested(object sender,EventArgs e)
+	private void OnNameChanged(object sender,EventArgs e)
 	{
 		SetViewMode();
 		CopyBillingToShippingFields();
@@ -75,7 +75,7 @@ internal sealed partial class ContactEditForm : Form
 		}
 	}
 
-	private void OnRefreshIfNotLoading(object sender,EventArgs e)
+	private void OnBillingStreetChanged(object sender,EventArgs e)
 	{
 		if(!IsUpdating)
 		{
@@ -394,10 +394,10 @@ internal sealed partial class ContactEditForm : Form
 
 	private void OpenOrderEditor(object sender,DataGridViewCellEventArgs e)
 	{
-		if(e.ColumnIndex == summaryLinkColumn.Index)
+		if(e.ColumnIndex == orderLinkColumn.Index)
 		{
 			ContactModel cp=GetCurrentContact();
-			Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)summaryGrid.Rows[e.RowIndex].Tag;
+			Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)orderGrid.Rows[e.RowIndex].Tag;
 			OrderForm of=new OrderForm();
 			// Events stay off while the search fields are set, so the form does not react to each
 			// change before it is shown.
@@ -422,18 +422,18 @@ internal sealed partial class ContactEditForm : Form
 	{
 		ContactModel cp=GetCurrentContact();
 
-		summaryGrid.Rows.Clear();
+		orderGrid.Rows.Clear();
 
 		int current;
 		foreach(Publishing.PublishingDataSet.solvoliaOrderRow contactOrder in cp.GetOrders())
 		{
-			current=summaryGrid.Rows.Add();
-			summaryGrid.Rows[current].Tag=contactOrder;
+			current=orderGrid.Rows.Add();
+			orderGrid.Rows[current].Tag=contactOrder;
 			FillOrderRow(current);
 		}
 
 		// Column 1 is picked for the current cell, which skips the link column at 0.
-		if(summaryGrid.Rows.Count > 0) summaryGrid.CurrentCell=summaryGrid[1,0];
+		if(orderGrid.Rows.Count > 0) orderGrid.CurrentCell=orderGrid[1,0];
 	}
 
 	private void FillOrderRow(int row)
@@ -447,26 +447,26 @@ internal sealed partial class ContactEditForm : Form
 			ResourceStrings.ResolveString(-1285338308)
 		};
 
-		Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)summaryGrid.Rows[row].Tag;
-		cell=summaryGrid[summaryLinkColumn.Index,row];
+		Publishing.PublishingDataSet.solvoliaOrderRow dr=(Publishing.PublishingDataSet.solvoliaOrderRow)orderGrid.Rows[row].Tag;
+		cell=orderGrid[orderLinkColumn.Index,row];
 		cell.Value=ResourceStrings.ResolveString(-1285550889);
 		UiHelper.SetCellReadOnly(cell,false);
 
-		cell=summaryGrid[summaryCountColumn.Index,row];
+		cell=orderGrid[orderNumberColumn.Index,row];
 		cell.Value=dr.OrderNumber.ToString();
 		UiHelper.SetCellReadOnly(cell,true);
 
-		cell=summaryGrid[summaryTotalColumn.Index,row];
+		cell=orderGrid[orderStatusColumn.Index,row];
 		// OrderStatus is used as a one-based index into the four statuses, so only values 1 to 4
 		// display; 0 or anything above 4 throws IndexOutOfRangeException.
 		cell.Value=statuses[dr.OrderStatus-1];
 		UiHelper.SetCellReadOnly(cell,true);
 
-		cell=summaryGrid[summaryDateColumn.Index,row];
+		cell=orderGrid[orderTotalColumn.Index,row];
 		cell.Value=UiHelper.FormatCurrency(dr.InvoiceTotal,true);
 		UiHelper.SetCellReadOnly(cell,true);
 
-		cell=summaryGrid[summaryStatusColumn.Index,row];
+		cell=orderGrid[orderBalanceColumn.Index,row];
 		cell.Value=UiHelper.FormatCurrency(dr.InvoiceBalance,true);
 		UiHelper.SetCellReadOnly(cell,true);
 	}
@@ -482,16 +482,16 @@ internal sealed partial class ContactEditForm : Form
 		// Rows are rebuilt after every sort, so the heights are handed back in row order to keep
 		// heights the user changed; rows beyond the old count copy the height of the row above.
 		List<int> heights=new List<int>();
-		foreach(DataGridViewRow row in addressGrid.Rows)
+		foreach(DataGridViewRow row in communicationGrid.Rows)
 		{
 			heights.Add(row.Height);
 		}
-		addressGrid.Rows.Clear();
+		communicationGrid.Rows.Clear();
 
 		DataGridViewRow dgvr;
 		foreach(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow h in cp.DataSet.GetCommunicationHistory())
 		{
-			dgvr=addressGrid.Rows[addressGrid.Rows.Add()];
+			dgvr=communicationGrid.Rows[communicationGrid.Rows.Add()];
 
 			// want to preserver the heights during sorting
 			if(heights.Count > 0)
@@ -501,7 +501,7 @@ internal sealed partial class ContactEditForm : Form
 			}
 			else if(dgvr.Index > 0)
 			{
-				dgvr.Height=addressGrid.Rows[dgvr.Index-1].Height;
+				dgvr.Height=communicationGrid.Rows[dgvr.Index-1].Height;
 			}
 
 			dgvr.Tag=h;
@@ -510,7 +510,7 @@ internal sealed partial class ContactEditForm : Form
 
 		// The sort runs after every row is filled, so the heights above are matched by position
 		// before sorting and not by record.
-		addressGrid.Sort(new HistoryDateDescendingComparer());
+		communicationGrid.Sort(new HistoryDateDescendingComparer());
 	}
 
 	private sealed class HistoryDateDescendingComparer : System.Collections.IComparer
@@ -525,43 +525,43 @@ internal sealed partial class ContactEditForm : Form
 
 	private void FillCommunicationRow(int i)
 	{
-		addressGrid[linkColumn.Index,i].Value=ResourceStrings.ResolveString(-1285550889);
-		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)addressGrid.Rows[i].Tag;
+		communicationGrid[linkColumn.Index,i].Value=ResourceStrings.ResolveString(-1285550889);
+		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)communicationGrid.Rows[i].Tag;
 
 		// A CommunicationType of -1 means no type, so it is shown blank without a lookup.
 		if(dr.CommunicationType == -1)
 		{
-			addressGrid[linkTypeColumn.Index,i].Value=string.Empty;
+			communicationGrid[communicationTypeColumn.Index,i].Value=string.Empty;
 		}else
 		{
 			Publishing.PublishingDataSet.solvoliaCommunicationTypesRow cht=dataSet.GetCommunicationTypes().GetEntryByPrimaryKey(dr.CommunicationType);
-			addressGrid[linkTypeColumn.Index,i].Value=cht.Description;
+			communicationGrid[communicationTypeColumn.Index,i].Value=cht.Description;
 
-			if(filterCombo != null)
+			if(communicationTypeEditor != null)
 			{
-				filterCombo.SelectedItem=cht.Description;
+				communicationTypeEditor.SelectedItem=cht.Description;
 			}
 		}
-		addressGrid[linkValueColumn.Index,i].Value=dr.HistoryDate.ToShortDateString();
-		addressGrid[linkNoteColumn.Index,i].Value=dr.Notes;
+		communicationGrid[communicationDateColumn.Index,i].Value=dr.HistoryDate.ToShortDateString();
+		communicationGrid[communicationNotesColumn.Index,i].Value=dr.Notes;
 	}
 
 	private void RefreshCommunicationTypes()
 	{
-		linkTypeColumn.Items.Clear();
+		communicationTypeColumn.Items.Clear();
 
 		foreach(Publishing.PublishingDataSet.solvoliaCommunicationTypesRow row in dataSet.GetCommunicationTypes())
 		{
-			linkTypeColumn.Items.Add(row.Description);
+			communicationTypeColumn.Items.Add(row.Description);
 		}
-		linkTypeColumn.Items.Add(ResourceStrings.ResolveString(-1285533073));
+		communicationTypeColumn.Items.Add(ResourceStrings.ResolveString(-1285533073));
 
-		if(filterCombo != null)
+		if(communicationTypeEditor != null)
 		{
-			filterCombo.Items.Clear();
-			foreach(string t in linkTypeColumn.Items)
+			communicationTypeEditor.Items.Clear();
+			foreach(string t in communicationTypeColumn.Items)
 			{
-				filterCombo.Items.Add(t);
+				communicationTypeEditor.Items.Add(t);
 			}
 		}
 	}
@@ -571,14 +571,14 @@ internal sealed partial class ContactEditForm : Form
 	/// </summary>
 	private void DeleteCommunicationRow(object sender,LinkLabelLinkClickedEventArgs e)
 	{
-		DataGridViewRow row=addressGrid.CurrentRow;
+		DataGridViewRow row=communicationGrid.CurrentRow;
 		if(row == null) return;
 
 		SetViewMode();
 
 		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)row.Tag;
 		dr.Delete();
-		addressGrid.Rows.Remove(row);
+		communicationGrid.Rows.Remove(row);
 	}
 
 	/// <summary>
@@ -594,18 +594,18 @@ internal sealed partial class ContactEditForm : Form
 		// are not handled as user choices.
 		IsUpdating=true;
 
-		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)addressGrid.Rows[addressGrid.CurrentCell.RowIndex].Tag;
+		Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow dr=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)communicationGrid.Rows[communicationGrid.CurrentCell.RowIndex].Tag;
 
 		// The last combo item is the extra entry appended in RefreshCommunicationTypes and has no
 		// stored row, so choosing it opens the type editor.
-		if(filterCombo.SelectedIndex == filterCombo.Items.Count-1)
+		if(communicationTypeEditor.SelectedIndex == communicationTypeEditor.Items.Count-1)
 		{
 			CommunicationTypesForm f=new CommunicationTypesForm();
 			UiHelper.BeginDialog(f);
 			f.ShowDialog(this);
 			UiHelper.EndDialog(f);
 
-			DataGridViewRow sr=addressGrid.CurrentRow;
+			DataGridViewRow sr=communicationGrid.CurrentRow;
 
 			// If the dialog did not save, the types table is reloaded from the database so that
 			// edits made in the dialog are dropped.
@@ -627,7 +627,7 @@ internal sealed partial class ContactEditForm : Form
 		{
 			// This index lookup assumes the combo items follow the order of the CommunicationTypes
 			// table, as RefreshCommunicationTypes builds them.
-			dr.CommunicationType=dataSet.GetCommunicationTypes().GetRow(filterCombo.SelectedIndex).TypeID;
+			dr.CommunicationType=dataSet.GetCommunicationTypes().GetRow(communicationTypeEditor.SelectedIndex).TypeID;
 		}
 
 		IsUpdating=false;
@@ -650,7 +650,7 @@ internal sealed partial class ContactEditForm : Form
 		if(e.ColumnIndex == linkColumn.Index)
 		{
 			CommunicationHistoryForm entryForm=new CommunicationHistoryForm();
-			DataGridViewRow dr=addressGrid.CurrentRow;
+			DataGridViewRow dr=communicationGrid.CurrentRow;
 			Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow row=(Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)dr.Tag;
 
 			// The dialog edits a copy in a separate table; the grid's row is overwritten only when
@@ -675,7 +675,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private void UpdateCommunicationButtons(object sender,EventArgs e)
 	{
-		this.mailingClearLink.Enabled=(addressGrid.CurrentRow != null) && (addressGrid.CurrentRow.Tag != null);
+		this.deleteCommunicationLink.Enabled=(communicationGrid.CurrentRow != null) && (communicationGrid.CurrentRow.Tag != null);
 	}
 	#endregion Communication History
 
@@ -686,18 +686,18 @@ internal sealed partial class ContactEditForm : Form
 	/// </summary>
 	private void LoadContacts(ContactModel cp)
 	{
-		linkGrid.Rows.Clear();
+		contactNameGrid.Rows.Clear();
 		addressTab.Text=ResourceStrings.ResolveString(-1285533090)+cp.GetContactNames().Count.ToString()+ResourceStrings.ResolveString(-1285314708);
-		addFieldButton.Enabled=(cp.GetContactNames().Count > 0);
+		removeContactNameButton.Enabled=(cp.GetContactNames().Count > 0);
 
 		int row;
 		foreach(ContactModel.ContactName contactName in cp.GetContactNames())
 		{
-			row=linkGrid.Rows.Add();
-			linkGrid[0,row].Value=contactName.GetNameRow().Name;
-			linkGrid.Rows[row].Tag=contactName;
+			row=contactNameGrid.Rows.Add();
+			contactNameGrid[0,row].Value=contactName.GetNameRow().Name;
+			contactNameGrid.Rows[row].Tag=contactName;
 
-			foreach(DataGridViewCell dgvc in linkGrid.Rows[row].Cells)
+			foreach(DataGridViewCell dgvc in contactNameGrid.Rows[row].Cells)
 			{
 				dgvc.ReadOnly=true;
 			}
@@ -857,9 +857,9 @@ internal sealed partial class ContactEditForm : Form
 
 	private void ApplyContactNameEdit(object sender,DataGridViewCellValidatingEventArgs e)
 	{
-		if(linkGrid.IsCurrentCellDirty)
+		if(contactNameGrid.IsCurrentCellDirty)
 		{
-			ContactModel.ContactName address=(ContactModel.ContactName)linkGrid.Rows[e.RowIndex].Tag;
+			ContactModel.ContactName address=(ContactModel.ContactName)contactNameGrid.Rows[e.RowIndex].Tag;
 			address.GetNameRow().Name=e.FormattedValue.ToString();
 			contactNameTextBox.Text=address.GetNameRow().Name;
 		}
@@ -869,7 +869,7 @@ internal sealed partial class ContactEditForm : Form
 	{
 		if(!IsUpdating)
 		{
-			int row=linkGrid.CurrentCell.RowIndex;
+			int row=contactNameGrid.CurrentCell.RowIndex;
 
 			if(contactNameTextBox.Text.Trim().Length == 0)
 			{
@@ -886,9 +886,9 @@ internal sealed partial class ContactEditForm : Form
 				return;
 			}
 
-			ContactModel.ContactName address=(ContactModel.ContactName)linkGrid.Rows[row].Tag;
+			ContactModel.ContactName address=(ContactModel.ContactName)contactNameGrid.Rows[row].Tag;
 			address.GetNameRow().Name=contactNameTextBox.Text;
-			linkGrid.Rows[row].Cells[0].Value=contactNameTextBox.Text;
+			contactNameGrid.Rows[row].Cells[0].Value=contactNameTextBox.Text;
 		}
 	}
 
@@ -992,7 +992,7 @@ internal sealed partial class ContactEditForm : Form
 		SetViewMode();
 	}
 
-	private void DeleteContact(object sender,EventArgs e)
+	private void OnRemoveContactNameClicked(object sender,EventArgs e)
 	{
 		ContactModel.ContactName contactName=GetSelectedLinkedItem();
 		if(contactName == null) return;
@@ -1020,39 +1020,39 @@ internal sealed partial class ContactEditForm : Form
 		// Focus moves with IsUpdating set so validation handlers skip while the grid takes focus;
 		// the current row is read afterwards.
 		IsUpdating=true;
-		linkGrid.Focus();
+		contactNameGrid.Focus();
 		IsUpdating=false;
 		{
-			int i=linkGrid.CurrentCell.RowIndex;
+			int i=contactNameGrid.CurrentCell.RowIndex;
 
 			GetCurrentContact().DeleteContactName(contactName);
-			linkGrid.Rows.RemoveAt(i);
+			contactNameGrid.Rows.RemoveAt(i);
 
-			removeRowButton.Enabled=true;
-			addFieldButton.Enabled=linkGrid.Rows.Count > 0;
+			addContactNameButton.Enabled=true;
+			removeContactNameButton.Enabled=contactNameGrid.Rows.Count > 0;
 			SetViewMode();
 		}
 	}
 
-	private void AddContact(object sender,EventArgs e)
+	private void OnAddContactNameClicked(object sender,EventArgs e)
 	{
 		ContactModel customerProperties=GetCurrentContact();
 		ContactModel.ContactName contactName=customerProperties.AddContactName();
 
-		userFieldToolStrip.Focus();
-		int row=linkGrid.Rows.Add();
-		linkGrid.Rows[row].Tag=contactName;
-		linkGrid[0,row].Value=contactName.GetNameRow().Name;
-		foreach(DataGridViewCell cell in linkGrid.Rows[row].Cells)
+		contactNameToolStrip.Focus();
+		int row=contactNameGrid.Rows.Add();
+		contactNameGrid.Rows[row].Tag=contactName;
+		contactNameGrid[0,row].Value=contactName.GetNameRow().Name;
+		foreach(DataGridViewCell cell in contactNameGrid.Rows[row].Cells)
 		{
 			cell.ReadOnly=true;
 		}
-		linkGrid.CurrentCell=linkGrid[0,row];
+		contactNameGrid.CurrentCell=contactNameGrid[0,row];
 		RefreshContactDetails();
 		contactNameTextBox.Focus();
 		SetViewMode();
-		// A new name starts empty, so removal stays off until OnContactNameChanged sees some text.
-		removeRowButton.Enabled=false;
+		// A new name starts empty, so adding another stays off until OnContactNameChanged sees some text.
+		addContactNameButton.Enabled=false;
 	}
 
 	private void OnContactNameChanged(object sender,EventArgs e)
@@ -1060,7 +1060,7 @@ internal sealed partial class ContactEditForm : Form
 		if(!IsUpdating)
 		{
 			SetViewMode();
-			removeRowButton.Enabled=(contactNameTextBox.Text.Length > 0);
+			addContactNameButton.Enabled=(contactNameTextBox.Text.Length > 0);
 		}
 	}
 
@@ -1085,13 +1085,13 @@ internal sealed partial class ContactEditForm : Form
 			Publishing.clsConnection.FillTableFromQuery(dataSet.GetProductInfo(),sql);
 
 			historyGrid.Rows.Clear();
-			fieldEditor.Items.Clear();
+			productColumn.Items.Clear();
 			// Item 0 stands for no product and matches payments whose ProductID is -1 in
 			// FillRoyaltyPaymentRow.
-			fieldEditor.Items.Add(ResourceStrings.ResolveString(-1285338356));
+			productColumn.Items.Add(ResourceStrings.ResolveString(-1285338356));
 			foreach(Publishing.PublishingDataSet.solvoliaProductInfoRow productRow in dataSet.GetProductInfo())
 			{
-				fieldEditor.Items.Add(productRow.Title);
+				productColumn.Items.Add(productRow.Title);
 			}
 
 			int row;
@@ -1121,7 +1121,7 @@ internal sealed partial class ContactEditForm : Form
 		bool allowDeletions=dataSet.GetPublisherInfo().FindByPublisherId(0).AllowDeletions;
 		if(!allowDeletions)
 		{
-			refreshResultsButton.Enabled=false;
+			deleteRoyaltyPaymentButton.Enabled=false;
 			return;
 		}
 
@@ -1141,7 +1141,7 @@ internal sealed partial class ContactEditForm : Form
 				}
 			}
 		}
-		refreshResultsButton.Enabled=!noRow && !isFixedPaymentType;
+		deleteRoyaltyPaymentButton.Enabled=!noRow && !isFixedPaymentType;
 	}
 
 	private void RefreshRoyaltySummary(ContactModel customerProperties)
@@ -1178,13 +1178,13 @@ internal sealed partial class ContactEditForm : Form
 
 			if(r.ProductID == -1)
 			{
-				historyGrid[fieldEditor.Index,row].Value=fieldEditor.Items[0];
+				historyGrid[productColumn.Index,row].Value=productColumn.Items[0];
 			}else
 			{
-				historyGrid[fieldEditor.Index,row].Value=dataSet.GetProductInfo().FindById(r.ProductID).Title;
+				historyGrid[productColumn.Index,row].Value=dataSet.GetProductInfo().FindById(r.ProductID).Title;
 			}
 
-			UiHelper.SetCellReadOnly(historyGrid[fieldEditor.Index,row],readOnly);
+			UiHelper.SetCellReadOnly(historyGrid[productColumn.Index,row],readOnly);
 			historyGrid[paymentDateColumn.Index,row].Value=r.PaymentDate.ToShortDateString();
 			UiHelper.SetCellReadOnly(historyGrid[paymentDateColumn.Index,row],readOnly);
 

@@ -33,12 +33,12 @@ internal sealed partial class ContactEditForm
         var dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
         var dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
         selectButton = new System.Windows.Forms.Button();
-        okButton = new System.Windows.Forms.Button();
+        saveButton = new System.Windows.Forms.Button();
         iconImages = new System.Windows.Forms.ImageList(components);
         mainToolStrip = new System.Windows.Forms.ToolStrip();
-        runSearchButton = new System.Windows.Forms.ToolStripButton();
+        newToolButton = new System.Windows.Forms.ToolStripButton();
         deleteToolButton = new System.Windows.Forms.ToolStripButton();
-        exportToolButton = new System.Windows.Forms.ToolStripButton();
+        copyToolButton = new System.Windows.Forms.ToolStripButton();
         contactCountLabel = new System.Windows.Forms.ToolStripLabel();
         treeImages = new System.Windows.Forms.ImageList(components);
         addressTabControl = new Syncfusion.Windows.Forms.Tools.TabControlAdv();
@@ -56,7 +56,7 @@ internal sealed partial class ContactEditForm
         addressStreetTextBox = new System.Windows.Forms.TextBox();
         addressZipTextBox = new System.Windows.Forms.TextBox();
         addressCountryTextBox = new System.Windows.Forms.TextBox();
-        typesTab = new Syncfusion.Windows.Forms.Tools.TabPageAdv();
+        newAddressTab = new Syncfusion.Windows.Forms.Tools.TabPageAdv();
         noteLabel = new System.Windows.Forms.Label();
         customerNumberTextBox = new System.Windows.Forms.TextBox();
         typeLabel = new System.Windows.Forms.Label();
@@ -71,7 +71,7 @@ internal sealed partial class ContactEditForm
         browseImageButton = new System.Windows.Forms.Button();
         searchPanel = new System.Windows.Forms.Panel();
         contactsGrid = new System.Windows.Forms.DataGridView();
-        phoneColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        contactColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         searchToolStrip = new System.Windows.Forms.ToolStrip();
         searchLabel = new System.Windows.Forms.ToolStripLabel();
         searchTextBox = new System.Windows.Forms.ToolStripTextBox();
@@ -83,25 +83,25 @@ internal sealed partial class ContactEditForm
         detailTabs = new System.Windows.Forms.TabControl();
         generalTab = new System.Windows.Forms.TabPage();
         resultTabs = new System.Windows.Forms.TabControl();
-        resultsTab = new System.Windows.Forms.TabPage();
-        optionsLink = new System.Windows.Forms.LinkLabel();
-        mailingCopyLink = new System.Windows.Forms.LinkLabel();
-        addressGrid = new System.Windows.Forms.DataGridView();
+        communicationTab = new System.Windows.Forms.TabPage();
+        clearCommunicationsLink = new System.Windows.Forms.LinkLabel();
+        addCommunicationLink = new System.Windows.Forms.LinkLabel();
+        communicationGrid = new System.Windows.Forms.DataGridView();
         linkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
-        linkTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-        linkValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        linkNoteColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        mailingClearLink = new System.Windows.Forms.LinkLabel();
-        logTab = new System.Windows.Forms.TabPage();
+        communicationTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+        communicationDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        communicationNotesColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        deleteCommunicationLink = new System.Windows.Forms.LinkLabel();
+        notesTab = new System.Windows.Forms.TabPage();
         notesTextBox = new System.Windows.Forms.TextBox();
-        summaryTab = new System.Windows.Forms.TabPage();
-        summaryGrid = new System.Windows.Forms.DataGridView();
-        summaryLinkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
-        summaryCountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        summaryTotalColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        summaryDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        summaryStatusColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        selectContactButton = new System.Windows.Forms.Button();
+        ordersTab = new System.Windows.Forms.TabPage();
+        orderGrid = new System.Windows.Forms.DataGridView();
+        orderLinkColumn = new System.Windows.Forms.DataGridViewLinkColumn();
+        orderNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        orderStatusColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        orderTotalColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        orderBalanceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        viewOrdersButton = new System.Windows.Forms.Button();
         shipToDifferentCheck = new System.Windows.Forms.CheckBox();
         shippingGroup = new System.Windows.Forms.GroupBox();
         copyShippingAddressButton = new System.Windows.Forms.Button();
@@ -142,11 +142,11 @@ internal sealed partial class ContactEditForm
         addressTab = new System.Windows.Forms.TabPage();
         contactNameTextBox = new System.Windows.Forms.TextBox();
         contactSearchLabel = new System.Windows.Forms.Label();
-        userFieldPanel = new System.Windows.Forms.Panel();
-        userFieldToolStrip = new System.Windows.Forms.ToolStrip();
-        removeRowButton = new System.Windows.Forms.ToolStripButton();
-        addFieldButton = new System.Windows.Forms.ToolStripButton();
-        linkGrid = new System.Windows.Forms.DataGridView();
+        contactNamePanel = new System.Windows.Forms.Panel();
+        contactNameToolStrip = new System.Windows.Forms.ToolStrip();
+        addContactNameButton = new System.Windows.Forms.ToolStripButton();
+        removeContactNameButton = new System.Windows.Forms.ToolStripButton();
+        contactNameGrid = new System.Windows.Forms.DataGridView();
         contactNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         profileTab = new System.Windows.Forms.TabPage();
         publisherContactLabel = new System.Windows.Forms.Label();
@@ -161,7 +161,7 @@ internal sealed partial class ContactEditForm
         mailingCountryLabel = new System.Windows.Forms.Label();
         taxAreaCombo = new System.Windows.Forms.ComboBox();
         mailingStateLabel = new System.Windows.Forms.Label();
-        photoGroup = new System.Windows.Forms.GroupBox();
+        userFieldGroup = new System.Windows.Forms.GroupBox();
         userFieldGrid = new System.Windows.Forms.DataGridView();
         fieldTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         fieldValueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -170,22 +170,22 @@ internal sealed partial class ContactEditForm
         fieldValueLabel = new System.Windows.Forms.Label();
         sicCodeTextBox = new System.Windows.Forms.TextBox();
         historyTab = new System.Windows.Forms.TabPage();
-        refreshResultsButton = new System.Windows.Forms.Button();
+        deleteRoyaltyPaymentButton = new System.Windows.Forms.Button();
         historyLabel = new System.Windows.Forms.Label();
         royaltiesToDateTextBox = new System.Windows.Forms.TextBox();
         lastPaymentTextBox = new System.Windows.Forms.TextBox();
         historyTotalLabel = new System.Windows.Forms.Label();
         historyDateLabel = new System.Windows.Forms.Label();
         historyAmountLabel = new System.Windows.Forms.Label();
-        browseButton = new System.Windows.Forms.Button();
+        paymentWizardButton = new System.Windows.Forms.Button();
         royaltiesDueTextBox = new System.Windows.Forms.TextBox();
-        optionsGroup = new System.Windows.Forms.GroupBox();
+        historyGroup = new System.Windows.Forms.GroupBox();
         historyGrid = new System.Windows.Forms.DataGridView();
         statusColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         advanceColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
         paymentTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         paymentDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        fieldEditor = new LookupComboBoxColumn();
+        productColumn = new LookupComboBoxColumn();
         amountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         checkNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         notesColumn2 = new System.Windows.Forms.DataGridViewLinkColumn();
@@ -193,7 +193,7 @@ internal sealed partial class ContactEditForm
         defaultNameLabel = new System.Windows.Forms.Label();
         pendingRoyaltiesTextBox = new System.Windows.Forms.TextBox();
         holdPaymentsCheck = new System.Windows.Forms.CheckBox();
-        contactEditor = new ReportLinkLabel();
+        royaltyReportLink = new ReportLinkLabel();
         payPalTab = new System.Windows.Forms.TabPage();
         payPalCurrencyCombo = new System.Windows.Forms.ComboBox();
         payPalSignatureTextBox = new System.Windows.Forms.TextBox();
@@ -207,28 +207,28 @@ internal sealed partial class ContactEditForm
         byOrderOption = new System.Windows.Forms.RadioButton();
         byInvoiceOption = new System.Windows.Forms.RadioButton();
         manualOption = new System.Windows.Forms.RadioButton();
-        optionsGroup2 = new System.Windows.Forms.GroupBox();
-        reportLink = new System.Windows.Forms.LinkLabel();
+        manualPaymentGroup = new System.Windows.Forms.GroupBox();
+        defaultPaymentLink = new System.Windows.Forms.LinkLabel();
         paymentTypeList = new System.Windows.Forms.ComboBox();
         amountBox = new System.Windows.Forms.TextBox();
-        reportButton = new System.Windows.Forms.Button();
+        distributeButton = new System.Windows.Forms.Button();
         reportLabel = new System.Windows.Forms.Label();
-        ResultsGrid = new System.Windows.Forms.DataGridView();
+        InvoiceGrid = new System.Windows.Forms.DataGridView();
         invoiceNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         dueDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        reportDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        invoiceAmountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         paymentAmountColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         balanceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        pickerImages = new System.Windows.Forms.ImageList(components);
+        tabImages = new System.Windows.Forms.ImageList(components);
         contactPhoto = new System.Windows.Forms.PictureBox();
         formPanel = new System.Windows.Forms.Panel();
         placeholderPanel = new System.Windows.Forms.Panel();
         statusNotifier = new CaptionBar();
-        historyRefreshButton = new System.Windows.Forms.Button();
+        revertButton = new System.Windows.Forms.Button();
         dockingManager = new Syncfusion.Windows.Forms.Tools.DockingManager(components);
         dockingPanel = new Syncfusion.Windows.Forms.Tools.DockingClientPanel();
         summaryLink = new System.Windows.Forms.LinkLabel();
-        secondaryEditor = new ReportLinkLabel();
+        contactReportLink = new ReportLinkLabel();
         hintTooltip = new System.Windows.Forms.ToolTip(components);
         roleColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         quantityColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -270,27 +270,27 @@ internal sealed partial class ContactEditForm
         detailTabs.SuspendLayout();
         generalTab.SuspendLayout();
         resultTabs.SuspendLayout();
-        resultsTab.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize) (addressGrid)).BeginInit();
-        logTab.SuspendLayout();
-        summaryTab.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize) (summaryGrid)).BeginInit();
+        communicationTab.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (communicationGrid)).BeginInit();
+        notesTab.SuspendLayout();
+        ordersTab.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (orderGrid)).BeginInit();
         shippingGroup.SuspendLayout();
         billingGroup.SuspendLayout();
         addressTab.SuspendLayout();
-        userFieldPanel.SuspendLayout();
-        userFieldToolStrip.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize) (linkGrid)).BeginInit();
+        contactNamePanel.SuspendLayout();
+        contactNameToolStrip.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (contactNameGrid)).BeginInit();
         profileTab.SuspendLayout();
-        photoGroup.SuspendLayout();
+        userFieldGroup.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (userFieldGrid)).BeginInit();
         historyTab.SuspendLayout();
-        optionsGroup.SuspendLayout();
+        historyGroup.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize) (historyGrid)).BeginInit();
         payPalTab.SuspendLayout();
         paymentsTab.SuspendLayout();
-        optionsGroup2.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize) (ResultsGrid)).BeginInit();
+        manualPaymentGroup.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize) (InvoiceGrid)).BeginInit();
         ((System.ComponentModel.ISupportInitialize) (contactPhoto)).BeginInit();
         formPanel.SuspendLayout();
         placeholderPanel.SuspendLayout();
@@ -310,17 +310,17 @@ internal sealed partial class ContactEditForm
         selectButton.UseVisualStyleBackColor = true;
         selectButton.Click += new System.EventHandler(OnOkClicked);
         // 
-        // okButton
+        // saveButton
         // 
-        okButton.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top
+        saveButton.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top
          | System.Windows.Forms.AnchorStyles.Right))));
-        okButton.Location = new Point(742, 35);
-        okButton.Name = ResourceStrings.ResolveString(-1285526088);
-        okButton.Size = new Size(75, 38);
-        okButton.TabIndex = 35;
-        okButton.Text = ResourceStrings.ResolveString(-1285313670);
-        okButton.UseVisualStyleBackColor = true;
-        okButton.Click += new System.EventHandler(OnSaveCurrent);
+        saveButton.Location = new Point(742, 35);
+        saveButton.Name = ResourceStrings.ResolveString(-1285526088);
+        saveButton.Size = new Size(75, 38);
+        saveButton.TabIndex = 35;
+        saveButton.Text = ResourceStrings.ResolveString(-1285313670);
+        saveButton.UseVisualStyleBackColor = true;
+        saveButton.Click += new System.EventHandler(OnSaveCurrent);
         // 
         // iconImages
         // 
@@ -341,9 +341,9 @@ internal sealed partial class ContactEditForm
         mainToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
         mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
                                {
-                                   runSearchButton,
+                                   newToolButton,
                                    deleteToolButton,
-                                   exportToolButton, contactCountLabel
+                                   copyToolButton, contactCountLabel
                                });
         mainToolStrip.Location = new Point(0, 0);
         mainToolStrip.Name = ResourceStrings.ResolveString(-1285319781);
@@ -352,15 +352,15 @@ internal sealed partial class ContactEditForm
         mainToolStrip.TabStop = true;
         mainToolStrip.Text = ResourceStrings.ResolveString(-1285319781);
         // 
-        // runSearchButton
+        // newToolButton
         // 
-        runSearchButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        runSearchButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285526103))));
-        runSearchButton.ImageTransparentColor = Color.Magenta;
-        runSearchButton.Name = ResourceStrings.ResolveString(-1285526113);
-        runSearchButton.Size = new Size(23, 22);
-        runSearchButton.Text = ResourceStrings.ResolveString(-1285526133);
-        runSearchButton.Click += new System.EventHandler(OnNewContactClicked);
+        newToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        newToolButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285526103))));
+        newToolButton.ImageTransparentColor = Color.Magenta;
+        newToolButton.Name = ResourceStrings.ResolveString(-1285526113);
+        newToolButton.Size = new Size(23, 22);
+        newToolButton.Text = ResourceStrings.ResolveString(-1285526133);
+        newToolButton.Click += new System.EventHandler(OnNewContactClicked);
         // 
         // deleteToolButton
         // 
@@ -372,15 +372,15 @@ internal sealed partial class ContactEditForm
         deleteToolButton.Text = ResourceStrings.ResolveString(-1285352153);
         deleteToolButton.Click += new System.EventHandler(OnDeleteContactClicked);
         // 
-        // exportToolButton
+        // copyToolButton
         // 
-        exportToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        exportToolButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285313880))));
-        exportToolButton.ImageTransparentColor = Color.Magenta;
-        exportToolButton.Name = ResourceStrings.ResolveString(-1285313891);
-        exportToolButton.Size = new Size(23, 22);
-        exportToolButton.Text = ResourceStrings.ResolveString(-1285526193);
-        exportToolButton.Click += new System.EventHandler(OnAddContactClick);
+        copyToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        copyToolButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285313880))));
+        copyToolButton.ImageTransparentColor = Color.Magenta;
+        copyToolButton.Name = ResourceStrings.ResolveString(-1285313891);
+        copyToolButton.Size = new Size(23, 22);
+        copyToolButton.Text = ResourceStrings.ResolveString(-1285526193);
+        copyToolButton.Click += new System.EventHandler(OnCopyContactClick);
         // 
         // contactCountLabel
         // 
@@ -414,7 +414,7 @@ internal sealed partial class ContactEditForm
         // 
         addressTabControl.BorderStyle = BorderStyle.None;
         ((System.Windows.Forms.Control) (addressTabControl)).Controls.Add((System.Windows.Forms.Control) (detailsTab));
-        ((System.Windows.Forms.Control) (addressTabControl)).Controls.Add((System.Windows.Forms.Control) (typesTab));
+        ((System.Windows.Forms.Control) (addressTabControl)).Controls.Add((System.Windows.Forms.Control) (newAddressTab));
         ((System.Windows.Forms.Control) (addressTabControl)).Dock = DockStyle.Fill;
         addressTabControl.ImageAlignmentR = (Syncfusion.Windows.Forms.Tools.RelativeImageAlignment) 2;
         ((System.Windows.Forms.Control) (addressTabControl)).Location = new Point(3, 16);
@@ -665,14 +665,14 @@ internal sealed partial class ContactEditForm
         addressCountryTextBox.Validated += new System.EventHandler(this.OnCountryChanged);
         addressCountryTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateCountryLength);
         // 
-        // typesTab
+        // newAddressTab
         // 
-        ((System.Windows.Forms.Control) (typesTab)).Location = new Point(0, 22);
-        ((System.Windows.Forms.Control) (typesTab)).Name = ResourceStrings.ResolveString(-1285525545);
-        ((System.Windows.Forms.Control) (typesTab)).Size = new Size(545, 249);
-        typesTab.TabIndex = 4;
-        ((System.Windows.Forms.Control) (typesTab)).Text = ResourceStrings.ResolveString(-1285533141);
-        typesTab.ThemesEnabled = false;
+        ((System.Windows.Forms.Control) (newAddressTab)).Location = new Point(0, 22);
+        ((System.Windows.Forms.Control) (newAddressTab)).Name = ResourceStrings.ResolveString(-1285525545);
+        ((System.Windows.Forms.Control) (newAddressTab)).Size = new Size(545, 249);
+        newAddressTab.TabIndex = 4;
+        ((System.Windows.Forms.Control) (newAddressTab)).Text = ResourceStrings.ResolveString(-1285533141);
+        newAddressTab.ThemesEnabled = false;
         // 
         // noteLabel
         // 
@@ -720,7 +720,7 @@ internal sealed partial class ContactEditForm
         nameTextBox.Name = ResourceStrings.ResolveString(-1285525610);
         nameTextBox.Size = new Size(354, 20);
         nameTextBox.TabIndex = 1;
-        nameTextBox.TextChanged += new System.EventHandler(this.OnRefreshAndCopyRequested);
+        nameTextBox.TextChanged += new System.EventHandler(this.OnNameChanged);
         nameTextBox.Validated += delegate
                              {
                                  ContactModel publisher = GetCurrentContact();
@@ -880,7 +880,7 @@ internal sealed partial class ContactEditForm
         contactsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         contactsGrid.Columns.AddRange(new DataGridViewColumn[]
                                  {
-                                     phoneColumn
+                                     contactColumn
                                  });
         dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle3.BackColor = SystemColors.Window;
@@ -930,15 +930,15 @@ internal sealed partial class ContactEditForm
         contactsGrid.CurrentCellChanged += OnDetailChanged;
         contactsGrid.CellContentClick += (sender, e) => { };
         // 
-        // phoneColumn
+        // contactColumn
         // 
-        phoneColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        contactColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         dataGridViewCellStyle5.Alignment = DataGridViewContentAlignment.MiddleLeft;
-        phoneColumn.DefaultCellStyle = dataGridViewCellStyle5;
-        phoneColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
-        phoneColumn.MinimumWidth = 75;
-        phoneColumn.Name = ResourceStrings.ResolveString(-1285525699);
-        phoneColumn.ReadOnly = true;
+        contactColumn.DefaultCellStyle = dataGridViewCellStyle5;
+        contactColumn.HeaderText = ResourceStrings.ResolveString(-1285355300);
+        contactColumn.MinimumWidth = 75;
+        contactColumn.Name = ResourceStrings.ResolveString(-1285525699);
+        contactColumn.ReadOnly = true;
         // 
         // searchToolStrip
         // 
@@ -979,7 +979,7 @@ internal sealed partial class ContactEditForm
         searchFilterCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         searchFilterCombo.Name = ResourceStrings.ResolveString(-1285346066);
         searchFilterCombo.Size = new Size(200, 25);
-        searchFilterCombo.SelectedIndexChanged += OnContactTypeChanged;
+        searchFilterCombo.SelectedIndexChanged += OnSearchFilterChanged;
         // 
         // ViewFilterCombo
         // 
@@ -991,7 +991,7 @@ internal sealed partial class ContactEditForm
                                });
         ViewFilterCombo.Name = ResourceStrings.ResolveString(-1285346162);
         ViewFilterCombo.Size = new Size(85, 25);
-        ViewFilterCombo.SelectedIndexChanged += OnContactChanged;
+        ViewFilterCombo.SelectedIndexChanged += OnViewFilterChanged;
         // 
         // sortLabel
         // 
@@ -1021,7 +1021,7 @@ internal sealed partial class ContactEditForm
         detailTabs.Controls.Add((System.Windows.Forms.Control) (payPalTab));
         detailTabs.Controls.Add((System.Windows.Forms.Control) (paymentsTab));
         detailTabs.Dock = DockStyle.Fill;
-        detailTabs.ImageList = pickerImages;
+        detailTabs.ImageList = tabImages;
         detailTabs.Location = new Point(0, 0);
         detailTabs.Name = ResourceStrings.ResolveString(-1285545607);
         detailTabs.SelectedIndex = 0;
@@ -1031,7 +1031,7 @@ internal sealed partial class ContactEditForm
         // generalTab
         // 
         generalTab.Controls.Add((System.Windows.Forms.Control) (resultTabs));
-        generalTab.Controls.Add((System.Windows.Forms.Control) (selectContactButton));
+        generalTab.Controls.Add((System.Windows.Forms.Control) (viewOrdersButton));
         generalTab.Controls.Add((System.Windows.Forms.Control) (shipToDifferentCheck));
         generalTab.Controls.Add((System.Windows.Forms.Control) (shippingGroup));
         generalTab.Controls.Add((System.Windows.Forms.Control) (billingGroup));
@@ -1054,62 +1054,62 @@ internal sealed partial class ContactEditForm
             (((AnchorStyles.Top | AnchorStyles.Bottom)
              | AnchorStyles.Left)
              | AnchorStyles.Right);
-        resultTabs.Controls.Add((System.Windows.Forms.Control) (resultsTab));
-        resultTabs.Controls.Add((System.Windows.Forms.Control) (logTab));
-        resultTabs.Controls.Add((System.Windows.Forms.Control) (summaryTab));
+        resultTabs.Controls.Add((System.Windows.Forms.Control) (communicationTab));
+        resultTabs.Controls.Add((System.Windows.Forms.Control) (notesTab));
+        resultTabs.Controls.Add((System.Windows.Forms.Control) (ordersTab));
         resultTabs.Location = new Point(9, 373);
         resultTabs.Name = ResourceStrings.ResolveString(-1285311640);
         resultTabs.SelectedIndex = 0;
         resultTabs.Size = new Size(741, 133);
         resultTabs.TabIndex = 117;
         // 
-        // resultsTab
+        // communicationTab
         // 
-        resultsTab.Controls.Add((System.Windows.Forms.Control) (optionsLink));
-        resultsTab.Controls.Add((System.Windows.Forms.Control) (mailingCopyLink));
-        resultsTab.Controls.Add((System.Windows.Forms.Control) (addressGrid));
-        resultsTab.Controls.Add((System.Windows.Forms.Control) (mailingClearLink));
-        resultsTab.Location = new Point(4, 22);
-        resultsTab.Name = ResourceStrings.ResolveString(-1285541636);
-        resultsTab.Padding = new System.Windows.Forms.Padding(3);
-        resultsTab.Size = new Size(733, 107);
-        resultsTab.TabIndex = 0;
-        resultsTab.Text = ResourceStrings.ResolveString(-1285525793);
-        resultsTab.UseVisualStyleBackColor = true;
+        communicationTab.Controls.Add((System.Windows.Forms.Control) (clearCommunicationsLink));
+        communicationTab.Controls.Add((System.Windows.Forms.Control) (addCommunicationLink));
+        communicationTab.Controls.Add((System.Windows.Forms.Control) (communicationGrid));
+        communicationTab.Controls.Add((System.Windows.Forms.Control) (deleteCommunicationLink));
+        communicationTab.Location = new Point(4, 22);
+        communicationTab.Name = ResourceStrings.ResolveString(-1285541636);
+        communicationTab.Padding = new System.Windows.Forms.Padding(3);
+        communicationTab.Size = new Size(733, 107);
+        communicationTab.TabIndex = 0;
+        communicationTab.Text = ResourceStrings.ResolveString(-1285525793);
+        communicationTab.UseVisualStyleBackColor = true;
         // 
-        // optionsLink
+        // clearCommunicationsLink
         // 
-        optionsLink.AutoSize = true;
-        optionsLink.Location = new Point(158, 3);
-        optionsLink.Name = ResourceStrings.ResolveString(-1285525815);
-        optionsLink.Size = new Size(80, 13);
-        optionsLink.TabIndex = 116;
-        optionsLink.TabStop = true;
-        optionsLink.Text = ResourceStrings.ResolveString(-1285525856);
-        hintTooltip.SetToolTip(optionsLink, ResourceStrings.ResolveString(-1285525864));
-        optionsLink.LinkClicked += delegate
+        clearCommunicationsLink.AutoSize = true;
+        clearCommunicationsLink.Location = new Point(158, 3);
+        clearCommunicationsLink.Name = ResourceStrings.ResolveString(-1285525815);
+        clearCommunicationsLink.Size = new Size(80, 13);
+        clearCommunicationsLink.TabIndex = 116;
+        clearCommunicationsLink.TabStop = true;
+        clearCommunicationsLink.Text = ResourceStrings.ResolveString(-1285525856);
+        hintTooltip.SetToolTip(clearCommunicationsLink, ResourceStrings.ResolveString(-1285525864));
+        clearCommunicationsLink.LinkClicked += delegate
                                {
                                    SetViewMode();
-                                   foreach (DataGridViewRow r in addressGrid.Rows)
+                                   foreach (DataGridViewRow r in communicationGrid.Rows)
                                        {
                                            Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow h =
                                                (Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow) r.Tag;
                                            h.Delete();
                                        }
-                                   addressGrid.Rows.Clear();
+                                   communicationGrid.Rows.Clear();
                                };
         // 
-        // mailingCopyLink
+        // addCommunicationLink
         // 
-        mailingCopyLink.AutoSize = true;
-        mailingCopyLink.Location = new Point(3, 3);
-        mailingCopyLink.Name = ResourceStrings.ResolveString(-1285525890);
-        mailingCopyLink.Size = new Size(61, 13);
-        mailingCopyLink.TabIndex = 115;
-        mailingCopyLink.TabStop = true;
-        mailingCopyLink.Text = ResourceStrings.ResolveString(-1285525934);
-        hintTooltip.SetToolTip(mailingCopyLink, ResourceStrings.ResolveString(-1285525952));
-        mailingCopyLink.LinkClicked += delegate
+        addCommunicationLink.AutoSize = true;
+        addCommunicationLink.Location = new Point(3, 3);
+        addCommunicationLink.Name = ResourceStrings.ResolveString(-1285525890);
+        addCommunicationLink.Size = new Size(61, 13);
+        addCommunicationLink.TabIndex = 115;
+        addCommunicationLink.TabStop = true;
+        addCommunicationLink.Text = ResourceStrings.ResolveString(-1285525934);
+        hintTooltip.SetToolTip(addCommunicationLink, ResourceStrings.ResolveString(-1285525952));
+        addCommunicationLink.LinkClicked += delegate
                                {
                                    SetViewMode();
                                    ContactModel publisher = GetCurrentContact();
@@ -1128,13 +1128,13 @@ internal sealed partial class ContactEditForm
                                        {
                                            int height = -1;
 
-                                           if (addressGrid.Rows.Count > 0)
+                                           if (communicationGrid.Rows.Count > 0)
                                                {
-                                                   height = addressGrid.Rows[0].Height;
+                                                   height = communicationGrid.Rows[0].Height;
                                                }
                                            else
                                                {
-                                                   height = addressGrid.RowTemplate.Height;
+                                                   height = communicationGrid.RowTemplate.Height;
                                                }
                                            Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow comm =
                                                publisher.AddCommunicationHistory();
@@ -1142,31 +1142,31 @@ internal sealed partial class ContactEditForm
                                            comm.Notes = hf.HistoryRow.Notes;
                                            comm.HistoryDate = hf.HistoryRow.HistoryDate;
                                            int index = 0;
-                                           addressGrid.Rows.Insert(index, 1);
-                                           addressGrid.Rows[index].Tag = comm;
-                                           addressGrid.Rows[index].Height = height;
+                                           communicationGrid.Rows.Insert(index, 1);
+                                           communicationGrid.Rows[index].Tag = comm;
+                                           communicationGrid.Rows[index].Height = height;
                                            FillCommunicationRow(index);
-                                           addressGrid.CurrentCell = addressGrid[0, index];
+                                           communicationGrid.CurrentCell = communicationGrid[0, index];
                                        }
                                };
         // 
-        // addressGrid
+        // communicationGrid
         // 
-        addressGrid.AllowUserToAddRows = false;
-        addressGrid.AllowUserToDeleteRows = false;
-        addressGrid.Anchor =
+        communicationGrid.AllowUserToAddRows = false;
+        communicationGrid.AllowUserToDeleteRows = false;
+        communicationGrid.Anchor =
             (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
              | System.Windows.Forms.AnchorStyles.Left)
              | System.Windows.Forms.AnchorStyles.Right)));
-        addressGrid.BackgroundColor = SystemColors.Control;
-        addressGrid.BorderStyle = BorderStyle.None;
-        addressGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        addressGrid.Columns.AddRange(new DataGridViewColumn[]
+        communicationGrid.BackgroundColor = SystemColors.Control;
+        communicationGrid.BorderStyle = BorderStyle.None;
+        communicationGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        communicationGrid.Columns.AddRange(new DataGridViewColumn[]
                                  {
                                      linkColumn,
-                                     linkTypeColumn,
-                                     linkValueColumn,
-                                     linkNoteColumn
+                                     communicationTypeColumn,
+                                     communicationDateColumn,
+                                     communicationNotesColumn
                                  });
         dataGridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle6.BackColor = SystemColors.Window;
@@ -1178,26 +1178,26 @@ internal sealed partial class ContactEditForm
         dataGridViewCellStyle6.SelectionBackColor = SystemColors.Highlight;
         dataGridViewCellStyle6.SelectionForeColor = SystemColors.HighlightText;
         dataGridViewCellStyle6.WrapMode = DataGridViewTriState.False;
-        addressGrid.DefaultCellStyle = dataGridViewCellStyle6;
-        addressGrid.Location = new Point(6, 27);
-        addressGrid.Name = ResourceStrings.ResolveString(-1285525981);
-        addressGrid.RowHeadersVisible = false;
+        communicationGrid.DefaultCellStyle = dataGridViewCellStyle6;
+        communicationGrid.Location = new Point(6, 27);
+        communicationGrid.Name = ResourceStrings.ResolveString(-1285525981);
+        communicationGrid.RowHeadersVisible = false;
         dataGridViewCellStyle7.WrapMode = DataGridViewTriState.True;
-        addressGrid.RowsDefaultCellStyle = dataGridViewCellStyle7;
-        addressGrid.Size = new Size(991, 74);
-        addressGrid.TabIndex = 1;
-        addressGrid.Enter += (o, args) => { };
-        addressGrid.Leave += (o, args) => { };
-        addressGrid.CellValidating += (sender, e) =>
+        communicationGrid.RowsDefaultCellStyle = dataGridViewCellStyle7;
+        communicationGrid.Size = new Size(991, 74);
+        communicationGrid.TabIndex = 1;
+        communicationGrid.Enter += (o, args) => { };
+        communicationGrid.Leave += (o, args) => { };
+        communicationGrid.CellValidating += (sender, e) =>
                                   {
-                                      if (addressGrid.IsCurrentCellDirty)
+                                      if (communicationGrid.IsCurrentCellDirty)
                                           {
                                               SetViewMode();
                                               Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow comm =
                                                   (Publishing.PublishingDataSet.solvoliaCommunicationHistoryRow)
-                                                  addressGrid.Rows[e.RowIndex].Tag;
+                                                  communicationGrid.Rows[e.RowIndex].Tag;
 
-                                              if (e.ColumnIndex == linkValueColumn.Index)
+                                              if (e.ColumnIndex == communicationDateColumn.Index)
                                                   {
                                                       DateTime d;
                                                       if (!UiHelper.TryParseDate(e.FormattedValue, out d))
@@ -1207,14 +1207,14 @@ internal sealed partial class ContactEditForm
                                                           }
                                                       comm.HistoryDate = d;
                                                   }
-                                              else if (e.ColumnIndex == linkNoteColumn.Index)
+                                              else if (e.ColumnIndex == communicationNotesColumn.Index)
                                                   {
                                                       comm.Notes = e.FormattedValue.ToString();
                                                   }
                                           }
                                   };
-        addressGrid.CellEndEdit += EnableEditOnKeystroke;
-        addressGrid.CellClick += (sender, e) =>
+        communicationGrid.CellEndEdit += EnableEditOnKeystroke;
+        communicationGrid.CellClick += (sender, e) =>
                              {
                                  if (e.ColumnIndex >= 0 &&
                                      e.RowIndex >= 0)
@@ -1231,18 +1231,18 @@ internal sealed partial class ContactEditForm
                                              }
                                      }
                              };
-        addressGrid.EditingControlShowing += (sender, e) =>
+        communicationGrid.EditingControlShowing += (sender, e) =>
                                          {
                                              var dataGridView = (DataGridView) sender;
 
                                              if (dataGridView.CurrentCell is DataGridViewComboBoxCell)
                                                  {
-                                                     filterCombo = (System.Windows.Forms.ComboBox) e.Control;
-                                                     filterCombo.SelectedIndexChanged += ChangeCommunicationType;
+                                                     communicationTypeEditor = (System.Windows.Forms.ComboBox) e.Control;
+                                                     communicationTypeEditor.SelectedIndexChanged += ChangeCommunicationType;
                                                  }
                                          };
-        addressGrid.CurrentCellChanged += UpdateCommunicationButtons;
-        addressGrid.CellContentClick += OpenCommunicationHistoryEditor;
+        communicationGrid.CurrentCellChanged += UpdateCommunicationButtons;
+        communicationGrid.CellContentClick += OpenCommunicationHistoryEditor;
         // 
         // linkColumn
         // 
@@ -1252,48 +1252,48 @@ internal sealed partial class ContactEditForm
         linkColumn.Name = ResourceStrings.ResolveString(-1285525999);
         linkColumn.Width = 40;
         // 
-        // linkTypeColumn
+        // communicationTypeColumn
         // 
-        linkTypeColumn.HeaderText = ResourceStrings.ResolveString(-1285325880);
-        linkTypeColumn.Name = ResourceStrings.ResolveString(-1285526006);
-        linkTypeColumn.Resizable = DataGridViewTriState.True;
-        linkTypeColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-        linkTypeColumn.Width = 150;
+        communicationTypeColumn.HeaderText = ResourceStrings.ResolveString(-1285325880);
+        communicationTypeColumn.Name = ResourceStrings.ResolveString(-1285526006);
+        communicationTypeColumn.Resizable = DataGridViewTriState.True;
+        communicationTypeColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+        communicationTypeColumn.Width = 150;
         // 
-        // linkValueColumn
+        // communicationDateColumn
         // 
-        linkValueColumn.HeaderText = ResourceStrings.ResolveString(-1285308692);
-        linkValueColumn.Name = ResourceStrings.ResolveString(-1285527069);
-        linkValueColumn.Width = 90;
+        communicationDateColumn.HeaderText = ResourceStrings.ResolveString(-1285308692);
+        communicationDateColumn.Name = ResourceStrings.ResolveString(-1285527069);
+        communicationDateColumn.Width = 90;
         // 
-        // linkNoteColumn
+        // communicationNotesColumn
         // 
-        linkNoteColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-        linkNoteColumn.HeaderText = ResourceStrings.ResolveString(-1285351892);
-        linkNoteColumn.Name = ResourceStrings.ResolveString(-1285527084);
+        communicationNotesColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        communicationNotesColumn.HeaderText = ResourceStrings.ResolveString(-1285351892);
+        communicationNotesColumn.Name = ResourceStrings.ResolveString(-1285527084);
         // 
-        // mailingClearLink
+        // deleteCommunicationLink
         // 
-        mailingClearLink.AutoSize = true;
-        mailingClearLink.Location = new Point(70, 3);
-        mailingClearLink.Name = ResourceStrings.ResolveString(-1285527092);
-        mailingClearLink.Size = new Size(82, 13);
-        mailingClearLink.TabIndex = 114;
-        mailingClearLink.TabStop = true;
-        mailingClearLink.Text = ResourceStrings.ResolveString(-1285527121);
-        hintTooltip.SetToolTip(mailingClearLink, ResourceStrings.ResolveString(-1285525864));
-        mailingClearLink.LinkClicked += DeleteCommunicationRow;
+        deleteCommunicationLink.AutoSize = true;
+        deleteCommunicationLink.Location = new Point(70, 3);
+        deleteCommunicationLink.Name = ResourceStrings.ResolveString(-1285527092);
+        deleteCommunicationLink.Size = new Size(82, 13);
+        deleteCommunicationLink.TabIndex = 114;
+        deleteCommunicationLink.TabStop = true;
+        deleteCommunicationLink.Text = ResourceStrings.ResolveString(-1285527121);
+        hintTooltip.SetToolTip(deleteCommunicationLink, ResourceStrings.ResolveString(-1285525864));
+        deleteCommunicationLink.LinkClicked += DeleteCommunicationRow;
         // 
-        // logTab
+        // notesTab
         // 
-        logTab.Controls.Add((System.Windows.Forms.Control) (notesTextBox));
-        logTab.Location = new Point(4, 22);
-        logTab.Name = ResourceStrings.ResolveString(-1285541742);
-        logTab.Padding = new System.Windows.Forms.Padding(3);
-        logTab.Size = new Size(733, 107);
-        logTab.TabIndex = 1;
-        logTab.Text = ResourceStrings.ResolveString(-1285351892);
-        logTab.UseVisualStyleBackColor = true;
+        notesTab.Controls.Add((System.Windows.Forms.Control) (notesTextBox));
+        notesTab.Location = new Point(4, 22);
+        notesTab.Name = ResourceStrings.ResolveString(-1285541742);
+        notesTab.Padding = new System.Windows.Forms.Padding(3);
+        notesTab.Size = new Size(733, 107);
+        notesTab.TabIndex = 1;
+        notesTab.Text = ResourceStrings.ResolveString(-1285351892);
+        notesTab.UseVisualStyleBackColor = true;
         // 
         // notesTextBox
         // 
@@ -1309,29 +1309,29 @@ internal sealed partial class ContactEditForm
                                  GetCurrentContact().SetNotes(notesTextBox.Text);
                              };
         // 
-        // summaryTab
+        // ordersTab
         // 
-        summaryTab.Controls.Add((System.Windows.Forms.Control) (summaryGrid));
-        summaryTab.Location = new Point(4, 22);
-        summaryTab.Name = ResourceStrings.ResolveString(-1285541757);
-        summaryTab.Padding = new System.Windows.Forms.Padding(3);
-        summaryTab.Size = new Size(733, 107);
-        summaryTab.TabIndex = 2;
-        summaryTab.Text = ResourceStrings.ResolveString(-1285319893);
-        summaryTab.UseVisualStyleBackColor = true;
+        ordersTab.Controls.Add((System.Windows.Forms.Control) (orderGrid));
+        ordersTab.Location = new Point(4, 22);
+        ordersTab.Name = ResourceStrings.ResolveString(-1285541757);
+        ordersTab.Padding = new System.Windows.Forms.Padding(3);
+        ordersTab.Size = new Size(733, 107);
+        ordersTab.TabIndex = 2;
+        ordersTab.Text = ResourceStrings.ResolveString(-1285319893);
+        ordersTab.UseVisualStyleBackColor = true;
         // 
-        // summaryGrid
+        // orderGrid
         // 
-        summaryGrid.AllowUserToAddRows = false;
-        summaryGrid.AllowUserToDeleteRows = false;
-        summaryGrid.BackgroundColor = SystemColors.Control;
-        summaryGrid.BorderStyle = BorderStyle.None;
-        summaryGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        summaryGrid.Columns.AddRange(new DataGridViewColumn[]
+        orderGrid.AllowUserToAddRows = false;
+        orderGrid.AllowUserToDeleteRows = false;
+        orderGrid.BackgroundColor = SystemColors.Control;
+        orderGrid.BorderStyle = BorderStyle.None;
+        orderGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        orderGrid.Columns.AddRange(new DataGridViewColumn[]
                                  {
-                                     summaryLinkColumn, summaryCountColumn,
-                                     summaryTotalColumn, summaryDateColumn,
-                                     summaryStatusColumn
+                                     orderLinkColumn, orderNumberColumn,
+                                     orderStatusColumn, orderTotalColumn,
+                                     orderBalanceColumn
                                  });
         dataGridViewCellStyle8.Alignment = DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle8.BackColor = SystemColors.Window;
@@ -1343,62 +1343,62 @@ internal sealed partial class ContactEditForm
         dataGridViewCellStyle8.SelectionBackColor = SystemColors.Highlight;
         dataGridViewCellStyle8.SelectionForeColor = SystemColors.HighlightText;
         dataGridViewCellStyle8.WrapMode = DataGridViewTriState.False;
-        summaryGrid.DefaultCellStyle = dataGridViewCellStyle8;
-        summaryGrid.Dock = DockStyle.Fill;
-        summaryGrid.Location = new Point(3, 3);
-        summaryGrid.Name = ResourceStrings.ResolveString(-1285527166);
-        summaryGrid.RowHeadersVisible = false;
+        orderGrid.DefaultCellStyle = dataGridViewCellStyle8;
+        orderGrid.Dock = DockStyle.Fill;
+        orderGrid.Location = new Point(3, 3);
+        orderGrid.Name = ResourceStrings.ResolveString(-1285527166);
+        orderGrid.RowHeadersVisible = false;
         dataGridViewCellStyle9.WrapMode = DataGridViewTriState.True;
-        summaryGrid.RowsDefaultCellStyle = dataGridViewCellStyle9;
-        summaryGrid.Size = new Size(727, 101);
-        summaryGrid.TabIndex = 2;
-        summaryGrid.CellContentClick += OpenOrderEditor;
+        orderGrid.RowsDefaultCellStyle = dataGridViewCellStyle9;
+        orderGrid.Size = new Size(727, 101);
+        orderGrid.TabIndex = 2;
+        orderGrid.CellContentClick += OpenOrderEditor;
         // 
-        // summaryLinkColumn
+        // orderLinkColumn
         // 
-        summaryLinkColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-        summaryLinkColumn.HeaderText = string.Empty;
-        summaryLinkColumn.MinimumWidth = 60;
-        summaryLinkColumn.Name = ResourceStrings.ResolveString(-1285542605);
-        summaryLinkColumn.Resizable = DataGridViewTriState.True;
-        summaryLinkColumn.Width = 60;
+        orderLinkColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+        orderLinkColumn.HeaderText = string.Empty;
+        orderLinkColumn.MinimumWidth = 60;
+        orderLinkColumn.Name = ResourceStrings.ResolveString(-1285542605);
+        orderLinkColumn.Resizable = DataGridViewTriState.True;
+        orderLinkColumn.Width = 60;
         // 
-        // summaryCountColumn
+        // orderNumberColumn
         // 
-        summaryCountColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
-        summaryCountColumn.HeaderText = ResourceStrings.ResolveString(-1285308618);
-        summaryCountColumn.Name = ResourceStrings.ResolveString(-1285527183);
-        summaryCountColumn.Width = 90;
+        orderNumberColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        orderNumberColumn.HeaderText = ResourceStrings.ResolveString(-1285308618);
+        orderNumberColumn.Name = ResourceStrings.ResolveString(-1285527183);
+        orderNumberColumn.Width = 90;
         // 
-        // summaryTotalColumn
+        // orderStatusColumn
         // 
-        summaryTotalColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
-        summaryTotalColumn.HeaderText = ResourceStrings.ResolveString(-1285527191);
-        summaryTotalColumn.Name = ResourceStrings.ResolveString(-1285527202);
-        summaryTotalColumn.Width = 84;
+        orderStatusColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        orderStatusColumn.HeaderText = ResourceStrings.ResolveString(-1285527191);
+        orderStatusColumn.Name = ResourceStrings.ResolveString(-1285527202);
+        orderStatusColumn.Width = 84;
         // 
-        // summaryDateColumn
+        // orderTotalColumn
         // 
-        summaryDateColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
-        summaryDateColumn.HeaderText = ResourceStrings.ResolveString(-1285349445);
-        summaryDateColumn.Name = ResourceStrings.ResolveString(-1285527242);
-        summaryDateColumn.Width = 87;
+        orderTotalColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        orderTotalColumn.HeaderText = ResourceStrings.ResolveString(-1285349445);
+        orderTotalColumn.Name = ResourceStrings.ResolveString(-1285527242);
+        orderTotalColumn.Width = 87;
         // 
-        // summaryStatusColumn
+        // orderBalanceColumn
         // 
-        summaryStatusColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
-        summaryStatusColumn.HeaderText = ResourceStrings.ResolveString(-1285527280);
-        summaryStatusColumn.Name = ResourceStrings.ResolveString(-1285527286);
+        orderBalanceColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.ColumnHeader;
+        orderBalanceColumn.HeaderText = ResourceStrings.ResolveString(-1285527280);
+        orderBalanceColumn.Name = ResourceStrings.ResolveString(-1285527286);
         // 
-        // selectContactButton
+        // viewOrdersButton
         // 
-        selectContactButton.Location = new Point(516, 25);
-        selectContactButton.Name = ResourceStrings.ResolveString(-1285527318);
-        selectContactButton.Size = new Size(75, 43);
-        selectContactButton.TabIndex = 4;
-        selectContactButton.Text = ResourceStrings.ResolveString(-1285527329);
-        selectContactButton.UseVisualStyleBackColor = true;
-        selectContactButton.Click += (o, args) =>
+        viewOrdersButton.Location = new Point(516, 25);
+        viewOrdersButton.Name = ResourceStrings.ResolveString(-1285527318);
+        viewOrdersButton.Size = new Size(75, 43);
+        viewOrdersButton.TabIndex = 4;
+        viewOrdersButton.Text = ResourceStrings.ResolveString(-1285527329);
+        viewOrdersButton.UseVisualStyleBackColor = true;
+        viewOrdersButton.Click += (o, args) =>
                                   {
                                       string query;
                                       OrderForm orderForm = new OrderForm();
@@ -1923,7 +1923,7 @@ internal sealed partial class ContactEditForm
         billingStreetTextBox.Name = ResourceStrings.ResolveString(-1285526817);
         billingStreetTextBox.Size = new Size(318, 35);
         billingStreetTextBox.TabIndex = 0;
-        billingStreetTextBox.TextChanged += new System.EventHandler(this.OnRefreshIfNotLoading);
+        billingStreetTextBox.TextChanged += new System.EventHandler(this.OnBillingStreetChanged);
         billingStreetTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateBillingStreet);
         // 
         // hoursLabel
@@ -2040,7 +2040,7 @@ internal sealed partial class ContactEditForm
         addressTab.Controls.Add((System.Windows.Forms.Control) (contactSearchLabel));
         addressTab.Controls.Add((System.Windows.Forms.Control) (addressGroup));
         addressTab.Controls.Add((System.Windows.Forms.Control) (phoneEmailGroup));
-        addressTab.Controls.Add((System.Windows.Forms.Control) (userFieldPanel));
+        addressTab.Controls.Add((System.Windows.Forms.Control) (contactNamePanel));
         addressTab.Location = new Point(4, 23);
         addressTab.Name = ResourceStrings.ResolveString(-1285541977);
         addressTab.Padding = new System.Windows.Forms.Padding(3);
@@ -2071,71 +2071,71 @@ internal sealed partial class ContactEditForm
         contactSearchLabel.TabIndex = 0;
         contactSearchLabel.Text = ResourceStrings.ResolveString(-1285356372);
         // 
-        // userFieldPanel
+        // contactNamePanel
         // 
-        userFieldPanel.Controls.Add((System.Windows.Forms.Control) (userFieldToolStrip));
-        userFieldPanel.Controls.Add((System.Windows.Forms.Control) (linkGrid));
-        userFieldPanel.Dock = DockStyle.Left;
-        userFieldPanel.Location = new Point(3, 3);
-        userFieldPanel.Name = ResourceStrings.ResolveString(-1285313683);
-        userFieldPanel.Size = new Size(194, 500);
-        userFieldPanel.TabIndex = 111;
+        contactNamePanel.Controls.Add((System.Windows.Forms.Control) (contactNameToolStrip));
+        contactNamePanel.Controls.Add((System.Windows.Forms.Control) (contactNameGrid));
+        contactNamePanel.Dock = DockStyle.Left;
+        contactNamePanel.Location = new Point(3, 3);
+        contactNamePanel.Name = ResourceStrings.ResolveString(-1285313683);
+        contactNamePanel.Size = new Size(194, 500);
+        contactNamePanel.TabIndex = 111;
         // 
-        // userFieldToolStrip
+        // contactNameToolStrip
         // 
-        userFieldToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-        userFieldToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
+        contactNameToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+        contactNameToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
                                {
-                                   removeRowButton,
-                                   addFieldButton
+                                   addContactNameButton,
+                                   removeContactNameButton
                                });
-        userFieldToolStrip.Location = new Point(0, 0);
-        userFieldToolStrip.Name = ResourceStrings.ResolveString(-1285526990);
-        userFieldToolStrip.Size = new Size(194, 25);
-        userFieldToolStrip.TabIndex = 4;
-        userFieldToolStrip.Text = ResourceStrings.ResolveString(-1285526990);
+        contactNameToolStrip.Location = new Point(0, 0);
+        contactNameToolStrip.Name = ResourceStrings.ResolveString(-1285526990);
+        contactNameToolStrip.Size = new Size(194, 25);
+        contactNameToolStrip.TabIndex = 4;
+        contactNameToolStrip.Text = ResourceStrings.ResolveString(-1285526990);
         // 
-        // removeRowButton
+        // addContactNameButton
         // 
-        removeRowButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        removeRowButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285527007))));
-        removeRowButton.ImageTransparentColor = Color.Magenta;
-        removeRowButton.Name = ResourceStrings.ResolveString(-1285527034);
-        removeRowButton.Size = new Size(23, 22);
-        removeRowButton.Text = ResourceStrings.ResolveString(-1285526133);
-        removeRowButton.Click += new System.EventHandler(this.AddContact);
+        addContactNameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        addContactNameButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285527007))));
+        addContactNameButton.ImageTransparentColor = Color.Magenta;
+        addContactNameButton.Name = ResourceStrings.ResolveString(-1285527034);
+        addContactNameButton.Size = new Size(23, 22);
+        addContactNameButton.Text = ResourceStrings.ResolveString(-1285526133);
+        addContactNameButton.Click += new System.EventHandler(this.OnAddContactNameClicked);
         // 
-        // addFieldButton
+        // removeContactNameButton
         // 
-        addFieldButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        addFieldButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285523999))));
-        addFieldButton.ImageTransparentColor = Color.Magenta;
-        addFieldButton.Name = ResourceStrings.ResolveString(-1285524022);
-        addFieldButton.Size = new Size(23, 22);
-        addFieldButton.Text = ResourceStrings.ResolveString(-1285352153);
-        addFieldButton.Click += new System.EventHandler(this.DeleteContact);
+        removeContactNameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+        removeContactNameButton.Image = ((System.Drawing.Image) (resources.GetObject(ResourceStrings.ResolveString(-1285523999))));
+        removeContactNameButton.ImageTransparentColor = Color.Magenta;
+        removeContactNameButton.Name = ResourceStrings.ResolveString(-1285524022);
+        removeContactNameButton.Size = new Size(23, 22);
+        removeContactNameButton.Text = ResourceStrings.ResolveString(-1285352153);
+        removeContactNameButton.Click += new System.EventHandler(this.OnRemoveContactNameClicked);
         // 
-        // linkGrid
+        // contactNameGrid
         // 
-        linkGrid.AllowUserToAddRows = false;
-        linkGrid.AllowUserToDeleteRows = false;
-        linkGrid.AllowUserToOrderColumns = true;
-        linkGrid.Anchor =
+        contactNameGrid.AllowUserToAddRows = false;
+        contactNameGrid.AllowUserToDeleteRows = false;
+        contactNameGrid.AllowUserToOrderColumns = true;
+        contactNameGrid.Anchor =
             (((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
              | System.Windows.Forms.AnchorStyles.Left)
              | System.Windows.Forms.AnchorStyles.Right)));
-        linkGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        linkGrid.Columns.AddRange(new DataGridViewColumn[]
+        contactNameGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        contactNameGrid.Columns.AddRange(new DataGridViewColumn[]
                                  {
                                      contactNameColumn
                                  });
-        linkGrid.Location = new Point(0, 23);
-        linkGrid.Name = ResourceStrings.ResolveString(-1285524055);
-        linkGrid.RowHeadersVisible = false;
-        linkGrid.Size = new Size(194, 477);
-        linkGrid.TabIndex = 5;
-        linkGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.ApplyContactNameEdit);
-        linkGrid.CurrentCellChanged += new System.EventHandler(this.OnContactSelectionChanged);
+        contactNameGrid.Location = new Point(0, 23);
+        contactNameGrid.Name = ResourceStrings.ResolveString(-1285524055);
+        contactNameGrid.RowHeadersVisible = false;
+        contactNameGrid.Size = new Size(194, 477);
+        contactNameGrid.TabIndex = 5;
+        contactNameGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.ApplyContactNameEdit);
+        contactNameGrid.CurrentCellChanged += new System.EventHandler(this.OnContactSelectionChanged);
         // 
         // contactNameColumn
         // 
@@ -2157,7 +2157,7 @@ internal sealed partial class ContactEditForm
         profileTab.Controls.Add((System.Windows.Forms.Control) (mailingCountryLabel));
         profileTab.Controls.Add((System.Windows.Forms.Control) (taxAreaCombo));
         profileTab.Controls.Add((System.Windows.Forms.Control) (mailingStateLabel));
-        profileTab.Controls.Add((System.Windows.Forms.Control) (photoGroup));
+        profileTab.Controls.Add((System.Windows.Forms.Control) (userFieldGroup));
         profileTab.Controls.Add((System.Windows.Forms.Control) (fieldNameLabel));
         profileTab.Controls.Add((System.Windows.Forms.Control) (sanTextBox));
         profileTab.Controls.Add((System.Windows.Forms.Control) (fieldValueLabel));
@@ -2245,7 +2245,7 @@ internal sealed partial class ContactEditForm
         taxIdTextBox.Size = new Size(96, 20);
         taxIdTextBox.TabIndex = 20;
         taxIdTextBox.TextAlign = HorizontalAlignment.Right;
-        taxIdTextBox.TextChanged += new System.EventHandler(this.OnContactsRefresh);
+        taxIdTextBox.TextChanged += new System.EventHandler(this.OnTaxIdChanged);
         taxIdTextBox.Validating += (sender, e) =>
                                      {
                                          if (UiHelper.ValidateLength(taxIdTextBox.Text,
@@ -2388,15 +2388,15 @@ internal sealed partial class ContactEditForm
         mailingStateLabel.TabIndex = 15;
         mailingStateLabel.Text = ResourceStrings.ResolveString(-1285524278);
         // 
-        // photoGroup
+        // userFieldGroup
         // 
-        photoGroup.Controls.Add((System.Windows.Forms.Control) (userFieldGrid));
-        photoGroup.Location = new Point(17, 96);
-        photoGroup.Name = ResourceStrings.ResolveString(-1285312150);
-        photoGroup.Size = new Size(737, 242);
-        photoGroup.TabIndex = 4;
-        photoGroup.TabStop = false;
-        photoGroup.Text = ResourceStrings.ResolveString(-1285524320);
+        userFieldGroup.Controls.Add((System.Windows.Forms.Control) (userFieldGrid));
+        userFieldGroup.Location = new Point(17, 96);
+        userFieldGroup.Name = ResourceStrings.ResolveString(-1285312150);
+        userFieldGroup.Size = new Size(737, 242);
+        userFieldGroup.TabIndex = 4;
+        userFieldGroup.TabStop = false;
+        userFieldGroup.Text = ResourceStrings.ResolveString(-1285524320);
         // 
         // userFieldGrid
         // 
@@ -2534,7 +2534,7 @@ internal sealed partial class ContactEditForm
         sanTextBox.Name = ResourceStrings.ResolveString(-1285524408);
         sanTextBox.Size = new Size(146, 20);
         sanTextBox.TabIndex = 3;
-        sanTextBox.TextChanged += new System.EventHandler(this.OnTabRefresh);
+        sanTextBox.TextChanged += new System.EventHandler(this.OnSanChanged);
         sanTextBox.Validating += (sender, e) =>
                               {
                                   if (!IsUpdating)
@@ -2575,26 +2575,26 @@ internal sealed partial class ContactEditForm
         sicCodeTextBox.Name = ResourceStrings.ResolveString(-1285524441);
         sicCodeTextBox.Size = new Size(121, 20);
         sicCodeTextBox.TabIndex = 1;
-        sicCodeTextBox.TextChanged += new System.EventHandler(this.OnGridRefresh);
+        sicCodeTextBox.TextChanged += new System.EventHandler(this.OnSicCodeChanged);
         sicCodeTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.ValidateSicCode);
         // 
         // historyTab
         // 
-        historyTab.Controls.Add((System.Windows.Forms.Control) (refreshResultsButton));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (deleteRoyaltyPaymentButton));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (royaltiesToDateTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (lastPaymentTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyTotalLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyDateLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (historyAmountLabel));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (browseButton));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (paymentWizardButton));
         historyTab.Controls.Add((System.Windows.Forms.Control) (royaltiesDueTextBox));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (optionsGroup));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (historyGroup));
         historyTab.Controls.Add((System.Windows.Forms.Control) (royaltyThresholdTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (defaultNameLabel));
         historyTab.Controls.Add((System.Windows.Forms.Control) (pendingRoyaltiesTextBox));
         historyTab.Controls.Add((System.Windows.Forms.Control) (holdPaymentsCheck));
-        historyTab.Controls.Add((System.Windows.Forms.Control) (contactEditor));
+        historyTab.Controls.Add((System.Windows.Forms.Control) (royaltyReportLink));
         historyTab.Location = new Point(4, 23);
         historyTab.Name = ResourceStrings.ResolveString(-1285524462);
         historyTab.Padding = new System.Windows.Forms.Padding(3);
@@ -2603,15 +2603,15 @@ internal sealed partial class ContactEditForm
         historyTab.Text = ResourceStrings.ResolveString(-1285524471);
         historyTab.UseVisualStyleBackColor = true;
         // 
-        // refreshResultsButton
+        // deleteRoyaltyPaymentButton
         // 
-        refreshResultsButton.Location = new Point(9, 36);
-        refreshResultsButton.Name = ResourceStrings.ResolveString(-1285523486);
-        refreshResultsButton.Size = new Size(75, 23);
-        refreshResultsButton.TabIndex = 35;
-        refreshResultsButton.Text = ResourceStrings.ResolveString(-1285352153);
-        refreshResultsButton.UseVisualStyleBackColor = true;
-        refreshResultsButton.Click += new System.EventHandler(this.DeleteRoyaltyPayment);
+        deleteRoyaltyPaymentButton.Location = new Point(9, 36);
+        deleteRoyaltyPaymentButton.Name = ResourceStrings.ResolveString(-1285523486);
+        deleteRoyaltyPaymentButton.Size = new Size(75, 23);
+        deleteRoyaltyPaymentButton.TabIndex = 35;
+        deleteRoyaltyPaymentButton.Text = ResourceStrings.ResolveString(-1285352153);
+        deleteRoyaltyPaymentButton.UseVisualStyleBackColor = true;
+        deleteRoyaltyPaymentButton.Click += new System.EventHandler(this.DeleteRoyaltyPayment);
         // 
         // historyLabel
         // 
@@ -2673,15 +2673,15 @@ internal sealed partial class ContactEditForm
         historyAmountLabel.TabIndex = 2;
         historyAmountLabel.Text = ResourceStrings.ResolveString(-1285311579);
         // 
-        // browseButton
+        // paymentWizardButton
         // 
-        browseButton.Location = new Point(617, 108);
-        browseButton.Name = ResourceStrings.ResolveString(-1285523560);
-        browseButton.Size = new Size(75, 43);
-        browseButton.TabIndex = 21;
-        browseButton.Text = ResourceStrings.ResolveString(-1285523596);
-        browseButton.UseVisualStyleBackColor = true;
-        browseButton.Click += delegate
+        paymentWizardButton.Location = new Point(617, 108);
+        paymentWizardButton.Name = ResourceStrings.ResolveString(-1285523560);
+        paymentWizardButton.Size = new Size(75, 43);
+        paymentWizardButton.TabIndex = 21;
+        paymentWizardButton.Text = ResourceStrings.ResolveString(-1285523596);
+        paymentWizardButton.UseVisualStyleBackColor = true;
+        paymentWizardButton.Click += delegate
                          {
                              ContactModel publisher = GetCurrentContact();
 
@@ -2718,15 +2718,15 @@ internal sealed partial class ContactEditForm
         royaltiesDueTextBox.Text = ResourceStrings.ResolveString(-1285312506);
         royaltiesDueTextBox.TextAlign = HorizontalAlignment.Right;
         // 
-        // optionsGroup
+        // historyGroup
         // 
-        optionsGroup.Controls.Add((System.Windows.Forms.Control) (historyGrid));
-        optionsGroup.Location = new Point(6, 60);
-        optionsGroup.Name = ResourceStrings.ResolveString(-1285523642);
-        optionsGroup.Size = new Size(584, 370);
-        optionsGroup.TabIndex = 20;
-        optionsGroup.TabStop = false;
-        optionsGroup.Text = ResourceStrings.ResolveString(-1285523658);
+        historyGroup.Controls.Add((System.Windows.Forms.Control) (historyGrid));
+        historyGroup.Location = new Point(6, 60);
+        historyGroup.Name = ResourceStrings.ResolveString(-1285523642);
+        historyGroup.Size = new Size(584, 370);
+        historyGroup.TabIndex = 20;
+        historyGroup.TabStop = false;
+        historyGroup.Text = ResourceStrings.ResolveString(-1285523658);
         // 
         // historyGrid
         // 
@@ -2739,7 +2739,7 @@ internal sealed partial class ContactEditForm
                                      advanceColumn,
                                      paymentTypeColumn,
                                      paymentDateColumn,
-                                     fieldEditor,
+                                     productColumn,
                                      amountColumn,
                                      checkNumberColumn,
                                      notesColumn2
@@ -2838,12 +2838,12 @@ internal sealed partial class ContactEditForm
         paymentDateColumn.HeaderText = ResourceStrings.ResolveString(-1285350943);
         paymentDateColumn.Name = ResourceStrings.ResolveString(-1285350954);
         // 
-        // fieldEditor
+        // productColumn
         // 
-        fieldEditor.SetItemDisplays(null);
-        fieldEditor.SetItemValues(null);
-        fieldEditor.HeaderText = ResourceStrings.ResolveString(-1285314647);
-        fieldEditor.Name = ResourceStrings.ResolveString(-1285523733);
+        productColumn.SetItemDisplays(null);
+        productColumn.SetItemValues(null);
+        productColumn.HeaderText = ResourceStrings.ResolveString(-1285314647);
+        productColumn.Name = ResourceStrings.ResolveString(-1285523733);
         // 
         // amountColumn
         // 
@@ -2916,20 +2916,20 @@ internal sealed partial class ContactEditForm
                                   GetCurrentContact().GetCurrentContact().HoldPayments = holdPaymentsCheck.Checked;
                               };
         // 
-        // contactEditor
+        // royaltyReportLink
         // 
-        contactEditor.AutoSize = true;
-        contactEditor.Location = new Point(596, 66);
-        contactEditor.Name = ResourceStrings.ResolveString(-1285312435);
-        contactEditor.SetReportId(17);
-        contactEditor.Size = new Size(107, 13);
-        contactEditor.TabIndex = 19;
-        contactEditor.TabStop = true;
-        contactEditor.Text = ResourceStrings.ResolveString(-1285523859);
-        hintTooltip.SetToolTip(contactEditor, ResourceStrings.ResolveString(-1285523894));
-        contactEditor.SetHoverText(ResourceStrings.ResolveString(-1285312374));
-        contactEditor.LinkClicked += NotesLinkClicked;
-        contactEditor.AddDataProvider(new TableProvider(o =>
+        royaltyReportLink.AutoSize = true;
+        royaltyReportLink.Location = new Point(596, 66);
+        royaltyReportLink.Name = ResourceStrings.ResolveString(-1285312435);
+        royaltyReportLink.SetReportId(17);
+        royaltyReportLink.Size = new Size(107, 13);
+        royaltyReportLink.TabIndex = 19;
+        royaltyReportLink.TabStop = true;
+        royaltyReportLink.Text = ResourceStrings.ResolveString(-1285523859);
+        hintTooltip.SetToolTip(royaltyReportLink, ResourceStrings.ResolveString(-1285523894));
+        royaltyReportLink.SetHoverText(ResourceStrings.ResolveString(-1285312374));
+        royaltyReportLink.LinkClicked += NotesLinkClicked;
+        royaltyReportLink.AddDataProvider(new TableProvider(o =>
             {
                 Hashtable hashtable = new Hashtable();
                 hashtable.Add(PromptChoice.Author, GetCurrentContact().GetCurrentContact().CustomerNumber);
@@ -3107,8 +3107,8 @@ internal sealed partial class ContactEditForm
         paymentsTab.Controls.Add((System.Windows.Forms.Control) (byOrderOption));
         paymentsTab.Controls.Add((System.Windows.Forms.Control) (byInvoiceOption));
         paymentsTab.Controls.Add((System.Windows.Forms.Control) (manualOption));
-        paymentsTab.Controls.Add((System.Windows.Forms.Control) (optionsGroup2));
-        paymentsTab.Controls.Add((System.Windows.Forms.Control) (ResultsGrid));
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (manualPaymentGroup));
+        paymentsTab.Controls.Add((System.Windows.Forms.Control) (InvoiceGrid));
         paymentsTab.Location = new Point(4, 23);
         paymentsTab.Name = ResourceStrings.ResolveString(-1285525143);
         paymentsTab.Padding = new System.Windows.Forms.Padding(3);
@@ -3154,32 +3154,32 @@ internal sealed partial class ContactEditForm
         manualOption.UseVisualStyleBackColor = true;
         manualOption.Click += new System.EventHandler(this.PaymentModeChanged);
         // 
-        // optionsGroup2
+        // manualPaymentGroup
         // 
-        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (reportLink));
-        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (paymentTypeList));
-        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (amountBox));
-        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (reportButton));
-        optionsGroup2.Controls.Add((System.Windows.Forms.Control) (reportLabel));
-        optionsGroup2.Location = new Point(286, 11);
-        optionsGroup2.Name = ResourceStrings.ResolveString(-1285354485);
-        optionsGroup2.Size = new Size(314, 82);
-        optionsGroup2.TabIndex = 145;
-        optionsGroup2.TabStop = false;
-        optionsGroup2.Text = ResourceStrings.ResolveString(-1285525360);
-        optionsGroup2.Enter += new System.EventHandler(this.HandleNoOpH);
+        manualPaymentGroup.Controls.Add((System.Windows.Forms.Control) (defaultPaymentLink));
+        manualPaymentGroup.Controls.Add((System.Windows.Forms.Control) (paymentTypeList));
+        manualPaymentGroup.Controls.Add((System.Windows.Forms.Control) (amountBox));
+        manualPaymentGroup.Controls.Add((System.Windows.Forms.Control) (distributeButton));
+        manualPaymentGroup.Controls.Add((System.Windows.Forms.Control) (reportLabel));
+        manualPaymentGroup.Location = new Point(286, 11);
+        manualPaymentGroup.Name = ResourceStrings.ResolveString(-1285354485);
+        manualPaymentGroup.Size = new Size(314, 82);
+        manualPaymentGroup.TabIndex = 145;
+        manualPaymentGroup.TabStop = false;
+        manualPaymentGroup.Text = ResourceStrings.ResolveString(-1285525360);
+        manualPaymentGroup.Enter += new System.EventHandler(this.HandleNoOpH);
         // 
-        // reportLink
+        // defaultPaymentLink
         // 
-        reportLink.AutoSize = true;
-        reportLink.Location = new Point(37, 58);
-        reportLink.Name = ResourceStrings.ResolveString(-1285343563);
-        reportLink.Size = new Size(51, 13);
-        reportLink.TabIndex = 62;
-        reportLink.TabStop = true;
-        reportLink.Text = ResourceStrings.ResolveString(-1285343574);
-        reportLink.TextAlign = ContentAlignment.MiddleLeft;
-        reportLink.LinkClicked += delegate
+        defaultPaymentLink.AutoSize = true;
+        defaultPaymentLink.Location = new Point(37, 58);
+        defaultPaymentLink.Name = ResourceStrings.ResolveString(-1285343563);
+        defaultPaymentLink.Size = new Size(51, 13);
+        defaultPaymentLink.TabIndex = 62;
+        defaultPaymentLink.TabStop = true;
+        defaultPaymentLink.Text = ResourceStrings.ResolveString(-1285343574);
+        defaultPaymentLink.TextAlign = ContentAlignment.MiddleLeft;
+        defaultPaymentLink.LinkClicked += delegate
                                {
                                    ContactModel publisher = GetCurrentContact();
                                    // open edit window
@@ -3196,7 +3196,7 @@ internal sealed partial class ContactEditForm
                                            publisher.DataSet.GetPayment().BeginLoadData();
                                            int paymentID, orderID, invoiceID;
                                            double amount;
-                                           foreach (DataGridViewRow row in ResultsGrid.Rows)
+                                           foreach (DataGridViewRow row in InvoiceGrid.Rows)
                                            {
                                                Publishing.PublishingDataSet.solvoliaPaymentRow p =
                                                    GetLastPayment(((object[]) row.Tag)[1]);
@@ -3250,7 +3250,7 @@ internal sealed partial class ContactEditForm
         amountBox.TabIndex = 63;
         amountBox.Text = ResourceStrings.ResolveString(-1285312506);
         amountBox.TextAlign = HorizontalAlignment.Right;
-        amountBox.TextChanged += new System.EventHandler(this.UpdateSaveButton);
+        amountBox.TextChanged += new System.EventHandler(this.UpdateDistributeButton);
         amountBox.Validating += (sender, e) =>
                               {
                                   double amount;
@@ -3263,7 +3263,7 @@ internal sealed partial class ContactEditForm
                                   if (!UiHelper.IsNumeric(paymentText))
                                       {
                                           UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285313539));
-                                          reportButton.Enabled = false;
+                                          distributeButton.Enabled = false;
                                           e.Cancel = true;
                                           return;
                                       }
@@ -3283,22 +3283,22 @@ internal sealed partial class ContactEditForm
                                       (amount < 0 && amount > remaining))
                                   {
                                       UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285528701));
-                                      reportButton.Enabled = false;
+                                      distributeButton.Enabled = false;
                                       e.Cancel = true;
                                   }
 
                                   amountBox.Text = UiHelper.FormatCurrency(amount, true);
                               };
         // 
-        // reportButton
+        // distributeButton
         // 
-        reportButton.Location = new Point(223, 23);
-        reportButton.Name = ResourceStrings.ResolveString(-1285525383);
-        reportButton.Size = new Size(74, 50);
-        reportButton.TabIndex = 2;
-        reportButton.Text = ResourceStrings.ResolveString(-1285525418);
-        reportButton.UseVisualStyleBackColor = true;
-        reportButton.Click += delegate
+        distributeButton.Location = new Point(223, 23);
+        distributeButton.Name = ResourceStrings.ResolveString(-1285525383);
+        distributeButton.Size = new Size(74, 50);
+        distributeButton.TabIndex = 2;
+        distributeButton.Text = ResourceStrings.ResolveString(-1285525418);
+        distributeButton.UseVisualStyleBackColor = true;
+        distributeButton.Click += delegate
                          {
                              // Get the amount to move
                              double amountToDistribute = UiHelper.ParseAmount(amountBox.Text);
@@ -3311,7 +3311,7 @@ internal sealed partial class ContactEditForm
 
                              if (amountToDistribute != 0.00)
                                  {
-                                     foreach (DataGridViewRow row in ResultsGrid.Rows)
+                                     foreach (DataGridViewRow row in InvoiceGrid.Rows)
                                      {
                                          int rowIndex = row.Index;
                                          if (!row.Tag.Equals((int) -1))
@@ -3325,19 +3325,19 @@ internal sealed partial class ContactEditForm
 
                                              // Check if it's last row
                                              bool lastRow = false;
-                                             if (row.Index == ResultsGrid.Rows.Count - 1)
+                                             if (row.Index == InvoiceGrid.Rows.Count - 1)
                                              {
                                                  lastRow = true;
                                              }
-                                             else if (row.Index == ResultsGrid.Rows.Count - 2)
+                                             else if (row.Index == InvoiceGrid.Rows.Count - 2)
                                              {
-                                                 lastRow = ResultsGrid.Rows[rowIndex + 1].Tag.Equals((int) -1);
+                                                 lastRow = InvoiceGrid.Rows[rowIndex + 1].Tag.Equals((int) -1);
                                              }
 
-                                             DataGridViewCell oAmount = ResultsGrid[reportDateColumn.Index, rowIndex];
+                                             DataGridViewCell oAmount = InvoiceGrid[invoiceAmountColumn.Index, rowIndex];
                                              double invoiceAmount = UiHelper.ParseAmount(oAmount.Value.ToString());
 
-                                             DataGridViewCell oApplied = ResultsGrid[paymentAmountColumn.Index, rowIndex];
+                                             DataGridViewCell oApplied = InvoiceGrid[paymentAmountColumn.Index, rowIndex];
                                              double apply = UiHelper.ParseAmount(oApplied.Value.ToString());
 
                                              double remaining = invoiceAmount - apply;
@@ -3405,28 +3405,28 @@ internal sealed partial class ContactEditForm
         reportLabel.Text = ResourceStrings.ResolveString(-1285345088);
         reportLabel.TextAlign = ContentAlignment.MiddleLeft;
         // 
-        // ResultsGrid
+        // InvoiceGrid
         // 
-        ResultsGrid.AllowUserToAddRows = false;
-        ResultsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        ResultsGrid.Columns.AddRange(new DataGridViewColumn[]
+        InvoiceGrid.AllowUserToAddRows = false;
+        InvoiceGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        InvoiceGrid.Columns.AddRange(new DataGridViewColumn[]
                                  {
                                      invoiceNumberColumn,
                                      dueDateColumn,
-                                     reportDateColumn,
+                                     invoiceAmountColumn,
                                      paymentAmountColumn,
                                      balanceColumn
                                  });
-        ResultsGrid.Location = new Point(15, 116);
-        ResultsGrid.Name = ResourceStrings.ResolveString(-1285525435);
-        ResultsGrid.RowHeadersVisible = false;
-        ResultsGrid.SelectionMode = DataGridViewSelectionMode.CellSelect;
-        ResultsGrid.Size = new Size(673, 349);
-        ResultsGrid.TabIndex = 0;
-        ResultsGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.ValidateInvoicePayment);
-        ResultsGrid.Paint += (sender, e) =>
+        InvoiceGrid.Location = new Point(15, 116);
+        InvoiceGrid.Name = ResourceStrings.ResolveString(-1285525435);
+        InvoiceGrid.RowHeadersVisible = false;
+        InvoiceGrid.SelectionMode = DataGridViewSelectionMode.CellSelect;
+        InvoiceGrid.Size = new Size(673, 349);
+        InvoiceGrid.TabIndex = 0;
+        InvoiceGrid.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.ValidateInvoicePayment);
+        InvoiceGrid.Paint += (sender, e) =>
                      {
-                         if (!DesignMode && ResultsGrid.Rows.Count > 0)
+                         if (!DesignMode && InvoiceGrid.Rows.Count > 0)
                              {
                                  // Check if linked rows or if is paypal and only completed transactions
                                  if (byInvoiceOption.Checked || byOrderOption.Checked)
@@ -3434,7 +3434,7 @@ internal sealed partial class ContactEditForm
                                          // Get height of all rows
                                          int totalHeight = 0;
 
-                                         foreach (DataGridViewRow row in ResultsGrid.Rows)
+                                         foreach (DataGridViewRow row in InvoiceGrid.Rows)
                                              {
                                                  totalHeight += row.Visible ? row.Height : 0;
                                              }
@@ -3462,10 +3462,10 @@ internal sealed partial class ContactEditForm
                                                  SizeF size = ss.MeasureString(text, font);
 
                                                  // Get our y point
-                                                 float y = ResultsGrid.ColumnHeadersHeight + (float) Math.Max(0, (ResultsGrid.Height - size.Height - ResultsGrid.ColumnHeadersHeight) / 2);
+                                                 float y = InvoiceGrid.ColumnHeadersHeight + (float) Math.Max(0, (InvoiceGrid.Height - size.Height - InvoiceGrid.ColumnHeadersHeight) / 2);
 
                                                  // Get our x point
-                                                 float x = (ResultsGrid.Width - size.Width) / 2;
+                                                 float x = (InvoiceGrid.Width - size.Width) / 2;
 
                                                  PointF point = new PointF(x, y);
 
@@ -3489,12 +3489,12 @@ internal sealed partial class ContactEditForm
         dueDateColumn.HeaderText = ResourceStrings.ResolveString(-1285350197);
         dueDateColumn.Name = ResourceStrings.ResolveString(-1285525484);
         // 
-        // reportDateColumn
+        // invoiceAmountColumn
         // 
-        reportDateColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-        reportDateColumn.FillWeight = 20F;
-        reportDateColumn.HeaderText = ResourceStrings.ResolveString(-1285387151);
-        reportDateColumn.Name = ResourceStrings.ResolveString(-1285524495);
+        invoiceAmountColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+        invoiceAmountColumn.FillWeight = 20F;
+        invoiceAmountColumn.HeaderText = ResourceStrings.ResolveString(-1285387151);
+        invoiceAmountColumn.Name = ResourceStrings.ResolveString(-1285524495);
         // 
         // paymentAmountColumn
         // 
@@ -3510,11 +3510,11 @@ internal sealed partial class ContactEditForm
         balanceColumn.HeaderText = ResourceStrings.ResolveString(-1285524546);
         balanceColumn.Name = ResourceStrings.ResolveString(-1285524591);
         // 
-        // pickerImages
+        // tabImages
         // 
-        pickerImages.ImageStream = ((System.Windows.Forms.ImageListStreamer) (resources.GetObject(ResourceStrings.ResolveString(-1285524624))));
-        pickerImages.TransparentColor = Color.Transparent;
-        pickerImages.Images.SetKeyName(0, ResourceStrings.ResolveString(-1285524128));
+        tabImages.ImageStream = ((System.Windows.Forms.ImageListStreamer) (resources.GetObject(ResourceStrings.ResolveString(-1285524624))));
+        tabImages.TransparentColor = Color.Transparent;
+        tabImages.Images.SetKeyName(0, ResourceStrings.ResolveString(-1285524128));
         // 
         // contactPhoto
         // 
@@ -3559,18 +3559,18 @@ internal sealed partial class ContactEditForm
         statusNotifier.Size = new Size(253, 29);
         statusNotifier.TabIndex = 0;
         // 
-        // historyRefreshButton
+        // revertButton
         // 
-        historyRefreshButton.Anchor = ((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
+        revertButton.Anchor = ((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         )));
-        historyRefreshButton.CausesValidation = false;
-        historyRefreshButton.Location = new Point(742, 79);
-        historyRefreshButton.Name = ResourceStrings.ResolveString(-1285310215);
-        historyRefreshButton.Size = new Size(75, 38);
-        historyRefreshButton.TabIndex = 140;
-        historyRefreshButton.Text = ResourceStrings.ResolveString(-1285310230);
-        historyRefreshButton.UseVisualStyleBackColor = true;
-        historyRefreshButton.Click += new System.EventHandler(this.OnRemoveContactRow);
+        revertButton.CausesValidation = false;
+        revertButton.Location = new Point(742, 79);
+        revertButton.Name = ResourceStrings.ResolveString(-1285310215);
+        revertButton.Size = new Size(75, 38);
+        revertButton.TabIndex = 140;
+        revertButton.Text = ResourceStrings.ResolveString(-1285310230);
+        revertButton.UseVisualStyleBackColor = true;
+        revertButton.Click += new System.EventHandler(this.OnRevertClicked);
         // 
         // dockingManager
         // 
@@ -3593,11 +3593,11 @@ internal sealed partial class ContactEditForm
         // 
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (summaryLink));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (formPanel));
-        dockingPanel.Controls.Add((System.Windows.Forms.Control) (secondaryEditor));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (contactReportLink));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (placeholderPanel));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (selectButton));
-        dockingPanel.Controls.Add((System.Windows.Forms.Control) (historyRefreshButton));
-        dockingPanel.Controls.Add((System.Windows.Forms.Control) (okButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (revertButton));
+        dockingPanel.Controls.Add((System.Windows.Forms.Control) (saveButton));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (browseImageButton));
         dockingPanel.Controls.Add((System.Windows.Forms.Control) (contactPhoto));
         dockingPanel.Location = new Point(191, 25);
@@ -3620,21 +3620,21 @@ internal sealed partial class ContactEditForm
         summaryLink.Text = ResourceStrings.ResolveString(-1285310393);
         summaryLink.LinkClicked += OnEditContactLinkClicked;
         // 
-        // secondaryEditor
+        // contactReportLink
         // 
-        secondaryEditor.Anchor =
+        contactReportLink.Anchor =
             ((((AnchorStyles.Top | AnchorStyles.Right)
              | AnchorStyles.Right)));
-        secondaryEditor.AutoSize = true;
-        secondaryEditor.Location = new Point(754, 249);
-        secondaryEditor.Name = ResourceStrings.ResolveString(-1285312348);
-        secondaryEditor.SetReportId(5);
-        secondaryEditor.Size = new Size(52, 13);
-        secondaryEditor.TabIndex = 141;
-        secondaryEditor.TabStop = true;
-        secondaryEditor.Text = ResourceStrings.ResolveString(-1285312359);
-        secondaryEditor.SetHoverText(ResourceStrings.ResolveString(-1285312374));
-        secondaryEditor.AddDataProvider(new TableProvider(BuildContactLookup));
+        contactReportLink.AutoSize = true;
+        contactReportLink.Location = new Point(754, 249);
+        contactReportLink.Name = ResourceStrings.ResolveString(-1285312348);
+        contactReportLink.SetReportId(5);
+        contactReportLink.Size = new Size(52, 13);
+        contactReportLink.TabIndex = 141;
+        contactReportLink.TabStop = true;
+        contactReportLink.Text = ResourceStrings.ResolveString(-1285312359);
+        contactReportLink.SetHoverText(ResourceStrings.ResolveString(-1285312374));
+        contactReportLink.AddDataProvider(new TableProvider(BuildContactLookup));
         // 
         // roleColumn
         // 
@@ -3870,39 +3870,39 @@ internal sealed partial class ContactEditForm
         generalTab.ResumeLayout(false);
         generalTab.PerformLayout();
         resultTabs.ResumeLayout(false);
-        resultsTab.ResumeLayout(false);
-        resultsTab.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize) (addressGrid)).EndInit();
-        logTab.ResumeLayout(false);
-        logTab.PerformLayout();
-        summaryTab.ResumeLayout(false);
-        ((System.ComponentModel.ISupportInitialize) (summaryGrid)).EndInit();
+        communicationTab.ResumeLayout(false);
+        communicationTab.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (communicationGrid)).EndInit();
+        notesTab.ResumeLayout(false);
+        notesTab.PerformLayout();
+        ordersTab.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize) (orderGrid)).EndInit();
         shippingGroup.ResumeLayout(false);
         shippingGroup.PerformLayout();
         billingGroup.ResumeLayout(false);
         billingGroup.PerformLayout();
         addressTab.ResumeLayout(false);
         addressTab.PerformLayout();
-        userFieldPanel.ResumeLayout(false);
-        userFieldPanel.PerformLayout();
-        userFieldToolStrip.ResumeLayout(false);
-        userFieldToolStrip.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize) (linkGrid)).EndInit();
+        contactNamePanel.ResumeLayout(false);
+        contactNamePanel.PerformLayout();
+        contactNameToolStrip.ResumeLayout(false);
+        contactNameToolStrip.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (contactNameGrid)).EndInit();
         profileTab.ResumeLayout(false);
         profileTab.PerformLayout();
-        photoGroup.ResumeLayout(false);
+        userFieldGroup.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize) (userFieldGrid)).EndInit();
         historyTab.ResumeLayout(false);
         historyTab.PerformLayout();
-        optionsGroup.ResumeLayout(false);
+        historyGroup.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize) (historyGrid)).EndInit();
         payPalTab.ResumeLayout(false);
         payPalTab.PerformLayout();
         paymentsTab.ResumeLayout(false);
         paymentsTab.PerformLayout();
-        optionsGroup2.ResumeLayout(false);
-        optionsGroup2.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize) (ResultsGrid)).EndInit();
+        manualPaymentGroup.ResumeLayout(false);
+        manualPaymentGroup.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize) (InvoiceGrid)).EndInit();
         ((System.ComponentModel.ISupportInitialize) (contactPhoto)).EndInit();
         formPanel.ResumeLayout(false);
         placeholderPanel.ResumeLayout(false);

@@ -689,7 +689,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		}
 	}
 
-	private void OnContactChanged(object sender, EventArgs e)
+	private void OnViewFilterChanged(object sender, EventArgs e)
 	{
 		if (this.IsUpdating == false)
 		{
@@ -698,7 +698,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		}
 	}
 
-	private void OnContactTypeChanged(object sender, EventArgs e)
+	private void OnSearchFilterChanged(object sender, EventArgs e)
 	{
 		if (this.IsUpdating == false)
 		{
@@ -717,7 +717,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 
 	private void OnNewContactClicked(object sender, EventArgs e)
 	{
-		if (this.runSearchButton.Enabled && this.Validate())
+		if (this.newToolButton.Enabled && this.Validate())
 		{
 			ContactModel newContact = new ContactModel(-1);
 
@@ -750,12 +750,12 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	{
 		if (this.IsUpdating == false && this.formPanel.Enabled)
 		{
-			this.contactEditor.Enabled = false;
-			this.browseButton.Enabled = false;
-			this.okButton.Enabled = true;
-			this.historyRefreshButton.Enabled = true;
+			this.royaltyReportLink.Enabled = false;
+			this.paymentWizardButton.Enabled = false;
+			this.saveButton.Enabled = true;
+			this.revertButton.Enabled = true;
 			this.contactsGrid.Enabled = false;
-			this.secondaryEditor.Enabled = false;
+			this.contactReportLink.Enabled = false;
 			this.summaryLink.Enabled = false;
 			this.mainToolStrip.Enabled = false;
 			this.searchToolStrip.Enabled = false;
@@ -765,15 +765,15 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 	private void SetEditMode()
 	{
 		this.formPanel.Focus();
-		this.okButton.Enabled = false;
-		this.historyRefreshButton.Enabled = false;
+		this.saveButton.Enabled = false;
+		this.revertButton.Enabled = false;
 		this.contactsGrid.Enabled = true;
-		this.secondaryEditor.Enabled = !(this.GetCurrentContact() == null);
-		this.summaryLink.Enabled = this.secondaryEditor.Enabled;
+		this.contactReportLink.Enabled = !(this.GetCurrentContact() == null);
+		this.summaryLink.Enabled = this.contactReportLink.Enabled;
 		this.mainToolStrip.Enabled = !this.CanEditContact();
 		this.searchToolStrip.Enabled = !this.CanEditContact();
-		this.contactEditor.Enabled = true;
-		this.browseButton.Enabled = true;
+		this.royaltyReportLink.Enabled = true;
+		this.paymentWizardButton.Enabled = true;
 	}
 
 	private void OnBrowseImageClicked(object sender, EventArgs e)
@@ -910,12 +910,12 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 		}
 		else if (e.KeyCode == Keys.D1 && e.Modifiers == Keys.Control)
 		{
-			this.AddContact(sender, System.EventArgs.Empty);
+			this.OnAddContactNameClicked(sender, System.EventArgs.Empty);
 			return;
 		}
 		else if (e.KeyCode == Keys.D2 && e.Modifiers == Keys.Control)
 		{
-			this.DeleteContact(sender, System.EventArgs.Empty);
+			this.OnRemoveContactNameClicked(sender, System.EventArgs.Empty);
 		}
 	}
 
@@ -956,7 +956,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
 				}
 			}
 		}
-		this.selectContactButton.Visible = showSelectButton;
+		this.viewOrdersButton.Visible = showSelectButton;
 		this.billingStreetTextBox.Text = contact.GetCurrentContact().BillingStreet;
 		this.billingCityTextBox.Text = contact.GetCurrentContact().BillingCity;
 		this.billingStateTextBox.Text = contact.GetCurrentContact().BillingState;

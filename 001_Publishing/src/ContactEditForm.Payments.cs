@@ -55,15 +55,15 @@ internal sealed partial class ContactEditForm : Form
 
     private void PopulateProductList(object sender, DataGridViewCellCancelEventArgs e)
     {
-        if(e.ColumnIndex == fieldEditor.Index)
+        if(e.ColumnIndex == productColumn.Index)
         {   List<object> items = new List<object>(dataSet.GetProductInfo().Rows.Count);
             List<object> tags = new List<object>(dataSet.GetProductInfo().Rows.Count);
             foreach(PublishingDataSet.solvoliaProductInfoRow product in dataSet.GetProductInfo())
             {   items.Add(product.Title);
                 tags.Add(product);
             }
-            fieldEditor.SetItemDisplays(items.ToArray());
-            fieldEditor.SetItemValues(tags.ToArray());
+            productColumn.SetItemDisplays(items.ToArray());
+            productColumn.SetItemValues(tags.ToArray());
         }
     }
 
@@ -139,9 +139,9 @@ internal sealed partial class ContactEditForm : Form
             FillRoyaltyPaymentRow(rowIndex,payment);
             RefreshRoyaltySummary(GetCurrentContact());
         }
-        else if(columnIndex == fieldEditor.Index)
+        else if(columnIndex == productColumn.Index)
         {   i = (historyGrid.EditingControl as ComboBox).SelectedIndex;
-            payment.ProductID = (fieldEditor.GetItemValues()[i] as PublishingDataSet.solvoliaProductInfoRow).ProductID;
+            payment.ProductID = (productColumn.GetItemValues()[i] as PublishingDataSet.solvoliaProductInfoRow).ProductID;
         }
         else if(columnIndex == checkNumberColumn.Index)
         {   i = UiHelper.ParseInteger(stringValue, out notNumber);
@@ -296,23 +296,23 @@ internal sealed partial class ContactEditForm : Form
 
     internal static void FillInvoiceGrid(bool aging, ContactModel order,ContactEditForm f)
     {   ContactEditForm payWindow = f;
-        payWindow.ResultsGrid.Rows.Clear();
-        payWindow.ResultsGrid.SuspendLayout();
-        payWindow.reportDateColumn.Visible = true;
+        payWindow.InvoiceGrid.Rows.Clear();
+        payWindow.InvoiceGrid.SuspendLayout();
+        payWindow.invoiceAmountColumn.Visible = true;
         payWindow.balanceColumn.Visible = true;
         List<DataGridViewRow> rows = new List<DataGridViewRow>();
         foreach(PublishingDataSet.solvoliaInvoiceRow invoice in order.GetInvoices())
         {   DataGridViewRow row = new DataGridViewRow();
-            row.CreateCells(payWindow.ResultsGrid);
+            row.CreateCells(payWindow.InvoiceGrid);
             row.Tag = BuildInvoiceRowData(invoice,order);
             rows.Add(row);
         }
-        payWindow.ResultsGrid.Rows.AddRange(rows.ToArray());
+        payWindow.InvoiceGrid.Rows.AddRange(rows.ToArray());
         if(aging)
-        {   foreach(DataGridViewRow row in payWindow.ResultsGrid.Rows)
+        {   foreach(DataGridViewRow row in payWindow.InvoiceGrid.Rows)
             {   RefreshInvoiceRow(row.Index,order,payWindow);
             }
-            payWindow.ResultsGrid.ResumeLayout();
+            payWindow.InvoiceGrid.ResumeLayout();
         }
     }
 
@@ -335,9 +335,9 @@ internal sealed partial class ContactEditForm : Form
 
     internal static void AllocatePaymentsByInvoice(ContactModel order, ContactEditForm f)
     {   ContactEditForm payWindow = f;
-        payWindow.reportDateColumn.Visible = true;
+        payWindow.invoiceAmountColumn.Visible = true;
         payWindow.balanceColumn.Visible = true;
-        payWindow.ResultsGrid.Rows.Clear();
+        payWindow.InvoiceGrid.Rows.Clear();
         // With no credits there is nothing to allocate, so the grid stays cleared.
         if(0.0 != order.GetTotalCredits())
         {   FillInvoiceGrid(false,order,payWindow);
@@ -350,8 +350,8 @@ internal sealed partial class ContactEditForm : Form
             // The outer loop runs exactly once, so t is always 0; each invoice is added to
             // allInvoices once and its order is registered once.
             for(int t = 0; t < 1; ++t)
-            {   for(int x = 0; x < payWindow.ResultsGrid.Rows.Count; ++x)
-                {   object[] tags = (object[])payWindow.ResultsGrid.Rows[x].Tag;
+            {   for(int x = 0; x < payWindow.InvoiceGrid.Rows.Count; ++x)
+                {   object[] tags = (object[])payWindow.InvoiceGrid.Rows[x].Tag;
                     PublishingDataSet.solvoliaInvoiceRow inv1 = (PublishingDataSet.solvoliaInvoiceRow)tags[0];
                     PublishingDataSet.solvoliaPaymentRow pv1 = GetLastPayment(tags[1]);
                     pv1.PaymentTypeID = typeID;
@@ -369,7 +369,7 @@ internal sealed partial class ContactEditForm : Form
                     // moving the same amount between the two pending payments so their sum is
                     // unchanged.
                     if(inv1.InvoiceBalance != 0.0)
-                    {   foreach(DataGridViewRow row in payWindow.ResultsGrid.Rows)
+                    {   foreach(DataGridViewRow row in payWindow.InvoiceGrid.Rows)
                         {   if(row.Index != x)
                             {   PublishingDataSet.solvoliaInvoiceRow inv2 = (PublishingDataSet.solvoliaInvoiceRow)((object[])row.Tag)[0];
                                 PublishingDataSet.solvoliaPaymentRow pv2 = GetLastPayment(((object[])row.Tag)[1]);
@@ -408,7 +408,7 @@ internal sealed partial class ContactEditForm : Form
             }
             // Rows whose pending payment ended at exactly zero are hidden instead of removed, so
             // row indexes and tags stay aligned with the lists built above.
-            foreach(DataGridViewRow row in payWindow.ResultsGrid.Rows)
+            foreach(DataGridViewRow row in payWindow.InvoiceGrid.Rows)
             {   if(0.0 == GetLastPayment(((object[])row.Tag)[1]).Amount)
                 {   row.Visible = false;
                 }
@@ -416,7 +416,7 @@ internal sealed partial class ContactEditForm : Form
                 {   RefreshInvoiceRow(row.Index,order,payWindow);
                 }
             }
-            payWindow.ResultsGrid.ResumeLayout();
+            payWindow.InvoiceGrid.ResumeLayout();
         }
     }
 
@@ -427,7 +427,7 @@ internal sealed partial class ContactEditForm : Form
     internal static void AllocatePaymentsByOrder(ContactModel order, ContactEditForm f)
     {   ContactEditForm payWindow = f;
         DataTable dt = new DataTable();
-        payWindow.reportDateColumn.Visible = false;
+        payWindow.invoiceAmountColumn.Visible = false;
         payWindow.balanceColumn.Visible = false;
         int invoiceID;
         DateTime paymentDate, before, after;
@@ -439,8 +439,8 @@ internal sealed partial class ContactEditForm : Form
         List<PublishingDataSet.solvoliaInvoiceRow> allInvoices = new List<PublishingDataSet.solvoliaInvoiceRow>();
         List<PublishingDataSet.solvoliaPaymentRow> allPayments = new List<PublishingDataSet.solvoliaPaymentRow>();
         SortedList<int, PublishingDataSet.solvoliaOrderRow> orders = new SortedList<int, PublishingDataSet.solvoliaOrderRow>();
-        payWindow.ResultsGrid.Rows.Clear();
-        payWindow.ResultsGrid.SuspendLayout();
+        payWindow.InvoiceGrid.Rows.Clear();
+        payWindow.InvoiceGrid.SuspendLayout();
         List<DataGridViewRow> rows = new List<DataGridViewRow>();
         foreach(PublishingDataSet.solvoliaPaymentRow pv in order.GetPayments())
         {   invoiceID = -1;
@@ -563,7 +563,7 @@ internal sealed partial class ContactEditForm : Form
                 }
                 clsConnection.FillTableFromQuery(order.DataSet.GetPayment(),ResourceStrings.ResolveString(-1285528627) + invoiceID.ToString());
                 newRow = new DataGridViewRow();
-                newRow.CreateCells(payWindow.ResultsGrid);
+                newRow.CreateCells(payWindow.InvoiceGrid);
                 rows.Add(newRow);
                 List<PublishingDataSet.solvoliaPaymentRow> data = new List<PublishingDataSet.solvoliaPaymentRow>();
                 data.Add(pv);
@@ -581,17 +581,17 @@ internal sealed partial class ContactEditForm : Form
         }
         // Sorting happens while the grid is still empty, so it has no effect on the rows added on
         // the next line.
-        payWindow.ResultsGrid.Sort(new RowDateComparer());
-        payWindow.ResultsGrid.Rows.AddRange(rows.ToArray());
-        for(int i = 0; i < payWindow.ResultsGrid.Rows.Count; ++i)
-        {   newRow = payWindow.ResultsGrid.Rows[i];
+        payWindow.InvoiceGrid.Sort(new RowDateComparer());
+        payWindow.InvoiceGrid.Rows.AddRange(rows.ToArray());
+        for(int i = 0; i < payWindow.InvoiceGrid.Rows.Count; ++i)
+        {   newRow = payWindow.InvoiceGrid.Rows[i];
             RefreshInvoiceRow(newRow.Index,payWindow.GetCurrentContact(),payWindow);
             // Adjacent rows for the same invoice number are merged: the earlier row is hidden and
             // its amount is added into the later one. This only merges neighbours, so it depends
             // on rows for one invoice being next to each other.
             if(i > 0)
-            {   if(newRow.Cells[0].Value.Equals(payWindow.ResultsGrid.Rows[i - 1].Cells[0].Value))
-                {   oldRow = payWindow.ResultsGrid.Rows[i - 1];
+            {   if(newRow.Cells[0].Value.Equals(payWindow.InvoiceGrid.Rows[i - 1].Cells[0].Value))
+                {   oldRow = payWindow.InvoiceGrid.Rows[i - 1];
                     double amount1 = UiHelper.ParseAmount(oldRow.Cells[3].Value.ToString());
                     double amount2 = UiHelper.ParseAmount(newRow.Cells[3].Value.ToString());
                     oldRow.Visible = false;
@@ -606,15 +606,15 @@ internal sealed partial class ContactEditForm : Form
     {   AllocatePaymentsByOrder(GetCurrentContact(),this);
     }
 
-    private void UpdateSaveButton(object sender, EventArgs e)
+    private void UpdateDistributeButton(object sender, EventArgs e)
     {   SetViewMode();
-        reportButton.Enabled = UiHelper.IsValidAmount(amountBox.Text);
+        distributeButton.Enabled = UiHelper.IsValidAmount(amountBox.Text);
     }
 
     private double GetTotalPaid()
     {   double sum = 0.0;
         PublishingDataSet.solvoliaPaymentRow py;
-        foreach(DataGridViewRow row in ResultsGrid.Rows)
+        foreach(DataGridViewRow row in InvoiceGrid.Rows)
         {   if(!row.Tag.Equals(-1))
             {   py = GetLastPayment(((object[])row.Tag)[1]);
                 sum += py.Amount;
@@ -625,7 +625,7 @@ internal sealed partial class ContactEditForm : Form
 
     private void ValidateInvoicePayment(object sender, DataGridViewCellValidatingEventArgs e)
     {
-        if(!IsUpdating && ResultsGrid.IsCurrentCellDirty)
+        if(!IsUpdating && InvoiceGrid.IsCurrentCellDirty)
         {   SetViewMode();
             if(e.ColumnIndex == paymentAmountColumn.Index)
             {   bool valid;
@@ -642,7 +642,7 @@ internal sealed partial class ContactEditForm : Form
                 double amountGiven;
                 PublishingDataSet.solvoliaInvoiceRow invoice;
                 PublishingDataSet.solvoliaPaymentRow payment;
-                object[] tags = (object[])ResultsGrid.Rows[e.RowIndex].Tag;
+                object[] tags = (object[])InvoiceGrid.Rows[e.RowIndex].Tag;
                 invoice = (PublishingDataSet.solvoliaInvoiceRow)tags[0];
                 payment = GetLastPayment(tags[1]);
                 // An empty amount box places no limit on the total.
@@ -652,7 +652,7 @@ internal sealed partial class ContactEditForm : Form
                 else
                 {   balanceGiven = UiHelper.ParseAmount(amountBox.Text);
                 }
-                amountGiven = UiHelper.ParseAmount(ResultsGrid[e.ColumnIndex,e.RowIndex].Value.ToString());
+                amountGiven = UiHelper.ParseAmount(InvoiceGrid[e.ColumnIndex,e.RowIndex].Value.ToString());
                 // The new total is the sum of all pending payments minus this cell's old value
                 // plus the new one, and must not exceed the amount entered. Example: box 500,
                 // current total 400, cell 100, new 250 gives 550 and is rejected.
@@ -705,7 +705,7 @@ internal sealed partial class ContactEditForm : Form
             order.DataSet.GetInvoice().Rows.Clear();
             order.SetInvoices(null);
             order.SetPayments(null);
-            optionsGroup2.Visible = manualOption.Checked;
+            manualPaymentGroup.Visible = manualOption.Checked;
             if(manualOption.Checked)
             {   FillInvoiceGridForCurrent(true);
             }
@@ -715,7 +715,7 @@ internal sealed partial class ContactEditForm : Form
             else if(byOrderOption.Checked)
             {   AllocatePaymentsByOrderCurrent();
             }
-            ResultsGrid.Invalidate();
+            InvoiceGrid.Invalidate();
         }
     }
 
@@ -730,26 +730,26 @@ internal sealed partial class ContactEditForm : Form
 
     private static void RefreshInvoiceRow(int rowIndex, ContactModel order, ContactEditForm f)
     {   ContactEditForm payWindow = f;
-        object[] tags = (object[])payWindow.ResultsGrid.Rows[rowIndex].Tag;
+        object[] tags = (object[])payWindow.InvoiceGrid.Rows[rowIndex].Tag;
         PublishingDataSet.solvoliaInvoiceRow invoice = (PublishingDataSet.solvoliaInvoiceRow)tags[0];
         PublishingDataSet.solvoliaPaymentRow payment = GetLastPayment(tags[1]);
-        DataGridViewCell cell = payWindow.ResultsGrid[payWindow.invoiceNumberColumn.Index,rowIndex];
+        DataGridViewCell cell = payWindow.InvoiceGrid[payWindow.invoiceNumberColumn.Index,rowIndex];
         cell.Value = invoice.InvoiceNumber.ToString();
         UiHelper.SetCellReadOnly(cell,true);
-        cell = payWindow.ResultsGrid[payWindow.dueDateColumn.Index,rowIndex];
+        cell = payWindow.InvoiceGrid[payWindow.dueDateColumn.Index,rowIndex];
         cell.Value = invoice.DueDate.ToShortDateString();
         UiHelper.SetCellReadOnly(cell,true);
-        cell = payWindow.ResultsGrid[payWindow.reportDateColumn.Index,rowIndex];
+        cell = payWindow.InvoiceGrid[payWindow.invoiceAmountColumn.Index,rowIndex];
         // The invoice amount shows the original value, not edits made during allocation; this
         // throws if the row has no original version.
         double invoiceAmount = Convert.ToDouble(invoice[order.DataSet.GetInvoice().InvoiceTotalColumn(),DataRowVersion.Original]);
         cell.Value = UiHelper.FormatCurrency(invoiceAmount,true);
         UiHelper.SetCellReadOnly(cell,true);
-        cell = payWindow.ResultsGrid[payWindow.paymentAmountColumn.Index,rowIndex];
+        cell = payWindow.InvoiceGrid[payWindow.paymentAmountColumn.Index,rowIndex];
         cell.Value = UiHelper.FormatCurrency(payment.Amount,true);
         // Payment amounts are editable only in manual mode.
         UiHelper.SetCellReadOnly(cell,!payWindow.manualOption.Checked);
-        cell = payWindow.ResultsGrid[payWindow.balanceColumn.Index,rowIndex];
+        cell = payWindow.InvoiceGrid[payWindow.balanceColumn.Index,rowIndex];
         cell.Value = UiHelper.FormatCurrency(invoice.InvoiceBalance,true);
         UiHelper.SetCellReadOnly(cell,true);
     }

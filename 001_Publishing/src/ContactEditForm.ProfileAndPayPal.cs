@@ -55,12 +55,12 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         }
     }
 
-    private void OnTabRefresh(object sender, System.EventArgs e)
+    private void OnSanChanged(object sender, System.EventArgs e)
     {
         SetViewMode();
     }
 
-    private void OnGridRefresh(object sender, System.EventArgs e)
+    private void OnSicCodeChanged(object sender, System.EventArgs e)
     {
         SetViewMode();
     }
@@ -347,7 +347,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         }
     }
 
-    private void OnAddContactClick(object sender, System.EventArgs e)
+    private void OnCopyContactClick(object sender, System.EventArgs e)
     {
         ContactModel current = GetCurrentContact();
         if (current != null)
@@ -366,7 +366,7 @@ internal sealed partial class ContactEditForm : System.Windows.Forms.Form
         }
     }
 
-    private void OnContactsRefresh(object sender, System.EventArgs e)
+    private void OnTaxIdChanged(object sender, System.EventArgs e)
     {
         SetViewMode();
     }

@@ -37,7 +37,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private bool selectionPending;
 
-	private ComboBox filterCombo;
+	private ComboBox communicationTypeEditor;
 
 	private ComboBox paymentTypeEditor;
 
@@ -61,7 +61,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Button cancelButton;
 
-	private Button okButton;
+	private Button saveButton;
 
 	private Button selectButton;
 
@@ -107,7 +107,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private TextBox addressCountryTextBox;
 
-	private TabPageAdv typesTab;
+	private TabPageAdv newAddressTab;
 
 	private CheckedListBox typeCheckList;
 
@@ -131,7 +131,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private LinkLabel renameAddressLink;
 
-	private ToolStripButton runSearchButton;
+	private ToolStripButton newToolButton;
 
 	private DataGridViewComboBoxColumn roleColumn;
 
@@ -235,7 +235,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private TextBox sanTextBox;
 
-	private GroupBox photoGroup;
+	private GroupBox userFieldGroup;
 
 	private DataGridView userFieldGrid;
 
@@ -255,19 +255,19 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn emailAddressColumn;
 
-	private Panel userFieldPanel;
+	private Panel contactNamePanel;
 
-	private ToolStrip userFieldToolStrip;
+	private ToolStrip contactNameToolStrip;
 
-	private ToolStripButton addFieldButton;
+	private ToolStripButton removeContactNameButton;
 
-	private ToolStripButton removeRowButton;
+	private ToolStripButton addContactNameButton;
 
-	private DataGridView linkGrid;
+	private DataGridView contactNameGrid;
 
-	private Button selectContactButton;
+	private Button viewOrdersButton;
 
-	private ImageList pickerImages;
+	private ImageList tabImages;
 
 	private DataGridView contactsGrid;
 
@@ -289,7 +289,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridView historyGrid;
 
-	private ReportLinkLabel contactEditor;
+	private ReportLinkLabel royaltyReportLink;
 
 	private TextBox royaltiesDueTextBox;
 
@@ -307,9 +307,9 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label historyTotalLabel;
 
-	private Button historyRefreshButton;
+	private Button revertButton;
 
-	private ReportLinkLabel secondaryEditor;
+	private ReportLinkLabel contactReportLink;
 
 	private Button copyShippingAddressButton;
 
@@ -319,7 +319,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DockingClientPanel dockingPanel;
 
-	private DataGridViewTextBoxColumn phoneColumn;
+	private DataGridViewTextBoxColumn contactColumn;
 
 	private TabPage payPalTab;
 
@@ -339,11 +339,11 @@ internal sealed partial class ContactEditForm : Form
 
 	private TextBox payPalEmailTextBox;
 
-	private LinkLabel mailingCopyLink;
+	private LinkLabel addCommunicationLink;
 
 	private ToolTip hintTooltip;
 
-	private LinkLabel mailingClearLink;
+	private LinkLabel deleteCommunicationLink;
 
 	private TextBox customerDiscountTextBox;
 
@@ -353,7 +353,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label mailingStateLabel;
 
-	private DataGridView addressGrid;
+	private DataGridView communicationGrid;
 
 	private DataGridViewTextBoxColumn addressIdColumn;
 
@@ -377,25 +377,25 @@ internal sealed partial class ContactEditForm : Form
 
 	private Label defaultNameLabel;
 
-	private ToolStripButton exportToolButton;
+	private ToolStripButton copyToolButton;
 
 	private DataGridViewLinkColumn linkColumn;
 
-	private DataGridViewComboBoxColumn linkTypeColumn;
+	private DataGridViewComboBoxColumn communicationTypeColumn;
 
-	private DataGridViewTextBoxColumn linkValueColumn;
+	private DataGridViewTextBoxColumn communicationDateColumn;
 
-	private DataGridViewTextBoxColumn linkNoteColumn;
+	private DataGridViewTextBoxColumn communicationNotesColumn;
 
-	private GroupBox optionsGroup;
+	private GroupBox historyGroup;
 
-	private Button browseButton;
+	private Button paymentWizardButton;
 
 	private Label optionsLabel;
 
 	private ComboBox salesChannelCombo;
 
-	private LinkLabel optionsLink;
+	private LinkLabel clearCommunicationsLink;
 
 	private TextBox taxIdTextBox;
 
@@ -409,11 +409,11 @@ internal sealed partial class ContactEditForm : Form
 
 	private TabPage paymentsTab;
 
-	private Button reportButton;
+	private Button distributeButton;
 
-	private GroupBox optionsGroup2;
+	private GroupBox manualPaymentGroup;
 
-	private LinkLabel reportLink;
+	private LinkLabel defaultPaymentLink;
 
 	private ComboBox paymentTypeList;
 
@@ -425,7 +425,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn dueDateColumn;
 
-	private DataGridViewTextBoxColumn reportDateColumn;
+	private DataGridViewTextBoxColumn invoiceAmountColumn;
 
 	private DataGridViewTextBoxColumn paymentAmountColumn;
 
@@ -449,23 +449,23 @@ internal sealed partial class ContactEditForm : Form
 
 	private TabControl resultTabs;
 
-	private TabPage resultsTab;
+	private TabPage communicationTab;
 
-	private TabPage logTab;
+	private TabPage notesTab;
 
 	private TextBox notesTextBox;
 
-	internal DataGridView ResultsGrid;
+	internal DataGridView InvoiceGrid;
 
-	private Button refreshResultsButton;
+	private Button deleteRoyaltyPaymentButton;
 
 	private Label resultsLabel;
 
 	private ComboBox paymentTermsComboBox;
 
-	private TabPage summaryTab;
+	private TabPage ordersTab;
 
-	private DataGridView summaryGrid;
+	private DataGridView orderGrid;
 
 	private DataGridViewTextBoxColumn summaryIdColumn;
 
@@ -477,15 +477,15 @@ internal sealed partial class ContactEditForm : Form
 
 	private ComboBoxColumn summaryBuilder;
 
-	private DataGridViewLinkColumn summaryLinkColumn;
+	private DataGridViewLinkColumn orderLinkColumn;
 
-	private DataGridViewTextBoxColumn summaryCountColumn;
+	private DataGridViewTextBoxColumn orderNumberColumn;
 
-	private DataGridViewTextBoxColumn summaryTotalColumn;
+	private DataGridViewTextBoxColumn orderStatusColumn;
 
-	private DataGridViewTextBoxColumn summaryDateColumn;
+	private DataGridViewTextBoxColumn orderTotalColumn;
 
-	private DataGridViewTextBoxColumn summaryStatusColumn;
+	private DataGridViewTextBoxColumn orderBalanceColumn;
 
 	private LinkLabel summaryLink;
 
@@ -501,7 +501,7 @@ internal sealed partial class ContactEditForm : Form
 
 	private DataGridViewTextBoxColumn paymentDateColumn;
 
-	private LookupComboBoxColumn fieldEditor;
+	private LookupComboBoxColumn productColumn;
 
 	private DataGridViewTextBoxColumn amountColumn;
 
@@ -515,15 +515,15 @@ internal sealed partial class ContactEditForm : Form
 	}
 
 	/// <summary>
-	/// The caption bar handler re-runs the search by clicking the search button, so it behaves the
-	/// same as a manual search.
+	/// The caption bar handler adds a contact by clicking the new-contact button, so it behaves the
+	/// same as that button.
 	/// </summary>
 	public ContactEditForm(string searchText, int contactId, Publishing.PublishingDataSet.solvoliaContactTypeDescriptionsRow typeRow)
 	{
 		InitializeComponent();
 		statusNotifier.AddHandler(new ActionCallback(delegate(object sender)
 		{
-			runSearchButton.PerformClick();
+			newToolButton.PerformClick();
 		}));
 		InitialSearchText = searchText;
 		ContactTypeRow = typeRow;
@@ -704,9 +704,9 @@ internal sealed partial class ContactEditForm : Form
 	{
 		Validate();
 		ContactModel contact = GetCurrentContact();
-		// Saves only when there is a current contact, the OK button is enabled, and Save reports
+		// Saves only when there is a current contact, the Save button is enabled, and Save reports
 		// success; otherwise nothing on screen changes.
-		if (contact != null && okButton.Enabled && contact.Save())
+		if (contact != null && saveButton.Enabled && contact.Save())
 		{
 			IsUpdating = true;
 			customerNumberTextBox.Text = contact.GetCurrentContact().CustomerNumber;
@@ -720,10 +720,10 @@ internal sealed partial class ContactEditForm : Form
 		}
 	}
 
-	private void OnRemoveContactRow(object sender, EventArgs e)
+	private void OnRevertClicked(object sender, EventArgs e)
 	{
 		IsUpdating = true;
-		removeRowButton.Enabled = true;
+		addContactNameButton.Enabled = true;
 		SetEditMode();
 		ContactModel contact = GetCurrentContact();
 		int index = contactsGrid.CurrentCell.RowIndex;
@@ -762,9 +762,9 @@ internal sealed partial class ContactEditForm : Form
 			isClosing = true;
 			Validate();
 			OnSaveCurrent(sender, e);
-			// OnSaveCurrent leaves okButton disabled once a save succeeds (through SetEditMode);
+			// OnSaveCurrent leaves saveButton disabled once a save succeeds (through SetEditMode);
 			// the dialog only closes and returns a contact in that case.
-			if (!okButton.Enabled)
+			if (!saveButton.Enabled)
 			{
 				SelectedContact = GetCurrentContact();
 				ResultPending = false;
@@ -812,10 +812,10 @@ internal sealed partial class ContactEditForm : Form
 	private ContactModel.ContactName GetSelectedLinkedItem()
 	{
 		ContactModel.ContactName result = null;
-		DataGridViewCell currentCell = linkGrid.CurrentCell;
+		DataGridViewCell currentCell = contactNameGrid.CurrentCell;
 		if (currentCell != null && currentCell.RowIndex >= 0 && currentCell.ColumnIndex >= 0)
 		{
-			result = (ContactModel.ContactName)linkGrid.Rows[currentCell.RowIndex].Tag;
+			result = (ContactModel.ContactName)contactNameGrid.Rows[currentCell.RowIndex].Tag;
 		}
 		return result;
 	}
@@ -882,22 +882,22 @@ internal sealed partial class ContactEditForm : Form
 			placeholderPanel.Width = formPanel.Width - 10;
 			placeholderPanel.Height = formPanel.Height - 10;
 			placeholderPanel.Visible = true;
-			secondaryEditor.Visible = false;
+			contactReportLink.Visible = false;
 			summaryLink.Visible = false;
 		}
 		else
 		{
 			currentContact = contact;
-			// Choosing the contact back into the owner only works for rows already stored, and
+			// The customer's orders can be opened only for rows already stored, and
 			// only when the owner is a MainForm.
-			selectContactButton.Enabled = (Owner is MainForm && contact.GetCurrentContact().RowState != DataRowState.Added);
+			viewOrdersButton.Enabled = (Owner is MainForm && contact.GetCurrentContact().RowState != DataRowState.Added);
 			browseImageButton.Visible = true;
 			contactPhoto.Visible = true;
 			deleteToolButton.Enabled = true;
 			formPanel.Visible = true;
 			placeholderPanel.Visible = false;
 			contactsGrid[0, contactsGrid.CurrentCell.RowIndex].Value = contact.GetName();
-			secondaryEditor.Visible = true;
+			contactReportLink.Visible = true;
 			summaryLink.Visible = true;
 			UpdateContactIdLabel(contact.GetCurrentContact());
 			// While the dialog closes through OK, the detail loaders are skipped so that closing
