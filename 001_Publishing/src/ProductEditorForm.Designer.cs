@@ -17,16 +17,16 @@ public sealed partial class ProductEditorForm : Form
     ComboBox filterComboOne, filterComboTwo;
     List<solvolia.solvoliaProductInfoRow> productRowsCache, componentCandidates;
     ComboBox secondaryEditCombo, royaltyEditCombo;
-    ComboBox productChoiceCombo;
+    ComboBox subjectEditCombo;
     IContainer components;
     Panel toolbarPanel;
     internal ToolStrip MainToolStrip;
     ToolStripButton saveButton;
-    Button newProductButton;
-    Button deleteButton;
+    Button cancelEditButton;
+    Button addTitleButton;
     DataGridViewComboBoxColumn listColumn;
 
-    Button newContactButton;
+    Button saveChangesButton;
 
     Panel placeholderPanel;
     DataGridViewTextBoxColumn nameColumn;
@@ -74,8 +74,8 @@ public sealed partial class ProductEditorForm : Form
     Panel productPanel;
     Panel contentPanel;
     CaptionBar notifier;
-    ComboBox productTypeCombo;
-    Button typeAddButton;
+    ComboBox isbnCombo;
+    Button findIsbnButton;
     Label typeLabel;
     ComboBox productTypeEditCombo;
     ToolStrip productToolStrip;
@@ -123,13 +123,13 @@ public sealed partial class ProductEditorForm : Form
     Label descriptionLabel;
     Label publicationDateLabel;
     Panel weightContainerPanel;
-    TextBox widthTextBox;
+    TextBox poundsTextBox;
     Label ouncesLabel;
     Label lengthLabel;
-    TextBox lengthTextBox;
+    TextBox ouncesTextBox;
     Label heightLabel;
     ComboBox weightTypeCombo;
-    ComboBox comboPlayLength;
+    ComboBox componentEditCombo;
     Label weightTypeLabel;
     ComboBox editionCombo;
     TextBox editionNumberTextBox;
@@ -181,7 +181,7 @@ public sealed partial class ProductEditorForm : Form
 
     ToolStripDropDownButton optionsMenuButton;
 
-    ToolStripMenuItem printMenuItem;
+    ToolStripMenuItem fullFormatMenuItem;
 
 
     Button browseImageButton;
@@ -233,11 +233,11 @@ public sealed partial class ProductEditorForm : Form
 
     DataGridViewTextBoxColumn componentLengthColumn;
 
-    ComboBox salesChannelCombo;
+    ComboBox productCodeTypeCombo;
 
     LinkLabel browseLinkLabel;
 
-    LinkLabel addLinkLabel;
+    LinkLabel editRoyaltyLink;
 
     ToolTip toolTip;
 
@@ -369,7 +369,7 @@ public sealed partial class ProductEditorForm : Form
 
     Label editionStatusLabel;
 
-    ComboBox publishingStatusCombo;
+    ComboBox imprintCombo;
 
     LinkLabel stockCountLabel;
 
@@ -379,18 +379,18 @@ public sealed partial class ProductEditorForm : Form
 
     Label publisherSelectLabel;
 
-    LinkLabel editRoyaltyLink;
+    LinkLabel deleteRoyaltyLink;
     TabPage publisherTab;
 
-    LinkLabel addPublisherLinkLabel;
+    LinkLabel moveSubjectDownLink;
 
     LinkLabel moveSubjectUpLink;
 
-    DataGridView publisherGrid;
+    DataGridView subjectsGrid;
 
     LookupComboBoxColumn subjectPicker;
 
-    LinkLabel moveSubjectDownLink;
+    LinkLabel deleteSubjectLink;
 
     DataGridViewLinkColumn previewLinkColumn;
 
@@ -478,10 +478,10 @@ public sealed partial class ProductEditorForm : Form
         this.subjectPicker.SetItemDisplays(displays.ToArray());
         this.subjectPicker.Items.Clear();
         this.subjectPicker.Items.AddRange(displays.ToArray());
-        if ((this.productChoiceCombo != null))
+        if ((this.subjectEditCombo != null))
         {
-            this.productChoiceCombo.Items.Clear();
-            this.productChoiceCombo.Items.AddRange(displays.ToArray());
+            this.subjectEditCombo.Items.Clear();
+            this.subjectEditCombo.Items.AddRange(displays.ToArray());
         }
 
         this.isRefreshing = wasRefreshing;
@@ -540,7 +540,7 @@ public sealed partial class ProductEditorForm : Form
         this.LoadProductTypes(-1);
         this.LoadContactComboItems(-1);
         this.LoadProductGrid();
-        int selectedIndex = this.salesChannelCombo.SelectedIndex;
+        int selectedIndex = this.productCodeTypeCombo.SelectedIndex;
         string codeName;
         if ((selectedIndex == -1))
         {
@@ -548,17 +548,17 @@ public sealed partial class ProductEditorForm : Form
         }
         else
         {
-            codeName = this.salesChannelCombo.Items[selectedIndex].ToString();
+            codeName = this.productCodeTypeCombo.Items[selectedIndex].ToString();
         }
 
-        this.salesChannelCombo.Items.Clear();
+        this.productCodeTypeCombo.Items.Clear();
         foreach (solvolia.solvoliaProductCodesRow codeRow in this.productData.GetProductCodes())
-            this.salesChannelCombo.Items.Add(codeRow.Description);
-        this.salesChannelCombo.SelectedIndex = Math.Max(0, this.salesChannelCombo.Items.IndexOf(codeName));
+            this.productCodeTypeCombo.Items.Add(codeRow.Description);
+        this.productCodeTypeCombo.SelectedIndex = Math.Max(0, this.productCodeTypeCombo.Items.IndexOf(codeName));
         this.ShowSelectedProduct();
         if ((this.ProductGrid.Rows.Count > 0))
             this.ProductGrid.CurrentCell = this.ProductGrid[0, 0];
-        this.newContactButton.Enabled = false;
+        this.saveChangesButton.Enabled = false;
         this.ExitEditMode();
         this.isRefreshing = false;
         this.ShowSelectedProduct();
@@ -687,7 +687,7 @@ public sealed partial class ProductEditorForm : Form
                 int rowIndex = this.ProductGrid.CurrentCell.RowIndex;
                 this.ProductGrid[this.gridIsbnColumn.Index, rowIndex].Value = productRow.ISBN;
                 this.ProductGrid[this.gridTitleColumn.Index, rowIndex].Value = productRow.Title;
-                this.salesChannelCombo.SelectedItem = productRow.ProductCodeName;
+                this.productCodeTypeCombo.SelectedItem = productRow.ProductCodeName;
                 this.titleTextBox.Text = productRow.Title;
                 this.retailPriceTextBox.Text = UiHelper.FormatCurrency(productRow.RetailPrice, true);
                 int available = ProductEditor.GetAvailableQuantity(productRow.ProductID, editor.dataSet.GetWarehouseInventory());

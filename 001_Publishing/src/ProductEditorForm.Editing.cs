@@ -362,24 +362,24 @@ public sealed partial class ProductEditorForm : Form
         DataGridView grid = (DataGridView)sender;
         grid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
 
-        if (comboPlayLength != null)
+        if (componentEditCombo != null)
         {
             // The combo editing control is reused between cells. The handler is detached when the
             // current cell changes; otherwise a later selection in another cell would fire
             // OnComponentProductChanged as well.
-            comboPlayLength.SelectedIndexChanged -= new EventHandler(OnComponentProductChanged);
-            comboPlayLength = null;
+            componentEditCombo.SelectedIndexChanged -= new EventHandler(OnComponentProductChanged);
+            componentEditCombo = null;
         }
     }
 
     private void OnComponentProductChanged(object o, EventArgs e)
     {
         if (isRefreshing) return;
-        if (comboPlayLength.SelectedIndex < 0) return;
+        if (componentEditCombo.SelectedIndex < 0) return;
 
         // componentCandidates is filled in the same order as the combo items, so the selected
         // index maps straight to a product row.
-        PublishingDataSet.solvoliaProductInfoRow cRow = componentCandidates[comboPlayLength.SelectedIndex];
+        PublishingDataSet.solvoliaProductInfoRow cRow = componentCandidates[componentEditCombo.SelectedIndex];
 
         DataGridViewCell cell = componentsGrid[componentLengthColumn.Index, componentsGrid.CurrentCell.RowIndex];
         cell.Value = cRow.PlayLength;
@@ -393,9 +393,9 @@ public sealed partial class ProductEditorForm : Form
         PublishingDataSet.ProductInfoDataTable dt = new PublishingDataSet.ProductInfoDataTable();
         clsConnection.FillTableFromQuery(dt, ResourceStrings.ResolveString(-1285544630));
 
-        comboPlayLength = (ComboBox)componentsGrid.EditingControl;
-        comboPlayLength.SelectedIndexChanged += new EventHandler(OnComponentProductChanged);
-        comboPlayLength.Items.Clear();
+        componentEditCombo = (ComboBox)componentsGrid.EditingControl;
+        componentEditCombo.SelectedIndexChanged += new EventHandler(OnComponentProductChanged);
+        componentEditCombo.Items.Clear();
 
         if (componentCandidates == null)
         { componentCandidates = new List<PublishingDataSet.solvoliaProductInfoRow>(); }
@@ -416,7 +416,7 @@ public sealed partial class ProductEditorForm : Form
             }
 
             componentCandidates.Add(piRow);
-            comboPlayLength.Items.Add(piRow.Title);
+            componentEditCombo.Items.Add(piRow.Title);
         }
 
         dt.Dispose();
@@ -690,15 +690,15 @@ public sealed partial class ProductEditorForm : Form
 
         if (currentRow != null && currentRow.Tag != null)
         {
-            // A row without a royalty-product tag still allows the edit link when newContactButton
+            // A row without a royalty-product tag still allows the delete link when saveChangesButton
             // is disabled.
             if (currentRow.Tag is PublishingDataSet.solvoliaRoyaltyProductsRow)
                 enabled = true;
-            else if (!newContactButton.Enabled)
+            else if (!saveChangesButton.Enabled)
                 enabled = true;
         }
 
-        editRoyaltyLink.Enabled = enabled;
+        deleteRoyaltyLink.Enabled = enabled;
     }
 
     private void OnRoyaltySelectionChanged(object sender, EventArgs e)
@@ -717,7 +717,7 @@ public sealed partial class ProductEditorForm : Form
 
     private void MoveSubjectDown(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        DataGridView grid = publisherGrid;
+        DataGridView grid = subjectsGrid;
         DataGridViewCell currentCell = grid.CurrentCell;
         DataGridViewRow currentRow = grid.CurrentRow;
         // This assumes there is a next row, which the down link's enabled state is meant to
@@ -752,7 +752,7 @@ public sealed partial class ProductEditorForm : Form
     private void LoadSubjectRows()
     {
         ProductEditor wrk = GetCurrentItem();
-        publisherGrid.Rows.Clear();
+        subjectsGrid.Rows.Clear();
 
         // Subjects are loaded in the resource-defined sort order, and deleted rows are skipped, so
         // grid indexes line up with SortOrder.
@@ -763,8 +763,8 @@ public sealed partial class ProductEditorForm : Form
             PublishingDataSet.solvoliaProductSubjectsRow psRow = (PublishingDataSet.solvoliaProductSubjectsRow)row;
             if (UiHelper.IsRowDeleted(psRow)) continue;
 
-            int newRowIndex = publisherGrid.Rows.Add();
-            publisherGrid.Rows[newRowIndex].Tag = psRow;
+            int newRowIndex = subjectsGrid.Rows.Add();
+            subjectsGrid.Rows[newRowIndex].Tag = psRow;
             RefreshSubjectCell(newRowIndex);
         }
 
@@ -773,16 +773,16 @@ public sealed partial class ProductEditorForm : Form
 
     private void RefreshSubjectCell(int rowIndex)
     {
-        PublishingDataSet.solvoliaProductSubjectsRow psRow = publisherGrid.Rows[rowIndex].Tag as PublishingDataSet.solvoliaProductSubjectsRow;
+        PublishingDataSet.solvoliaProductSubjectsRow psRow = subjectsGrid.Rows[rowIndex].Tag as PublishingDataSet.solvoliaProductSubjectsRow;
 
         if (psRow != null)
         {
             string description = productData.GetSubjects().FindByID(psRow.SubjectID).Description;
-            publisherGrid.Rows[rowIndex].Cells[0].Value = description;
+            subjectsGrid.Rows[rowIndex].Cells[0].Value = description;
             return;
         }
 
-        publisherGrid.Rows[rowIndex].Cells[0].Value = string.Empty;
+        subjectsGrid.Rows[rowIndex].Cells[0].Value = string.Empty;
     }
 
     private void OnSubjectCellClick(object sender, DataGridViewCellEventArgs e)
@@ -806,16 +806,16 @@ public sealed partial class ProductEditorForm : Form
     {
         InventoryChangesGrid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
 
-        if (productChoiceCombo != null)
+        if (subjectEditCombo != null)
         {
-            productChoiceCombo.SelectedIndexChanged -= new EventHandler(OnSubjectComboChanged);
-            productChoiceCombo = null;
+            subjectEditCombo.SelectedIndexChanged -= new EventHandler(OnSubjectComboChanged);
+            subjectEditCombo = null;
         }
     }
 
     private void RenumberSubjects()
     {
-        foreach (DataGridViewRow row in publisherGrid.Rows)
+        foreach (DataGridViewRow row in subjectsGrid.Rows)
         {
             PublishingDataSet.solvoliaProductSubjectsRow psRow = row.Tag as PublishingDataSet.solvoliaProductSubjectsRow;
             if (psRow != null)
@@ -828,7 +828,7 @@ public sealed partial class ProductEditorForm : Form
         ComboBox combo = sender as ComboBox;
         if (isRefreshing || combo.SelectedIndex == -1) return;
 
-        PublishingDataSet.solvoliaProductSubjectsRow psRow = publisherGrid.Rows[publisherGrid.CurrentRow.Index].Tag as PublishingDataSet.solvoliaProductSubjectsRow;
+        PublishingDataSet.solvoliaProductSubjectsRow psRow = subjectsGrid.Rows[subjectsGrid.CurrentRow.Index].Tag as PublishingDataSet.solvoliaProductSubjectsRow;
 
         // An int item value marks the combo entry that opens the subject ordering form rather than
         // a real subject. After the form closes, the selection is restored to the row's subject,
@@ -841,7 +841,7 @@ public sealed partial class ProductEditorForm : Form
             subjectForm.ShowDialog(this);
             UiHelper.EndDialog(subjectForm);
 
-            publisherGrid.EndEdit();
+            subjectsGrid.EndEdit();
 
             if (subjectForm.Saved)
             {
@@ -879,14 +879,14 @@ public sealed partial class ProductEditorForm : Form
             ProductEditor wrk = GetCurrentItem();
             psRow = wrk.dataSet.GetProductSubjects().NewProductSubjectRow();
             wrk.dataSet.GetProductSubjects().Rows.Add(psRow);
-            publisherGrid.Rows[publisherGrid.CurrentRow.Index].Tag = psRow;
+            subjectsGrid.Rows[subjectsGrid.CurrentRow.Index].Tag = psRow;
         }
 
         int subjectID = (subjectPicker.GetItemValues()[combo.SelectedIndex] as PublishingDataSet.solvoliaSubjectsRow).ID;
         psRow.SubjectID = subjectID;
-        psRow.SortOrder = publisherGrid.CurrentRow.Index;
+        psRow.SortOrder = subjectsGrid.CurrentRow.Index;
 
-        publisherGrid.EndEdit();
+        subjectsGrid.EndEdit();
         UpdateSubjectButtons();
     }
 
@@ -898,48 +898,48 @@ public sealed partial class ProductEditorForm : Form
     {
         // With no real current row, or with fewer than two subjects, there is nothing to reorder,
         // so every link is disabled.
-        if (publisherGrid.CurrentRow == null || publisherGrid.CurrentRow.Tag == null || publisherGrid.Rows.Count <= 1
-            || (publisherGrid.Rows.Count == 2 && !publisherGrid.Rows[1].IsNewRow))
+        if (subjectsGrid.CurrentRow == null || subjectsGrid.CurrentRow.Tag == null || subjectsGrid.Rows.Count <= 1
+            || (subjectsGrid.Rows.Count == 2 && !subjectsGrid.Rows[1].IsNewRow))
         {
-            addPublisherLinkLabel.Enabled = false;
-            moveSubjectUpLink.Enabled = false;
             moveSubjectDownLink.Enabled = false;
+            moveSubjectUpLink.Enabled = false;
+            deleteSubjectLink.Enabled = false;
             return;
         }
 
-        if (publisherGrid.CurrentRow.Index == 0)
+        if (subjectsGrid.CurrentRow.Index == 0)
         {
-            addPublisherLinkLabel.Enabled = true;
-            moveSubjectUpLink.Enabled = false;
             moveSubjectDownLink.Enabled = true;
+            moveSubjectUpLink.Enabled = false;
+            deleteSubjectLink.Enabled = true;
             return;
         }
 
         // Rows.Count - 2 is the last real subject, because the grid keeps a trailing new row.
-        if (publisherGrid.CurrentRow.Index == publisherGrid.Rows.Count - 2 || publisherGrid.CurrentRow.IsNewRow)
+        if (subjectsGrid.CurrentRow.Index == subjectsGrid.Rows.Count - 2 || subjectsGrid.CurrentRow.IsNewRow)
         {
-            addPublisherLinkLabel.Enabled = false;
+            moveSubjectDownLink.Enabled = false;
             moveSubjectUpLink.Enabled = true;
-            moveSubjectDownLink.Enabled = true;
+            deleteSubjectLink.Enabled = true;
             return;
         }
 
-        addPublisherLinkLabel.Enabled = true;
-        moveSubjectUpLink.Enabled = true;
         moveSubjectDownLink.Enabled = true;
+        moveSubjectUpLink.Enabled = true;
+        deleteSubjectLink.Enabled = true;
     }
 
     private void OnSubjectEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
     {
-        productChoiceCombo = publisherGrid.EditingControl as ComboBox;
+        subjectEditCombo = subjectsGrid.EditingControl as ComboBox;
 
-        PublishingDataSet.solvoliaProductSubjectsRow psRow = publisherGrid.CurrentRow.Tag as PublishingDataSet.solvoliaProductSubjectsRow;
+        PublishingDataSet.solvoliaProductSubjectsRow psRow = subjectsGrid.CurrentRow.Tag as PublishingDataSet.solvoliaProductSubjectsRow;
         if (psRow != null)
-            productChoiceCombo.SelectedItem = productData.GetSubjects().FindByID(psRow.SubjectID).Description;
+            subjectEditCombo.SelectedItem = productData.GetSubjects().FindByID(psRow.SubjectID).Description;
 
         // The handler is attached only after the initial selection is set, so showing the editor
         // does not itself count as a change.
-        productChoiceCombo.SelectedIndexChanged += new EventHandler(OnSubjectComboChanged);
+        subjectEditCombo.SelectedIndexChanged += new EventHandler(OnSubjectComboChanged);
     }
 
     private void OnSubjectGridRefresh(object sender, EventArgs e)

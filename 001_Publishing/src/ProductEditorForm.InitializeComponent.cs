@@ -65,14 +65,14 @@ public sealed partial class ProductEditorForm : Form {
 		saveButton = new ToolStripButton();
 		refreshButton = new ToolStripButton();
 		countLabel = new ToolStripLabel();
-		newProductButton = new Button();
-		deleteButton = new Button();
-		newContactButton = new Button();
+		cancelEditButton = new Button();
+		addTitleButton = new Button();
+		saveChangesButton = new Button();
 		detailsTabs = new TabControl();
 		generalTab = new TabPage();
 		productPanel = new Panel();
 		editContributorsLinkLabel = new LinkLabel();
-		salesChannelCombo = new ComboBox();
+		productCodeTypeCombo = new ComboBox();
 		notForSaleCheckBox = new CheckBox();
 		subscriptionCheckBox = new CheckBox();
 		canOverrideCheckBox = new CheckBox();
@@ -96,8 +96,8 @@ public sealed partial class ProductEditorForm : Form {
 		componentLengthColumn = new DataGridViewTextBoxColumn();
 		subscriptionTab = new TabPage();
 		statusLabel = new Label();
+		deleteRoyaltyLink = new LinkLabel();
 		editRoyaltyLink = new LinkLabel();
-		addLinkLabel = new LinkLabel();
 		royaltyGrid = new DataGridView();
 		previewLinkColumn = new DataGridViewLinkColumn();
 		authorPicker = new LookupComboBoxColumn();
@@ -107,10 +107,10 @@ public sealed partial class ProductEditorForm : Form {
 		publisherCodeColumn = new DataGridViewTextBoxColumn();
 		publisherNoteColumn = new DataGridViewTextBoxColumn();
 		publisherTab = new TabPage();
+		deleteSubjectLink = new LinkLabel();
 		moveSubjectDownLink = new LinkLabel();
-		addPublisherLinkLabel = new LinkLabel();
 		moveSubjectUpLink = new LinkLabel();
-		publisherGrid = new DataGridView();
+		subjectsGrid = new DataGridView();
 		subjectPicker = new LookupComboBoxColumn();
 		physicalTab = new TabPage();
 		descriptionTextBox = new TextBox();
@@ -125,8 +125,8 @@ public sealed partial class ProductEditorForm : Form {
 		inactiveCheckBox = new CheckBox();
 		typeLabel = new Label();
 		productTypeEditCombo = new ComboBox();
-		typeAddButton = new Button();
-		productTypeCombo = new ComboBox();
+		findIsbnButton = new Button();
+		isbnCombo = new ComboBox();
 		retailPriceLabel = new Label();
 		quantityLabel = new Label();
 		quantityTextBox = new TextBox();
@@ -138,7 +138,7 @@ public sealed partial class ProductEditorForm : Form {
 		contributorsPanel = new Panel();
 		publisherCombo2 = new ComboBox();
 		publisherSelectLabel = new Label();
-		publishingStatusCombo = new ComboBox();
+		imprintCombo = new ComboBox();
 		editionStatusLabel = new Label();
 		deleteContributorLinkLabel = new LinkLabel();
 		contributorRoleCombo = new ComboBox();
@@ -224,10 +224,10 @@ public sealed partial class ProductEditorForm : Form {
 		playLengthBox = new TextBox();
 		playLabel = new Label();
 		weightContainerPanel = new Panel();
-		widthTextBox = new TextBox();
+		poundsTextBox = new TextBox();
 		ouncesLabel = new Label();
 		lengthLabel = new Label();
-		lengthTextBox = new TextBox();
+		ouncesTextBox = new TextBox();
 		heightLabel = new Label();
 		pageNumberLabel = new Label();
 		publicationDateLabel = new Label();
@@ -265,7 +265,7 @@ public sealed partial class ProductEditorForm : Form {
 		SearchComboBox = new ToolStripComboBox();
 		SortComboBox = new ToolStripComboBox();
 		optionsMenuButton = new ToolStripDropDownButton();
-		printMenuItem = new ToolStripMenuItem();
+		fullFormatMenuItem = new ToolStripMenuItem();
 		dockingManager = new Syncfusion.Windows.Forms.Tools.DockingManager(components);
 		dockClientPanel = new Syncfusion.Windows.Forms.Tools.DockingClientPanel();
 		updateStockButton = new Button();
@@ -320,7 +320,7 @@ public sealed partial class ProductEditorForm : Form {
 		subscriptionTab.SuspendLayout();
 		((System.ComponentModel.ISupportInitialize)(royaltyGrid)).BeginInit();
 		publisherTab.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)(publisherGrid)).BeginInit();
+		((System.ComponentModel.ISupportInitialize)(subjectsGrid)).BeginInit();
 		physicalTab.SuspendLayout();
 		basicTab.SuspendLayout();
 		contributorsPanel.SuspendLayout();
@@ -555,17 +555,17 @@ public sealed partial class ProductEditorForm : Form {
 		countLabel.Size = new System.Drawing.Size(86, 22);
 		countLabel.Text = "Show titles by:";
 		//
-		//newProductButton
+		//cancelEditButton
 		//
-		newProductButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-		newProductButton.CausesValidation = false;
-		newProductButton.Location = new System.Drawing.Point(720, 73);
-		newProductButton.Name = "newProductButton";
-		newProductButton.Size = new System.Drawing.Size(75, 35);
-		newProductButton.TabIndex = 3;
-		newProductButton.Text = "Cancel &edit";
-		newProductButton.UseVisualStyleBackColor = true;
-		newProductButton.Click += (sender, e) => {
+		cancelEditButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+		cancelEditButton.CausesValidation = false;
+		cancelEditButton.Location = new System.Drawing.Point(720, 73);
+		cancelEditButton.Name = "newProductButton";
+		cancelEditButton.Size = new System.Drawing.Size(75, 35);
+		cancelEditButton.TabIndex = 3;
+		cancelEditButton.Text = "Cancel &edit";
+		cancelEditButton.UseVisualStyleBackColor = true;
+		cancelEditButton.Click += (sender, e) => {
 			PublishingDataSet.solvoliaProductInfoRow productRow = GetCurrentProductRow();
 			// The Added state must be read before RejectChanges. Rejecting removes added rows from
 			// the DataSet, and the check could no longer be made afterwards.
@@ -603,33 +603,33 @@ public sealed partial class ProductEditorForm : Form {
 			ProductGrid.Focus();
 			isRefreshing = false;
 		};
-		newProductButton.Enter += (sender, e) => {
+		cancelEditButton.Enter += (sender, e) => {
 		};
 		//
-		//deleteButton
+		//addTitleButton
 		//
-		deleteButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-		deleteButton.Location = new System.Drawing.Point(720, 3);
-		deleteButton.Name = "deleteButton";
-		deleteButton.Size = new System.Drawing.Size(75, 23);
-		deleteButton.TabIndex = 1;
-		deleteButton.Text = "Add &title";
-		deleteButton.UseVisualStyleBackColor = true;
-		deleteButton.Click += OnSaveClicked;
-		deleteButton.Enter += (sender, e) => {
+		addTitleButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+		addTitleButton.Location = new System.Drawing.Point(720, 3);
+		addTitleButton.Name = "deleteButton";
+		addTitleButton.Size = new System.Drawing.Size(75, 23);
+		addTitleButton.TabIndex = 1;
+		addTitleButton.Text = "Add &title";
+		addTitleButton.UseVisualStyleBackColor = true;
+		addTitleButton.Click += OnSaveClicked;
+		addTitleButton.Enter += (sender, e) => {
 		};
 		//
-		//newContactButton
+		//saveChangesButton
 		//
-		newContactButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-		newContactButton.Enabled = false;
-		newContactButton.Location = new System.Drawing.Point(720, 32);
-		newContactButton.Name = "newContactButton";
-		newContactButton.Size = new System.Drawing.Size(75, 35);
-		newContactButton.TabIndex = 2;
-		newContactButton.Text = "Save &changes";
-		newContactButton.UseVisualStyleBackColor = true;
-		newContactButton.Click += SaveProduct;
+		saveChangesButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+		saveChangesButton.Enabled = false;
+		saveChangesButton.Location = new System.Drawing.Point(720, 32);
+		saveChangesButton.Name = "newContactButton";
+		saveChangesButton.Size = new System.Drawing.Size(75, 35);
+		saveChangesButton.TabIndex = 2;
+		saveChangesButton.Text = "Save &changes";
+		saveChangesButton.UseVisualStyleBackColor = true;
+		saveChangesButton.Click += SaveProduct;
 		//
 		//detailsTabs
 		//
@@ -658,7 +658,7 @@ public sealed partial class ProductEditorForm : Form {
 		//
 		productPanel.AutoScroll = true;
 		productPanel.Controls.Add(editContributorsLinkLabel);
-		productPanel.Controls.Add(salesChannelCombo);
+		productPanel.Controls.Add(productCodeTypeCombo);
 		productPanel.Controls.Add(notForSaleCheckBox);
 		productPanel.Controls.Add(subscriptionCheckBox);
 		productPanel.Controls.Add(canOverrideCheckBox);
@@ -678,8 +678,8 @@ public sealed partial class ProductEditorForm : Form {
 		productPanel.Controls.Add(inactiveCheckBox);
 		productPanel.Controls.Add(typeLabel);
 		productPanel.Controls.Add(productTypeEditCombo);
-		productPanel.Controls.Add(typeAddButton);
-		productPanel.Controls.Add(productTypeCombo);
+		productPanel.Controls.Add(findIsbnButton);
+		productPanel.Controls.Add(isbnCombo);
 		productPanel.Controls.Add(retailPriceLabel);
 		productPanel.Controls.Add(quantityLabel);
 		productPanel.Controls.Add(quantityTextBox);
@@ -719,16 +719,16 @@ public sealed partial class ProductEditorForm : Form {
 			}
 		};
 		//
-		//salesChannelCombo
+		//productCodeTypeCombo
 		//
-		salesChannelCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-		salesChannelCombo.FormattingEnabled = true;
-		salesChannelCombo.Items.AddRange(new object[] { "ISBN-13", "ISBN-10", "Product Code", "DOI", "Amazon ASIN" });
-		salesChannelCombo.Location = new System.Drawing.Point(11, 24);
-		salesChannelCombo.Name = "salesChannelCombo";
-		salesChannelCombo.Size = new System.Drawing.Size(87, 21);
-		salesChannelCombo.TabIndex = 116;
-		salesChannelCombo.SelectedIndexChanged += (oSender, oArgs) => {
+		productCodeTypeCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+		productCodeTypeCombo.FormattingEnabled = true;
+		productCodeTypeCombo.Items.AddRange(new object[] { "ISBN-13", "ISBN-10", "Product Code", "DOI", "Amazon ASIN" });
+		productCodeTypeCombo.Location = new System.Drawing.Point(11, 24);
+		productCodeTypeCombo.Name = "salesChannelCombo";
+		productCodeTypeCombo.Size = new System.Drawing.Size(87, 21);
+		productCodeTypeCombo.TabIndex = 116;
+		productCodeTypeCombo.SelectedIndexChanged += (oSender, oArgs) => {
 			if (isRefreshing) return;
 
 			EnterEditMode();
@@ -736,7 +736,7 @@ public sealed partial class ProductEditorForm : Form {
 			ProductEditor oProduct = GetCurrentItem();
 			// The chosen code type is also written to the registry. It becomes the default read by
 			// the New button on the title list.
-			string newType = salesChannelCombo.SelectedItem.ToString();
+			string newType = productCodeTypeCombo.SelectedItem.ToString();
 			oProduct.product.ProductCodeName = newType;
 			RegistryHelper.SetRegistryValue("Product Type", newType);
 			RefreshIsbnList();
@@ -1031,7 +1031,7 @@ public sealed partial class ProductEditorForm : Form {
 				// candidate and cached on the row, while an existing row only has its component ID
 				// replaced. The play length is recalculated either way.
 				componentsRow = (PublishingDataSet.solvoliaProductComponentsRow)componentsGrid.Rows[e.RowIndex].Tag;
-				bookRow = componentCandidates[comboPlayLength.SelectedIndex];
+				bookRow = componentCandidates[componentEditCombo.SelectedIndex];
 
 				if (componentsRow == null) {
 					componentsRow = oProduct.AddComponent(bookRow);
@@ -1074,8 +1074,8 @@ public sealed partial class ProductEditorForm : Form {
 		//subscriptionTab
 		//
 		subscriptionTab.Controls.Add(statusLabel);
+		subscriptionTab.Controls.Add(deleteRoyaltyLink);
 		subscriptionTab.Controls.Add(editRoyaltyLink);
-		subscriptionTab.Controls.Add(addLinkLabel);
 		subscriptionTab.Controls.Add(royaltyGrid);
 		subscriptionTab.Location = new System.Drawing.Point(4, 22);
 		subscriptionTab.Name = "subscriptionTab";
@@ -1094,17 +1094,17 @@ public sealed partial class ProductEditorForm : Form {
 		statusLabel.TabIndex = 119;
 		statusLabel.Text = "Person/Org   Remove this name?   Role    Feature    Readers age    Sequence";
 		//
-		//editRoyaltyLink
+		//deleteRoyaltyLink
 		//
-		editRoyaltyLink.AutoSize = true;
-		editRoyaltyLink.Location = new System.Drawing.Point(41, 5);
-		editRoyaltyLink.Name = "editRoyaltyLink";
-		editRoyaltyLink.Size = new System.Drawing.Size(38, 13);
-		editRoyaltyLink.TabIndex = 114;
-		editRoyaltyLink.TabStop = true;
-		editRoyaltyLink.Text = "Delete";
-		toolTip.SetToolTip(editRoyaltyLink, "Delete opens the record");
-		editRoyaltyLink.LinkClicked += (sender, e) => {
+		deleteRoyaltyLink.AutoSize = true;
+		deleteRoyaltyLink.Location = new System.Drawing.Point(41, 5);
+		deleteRoyaltyLink.Name = "editRoyaltyLink";
+		deleteRoyaltyLink.Size = new System.Drawing.Size(38, 13);
+		deleteRoyaltyLink.TabIndex = 114;
+		deleteRoyaltyLink.TabStop = true;
+		deleteRoyaltyLink.Text = "Delete";
+		toolTip.SetToolTip(deleteRoyaltyLink, "Delete opens the record");
+		deleteRoyaltyLink.LinkClicked += (sender, e) => {
 			DataGridViewRow CurrentRow = royaltyGrid.CurrentRow;
 
 			if (CurrentRow == null || CurrentRow.Tag == null) {
@@ -1140,17 +1140,17 @@ public sealed partial class ProductEditorForm : Form {
 			}
 		};
 		//
-		//addLinkLabel
+		//editRoyaltyLink
 		//
-		addLinkLabel.AutoSize = true;
-		addLinkLabel.Location = new System.Drawing.Point(6, 4);
-		addLinkLabel.Name = "addLinkLabel";
-		addLinkLabel.Size = new System.Drawing.Size(29, 13);
-		addLinkLabel.TabIndex = 113;
-		addLinkLabel.TabStop = true;
-		addLinkLabel.Text = "Edit";
-		toolTip.SetToolTip(addLinkLabel, "Delete opens the record");
-		addLinkLabel.LinkClicked += OpenRoyaltyDialog;
+		editRoyaltyLink.AutoSize = true;
+		editRoyaltyLink.Location = new System.Drawing.Point(6, 4);
+		editRoyaltyLink.Name = "addLinkLabel";
+		editRoyaltyLink.Size = new System.Drawing.Size(29, 13);
+		editRoyaltyLink.TabIndex = 113;
+		editRoyaltyLink.TabStop = true;
+		editRoyaltyLink.Text = "Edit";
+		toolTip.SetToolTip(editRoyaltyLink, "Delete opens the record");
+		editRoyaltyLink.LinkClicked += OpenRoyaltyDialog;
 		//
 		//royaltyGrid
 		//
@@ -1208,7 +1208,7 @@ public sealed partial class ProductEditorForm : Form {
 				// An enabled "Save changes" button means unsaved edits exist. The royalty form
 				// opens only on a saved product, and the product's royalties are reloaded
 				// afterwards.
-				if (newContactButton.Enabled) {
+				if (saveChangesButton.Enabled) {
 					UiHelper.ShowMessage("You cannot edit or view an individual royalty ID if you have opened this product for editing until you have saved your changes. Click 'Save changes' and then you can edit and view details for this royalty ID.");
 					return;
 				}
@@ -1289,10 +1289,10 @@ public sealed partial class ProductEditorForm : Form {
 		//
 		//publisherTab
 		//
+		publisherTab.Controls.Add(deleteSubjectLink);
 		publisherTab.Controls.Add(moveSubjectDownLink);
-		publisherTab.Controls.Add(addPublisherLinkLabel);
 		publisherTab.Controls.Add(moveSubjectUpLink);
-		publisherTab.Controls.Add(publisherGrid);
+		publisherTab.Controls.Add(subjectsGrid);
 		publisherTab.Location = new System.Drawing.Point(4, 22);
 		publisherTab.Name = "publisherTab";
 		publisherTab.Padding = new Padding(3);
@@ -1301,18 +1301,18 @@ public sealed partial class ProductEditorForm : Form {
 		publisherTab.Text = "CLIL";
 		publisherTab.UseVisualStyleBackColor = true;
 		//
-		//moveSubjectDownLink
+		//deleteSubjectLink
 		//
-		moveSubjectDownLink.AutoSize = true;
-		moveSubjectDownLink.Location = new System.Drawing.Point(6, 4);
-		moveSubjectDownLink.Name = "moveSubjectDownLink";
-		moveSubjectDownLink.Size = new System.Drawing.Size(38, 13);
-		moveSubjectDownLink.TabIndex = 117;
-		moveSubjectDownLink.TabStop = true;
-		moveSubjectDownLink.Text = "Delete";
-		toolTip.SetToolTip(moveSubjectDownLink, "Delete opens the record");
-		moveSubjectDownLink.LinkClicked += (sender, e) => {
-			DataGridViewRow CurrentRow = publisherGrid.CurrentRow;
+		deleteSubjectLink.AutoSize = true;
+		deleteSubjectLink.Location = new System.Drawing.Point(6, 4);
+		deleteSubjectLink.Name = "moveSubjectDownLink";
+		deleteSubjectLink.Size = new System.Drawing.Size(38, 13);
+		deleteSubjectLink.TabIndex = 117;
+		deleteSubjectLink.TabStop = true;
+		deleteSubjectLink.Text = "Delete";
+		toolTip.SetToolTip(deleteSubjectLink, "Delete opens the record");
+		deleteSubjectLink.LinkClicked += (sender, e) => {
+			DataGridViewRow CurrentRow = subjectsGrid.CurrentRow;
 
 			if (CurrentRow == null || CurrentRow.Tag == null) {
 				return;
@@ -1324,20 +1324,20 @@ public sealed partial class ProductEditorForm : Form {
 			if (subjectRow != null) {
 				EnterEditMode();
 				subjectRow.Delete();
-				publisherGrid.Rows.Remove(CurrentRow);
+				subjectsGrid.Rows.Remove(CurrentRow);
 			}
 		};
 		//
-		//addPublisherLinkLabel
+		//moveSubjectDownLink
 		//
-		addPublisherLinkLabel.AutoSize = true;
-		addPublisherLinkLabel.Location = new System.Drawing.Point(106, 4);
-		addPublisherLinkLabel.Name = "addPublisherLinkLabel";
-		addPublisherLinkLabel.Size = new System.Drawing.Size(65, 13);
-		addPublisherLinkLabel.TabIndex = 116;
-		addPublisherLinkLabel.TabStop = true;
-		addPublisherLinkLabel.Text = "Move down";
-		addPublisherLinkLabel.LinkClicked += MoveSubjectDown;
+		moveSubjectDownLink.AutoSize = true;
+		moveSubjectDownLink.Location = new System.Drawing.Point(106, 4);
+		moveSubjectDownLink.Name = "addPublisherLinkLabel";
+		moveSubjectDownLink.Size = new System.Drawing.Size(65, 13);
+		moveSubjectDownLink.TabIndex = 116;
+		moveSubjectDownLink.TabStop = true;
+		moveSubjectDownLink.Text = "Move down";
+		moveSubjectDownLink.LinkClicked += MoveSubjectDown;
 		//
 		//moveSubjectUpLink
 		//
@@ -1349,7 +1349,7 @@ public sealed partial class ProductEditorForm : Form {
 		moveSubjectUpLink.TabStop = true;
 		moveSubjectUpLink.Text = "Move up";
 		moveSubjectUpLink.LinkClicked += (oSender, oArgs) => {
-			System.Windows.Forms.DataGridView oGrid = publisherGrid;
+			System.Windows.Forms.DataGridView oGrid = subjectsGrid;
 			System.Windows.Forms.DataGridViewCell oCurrentCell = oGrid.CurrentCell;
 			System.Windows.Forms.DataGridViewRow oCurrentRow = oGrid.CurrentRow;
 			// The current row is taken out and reinserted at the index of the row above. The saved
@@ -1365,11 +1365,11 @@ public sealed partial class ProductEditorForm : Form {
 			RenumberSubjects();
 		};
 		//
-		//publisherGrid
+		//subjectsGrid
 		//
-		publisherGrid.AllowUserToResizeColumns = false;
-		publisherGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-		publisherGrid.Columns.AddRange(new DataGridViewColumn[] { subjectPicker });
+		subjectsGrid.AllowUserToResizeColumns = false;
+		subjectsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+		subjectsGrid.Columns.AddRange(new DataGridViewColumn[] { subjectPicker });
 		dataGridViewCellStyle10.Alignment = DataGridViewContentAlignment.MiddleLeft;
 		dataGridViewCellStyle10.BackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -1377,28 +1377,28 @@ public sealed partial class ProductEditorForm : Form {
 		dataGridViewCellStyle10.SelectionBackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle10.SelectionForeColor = System.Drawing.SystemColors.ControlText;
 		dataGridViewCellStyle10.WrapMode = DataGridViewTriState.False;
-		publisherGrid.DefaultCellStyle = dataGridViewCellStyle10;
-		publisherGrid.Dock = DockStyle.Bottom;
-		publisherGrid.Location = new System.Drawing.Point(3, 24);
-		publisherGrid.Name = "publisherGrid";
-		publisherGrid.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-		publisherGrid.Size = new System.Drawing.Size(494, 172);
-		publisherGrid.TabIndex = 6;
-		publisherGrid.CellBeginEdit += OnSubjectCellBeginEdit;
-		publisherGrid.UserAddedRow += HandleUnusedRowEvent;
-		publisherGrid.Enter += OnSubjectGridRefresh;
-		publisherGrid.CancelRowEdit += DeclineSecondQuestion;
-		publisherGrid.Leave += (sender, e) => {
+		subjectsGrid.DefaultCellStyle = dataGridViewCellStyle10;
+		subjectsGrid.Dock = DockStyle.Bottom;
+		subjectsGrid.Location = new System.Drawing.Point(3, 24);
+		subjectsGrid.Name = "publisherGrid";
+		subjectsGrid.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+		subjectsGrid.Size = new System.Drawing.Size(494, 172);
+		subjectsGrid.TabIndex = 6;
+		subjectsGrid.CellBeginEdit += OnSubjectCellBeginEdit;
+		subjectsGrid.UserAddedRow += HandleUnusedRowEvent;
+		subjectsGrid.Enter += OnSubjectGridRefresh;
+		subjectsGrid.CancelRowEdit += DeclineSecondQuestion;
+		subjectsGrid.Leave += (sender, e) => {
 			UpdateSubjectButtons();
 		};
-		publisherGrid.CellValidating += OnSubjectCellValidating;
-		publisherGrid.CellEndEdit += OnSubjectEditCellEnter;
-		publisherGrid.CellClick += OnSubjectCellClick;
-		publisherGrid.EditingControlShowing += OnSubjectEditingControlShowing;
-		publisherGrid.CurrentCellChanged += (sender, e) => {
+		subjectsGrid.CellValidating += OnSubjectCellValidating;
+		subjectsGrid.CellEndEdit += OnSubjectEditCellEnter;
+		subjectsGrid.CellClick += OnSubjectCellClick;
+		subjectsGrid.EditingControlShowing += OnSubjectEditingControlShowing;
+		subjectsGrid.CurrentCellChanged += (sender, e) => {
 			UpdateSubjectButtons();
 		};
-		publisherGrid.CellContentClick += HandleUnusedCellClick;
+		subjectsGrid.CellContentClick += HandleUnusedCellClick;
 		//
 		//subjectPicker
 		//
@@ -1619,25 +1619,25 @@ public sealed partial class ProductEditorForm : Form {
 			}
 		};
 		//
-		//typeAddButton
+		//findIsbnButton
 		//
-		typeAddButton.Location = new System.Drawing.Point(415, 23);
-		typeAddButton.Name = "typeAddButton";
-		typeAddButton.Size = new System.Drawing.Size(75, 20);
-		typeAddButton.TabIndex = 95;
-		typeAddButton.Text = "Find";
-		typeAddButton.UseVisualStyleBackColor = true;
-		typeAddButton.Click += (sender, e) => {
+		findIsbnButton.Location = new System.Drawing.Point(415, 23);
+		findIsbnButton.Name = "typeAddButton";
+		findIsbnButton.Size = new System.Drawing.Size(75, 20);
+		findIsbnButton.TabIndex = 95;
+		findIsbnButton.Text = "Find";
+		findIsbnButton.UseVisualStyleBackColor = true;
+		findIsbnButton.Click += (sender, e) => {
 			SplashScreen fm = new SplashScreen("Finding book...");
 			try {
 				fm.Show(this);
 				Application.DoEvents();
 
 				// Find book
-				string sISBN = productTypeCombo.Text.Replace("-", string.Empty);
+				string sISBN = isbnCombo.Text.Replace("-", string.Empty);
 				try {
 					if (sISBN.Length == 10 || sISBN.Length == 13) {
-						typeAddButton.Enabled = false;
+						findIsbnButton.Enabled = false;
 						GatewayClient client = new GatewayClient();
 						GatewayClient.GatewayResponse result = client.FetchResponse(sISBN, true);
 						if (result.identifier != null) {
@@ -1652,7 +1652,7 @@ public sealed partial class ProductEditorForm : Form {
 						}
 					} else {
 						UiHelper.ShowMessage(this, "Please provide a valid ISBN.", MessageBoxButtons.OK);
-						productTypeCombo.Focus();
+						isbnCombo.Focus();
 					}
 				} catch (Exception oException) {
 					// Only a timeout message is reported to the user. Other exceptions from the
@@ -1661,25 +1661,25 @@ public sealed partial class ProductEditorForm : Form {
 						UiHelper.ShowMessage(this, "No response from Nielsen. If you are not on the office network, make sure the connection/VPN is live. Of not, please report this problem.", MessageBoxButtons.OK);
 					}
 				} finally {
-					typeAddButton.Enabled = true;
+					findIsbnButton.Enabled = true;
 				}
 			} finally {
 				fm.Dispose();
 			}
 		};
 		//
-		//productTypeCombo
+		//isbnCombo
 		//
-		productTypeCombo.DisplayMember = "ProductIDValue";
-		productTypeCombo.FormattingEnabled = true;
-		productTypeCombo.Location = new System.Drawing.Point(117, 26);
-		productTypeCombo.Name = "productTypeCombo";
-		productTypeCombo.Size = new System.Drawing.Size(202, 21);
-		productTypeCombo.TabIndex = 1;
-		productTypeCombo.ValueMember = "ProductIDValue";
-		productTypeCombo.Validating += ValidateAndSaveIsbn;
-		productTypeCombo.SelectedIndexChanged += OnIsbnEditClick;
-		productTypeCombo.TextChanged += OnIsbnChangedSave;
+		isbnCombo.DisplayMember = "ProductIDValue";
+		isbnCombo.FormattingEnabled = true;
+		isbnCombo.Location = new System.Drawing.Point(117, 26);
+		isbnCombo.Name = "productTypeCombo";
+		isbnCombo.Size = new System.Drawing.Size(202, 21);
+		isbnCombo.TabIndex = 1;
+		isbnCombo.ValueMember = "ProductIDValue";
+		isbnCombo.Validating += ValidateAndSaveIsbn;
+		isbnCombo.SelectedIndexChanged += OnIsbnEditClick;
+		isbnCombo.TextChanged += OnIsbnChangedSave;
 		//
 		//retailPriceLabel
 		//
@@ -1807,7 +1807,7 @@ public sealed partial class ProductEditorForm : Form {
 		contributorsPanel.AutoScroll = true;
 		contributorsPanel.Controls.Add(publisherCombo2);
 		contributorsPanel.Controls.Add(publisherSelectLabel);
-		contributorsPanel.Controls.Add(publishingStatusCombo);
+		contributorsPanel.Controls.Add(imprintCombo);
 		contributorsPanel.Controls.Add(editionStatusLabel);
 		contributorsPanel.Controls.Add(deleteContributorLinkLabel);
 		contributorsPanel.Controls.Add(contributorRoleCombo);
@@ -1868,17 +1868,17 @@ public sealed partial class ProductEditorForm : Form {
 		publisherSelectLabel.TabIndex = 122;
 		publisherSelectLabel.Text = "Keywords";
 		//
-		//publishingStatusCombo
+		//imprintCombo
 		//
-		publishingStatusCombo.DisplayMember = "ProductIDValue";
-		publishingStatusCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-		publishingStatusCombo.FormattingEnabled = true;
-		publishingStatusCombo.Location = new System.Drawing.Point(370, 463);
-		publishingStatusCombo.Name = "publishingStatusCombo";
-		publishingStatusCombo.Size = new System.Drawing.Size(119, 21);
-		publishingStatusCombo.TabIndex = 121;
-		publishingStatusCombo.ValueMember = "ProductIDValue";
-		publishingStatusCombo.SelectedIndexChanged += (sender, e) => {
+		imprintCombo.DisplayMember = "ProductIDValue";
+		imprintCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+		imprintCombo.FormattingEnabled = true;
+		imprintCombo.Location = new System.Drawing.Point(370, 463);
+		imprintCombo.Name = "publishingStatusCombo";
+		imprintCombo.Size = new System.Drawing.Size(119, 21);
+		imprintCombo.TabIndex = 121;
+		imprintCombo.ValueMember = "ProductIDValue";
+		imprintCombo.SelectedIndexChanged += (sender, e) => {
 			if (!isRefreshing) {
 				EnterEditMode();
 
@@ -1888,7 +1888,7 @@ public sealed partial class ProductEditorForm : Form {
 					MainForm.userRole == AccessLevel.Service) {
 					UiHelper.ShowMessage("Ignoring imprint code because custom publishing is selected");
 					isRefreshing = true;
-					publishingStatusCombo.SelectedIndex = 0;
+					imprintCombo.SelectedIndex = 0;
 					isRefreshing = false;
 				} else {
 					PublishingDataSet.solvoliaProductInfoRow products_product_row = GetCurrentProductRow();
@@ -1897,7 +1897,7 @@ public sealed partial class ProductEditorForm : Form {
 					// type whose Type is 10 as its default, or none when no such row exists. The
 					// lists are rebuilt only when a contact came back and nothing is still
 					// pending.
-					if (publishingStatusCombo.SelectedIndex == publishingStatusCombo.Items.Count - 1) {
+					if (imprintCombo.SelectedIndex == imprintCombo.Items.Count - 1) {
 						PublishingDataSet.solvoliaContactTypeDescriptionsRow type = null;
 						// New imprint
 						foreach (PublishingDataSet.solvoliaContactTypeDescriptionsRow ctdRow in productData.GetContactTypeDescriptions()) {
@@ -1928,11 +1928,11 @@ public sealed partial class ProductEditorForm : Form {
 					} else {
 						// Index 0 means no imprint and is stored as -1. Any other entry carries
 						// its contacts row as the ListItem value.
-						if (publishingStatusCombo.SelectedIndex == 0) {
+						if (imprintCombo.SelectedIndex == 0) {
 							products_product_row.ImprintID = -1;
 						} else {
 							PublishingDataSet.solvoliaContactsRow contactRow;
-							contactRow = (PublishingDataSet.solvoliaContactsRow)((ListItem)(publishingStatusCombo.SelectedItem)).Value;
+							contactRow = (PublishingDataSet.solvoliaContactsRow)((ListItem)(imprintCombo.SelectedItem)).Value;
 							products_product_row.ImprintID = contactRow.ContactID;
 						}
 					}
@@ -2926,28 +2926,28 @@ public sealed partial class ProductEditorForm : Form {
 		//
 		//weightContainerPanel
 		//
-		weightContainerPanel.Controls.Add(widthTextBox);
+		weightContainerPanel.Controls.Add(poundsTextBox);
 		weightContainerPanel.Controls.Add(ouncesLabel);
 		weightContainerPanel.Controls.Add(lengthLabel);
-		weightContainerPanel.Controls.Add(lengthTextBox);
+		weightContainerPanel.Controls.Add(ouncesTextBox);
 		weightContainerPanel.Location = new System.Drawing.Point(126, 169);
 		weightContainerPanel.Name = "weightContainerPanel";
 		weightContainerPanel.Size = new System.Drawing.Size(180, 22);
 		weightContainerPanel.TabIndex = 78;
 		//
-		//widthTextBox
+		//poundsTextBox
 		//
-		widthTextBox.BackColor = System.Drawing.SystemColors.Window;
-		widthTextBox.Location = new System.Drawing.Point(3, 2);
-		widthTextBox.Name = "widthTextBox";
-		widthTextBox.Size = new System.Drawing.Size(30, 20);
-		widthTextBox.TabIndex = 72;
-		widthTextBox.Text = "0";
-		widthTextBox.TextAlign = HorizontalAlignment.Right;
-		widthTextBox.TextChanged += (sender, e) => {
+		poundsTextBox.BackColor = System.Drawing.SystemColors.Window;
+		poundsTextBox.Location = new System.Drawing.Point(3, 2);
+		poundsTextBox.Name = "widthTextBox";
+		poundsTextBox.Size = new System.Drawing.Size(30, 20);
+		poundsTextBox.TabIndex = 72;
+		poundsTextBox.Text = "0";
+		poundsTextBox.TextAlign = HorizontalAlignment.Right;
+		poundsTextBox.TextChanged += (sender, e) => {
 			EnterEditMode();
 		};
-		widthTextBox.Validating += ValidatePoundsField;
+		poundsTextBox.Validating += ValidatePoundsField;
 		//
 		//ouncesLabel
 		//
@@ -2967,19 +2967,19 @@ public sealed partial class ProductEditorForm : Form {
 		lengthLabel.TabIndex = 76;
 		lengthLabel.Text = "Pounds";
 		//
-		//lengthTextBox
+		//ouncesTextBox
 		//
-		lengthTextBox.BackColor = System.Drawing.SystemColors.Window;
-		lengthTextBox.Location = new System.Drawing.Point(88, 2);
-		lengthTextBox.Name = "lengthTextBox";
-		lengthTextBox.Size = new System.Drawing.Size(30, 20);
-		lengthTextBox.TabIndex = 73;
-		lengthTextBox.Text = "0";
-		lengthTextBox.TextAlign = HorizontalAlignment.Right;
-		lengthTextBox.TextChanged += (sender, e) => {
+		ouncesTextBox.BackColor = System.Drawing.SystemColors.Window;
+		ouncesTextBox.Location = new System.Drawing.Point(88, 2);
+		ouncesTextBox.Name = "lengthTextBox";
+		ouncesTextBox.Size = new System.Drawing.Size(30, 20);
+		ouncesTextBox.TabIndex = 73;
+		ouncesTextBox.Text = "0";
+		ouncesTextBox.TextAlign = HorizontalAlignment.Right;
+		ouncesTextBox.TextChanged += (sender, e) => {
 			EnterEditMode();
 		};
-		lengthTextBox.Validating += ValidateOuncesField;
+		ouncesTextBox.Validating += ValidateOuncesField;
 		//
 		//heightLabel
 		//
@@ -3095,8 +3095,8 @@ public sealed partial class ProductEditorForm : Form {
 						int oz = (int)Math.Round(16.0 * ((product.Weight / 16.0) - lb), 2);
 
 						// Display values
-						widthTextBox.Text = UiHelper.FormatNumber(lb, false);
-						lengthTextBox.Text = UiHelper.FormatNumber(oz, false);
+						poundsTextBox.Text = UiHelper.FormatNumber(lb, false);
+						ouncesTextBox.Text = UiHelper.FormatNumber(oz, false);
 
 						// Only one of the two weight layouts is visible at a time. The visible
 						// panel takes the hidden one's location, so the pair can swap back and
@@ -3563,20 +3563,20 @@ public sealed partial class ProductEditorForm : Form {
 		//optionsMenuButton
 		//
 		optionsMenuButton.DisplayStyle = ToolStripItemDisplayStyle.Text;
-		optionsMenuButton.DropDownItems.AddRange(new ToolStripItem[] { printMenuItem });
+		optionsMenuButton.DropDownItems.AddRange(new ToolStripItem[] { fullFormatMenuItem });
 		optionsMenuButton.Image = (System.Drawing.Image)resources.GetObject("fuy.Image");
 		optionsMenuButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 		optionsMenuButton.Name = "optionsMenuButton";
 		optionsMenuButton.Size = new System.Drawing.Size(48, 22);
 		optionsMenuButton.Text = ">>>";
 		//
-		//printMenuItem
+		//fullFormatMenuItem
 		//
-		printMenuItem.CheckOnClick = true;
-		printMenuItem.Name = "printMenuItem";
-		printMenuItem.Size = new System.Drawing.Size(208, 22);
-		printMenuItem.Text = "Full format (save more space)";
-		printMenuItem.Click += OnReloadClick;
+		fullFormatMenuItem.CheckOnClick = true;
+		fullFormatMenuItem.Name = "printMenuItem";
+		fullFormatMenuItem.Size = new System.Drawing.Size(208, 22);
+		fullFormatMenuItem.Text = "Full format (save more space)";
+		fullFormatMenuItem.Click += OnReloadClick;
 		//
 		//dockingManager
 		//
@@ -3597,9 +3597,9 @@ public sealed partial class ProductEditorForm : Form {
 		dockClientPanel.Controls.Add(browseImageButton);
 		dockClientPanel.Controls.Add(coverPictureBox);
 		dockClientPanel.Controls.Add(placeholderPanel);
-		dockClientPanel.Controls.Add(deleteButton);
-		dockClientPanel.Controls.Add(newProductButton);
-		dockClientPanel.Controls.Add(newContactButton);
+		dockClientPanel.Controls.Add(addTitleButton);
+		dockClientPanel.Controls.Add(cancelEditButton);
+		dockClientPanel.Controls.Add(saveChangesButton);
 		dockClientPanel.Controls.Add(DetailsPanel);
 		dockClientPanel.Controls.Add(detailsTabs);
 		dockClientPanel.Location = new System.Drawing.Point(213, 25);
@@ -4309,7 +4309,7 @@ public sealed partial class ProductEditorForm : Form {
 		((System.ComponentModel.ISupportInitialize)(royaltyGrid)).EndInit();
 		publisherTab.ResumeLayout(false);
 		publisherTab.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(publisherGrid)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(subjectsGrid)).EndInit();
 		physicalTab.ResumeLayout(false);
 		physicalTab.PerformLayout();
 		basicTab.ResumeLayout(false);

@@ -231,7 +231,7 @@ public sealed partial class ProductEditorForm : Form
             InventoryChangesGrid.Rows.Clear();
             isRefreshing = false;
             ShowSelectedProduct();
-            productTypeCombo.Focus();
+            isbnCombo.Focus();
         }
     }
 
@@ -321,7 +321,7 @@ public sealed partial class ProductEditorForm : Form
         if (isRefreshing)
             return;
         PublishingDataSet.solvoliaProductInfoRow drPro = GetCurrentProductRow();
-        if ((widthTextBox.Text.Length == 0))
+        if ((poundsTextBox.Text.Length == 0))
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285547008), e, this);
             e.Cancel = true;
@@ -330,7 +330,7 @@ public sealed partial class ProductEditorForm : Form
 
         double ItemWeight;
         bool ValidateSweight;
-        ItemWeight = UiHelper.ParseAmount(widthTextBox.Text, out ValidateSweight);
+        ItemWeight = UiHelper.ParseAmount(poundsTextBox.Text, out ValidateSweight);
         if (ValidateSweight)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285545986), e, this);
@@ -434,14 +434,14 @@ public sealed partial class ProductEditorForm : Form
         if (isRefreshing)
             return;
         GetCurrentProductRow();
-        if (widthTextBox.Text.Length == 0)
+        if (poundsTextBox.Text.Length == 0)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285546032), e, this);
             e.Cancel = true;
             return;
         }
         bool invalid;
-        UiHelper.ParseAmount(widthTextBox.Text, out invalid);
+        UiHelper.ParseAmount(poundsTextBox.Text, out invalid);
         if (invalid)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285545986), e, this);
@@ -454,8 +454,8 @@ public sealed partial class ProductEditorForm : Form
 
     private void ComputeWeightFromFields()
     {
-        double ounces = UiHelper.ParseAmount(lengthTextBox.Text);
-        double pounds = UiHelper.ParseAmount(widthTextBox.Text);
+        double ounces = UiHelper.ParseAmount(ouncesTextBox.Text);
+        double pounds = UiHelper.ParseAmount(poundsTextBox.Text);
         int wholePounds = Convert.ToInt32(Math.Floor(pounds));
         ounces += (pounds - wholePounds) * 16d;
         GetCurrentItem().product.Weight = 16 * wholePounds + ounces;
@@ -466,8 +466,8 @@ public sealed partial class ProductEditorForm : Form
         double weight = GetCurrentItem().product.Weight;
         int pounds = Convert.ToInt32(Math.Floor(weight / 16d));
         double ounces = UiHelper.Round(weight - pounds * 16, 2);
-        widthTextBox.Text = pounds.ToString();
-        lengthTextBox.Text = ounces.ToString();
+        poundsTextBox.Text = pounds.ToString();
+        ouncesTextBox.Text = ounces.ToString();
     }
 
     private void ValidateOuncesField(object sender, CancelEventArgs e)
@@ -475,14 +475,14 @@ public sealed partial class ProductEditorForm : Form
         if (isRefreshing)
             return;
         GetCurrentProductRow();
-        if (lengthTextBox.Text.Length == 0)
+        if (ouncesTextBox.Text.Length == 0)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285546034), e, this);
             e.Cancel = true;
             return;
         }
         bool invalid;
-        UiHelper.ParseAmount(lengthTextBox.Text, out invalid);
+        UiHelper.ParseAmount(ouncesTextBox.Text, out invalid);
         if (invalid)
         {
             UiHelper.ShowValidationError(ResourceStrings.ResolveString(-1285546076), e, this);
@@ -734,7 +734,7 @@ public sealed partial class ProductEditorForm : Form
             {
                 EnterEditMode();
                 PublishingDataSet.solvoliaProductInfoRow drPro = GetCurrentProductRow();
-                if (productTypeCombo.SelectedIndex == productTypeCombo.Items.Count - 1)
+                if (isbnCombo.SelectedIndex == isbnCombo.Items.Count - 1)
                 {
                     string isbn;
                     IsbnForm dialog = new IsbnForm();
@@ -756,7 +756,7 @@ public sealed partial class ProductEditorForm : Form
                 }
                 else
                 {
-                    GetCurrentProductRow().ISBN = productTypeCombo.Text.Trim();
+                    GetCurrentProductRow().ISBN = isbnCombo.Text.Trim();
                 }
             }
             finally
@@ -813,10 +813,10 @@ public sealed partial class ProductEditorForm : Form
         ProductEditor pr = GetCurrentItem();
         if (isRefreshing)
             return;
-        string isbn = productTypeCombo.Text.Trim();
+        string isbn = isbnCombo.Text.Trim();
         if (!UiHelper.ValidateLength(isbn, productData.GetProductInfo().GetISBNColumn(), e))
             return;
-        int codeId = productData.GetProductCodes()[salesChannelCombo.SelectedIndex].ProductCodeID;
+        int codeId = productData.GetProductCodes()[productCodeTypeCombo.SelectedIndex].ProductCodeID;
         bool isNew = pr.product.RowState == DataRowState.Added;
         if (isbn.Length > 0)
         {
@@ -857,13 +857,13 @@ public sealed partial class ProductEditorForm : Form
     private void OnProductGridDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
     {
         if (!(this.Owner is MainForm) && ProductGrid.Rows[e.RowIndex].Tag != null)
-            this.deleteButton.PerformClick();
+            this.addTitleButton.PerformClick();
     }
 
     private void OnProductGridKeyDown(object sender, KeyEventArgs e)
     {
-        if (!this.newContactButton.Enabled && !(this.Owner is MainForm) && (e.KeyCode == Keys.Return) && ProductGrid.Rows[ProductGrid.CurrentCell.RowIndex].Tag != null)
-            this.deleteButton.PerformClick();
+        if (!this.saveChangesButton.Enabled && !(this.Owner is MainForm) && (e.KeyCode == Keys.Return) && ProductGrid.Rows[ProductGrid.CurrentCell.RowIndex].Tag != null)
+            this.addTitleButton.PerformClick();
     }
 
     private void OnCodeNoAction(object sender, EventArgs e)

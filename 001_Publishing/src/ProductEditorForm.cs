@@ -378,18 +378,18 @@ public sealed partial class ProductEditorForm : Form
             }
         }
         isbns.Add(ResourceStrings.ResolveString(-1285550517));
-        productTypeCombo.Items.Clear();
-        productTypeCombo.Items.AddRange(isbns.ToArray());
-        productTypeCombo.Text = currentIsbn;
+        isbnCombo.Items.Clear();
+        isbnCombo.Items.AddRange(isbns.ToArray());
+        isbnCombo.Text = currentIsbn;
         isRefreshing = wasRefreshing;
     }
     private int GetSelectedProductCodeId()
     {
-        if (salesChannelCombo.SelectedIndex == -1)
+        if (productCodeTypeCombo.SelectedIndex == -1)
         {
             return -1;
         }
-        int productCodeId = productData.GetProductCodes()[salesChannelCombo.SelectedIndex].ProductCodeID;
+        int productCodeId = productData.GetProductCodes()[productCodeTypeCombo.SelectedIndex].ProductCodeID;
         return productCodeId;
     }
     private void LoadContactComboItems(int contactId) {
@@ -406,17 +406,17 @@ public sealed partial class ProductEditorForm : Form
     }
     private void LoadPublisherContactItems(int contactId) {
         int selectedIndex = 0;
-        publishingStatusCombo.Items.Clear();
+        imprintCombo.Items.Clear();
         LoadPublisherContacts();
-        publishingStatusCombo.Items.Add(new ListItem(-1, ResourceStrings.ResolveString(-1285550565)));
+        imprintCombo.Items.Add(new ListItem(-1, ResourceStrings.ResolveString(-1285550565)));
         foreach (PublishingDataSet.solvoliaContactsRow contact in productTable) {
-            int itemIndex = publishingStatusCombo.Items.Add(new ListItem(contact, contact.Name));
+            int itemIndex = imprintCombo.Items.Add(new ListItem(contact, contact.Name));
             if (contact.ContactID == contactId) {
                 selectedIndex = itemIndex;
             }
         }
-        publishingStatusCombo.Items.Add(new ListItem(-1, ResourceStrings.ResolveString(-1285550584)));
-        publishingStatusCombo.SelectedIndex = selectedIndex;
+        imprintCombo.Items.Add(new ListItem(-1, ResourceStrings.ResolveString(-1285550584)));
+        imprintCombo.SelectedIndex = selectedIndex;
     }
     private void LoadWarehouseComboItems(int warehouseNameId) {
         int selectedIndex = -1;
@@ -511,13 +511,13 @@ public sealed partial class ProductEditorForm : Form
         if (title.Length == 0) {
             if (productTypeId >= 0) {
                 sql = ResourceStrings.ResolveString(-1285552040) + productTypeId.ToString();
-                if (printMenuItem.Checked) {
+                if (fullFormatMenuItem.Checked) {
                     sql = sql + ResourceStrings.ResolveString(-1285552121);
                 }
             }
             else {
                 sql = ResourceStrings.ResolveString(-1285551133);
-                if (printMenuItem.Checked) {
+                if (fullFormatMenuItem.Checked) {
                     sql = sql + ResourceStrings.ResolveString(-1285551168);
                 }
             }
@@ -554,7 +554,7 @@ public sealed partial class ProductEditorForm : Form
                     break;
             }
             if (productTypeId >= 0) {
-                if (printMenuItem.Checked) {
+                if (fullFormatMenuItem.Checked) {
                     sql = ResourceStrings.ResolveString(-1285317927) +
                         UiHelper.GetColumnList(productData.GetProductInfo()) +
                         ResourceStrings.ResolveString(-1285551204) +
@@ -593,7 +593,7 @@ public sealed partial class ProductEditorForm : Form
                 }
             }
             else {
-                if (printMenuItem.Checked) {
+                if (fullFormatMenuItem.Checked) {
                     sql = ResourceStrings.ResolveString(-1285317927) +
                         UiHelper.GetColumnList(productData.GetProductInfo()) +
                         ResourceStrings.ResolveString(-1285551204) +
@@ -632,9 +632,9 @@ public sealed partial class ProductEditorForm : Form
         if (!this.Validate()) {
             return;
         }
-        if (newContactButton.Enabled) {
+        if (saveChangesButton.Enabled) {
             SaveProduct(sender, e);
-            if (newContactButton.Enabled) {
+            if (saveChangesButton.Enabled) {
                 return;
             }
         }
@@ -648,7 +648,7 @@ public sealed partial class ProductEditorForm : Form
         bool hasTransaction = false;
         if (solvoliaProductInfoRow.Title.Length == 0 && solvoliaProductInfoRow.ISBN.Length == 0) {
             detailsTabs.SelectedIndex = 0;
-            productTypeCombo.Focus();
+            isbnCombo.Focus();
             UiHelper.ShowMessage(ResourceStrings.ResolveString(-1285549693));
             return;
         }
@@ -738,11 +738,11 @@ public sealed partial class ProductEditorForm : Form
     private void OnNoOpEventC(object sender, EventArgs e) {
     }
     private void EnterEditMode() {
-        if (!newContactButton.Enabled && !isRefreshing) {
-            newContactButton.Enabled = true;
-            newProductButton.Enabled = true;
+        if (!saveChangesButton.Enabled && !isRefreshing) {
+            saveChangesButton.Enabled = true;
+            cancelEditButton.Enabled = true;
             ProductGrid.Enabled = false;
-            addLinkLabel.Enabled = false;
+            editRoyaltyLink.Enabled = false;
             UpdateRoyaltyLinkState();
             statusLabel.Visible = true;
             MainToolStrip.Enabled = false;
@@ -753,11 +753,11 @@ public sealed partial class ProductEditorForm : Form
         }
     }
     private void ExitEditMode() {
-        newContactButton.Enabled = false;
-        newProductButton.Enabled = false;
+        saveChangesButton.Enabled = false;
+        cancelEditButton.Enabled = false;
         ProductGrid.Enabled = true;
-        addLinkLabel.Enabled = true;
         editRoyaltyLink.Enabled = true;
+        deleteRoyaltyLink.Enabled = true;
         UpdateRoyaltyLinkState();
         statusLabel.Visible = false;
         MainToolStrip.Enabled = true;
