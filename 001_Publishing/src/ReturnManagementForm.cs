@@ -16,7 +16,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 	private System.Windows.Forms.Button cmdSave;
 	private System.Windows.Forms.Button cmdCancel;
 	private System.Windows.Forms.Panel pnl_List;
-	private System.Windows.Forms.DataGridView dgr_Products;
+	private System.Windows.Forms.DataGridView dgr_Returns;
 	internal System.Windows.Forms.ToolStrip returnsToolStrip;
 	private System.Windows.Forms.ToolStripButton tlb_dgr_Details_Add;
 	private System.Windows.Forms.ToolStripButton tlb_dgr_Details_Delete;
@@ -93,8 +93,8 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 	private ReportLinkLabel lnk_Report;
 	private System.Windows.Forms.LinkLabel lnk_ShowOrder;
 	private Syncfusion.Windows.Forms.Tools.DockingManager docka;
-	private System.Windows.Forms.DataGridViewTextBoxColumn _expandReturn;
-	private System.Windows.Forms.DataGridViewTextBoxColumn _expandLink;
+	private System.Windows.Forms.DataGridViewTextBoxColumn _returnDate;
+	private System.Windows.Forms.DataGridViewTextBoxColumn _customer;
 	internal System.Windows.Forms.ToolStripComboBox filterModeCombo;
 	private System.Windows.Forms.LinkLabel lnk_EditTitle;
 	private System.Windows.Forms.DataGridViewComboBoxColumn SKUSelector;
@@ -198,9 +198,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		this.cmdCancel = new System.Windows.Forms.Button();
 		this.pnl_List = new System.Windows.Forms.Panel();
 		this.cmb_ReturnFilter = new System.Windows.Forms.ComboBox();
-		this.dgr_Products = new System.Windows.Forms.DataGridView();
-		this._expandReturn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-		this._expandLink = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		this.dgr_Returns = new System.Windows.Forms.DataGridView();
+		this._returnDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		this._customer = new System.Windows.Forms.DataGridViewTextBoxColumn();
 		this.returnsToolStrip = new System.Windows.Forms.ToolStrip();
 		this.tlb_dgr_Details_Add = new System.Windows.Forms.ToolStripButton();
 		this.tlb_dgr_Details_Delete = new System.Windows.Forms.ToolStripButton();
@@ -287,7 +287,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		this.dgr_Det_ListCustomer = new System.Windows.Forms.DataGridViewTextBoxColumn();
 		((System.ComponentModel.ISupportInitialize)(this.dgr_Details)).BeginInit();
 		this.pnl_List.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)(this.dgr_Products)).BeginInit();
+		((System.ComponentModel.ISupportInitialize)(this.dgr_Returns)).BeginInit();
 		this.returnsToolStrip.SuspendLayout();
 		this.tlb_dgr_Details_Search.SuspendLayout();
 		this.pnl_CustomerAddress.SuspendLayout();
@@ -552,7 +552,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		// pnl_List
 		// 
 		this.pnl_List.Controls.Add(this.cmb_ReturnFilter);
-		this.pnl_List.Controls.Add(this.dgr_Products);
+		this.pnl_List.Controls.Add(this.dgr_Returns);
 		this.pnl_List.Controls.Add(this.returnsToolStrip);
 		this.docka.SetEnableDocking(this.pnl_List, true);
 		this.pnl_List.Location = new System.Drawing.Point(1, 1);
@@ -579,12 +579,12 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			DisplayCurrentReturn();
 		});
 		// 
-		// dgr_Products
+		// dgr_Returns
 		// 
-		this.dgr_Products.AllowUserToAddRows = false;
-		this.dgr_Products.AllowUserToDeleteRows = false;
-		this.dgr_Products.AllowUserToResizeRows = false;
-		this.dgr_Products.BackgroundColor = System.Drawing.SystemColors.Window;
+		this.dgr_Returns.AllowUserToAddRows = false;
+		this.dgr_Returns.AllowUserToDeleteRows = false;
+		this.dgr_Returns.AllowUserToResizeRows = false;
+		this.dgr_Returns.BackgroundColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 		dataGridViewCellStyle13.BackColor = System.Drawing.SystemColors.Control;
 		dataGridViewCellStyle13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -592,11 +592,11 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		dataGridViewCellStyle13.SelectionBackColor = System.Drawing.SystemColors.Highlight;
 		dataGridViewCellStyle13.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
 		dataGridViewCellStyle13.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-		this.dgr_Products.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle13;
-		this.dgr_Products.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-		this.dgr_Products.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-		this._expandReturn,
-		this._expandLink});
+		this.dgr_Returns.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle13;
+		this.dgr_Returns.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+		this.dgr_Returns.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+		this._returnDate,
+		this._customer});
 		dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 		dataGridViewCellStyle14.BackColor = System.Drawing.SystemColors.Window;
 		dataGridViewCellStyle14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -604,13 +604,13 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		dataGridViewCellStyle14.SelectionBackColor = System.Drawing.SystemColors.Highlight;
 		dataGridViewCellStyle14.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
 		dataGridViewCellStyle14.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-		this.dgr_Products.DefaultCellStyle = dataGridViewCellStyle14;
-		this.dgr_Products.Dock = System.Windows.Forms.DockStyle.Fill;
-		this.dgr_Products.GridColor = System.Drawing.SystemColors.HighlightText;
-		this.dgr_Products.Location = new System.Drawing.Point(0, 25);
-		this.dgr_Products.MultiSelect = false;
-		this.dgr_Products.Name = "dgr_Products";
-		this.dgr_Products.ReadOnly = true;
+		this.dgr_Returns.DefaultCellStyle = dataGridViewCellStyle14;
+		this.dgr_Returns.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.dgr_Returns.GridColor = System.Drawing.SystemColors.HighlightText;
+		this.dgr_Returns.Location = new System.Drawing.Point(0, 25);
+		this.dgr_Returns.MultiSelect = false;
+		this.dgr_Returns.Name = "dgr_Products";
+		this.dgr_Returns.ReadOnly = true;
 		dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 		dataGridViewCellStyle15.BackColor = System.Drawing.SystemColors.Control;
 		dataGridViewCellStyle15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -618,47 +618,47 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		dataGridViewCellStyle15.SelectionBackColor = System.Drawing.SystemColors.Highlight;
 		dataGridViewCellStyle15.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
 		dataGridViewCellStyle15.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-		this.dgr_Products.RowHeadersDefaultCellStyle = dataGridViewCellStyle15;
-		this.dgr_Products.RowHeadersVisible = false;
-		this.dgr_Products.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-		this.dgr_Products.ShowEditingIcon = false;
-		this.dgr_Products.Size = new System.Drawing.Size(158, 540);
-		this.dgr_Products.TabIndex = 9;
-		this.dgr_Products.EnabledChanged += new System.EventHandler((sender, e) =>
+		this.dgr_Returns.RowHeadersDefaultCellStyle = dataGridViewCellStyle15;
+		this.dgr_Returns.RowHeadersVisible = false;
+		this.dgr_Returns.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+		this.dgr_Returns.ShowEditingIcon = false;
+		this.dgr_Returns.Size = new System.Drawing.Size(158, 540);
+		this.dgr_Returns.TabIndex = 9;
+		this.dgr_Returns.EnabledChanged += new System.EventHandler((sender, e) =>
 		{
-			if (this.dgr_Products.Enabled)
+			if (this.dgr_Returns.Enabled)
 			{
-				this.dgr_Products.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Window;
-				this.dgr_Products.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
+				this.dgr_Returns.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Window;
+				this.dgr_Returns.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
 			}
 			else
 			{
-				this.dgr_Products.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.GrayText;
+				this.dgr_Returns.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.GrayText;
 			}
 		});
-		this.dgr_Products.CurrentCellChanged += new System.EventHandler(this.dgr_Products_RowEnter);
+		this.dgr_Returns.CurrentCellChanged += new System.EventHandler(this.dgr_Returns_RowEnter);
 		// 
-		// _expandReturn
+		// _returnDate
 		// 
-		this._expandReturn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+		this._returnDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 		dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-		this._expandReturn.DefaultCellStyle = dataGridViewCellStyle16;
-		this._expandReturn.FillWeight = 50F;
-		this._expandReturn.HeaderText = "Returned";
-		this._expandReturn.MinimumWidth = 75;
-		this._expandReturn.Name = "_expandReturn";
-		this._expandReturn.ReadOnly = true;
+		this._returnDate.DefaultCellStyle = dataGridViewCellStyle16;
+		this._returnDate.FillWeight = 50F;
+		this._returnDate.HeaderText = "Returned";
+		this._returnDate.MinimumWidth = 75;
+		this._returnDate.Name = "_expandReturn";
+		this._returnDate.ReadOnly = true;
 		// 
-		// _expandLink
+		// _customer
 		// 
-		this._expandLink.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+		this._customer.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 		dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-		this._expandLink.DefaultCellStyle = dataGridViewCellStyle17;
-		this._expandLink.FillWeight = 50F;
-		this._expandLink.HeaderText = "Customer";
-		this._expandLink.MinimumWidth = 40;
-		this._expandLink.Name = "_expandLink";
-		this._expandLink.ReadOnly = true;
+		this._customer.DefaultCellStyle = dataGridViewCellStyle17;
+		this._customer.FillWeight = 50F;
+		this._customer.HeaderText = "Customer";
+		this._customer.MinimumWidth = 40;
+		this._customer.Name = "_expandLink";
+		this._customer.ReadOnly = true;
 		// 
 		// returnsToolStrip
 		// 
@@ -1828,7 +1828,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		((System.ComponentModel.ISupportInitialize)(this.dgr_Details)).EndInit();
 		this.pnl_List.ResumeLayout(false);
 		this.pnl_List.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.dgr_Products)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.dgr_Returns)).EndInit();
 		this.returnsToolStrip.ResumeLayout(false);
 		this.returnsToolStrip.PerformLayout();
 		this.tlb_dgr_Details_Search.ResumeLayout(false);
@@ -2051,7 +2051,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 
 			this.cmb_SalesChannel.Items.AddRange(_skuSubCodeList.ToArray());
 			SyncListAdd();
-			this.dgr_Products.Rows.Clear();
+			this.dgr_Returns.Rows.Clear();
 			// Filter index 0 keeps only returns whose status is 1. Any other index keeps every
 			// status.
 			bool bOpenOnly = this.cmb_ReturnFilter.SelectedIndex == 0;
@@ -2067,10 +2067,10 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				}
 			}
 			// The list is sorted by the date column before the first row becomes current.
-			this.dgr_Products.Sort(this.dgr_Products.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
-			if (this.dgr_Products.Rows.Count > 0)
+			this.dgr_Returns.Sort(this.dgr_Returns.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
+			if (this.dgr_Returns.Rows.Count > 0)
 			{
-				this.dgr_Products.CurrentCell = this.dgr_Products[0, 0];
+				this.dgr_Returns.CurrentCell = this.dgr_Returns[0, 0];
 			}
 
 			this._noEvent = false;
@@ -2085,12 +2085,12 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 	private ReturnOrder GetCurrentReturnRow()
 	{
 		ReturnOrder retVal = null;
-		if (this.dgr_Products.CurrentRow != null)
+		if (this.dgr_Returns.CurrentRow != null)
 		{
-			if (this.dgr_Products.CurrentRow.Tag is int)
+			if (this.dgr_Returns.CurrentRow.Tag is int)
 			{
 				string sSQL;
-				int intKeyReturn = (int)this.dgr_Products.CurrentRow.Tag;
+				int intKeyReturn = (int)this.dgr_Returns.CurrentRow.Tag;
 				sSQL = ResourceStrings.ResolveString(-1285130838) + intKeyReturn.ToString() + ResourceStrings.ResolveString(-1285341036);
 				// Two queries are made: the order key is looked up from the return, and then the
 				// order and its items are filled into the shared dataset.
@@ -2102,18 +2102,18 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				sSQL = ResourceStrings.ResolveString(-1285051698) + intKeyOrder.ToString();
 				clsConnection.FillTableFromQuery(this.returnData.GetOrderItems(), sSQL);
 				retVal.LoadOrderItems(this.returnData.GetOrderItems());
-				this.dgr_Products.Rows[this.dgr_Products.CurrentCell.RowIndex].Tag = retVal;
-				this.dgr_Products.CurrentRow.Tag = retVal;
+				this.dgr_Returns.Rows[this.dgr_Returns.CurrentCell.RowIndex].Tag = retVal;
+				this.dgr_Returns.CurrentRow.Tag = retVal;
 			}
-			else if (this.dgr_Products.CurrentRow.Tag is ReturnOrder)
+			else if (this.dgr_Returns.CurrentRow.Tag is ReturnOrder)
 			{
-				retVal = (ReturnOrder)this.dgr_Products.CurrentRow.Tag;
+				retVal = (ReturnOrder)this.dgr_Returns.CurrentRow.Tag;
 			}
 		}
 		return retVal;
 	}
 
-	private void dgr_Products_RowEnter(object sender, EventArgs e)
+	private void dgr_Returns_RowEnter(object sender, EventArgs e)
 	{
 		if (!this._noEvent)
 		{
@@ -2514,7 +2514,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			ReturnOrder returnU = new ReturnOrder(-1, null, this.productCache, true);
 			DataGridViewRow returnRow = AddNewReturnRow(returnU.Return.ReturnID, returnU.Return.ReturnDate, string.Empty);
 			returnRow.Tag = returnU;
-			this.dgr_Products.CurrentCell = dgr_Products[0, this.dgr_Products.Rows.Count - 1];
+			this.dgr_Returns.CurrentCell = dgr_Returns[0, this.dgr_Returns.Rows.Count - 1];
 		}
 		finally
 		{
@@ -2526,11 +2526,11 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 
 	private DataGridViewRow AddNewReturnRow(int iKeyReturn, DateTime returnDate, string sCustomerN)
 	{
-		int iNewRow = this.dgr_Products.Rows.Add();
-		this.dgr_Products.Rows[iNewRow].Tag = iKeyReturn;
-		this.dgr_Products.Rows[iNewRow].Cells[0].Value = returnDate.ToShortDateString();
-		this.dgr_Products.Rows[iNewRow].Cells[1].Value = sCustomerN;
-		return this.dgr_Products.Rows[iNewRow];
+		int iNewRow = this.dgr_Returns.Rows.Add();
+		this.dgr_Returns.Rows[iNewRow].Tag = iKeyReturn;
+		this.dgr_Returns.Rows[iNewRow].Cells[0].Value = returnDate.ToShortDateString();
+		this.dgr_Returns.Rows[iNewRow].Cells[1].Value = sCustomerN;
+		return this.dgr_Returns.Rows[iNewRow];
 	}
 
 	/// <summary>
@@ -2543,7 +2543,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		{
 			this.cmdSave.Enabled = true;
 			this.cmdCancel.Enabled = true;
-			this.dgr_Products.Enabled = false;
+			this.dgr_Returns.Enabled = false;
 			this.returnsToolStrip.Enabled = false;
 			this.tlb_dgr_Details_Search.Enabled = false;
 			this.lnk_Report.Enabled = false;
@@ -2560,7 +2560,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		this.cmdSave.Enabled = false;
 		this.cmdCancel.Enabled = false;
 		this.lnk_Report.Enabled = true;
-		this.dgr_Products.Enabled = true;
+		this.dgr_Returns.Enabled = true;
 		this.returnsToolStrip.Enabled = true;
 		this.tlb_dgr_Details_Search.Enabled = true;
 		this.cmb_ReturnFilter.Enabled = true;
@@ -3246,8 +3246,8 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			{
 				((ProductEditor)this.productCache[obj]).Save();
 			}
-			this.dgr_Products[this._expandReturn.Index, this.dgr_Products.CurrentCell.RowIndex].Value = clsReturn.Return.ReturnDate.ToShortDateString();
-			this.dgr_Products[this._expandLink.Index, this.dgr_Products.CurrentCell.RowIndex].Value = clsReturn.Order.BillingName;
+			this.dgr_Returns[this._returnDate.Index, this.dgr_Returns.CurrentCell.RowIndex].Value = clsReturn.Return.ReturnDate.ToShortDateString();
+			this.dgr_Returns[this._customer.Index, this.dgr_Returns.CurrentCell.RowIndex].Value = clsReturn.Order.BillingName;
 			// After a new return without a source order is first saved, its number is written as
 			// the next return number prefix.
 			if (update && clsReturn.IsWholesaleOrder())
@@ -3289,11 +3289,11 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			this.returnData.RejectChanges();
 			if (selectedNew)
 			{
-				int iRow = this.dgr_Products.CurrentCell.RowIndex;
-				this.dgr_Products.Rows.RemoveAt(iRow);
+				int iRow = this.dgr_Returns.CurrentCell.RowIndex;
+				this.dgr_Returns.Rows.RemoveAt(iRow);
 				if (iRow > 0)
 				{
-					this.dgr_Products.CurrentCell = this.dgr_Products[0, iRow - 1];
+					this.dgr_Returns.CurrentCell = this.dgr_Returns[0, iRow - 1];
 				}
 				this._noEvent = false;
 			}
@@ -3304,9 +3304,9 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				PublishingDataSet.solvoliaOrderRow datCont = this.returnData.GetOrder().FindById(_return.Return.OrderID);
 				_return = new ReturnOrder(_return.Return.ReturnID, datCont, this.productCache, false);
 				_return.LoadOrderItems(this.returnData.GetOrderItems());
-				this.dgr_Products.Rows[this.dgr_Products.CurrentCell.RowIndex].Tag = _return;
+				this.dgr_Returns.Rows[this.dgr_Returns.CurrentCell.RowIndex].Tag = _return;
 			}
-			this.dgr_Products.Focus();
+			this.dgr_Returns.Focus();
 		}
 		finally
 		{
@@ -3321,8 +3321,8 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 		if (this.tlb_dgr_Details_Delete.Enabled)
 		{
 			string sSQL;
-			int iRow = this.dgr_Products.CurrentCell.RowIndex;
-			ReturnOrder returnG = (ReturnOrder)this.dgr_Products.Rows[iRow].Tag;
+			int iRow = this.dgr_Returns.CurrentCell.RowIndex;
+			ReturnOrder returnG = (ReturnOrder)this.dgr_Returns.Rows[iRow].Tag;
 			if (returnG != null)
 			{
 				// Returns with a status above 1 can be deleted only when the stored setting allows
@@ -3378,15 +3378,15 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 							((ProductEditor)this.productCache[obj]).Save();
 						}
 						clsConnection.CommitTransaction();
-						this.dgr_Products.Rows.RemoveAt(iRow);
-						if (this.dgr_Products.CurrentCell == null || this.dgr_Products.CurrentCell.RowIndex < 0)
+						this.dgr_Returns.Rows.RemoveAt(iRow);
+						if (this.dgr_Returns.CurrentCell == null || this.dgr_Returns.CurrentCell.RowIndex < 0)
 						{
-							if (this.dgr_Products.Rows.Count > 0)
+							if (this.dgr_Returns.Rows.Count > 0)
 							{
 								// Moves to the row before the removed one, or to the first row,
 								// staying inside the remaining count.
-								iRow = Math.Max(0, Math.Min(iRow - 1, this.dgr_Products.Rows.Count - 1));
-								this.dgr_Products.CurrentCell = this.dgr_Products[0, iRow];
+								iRow = Math.Max(0, Math.Min(iRow - 1, this.dgr_Returns.Rows.Count - 1));
+								this.dgr_Returns.CurrentCell = this.dgr_Returns[0, iRow];
 							}
 						}
 						this._noEvent = false;
@@ -3655,7 +3655,7 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 			clsReturn.Return.TaxRate = clsReturn.GetInvoices()[0].Invoice.TaxRate;
 			clsReturn.Return.TaxShippingAndHandling = clsReturn.Order.TaxShippingAndHandling;
 		}
-		this.dgr_Products.Rows[this.dgr_Products.CurrentCell.RowIndex].Cells[1].Value = clsReturn.Order.BillingName;
+		this.dgr_Returns.Rows[this.dgr_Returns.CurrentCell.RowIndex].Cells[1].Value = clsReturn.Order.BillingName;
 		this.RecalculateTotals();
 		this.DisplayCurrentReturn();
 	}
