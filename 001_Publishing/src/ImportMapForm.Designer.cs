@@ -14,10 +14,10 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
-        addMappingButton = new System.Windows.Forms.Button();
-        editMappingButton = new System.Windows.Forms.Button();
-        applyFieldButton = new System.Windows.Forms.Button();
-        browseButton = new System.Windows.Forms.Button();
+        okButton = new System.Windows.Forms.Button();
+        cancelButton = new System.Windows.Forms.Button();
+        checkUpdatesButton = new System.Windows.Forms.Button();
+        saveButton = new System.Windows.Forms.Button();
         mainSplitter = new System.Windows.Forms.SplitContainer();
         mainToolStrip = new System.Windows.Forms.ToolStrip();
         toolStripAddButton = new System.Windows.Forms.ToolStripButton();
@@ -27,7 +27,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         previewNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         mainTabs = new System.Windows.Forms.TabControl();
         mappingTab = new System.Windows.Forms.TabPage();
-        splitSummaryCloseButton = new System.Windows.Forms.Button();
+        exceptionsButton = new System.Windows.Forms.Button();
         sourceOptionsGroup = new System.Windows.Forms.GroupBox();
         sourcePathBox = new System.Windows.Forms.TextBox();
         sourceHeaderCheck = new System.Windows.Forms.CheckBox();
@@ -44,11 +44,11 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         outputStatusColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         mappingSource = new PlaceholderTextBox();
         autoMapCheck = new System.Windows.Forms.CheckBox();
-        deleteMappingButton = new System.Windows.Forms.Button();
+        browseSampleButton = new System.Windows.Forms.Button();
         validationTab = new System.Windows.Forms.TabPage();
-        transformUpButton = new System.Windows.Forms.Button();
+        transformDeleteButton = new System.Windows.Forms.Button();
         transformDownButton = new System.Windows.Forms.Button();
-        transformResetButton = new System.Windows.Forms.Button();
+        transformUpButton = new System.Windows.Forms.Button();
         validationStrictCheck = new System.Windows.Forms.CheckBox();
         validationRangeGroup = new System.Windows.Forms.GroupBox();
         validationExactRadio = new System.Windows.Forms.RadioButton();
@@ -96,7 +96,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         dataFormatSuffixBox = new System.Windows.Forms.TextBox();
         dataFormatNumberRadio = new System.Windows.Forms.RadioButton();
         dataFormatDateRadio = new System.Windows.Forms.RadioButton();
-        dataFilterAddButton = new System.Windows.Forms.Button();
+        dataFilterDownButton = new System.Windows.Forms.Button();
         dataRangeGroup = new System.Windows.Forms.GroupBox();
         dataRangeAllRadio = new System.Windows.Forms.RadioButton();
         dataStartRowBox = new System.Windows.Forms.TextBox();
@@ -104,8 +104,8 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         dataRangeSelectedRadio = new System.Windows.Forms.RadioButton();
         dataRangeFilteredRadio = new System.Windows.Forms.RadioButton();
         dataHasHeaderCheck = new System.Windows.Forms.CheckBox();
-        dataFilterEditButton = new System.Windows.Forms.Button();
-        dataFilterRemoveButton = new System.Windows.Forms.Button();
+        dataFilterUpButton = new System.Windows.Forms.Button();
+        dataFilterDeleteButton = new System.Windows.Forms.Button();
         dataGrid = new System.Windows.Forms.DataGridView();
         dataIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         dataNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -117,7 +117,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         outputOptionsFieldColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         outputOptionsTypeColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
         outputPreviewTab = new System.Windows.Forms.TabPage();
-        outputOptionsAddButton = new System.Windows.Forms.Button();
+        outputOptionsDownButton = new System.Windows.Forms.Button();
         outputPathGroup = new System.Windows.Forms.GroupBox();
         outputPathRadio = new System.Windows.Forms.RadioButton();
         outputFolderBox = new System.Windows.Forms.TextBox();
@@ -130,8 +130,8 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         outputQuoteBox = new System.Windows.Forms.TextBox();
         outputAsciiRadio = new System.Windows.Forms.RadioButton();
         outputUnicodeRadio = new System.Windows.Forms.RadioButton();
-        outputOptionsEditButton = new System.Windows.Forms.Button();
-        outputOptionsRemoveButton = new System.Windows.Forms.Button();
+        outputOptionsUpButton = new System.Windows.Forms.Button();
+        outputOptionsDeleteButton = new System.Windows.Forms.Button();
         outputOpenCheck = new System.Windows.Forms.CheckBox();
         outputPreviewGrid = new System.Windows.Forms.DataGridView();
         outputPreviewIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -146,9 +146,9 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         reviewTab = new System.Windows.Forms.TabPage();
         reviewTabs = new System.Windows.Forms.TabControl();
         reviewDetailTab = new System.Windows.Forms.TabPage();
-        reviewFilterAddButton = new System.Windows.Forms.Button();
-        reviewFilterEditButton = new System.Windows.Forms.Button();
-        reviewFilterRemoveButton = new System.Windows.Forms.Button();
+        reviewFilterDownButton = new System.Windows.Forms.Button();
+        reviewFilterUpButton = new System.Windows.Forms.Button();
+        reviewFilterDeleteButton = new System.Windows.Forms.Button();
         reviewRangeGroup = new System.Windows.Forms.GroupBox();
         reviewRangeAllRadio = new System.Windows.Forms.RadioButton();
         reviewStartBox = new System.Windows.Forms.TextBox();
@@ -179,7 +179,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         summaryEndBox = new System.Windows.Forms.TextBox();
         summaryRangeSelectedRadio = new System.Windows.Forms.RadioButton();
         summaryRangeFilteredRadio = new System.Windows.Forms.RadioButton();
-        summaryFilterAddButton = new System.Windows.Forms.Button();
+        summaryFilterDownButton = new System.Windows.Forms.Button();
         summaryFormatGroup = new System.Windows.Forms.GroupBox();
         summaryFormatTextRadio = new System.Windows.Forms.RadioButton();
         summaryPrefixBox = new System.Windows.Forms.TextBox();
@@ -187,8 +187,8 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         summaryFormatNumberRadio = new System.Windows.Forms.RadioButton();
         summaryFormatDateRadio = new System.Windows.Forms.RadioButton();
         summaryHasHeaderCheck = new System.Windows.Forms.CheckBox();
-        summaryFilterEditButton = new System.Windows.Forms.Button();
-        summaryFilterRemoveButton = new System.Windows.Forms.Button();
+        summaryFilterUpButton = new System.Windows.Forms.Button();
+        summaryFilterDeleteButton = new System.Windows.Forms.Button();
         summaryGrid = new System.Windows.Forms.DataGridView();
         summaryIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         summaryNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -208,7 +208,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         splitEndBox = new System.Windows.Forms.TextBox();
         splitRangeSelectedRadio = new System.Windows.Forms.RadioButton();
         splitRangeFilteredRadio = new System.Windows.Forms.RadioButton();
-        splitRangeResetButton = new System.Windows.Forms.Button();
+        splitDownButton = new System.Windows.Forms.Button();
         splitFormatGroup = new System.Windows.Forms.GroupBox();
         splitFormatTextRadio = new System.Windows.Forms.RadioButton();
         splitPrefixBox = new System.Windows.Forms.TextBox();
@@ -216,8 +216,8 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         splitFormatNumberRadio = new System.Windows.Forms.RadioButton();
         splitFormatDateRadio = new System.Windows.Forms.RadioButton();
         splitHasHeaderCheck = new System.Windows.Forms.CheckBox();
-        splitApplyButton = new System.Windows.Forms.Button();
-        splitCancelButton = new System.Windows.Forms.Button();
+        splitUpButton = new System.Windows.Forms.Button();
+        splitDeleteButton = new System.Windows.Forms.Button();
         splitGrid = new System.Windows.Forms.DataGridView();
         splitIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         splitNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -237,7 +237,7 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         splitSummaryEndBox = new System.Windows.Forms.TextBox();
         splitSummaryRangeSelectedRadio = new System.Windows.Forms.RadioButton();
         splitSummaryRangeFilteredRadio = new System.Windows.Forms.RadioButton();
-        splitSummaryResetButton = new System.Windows.Forms.Button();
+        splitSummaryDownButton = new System.Windows.Forms.Button();
         splitSummaryFormatGroup = new System.Windows.Forms.GroupBox();
         splitSummaryFormatTextRadio = new System.Windows.Forms.RadioButton();
         splitSummaryPrefixBox = new System.Windows.Forms.TextBox();
@@ -245,8 +245,8 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         splitSummaryFormatNumberRadio = new System.Windows.Forms.RadioButton();
         splitSummaryFormatDateRadio = new System.Windows.Forms.RadioButton();
         splitSummaryHasHeaderCheck = new System.Windows.Forms.CheckBox();
-        splitSummaryAddButton = new System.Windows.Forms.Button();
-        splitSummaryEditButton = new System.Windows.Forms.Button();
+        splitSummaryUpButton = new System.Windows.Forms.Button();
+        splitSummaryDeleteButton = new System.Windows.Forms.Button();
         splitSummaryGrid = new System.Windows.Forms.DataGridView();
         splitSummaryIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         splitSummaryNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -332,48 +332,48 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnOK
         // 
-        this.addMappingButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.addMappingButton.Location = new System.Drawing.Point(1009, 5);
-        this.addMappingButton.Name = "btnOK";
-        this.addMappingButton.Size = new System.Drawing.Size(75, 25);
-        this.addMappingButton.TabIndex = 3;
-        this.addMappingButton.Text = "OK";
-        this.addMappingButton.UseVisualStyleBackColor = true;
-        this.addMappingButton.Click += new System.EventHandler(this.CloseForm);
+        this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.okButton.Location = new System.Drawing.Point(1009, 5);
+        this.okButton.Name = "btnOK";
+        this.okButton.Size = new System.Drawing.Size(75, 25);
+        this.okButton.TabIndex = 3;
+        this.okButton.Text = "OK";
+        this.okButton.UseVisualStyleBackColor = true;
+        this.okButton.Click += new System.EventHandler(this.CloseForm);
         // 
         // btnCancel
         // 
-        this.editMappingButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.editMappingButton.Location = new System.Drawing.Point(1009, 77);
-        this.editMappingButton.Name = "btnCancel";
-        this.editMappingButton.Size = new System.Drawing.Size(75, 35);
-        this.editMappingButton.TabIndex = 4;
-        this.editMappingButton.Text = "Cancel";
-        this.editMappingButton.UseVisualStyleBackColor = true;
-        this.editMappingButton.Click += new System.EventHandler(this.CancelCurrentEdit);
+        this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.cancelButton.Location = new System.Drawing.Point(1009, 77);
+        this.cancelButton.Name = "btnCancel";
+        this.cancelButton.Size = new System.Drawing.Size(75, 35);
+        this.cancelButton.TabIndex = 4;
+        this.cancelButton.Text = "Cancel";
+        this.cancelButton.UseVisualStyleBackColor = true;
+        this.cancelButton.Click += new System.EventHandler(this.CancelCurrentEdit);
         // 
         // btnHelp
         // 
-        this.applyFieldButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.applyFieldButton.Location = new System.Drawing.Point(1009, 118);
-        this.applyFieldButton.Name = "btnHelp";
-        this.applyFieldButton.Size = new System.Drawing.Size(75, 35);
-        this.applyFieldButton.TabIndex = 18;
-        this.applyFieldButton.Text = "Help";
-        this.applyFieldButton.UseVisualStyleBackColor = true;
-        this.applyFieldButton.Click += new System.EventHandler(this.CheckForUpdates);
+        this.checkUpdatesButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.checkUpdatesButton.Location = new System.Drawing.Point(1009, 118);
+        this.checkUpdatesButton.Name = "btnHelp";
+        this.checkUpdatesButton.Size = new System.Drawing.Size(75, 35);
+        this.checkUpdatesButton.TabIndex = 18;
+        this.checkUpdatesButton.Text = "Help";
+        this.checkUpdatesButton.UseVisualStyleBackColor = true;
+        this.checkUpdatesButton.Click += new System.EventHandler(this.CheckForUpdates);
         // 
         // btnCopy
         // 
-        this.browseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.browseButton.Enabled = false;
-        this.browseButton.Location = new System.Drawing.Point(1009, 36);
-        this.browseButton.Name = "btnCopy";
-        this.browseButton.Size = new System.Drawing.Size(75, 35);
-        this.browseButton.TabIndex = 16;
-        this.browseButton.Text = "Copy";
-        this.browseButton.UseVisualStyleBackColor = true;
-        this.browseButton.Click += new System.EventHandler(this.SaveImportMap);
+        this.saveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.saveButton.Enabled = false;
+        this.saveButton.Location = new System.Drawing.Point(1009, 36);
+        this.saveButton.Name = "btnCopy";
+        this.saveButton.Size = new System.Drawing.Size(75, 35);
+        this.saveButton.TabIndex = 16;
+        this.saveButton.Text = "Copy";
+        this.saveButton.UseVisualStyleBackColor = true;
+        this.saveButton.Click += new System.EventHandler(this.SaveImportMap);
         // 
         // splitContainer1
         // 
@@ -522,12 +522,12 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // TabPageStyle
         // 
         this.mappingTab.AutoScroll = true;
-        this.mappingTab.Controls.Add(this.splitSummaryCloseButton);
+        this.mappingTab.Controls.Add(this.exceptionsButton);
         this.mappingTab.Controls.Add(this.sourceOptionsGroup);
         this.mappingTab.Controls.Add(this.sourceColumnsGroup);
         this.mappingTab.Controls.Add(this.mappingSource);
         this.mappingTab.Controls.Add(this.autoMapCheck);
-        this.mappingTab.Controls.Add(this.deleteMappingButton);
+        this.mappingTab.Controls.Add(this.browseSampleButton);
         this.mappingTab.Location = new System.Drawing.Point(4, 22);
         this.mappingTab.Name = "TabPageStyle";
         this.mappingTab.Padding = new System.Windows.Forms.Padding(3);
@@ -538,13 +538,13 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnXmlPreview
         // 
-        this.splitSummaryCloseButton.Location = new System.Drawing.Point(333, 76);
-        this.splitSummaryCloseButton.Name = "btnXmlPreview";
-        this.splitSummaryCloseButton.Size = new System.Drawing.Size(82, 25);
-        this.splitSummaryCloseButton.TabIndex = 13;
-        this.splitSummaryCloseButton.Text = "XML Preview";
-        this.splitSummaryCloseButton.UseVisualStyleBackColor = true;
-        this.splitSummaryCloseButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.exceptionsButton.Location = new System.Drawing.Point(333, 76);
+        this.exceptionsButton.Name = "btnXmlPreview";
+        this.exceptionsButton.Size = new System.Drawing.Size(82, 25);
+        this.exceptionsButton.TabIndex = 13;
+        this.exceptionsButton.Text = "XML Preview";
+        this.exceptionsButton.UseVisualStyleBackColor = true;
+        this.exceptionsButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             ImportMapProcessor bo = CurrentImportMap();
             Publishing.Import.ImportMapDataSet ds = bo.ImportData;
@@ -757,20 +757,20 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDelete
         // 
-        this.deleteMappingButton.Location = new System.Drawing.Point(333, 6);
-        this.deleteMappingButton.Name = "btnDelete";
-        this.deleteMappingButton.Size = new System.Drawing.Size(82, 25);
-        this.deleteMappingButton.TabIndex = 6;
-        this.deleteMappingButton.Text = "Delete";
-        this.deleteMappingButton.UseVisualStyleBackColor = true;
-        this.deleteMappingButton.Click += new System.EventHandler(this.BrowseSampleFile);
+        this.browseSampleButton.Location = new System.Drawing.Point(333, 6);
+        this.browseSampleButton.Name = "btnDelete";
+        this.browseSampleButton.Size = new System.Drawing.Size(82, 25);
+        this.browseSampleButton.TabIndex = 6;
+        this.browseSampleButton.Text = "Delete";
+        this.browseSampleButton.UseVisualStyleBackColor = true;
+        this.browseSampleButton.Click += new System.EventHandler(this.BrowseSampleFile);
         // 
         // TabPageMarkupAttr
         // 
         this.validationTab.AutoScroll = true;
-        this.validationTab.Controls.Add(this.transformUpButton);
+        this.validationTab.Controls.Add(this.transformDeleteButton);
         this.validationTab.Controls.Add(this.transformDownButton);
-        this.validationTab.Controls.Add(this.transformResetButton);
+        this.validationTab.Controls.Add(this.transformUpButton);
         this.validationTab.Controls.Add(this.validationStrictCheck);
         this.validationTab.Controls.Add(this.validationRangeGroup);
         this.validationTab.Controls.Add(this.validationGrid);
@@ -801,14 +801,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnAddMapping
         // 
-        this.transformUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.transformUpButton.Location = new System.Drawing.Point(816, 435);
-        this.transformUpButton.Name = "btnAddMapping";
-        this.transformUpButton.Size = new System.Drawing.Size(57, 22);
-        this.transformUpButton.TabIndex = 19;
-        this.transformUpButton.Text = "Add";
-        this.transformUpButton.UseVisualStyleBackColor = true;
-        this.transformUpButton.Click += new System.EventHandler(this.DeleteCurrentRow);
+        this.transformDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.transformDeleteButton.Location = new System.Drawing.Point(816, 435);
+        this.transformDeleteButton.Name = "btnAddMapping";
+        this.transformDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.transformDeleteButton.TabIndex = 19;
+        this.transformDeleteButton.Text = "Add";
+        this.transformDeleteButton.UseVisualStyleBackColor = true;
+        this.transformDeleteButton.Click += new System.EventHandler(this.DeleteCurrentRow);
         // 
         // btnDown2
         // 
@@ -823,14 +823,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUp2
         // 
-        this.transformResetButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.transformResetButton.Location = new System.Drawing.Point(816, 392);
-        this.transformResetButton.Name = "btnUp2";
-        this.transformResetButton.Size = new System.Drawing.Size(57, 37);
-        this.transformResetButton.TabIndex = 20;
-        this.transformResetButton.Text = "Up";
-        this.transformResetButton.UseVisualStyleBackColor = true;
-        this.transformResetButton.Click += new System.EventHandler(this.OnMoveUpClicked);
+        this.transformUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.transformUpButton.Location = new System.Drawing.Point(816, 392);
+        this.transformUpButton.Name = "btnUp2";
+        this.transformUpButton.Size = new System.Drawing.Size(57, 37);
+        this.transformUpButton.TabIndex = 20;
+        this.transformUpButton.Text = "Up";
+        this.transformUpButton.UseVisualStyleBackColor = true;
+        this.transformUpButton.Click += new System.EventHandler(this.OnMoveUpClicked);
         // 
         // optFixedWidthNoHeaders
         // 
@@ -1347,11 +1347,11 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         this.outputMappingTab.AutoScroll = true;
         this.outputMappingTab.Controls.Add(this.dataFormatGroup);
-        this.outputMappingTab.Controls.Add(this.dataFilterAddButton);
+        this.outputMappingTab.Controls.Add(this.dataFilterDownButton);
         this.outputMappingTab.Controls.Add(this.dataRangeGroup);
         this.outputMappingTab.Controls.Add(this.dataHasHeaderCheck);
-        this.outputMappingTab.Controls.Add(this.dataFilterEditButton);
-        this.outputMappingTab.Controls.Add(this.dataFilterRemoveButton);
+        this.outputMappingTab.Controls.Add(this.dataFilterUpButton);
+        this.outputMappingTab.Controls.Add(this.dataFilterDeleteButton);
         this.outputMappingTab.Controls.Add(this.dataGrid);
         this.outputMappingTab.Controls.Add(this.dataFilterGroup);
         this.outputMappingTab.Location = new System.Drawing.Point(4, 22);
@@ -1448,14 +1448,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDown
         // 
-        this.dataFilterAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.dataFilterAddButton.Location = new System.Drawing.Point(811, 321);
-        this.dataFilterAddButton.Name = "btnDown";
-        this.dataFilterAddButton.Size = new System.Drawing.Size(57, 37);
-        this.dataFilterAddButton.TabIndex = 44;
-        this.dataFilterAddButton.Text = "Down";
-        this.dataFilterAddButton.UseVisualStyleBackColor = true;
-        this.dataFilterAddButton.Click += new System.EventHandler(this.ClearFirstGridSelection);
+        this.dataFilterDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.dataFilterDownButton.Location = new System.Drawing.Point(811, 321);
+        this.dataFilterDownButton.Name = "btnDown";
+        this.dataFilterDownButton.Size = new System.Drawing.Size(57, 37);
+        this.dataFilterDownButton.TabIndex = 44;
+        this.dataFilterDownButton.Text = "Down";
+        this.dataFilterDownButton.UseVisualStyleBackColor = true;
+        this.dataFilterDownButton.Click += new System.EventHandler(this.MoveFirstGridRowDown);
         // 
         // gbOptions
         // 
@@ -1571,25 +1571,25 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUp
         // 
-        this.dataFilterEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.dataFilterEditButton.Location = new System.Drawing.Point(811, 278);
-        this.dataFilterEditButton.Name = "btnUp";
-        this.dataFilterEditButton.Size = new System.Drawing.Size(57, 37);
-        this.dataFilterEditButton.TabIndex = 43;
-        this.dataFilterEditButton.Text = "Up";
-        this.dataFilterEditButton.UseVisualStyleBackColor = true;
-        this.dataFilterEditButton.Click += new System.EventHandler(this.AutoFitFirstGrid);
+        this.dataFilterUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.dataFilterUpButton.Location = new System.Drawing.Point(811, 278);
+        this.dataFilterUpButton.Name = "btnUp";
+        this.dataFilterUpButton.Size = new System.Drawing.Size(57, 37);
+        this.dataFilterUpButton.TabIndex = 43;
+        this.dataFilterUpButton.Text = "Up";
+        this.dataFilterUpButton.UseVisualStyleBackColor = true;
+        this.dataFilterUpButton.Click += new System.EventHandler(this.MoveFirstGridRowUp);
         // 
         // btnAddMapping
         // 
-        this.dataFilterRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.dataFilterRemoveButton.Location = new System.Drawing.Point(811, 364);
-        this.dataFilterRemoveButton.Name = "btnAddMapping";
-        this.dataFilterRemoveButton.Size = new System.Drawing.Size(57, 22);
-        this.dataFilterRemoveButton.TabIndex = 42;
-        this.dataFilterRemoveButton.Text = "Add";
-        this.dataFilterRemoveButton.UseVisualStyleBackColor = true;
-        this.dataFilterRemoveButton.Click += new System.EventHandler(this.ReloadFirstGrid);
+        this.dataFilterDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.dataFilterDeleteButton.Location = new System.Drawing.Point(811, 364);
+        this.dataFilterDeleteButton.Name = "btnAddMapping";
+        this.dataFilterDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.dataFilterDeleteButton.TabIndex = 42;
+        this.dataFilterDeleteButton.Text = "Add";
+        this.dataFilterDeleteButton.UseVisualStyleBackColor = true;
+        this.dataFilterDeleteButton.Click += new System.EventHandler(this.DeleteFirstGridRow);
         // 
         // dgvDataHeaderMarkup
         // 
@@ -1717,11 +1717,11 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // TabPageFixedWidthFields
         // 
         this.outputPreviewTab.AutoScroll = true;
-        this.outputPreviewTab.Controls.Add(this.outputOptionsAddButton);
+        this.outputPreviewTab.Controls.Add(this.outputOptionsDownButton);
         this.outputPreviewTab.Controls.Add(this.outputPathGroup);
         this.outputPreviewTab.Controls.Add(this.outputEncodingGroup);
-        this.outputPreviewTab.Controls.Add(this.outputOptionsEditButton);
-        this.outputPreviewTab.Controls.Add(this.outputOptionsRemoveButton);
+        this.outputPreviewTab.Controls.Add(this.outputOptionsUpButton);
+        this.outputPreviewTab.Controls.Add(this.outputOptionsDeleteButton);
         this.outputPreviewTab.Controls.Add(this.outputOpenCheck);
         this.outputPreviewTab.Controls.Add(this.outputPreviewGrid);
         this.outputPreviewTab.Controls.Add(this.outputOptionsGroup);
@@ -1735,14 +1735,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDown
         // 
-        this.outputOptionsAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.outputOptionsAddButton.Location = new System.Drawing.Point(811, 319);
-        this.outputOptionsAddButton.Name = "btnDown";
-        this.outputOptionsAddButton.Size = new System.Drawing.Size(57, 37);
-        this.outputOptionsAddButton.TabIndex = 44;
-        this.outputOptionsAddButton.Text = "Down";
-        this.outputOptionsAddButton.UseVisualStyleBackColor = true;
-        this.outputOptionsAddButton.Click += new System.EventHandler(this.ClearSecondGridSelection);
+        this.outputOptionsDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.outputOptionsDownButton.Location = new System.Drawing.Point(811, 319);
+        this.outputOptionsDownButton.Name = "btnDown";
+        this.outputOptionsDownButton.Size = new System.Drawing.Size(57, 37);
+        this.outputOptionsDownButton.TabIndex = 44;
+        this.outputOptionsDownButton.Text = "Down";
+        this.outputOptionsDownButton.UseVisualStyleBackColor = true;
+        this.outputOptionsDownButton.Click += new System.EventHandler(this.MoveSecondGridRowDown);
         // 
         // gbSource
         // 
@@ -1940,14 +1940,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUse
         // 
-        this.outputOptionsEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.outputOptionsEditButton.Location = new System.Drawing.Point(811, 276);
-        this.outputOptionsEditButton.Name = "btnUse";
-        this.outputOptionsEditButton.Size = new System.Drawing.Size(57, 37);
-        this.outputOptionsEditButton.TabIndex = 43;
-        this.outputOptionsEditButton.Text = "Up";
-        this.outputOptionsEditButton.UseVisualStyleBackColor = true;
-        this.outputOptionsEditButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.outputOptionsUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.outputOptionsUpButton.Location = new System.Drawing.Point(811, 276);
+        this.outputOptionsUpButton.Name = "btnUse";
+        this.outputOptionsUpButton.Size = new System.Drawing.Size(57, 37);
+        this.outputOptionsUpButton.TabIndex = 43;
+        this.outputOptionsUpButton.Text = "Up";
+        this.outputOptionsUpButton.UseVisualStyleBackColor = true;
+        this.outputOptionsUpButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             MoveSelectedRowUp(outputOptionsGrid);
         }
@@ -1955,14 +1955,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnAddMapping
         // 
-        this.outputOptionsRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.outputOptionsRemoveButton.Location = new System.Drawing.Point(811, 362);
-        this.outputOptionsRemoveButton.Name = "btnAddMapping";
-        this.outputOptionsRemoveButton.Size = new System.Drawing.Size(57, 22);
-        this.outputOptionsRemoveButton.TabIndex = 42;
-        this.outputOptionsRemoveButton.Text = "Add";
-        this.outputOptionsRemoveButton.UseVisualStyleBackColor = true;
-        this.outputOptionsRemoveButton.Click += new System.EventHandler(this.ReloadSecondGrid);
+        this.outputOptionsDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.outputOptionsDeleteButton.Location = new System.Drawing.Point(811, 362);
+        this.outputOptionsDeleteButton.Name = "btnAddMapping";
+        this.outputOptionsDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.outputOptionsDeleteButton.TabIndex = 42;
+        this.outputOptionsDeleteButton.Text = "Add";
+        this.outputOptionsDeleteButton.UseVisualStyleBackColor = true;
+        this.outputOptionsDeleteButton.Click += new System.EventHandler(this.DeleteSecondGridRow);
         // 
         // chkUseColumnHeaders
         // 
@@ -2138,9 +2138,9 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // TabPageDelimitedFields
         // 
         this.reviewDetailTab.AutoScroll = true;
-        this.reviewDetailTab.Controls.Add(this.reviewFilterAddButton);
-        this.reviewDetailTab.Controls.Add(this.reviewFilterEditButton);
-        this.reviewDetailTab.Controls.Add(this.reviewFilterRemoveButton);
+        this.reviewDetailTab.Controls.Add(this.reviewFilterDownButton);
+        this.reviewDetailTab.Controls.Add(this.reviewFilterUpButton);
+        this.reviewDetailTab.Controls.Add(this.reviewFilterDeleteButton);
         this.reviewDetailTab.Controls.Add(this.reviewRangeGroup);
         this.reviewDetailTab.Controls.Add(this.reviewFormatGroup);
         this.reviewDetailTab.Controls.Add(this.reviewHasHeaderCheck);
@@ -2156,14 +2156,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDown
         // 
-        this.reviewFilterAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.reviewFilterAddButton.Location = new System.Drawing.Point(805, 321);
-        this.reviewFilterAddButton.Name = "btnDown";
-        this.reviewFilterAddButton.Size = new System.Drawing.Size(57, 37);
-        this.reviewFilterAddButton.TabIndex = 44;
-        this.reviewFilterAddButton.Text = "Down";
-        this.reviewFilterAddButton.UseVisualStyleBackColor = true;
-        this.reviewFilterAddButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.reviewFilterDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.reviewFilterDownButton.Location = new System.Drawing.Point(805, 321);
+        this.reviewFilterDownButton.Name = "btnDown";
+        this.reviewFilterDownButton.Size = new System.Drawing.Size(57, 37);
+        this.reviewFilterDownButton.TabIndex = 44;
+        this.reviewFilterDownButton.Text = "Down";
+        this.reviewFilterDownButton.UseVisualStyleBackColor = true;
+        this.reviewFilterDownButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             MoveSelectedRowDown(reviewFilterGrid);
         }
@@ -2171,14 +2171,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUp
         // 
-        this.reviewFilterEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.reviewFilterEditButton.Location = new System.Drawing.Point(805, 278);
-        this.reviewFilterEditButton.Name = "btnUp";
-        this.reviewFilterEditButton.Size = new System.Drawing.Size(57, 37);
-        this.reviewFilterEditButton.TabIndex = 43;
-        this.reviewFilterEditButton.Text = "Up";
-        this.reviewFilterEditButton.UseVisualStyleBackColor = true;
-        this.reviewFilterEditButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.reviewFilterUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.reviewFilterUpButton.Location = new System.Drawing.Point(805, 278);
+        this.reviewFilterUpButton.Name = "btnUp";
+        this.reviewFilterUpButton.Size = new System.Drawing.Size(57, 37);
+        this.reviewFilterUpButton.TabIndex = 43;
+        this.reviewFilterUpButton.Text = "Up";
+        this.reviewFilterUpButton.UseVisualStyleBackColor = true;
+        this.reviewFilterUpButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             MoveSelectedRowUp(reviewFilterGrid);
         }
@@ -2186,14 +2186,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnAddMapping
         // 
-        this.reviewFilterRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.reviewFilterRemoveButton.Location = new System.Drawing.Point(805, 364);
-        this.reviewFilterRemoveButton.Name = "btnAddMapping";
-        this.reviewFilterRemoveButton.Size = new System.Drawing.Size(57, 22);
-        this.reviewFilterRemoveButton.TabIndex = 42;
-        this.reviewFilterRemoveButton.Text = "Add";
-        this.reviewFilterRemoveButton.UseVisualStyleBackColor = true;
-        this.reviewFilterRemoveButton.Click += new System.EventHandler(this.ReloadThirdGrid);
+        this.reviewFilterDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.reviewFilterDeleteButton.Location = new System.Drawing.Point(805, 364);
+        this.reviewFilterDeleteButton.Name = "btnAddMapping";
+        this.reviewFilterDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.reviewFilterDeleteButton.TabIndex = 42;
+        this.reviewFilterDeleteButton.Text = "Add";
+        this.reviewFilterDeleteButton.UseVisualStyleBackColor = true;
+        this.reviewFilterDeleteButton.Click += new System.EventHandler(this.DeleteThirdGridRow);
         // 
         // gbSource
         // 
@@ -2502,11 +2502,11 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         this.reviewSummaryTab.AutoScroll = true;
         this.reviewSummaryTab.Controls.Add(this.summaryRangeGroup);
-        this.reviewSummaryTab.Controls.Add(this.summaryFilterAddButton);
+        this.reviewSummaryTab.Controls.Add(this.summaryFilterDownButton);
         this.reviewSummaryTab.Controls.Add(this.summaryFormatGroup);
         this.reviewSummaryTab.Controls.Add(this.summaryHasHeaderCheck);
-        this.reviewSummaryTab.Controls.Add(this.summaryFilterEditButton);
-        this.reviewSummaryTab.Controls.Add(this.summaryFilterRemoveButton);
+        this.reviewSummaryTab.Controls.Add(this.summaryFilterUpButton);
+        this.reviewSummaryTab.Controls.Add(this.summaryFilterDeleteButton);
         this.reviewSummaryTab.Controls.Add(this.summaryGrid);
         this.reviewSummaryTab.Controls.Add(this.summaryFilterGroup);
         this.reviewSummaryTab.Location = new System.Drawing.Point(4, 22);
@@ -2605,14 +2605,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDown
         // 
-        this.summaryFilterAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.summaryFilterAddButton.Location = new System.Drawing.Point(805, 319);
-        this.summaryFilterAddButton.Name = "btnDown";
-        this.summaryFilterAddButton.Size = new System.Drawing.Size(57, 37);
-        this.summaryFilterAddButton.TabIndex = 44;
-        this.summaryFilterAddButton.Text = "Down";
-        this.summaryFilterAddButton.UseVisualStyleBackColor = true;
-        this.summaryFilterAddButton.Click += new System.EventHandler(this.ClearFourthGridSelection);
+        this.summaryFilterDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.summaryFilterDownButton.Location = new System.Drawing.Point(805, 319);
+        this.summaryFilterDownButton.Name = "btnDown";
+        this.summaryFilterDownButton.Size = new System.Drawing.Size(57, 37);
+        this.summaryFilterDownButton.TabIndex = 44;
+        this.summaryFilterDownButton.Text = "Down";
+        this.summaryFilterDownButton.UseVisualStyleBackColor = true;
+        this.summaryFilterDownButton.Click += new System.EventHandler(this.MoveFourthGridRowDown);
         // 
         // gbOptions
         // 
@@ -2714,14 +2714,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUp
         // 
-        this.summaryFilterEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.summaryFilterEditButton.Location = new System.Drawing.Point(805, 276);
-        this.summaryFilterEditButton.Name = "btnUp";
-        this.summaryFilterEditButton.Size = new System.Drawing.Size(57, 37);
-        this.summaryFilterEditButton.TabIndex = 43;
-        this.summaryFilterEditButton.Text = "Up";
-        this.summaryFilterEditButton.UseVisualStyleBackColor = true;
-        this.summaryFilterEditButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.summaryFilterUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.summaryFilterUpButton.Location = new System.Drawing.Point(805, 276);
+        this.summaryFilterUpButton.Name = "btnUp";
+        this.summaryFilterUpButton.Size = new System.Drawing.Size(57, 37);
+        this.summaryFilterUpButton.TabIndex = 43;
+        this.summaryFilterUpButton.Text = "Up";
+        this.summaryFilterUpButton.UseVisualStyleBackColor = true;
+        this.summaryFilterUpButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             MoveSelectedRowUp(fourthGrid);
         }
@@ -2729,14 +2729,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnAddMapping
         // 
-        this.summaryFilterRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.summaryFilterRemoveButton.Location = new System.Drawing.Point(805, 362);
-        this.summaryFilterRemoveButton.Name = "btnAddMapping";
-        this.summaryFilterRemoveButton.Size = new System.Drawing.Size(57, 22);
-        this.summaryFilterRemoveButton.TabIndex = 42;
-        this.summaryFilterRemoveButton.Text = "Add";
-        this.summaryFilterRemoveButton.UseVisualStyleBackColor = true;
-        this.summaryFilterRemoveButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.summaryFilterDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.summaryFilterDeleteButton.Location = new System.Drawing.Point(805, 362);
+        this.summaryFilterDeleteButton.Name = "btnAddMapping";
+        this.summaryFilterDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.summaryFilterDeleteButton.TabIndex = 42;
+        this.summaryFilterDeleteButton.Text = "Add";
+        this.summaryFilterDeleteButton.UseVisualStyleBackColor = true;
+        this.summaryFilterDeleteButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             DeleteRowFromGrid(fourthGrid);
         }
@@ -2880,11 +2880,11 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         this.splitDetailMappingTab.AutoScroll = true;
         this.splitDetailMappingTab.Controls.Add(this.splitRangeGroup);
-        this.splitDetailMappingTab.Controls.Add(this.splitRangeResetButton);
+        this.splitDetailMappingTab.Controls.Add(this.splitDownButton);
         this.splitDetailMappingTab.Controls.Add(this.splitFormatGroup);
         this.splitDetailMappingTab.Controls.Add(this.splitHasHeaderCheck);
-        this.splitDetailMappingTab.Controls.Add(this.splitApplyButton);
-        this.splitDetailMappingTab.Controls.Add(this.splitCancelButton);
+        this.splitDetailMappingTab.Controls.Add(this.splitUpButton);
+        this.splitDetailMappingTab.Controls.Add(this.splitDeleteButton);
         this.splitDetailMappingTab.Controls.Add(this.splitGrid);
         this.splitDetailMappingTab.Controls.Add(this.splitOptionsGroup);
         this.splitDetailMappingTab.Location = new System.Drawing.Point(4, 22);
@@ -2983,14 +2983,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDown
         // 
-        this.splitRangeResetButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.splitRangeResetButton.Location = new System.Drawing.Point(805, 321);
-        this.splitRangeResetButton.Name = "btnDown";
-        this.splitRangeResetButton.Size = new System.Drawing.Size(57, 37);
-        this.splitRangeResetButton.TabIndex = 44;
-        this.splitRangeResetButton.Text = "Down";
-        this.splitRangeResetButton.UseVisualStyleBackColor = true;
-        this.splitRangeResetButton.Click += new System.EventHandler(this.ClearFifthGridSelection);
+        this.splitDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.splitDownButton.Location = new System.Drawing.Point(805, 321);
+        this.splitDownButton.Name = "btnDown";
+        this.splitDownButton.Size = new System.Drawing.Size(57, 37);
+        this.splitDownButton.TabIndex = 44;
+        this.splitDownButton.Text = "Down";
+        this.splitDownButton.UseVisualStyleBackColor = true;
+        this.splitDownButton.Click += new System.EventHandler(this.MoveFifthGridRowDown);
         // 
         // gbOptions
         // 
@@ -3095,25 +3095,25 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUp
         // 
-        this.splitApplyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.splitApplyButton.Location = new System.Drawing.Point(805, 278);
-        this.splitApplyButton.Name = "btnUp";
-        this.splitApplyButton.Size = new System.Drawing.Size(57, 37);
-        this.splitApplyButton.TabIndex = 43;
-        this.splitApplyButton.Text = "Up";
-        this.splitApplyButton.UseVisualStyleBackColor = true;
-        this.splitApplyButton.Click += new System.EventHandler(this.AutoFitFifthGrid);
+        this.splitUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.splitUpButton.Location = new System.Drawing.Point(805, 278);
+        this.splitUpButton.Name = "btnUp";
+        this.splitUpButton.Size = new System.Drawing.Size(57, 37);
+        this.splitUpButton.TabIndex = 43;
+        this.splitUpButton.Text = "Up";
+        this.splitUpButton.UseVisualStyleBackColor = true;
+        this.splitUpButton.Click += new System.EventHandler(this.MoveFifthGridRowUp);
         // 
         // btnAddMapping
         // 
-        this.splitCancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.splitCancelButton.Location = new System.Drawing.Point(805, 364);
-        this.splitCancelButton.Name = "btnAddMapping";
-        this.splitCancelButton.Size = new System.Drawing.Size(57, 22);
-        this.splitCancelButton.TabIndex = 42;
-        this.splitCancelButton.Text = "Add";
-        this.splitCancelButton.UseVisualStyleBackColor = true;
-        this.splitCancelButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.splitDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.splitDeleteButton.Location = new System.Drawing.Point(805, 364);
+        this.splitDeleteButton.Name = "btnAddMapping";
+        this.splitDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.splitDeleteButton.TabIndex = 42;
+        this.splitDeleteButton.Text = "Add";
+        this.splitDeleteButton.UseVisualStyleBackColor = true;
+        this.splitDeleteButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             DeleteRowFromGrid(fifthGrid);
         }
@@ -3266,11 +3266,11 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         this.splitSummaryMappingTab.AutoScroll = true;
         this.splitSummaryMappingTab.Controls.Add(this.splitSummaryRangeGroup);
-        this.splitSummaryMappingTab.Controls.Add(this.splitSummaryResetButton);
+        this.splitSummaryMappingTab.Controls.Add(this.splitSummaryDownButton);
         this.splitSummaryMappingTab.Controls.Add(this.splitSummaryFormatGroup);
         this.splitSummaryMappingTab.Controls.Add(this.splitSummaryHasHeaderCheck);
-        this.splitSummaryMappingTab.Controls.Add(this.splitSummaryAddButton);
-        this.splitSummaryMappingTab.Controls.Add(this.splitSummaryEditButton);
+        this.splitSummaryMappingTab.Controls.Add(this.splitSummaryUpButton);
+        this.splitSummaryMappingTab.Controls.Add(this.splitSummaryDeleteButton);
         this.splitSummaryMappingTab.Controls.Add(this.splitSummaryGrid);
         this.splitSummaryMappingTab.Controls.Add(this.splitSummaryFilterGroup);
         this.splitSummaryMappingTab.Location = new System.Drawing.Point(4, 22);
@@ -3366,14 +3366,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnDown
         // 
-        this.splitSummaryResetButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.splitSummaryResetButton.Location = new System.Drawing.Point(811, 321);
-        this.splitSummaryResetButton.Name = "btnDown";
-        this.splitSummaryResetButton.Size = new System.Drawing.Size(57, 37);
-        this.splitSummaryResetButton.TabIndex = 44;
-        this.splitSummaryResetButton.Text = "Down";
-        this.splitSummaryResetButton.UseVisualStyleBackColor = true;
-        this.splitSummaryResetButton.Click += new System.EventHandler(this.ClearSixthGridSelection);
+        this.splitSummaryDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.splitSummaryDownButton.Location = new System.Drawing.Point(811, 321);
+        this.splitSummaryDownButton.Name = "btnDown";
+        this.splitSummaryDownButton.Size = new System.Drawing.Size(57, 37);
+        this.splitSummaryDownButton.TabIndex = 44;
+        this.splitSummaryDownButton.Text = "Down";
+        this.splitSummaryDownButton.UseVisualStyleBackColor = true;
+        this.splitSummaryDownButton.Click += new System.EventHandler(this.MoveSixthGridRowDown);
         // 
         // gbOptions
         // 
@@ -3482,14 +3482,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnUp
         // 
-        this.splitSummaryAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.splitSummaryAddButton.Location = new System.Drawing.Point(811, 278);
-        this.splitSummaryAddButton.Name = "btnUp";
-        this.splitSummaryAddButton.Size = new System.Drawing.Size(57, 37);
-        this.splitSummaryAddButton.TabIndex = 43;
-        this.splitSummaryAddButton.Text = "Up";
-        this.splitSummaryAddButton.UseVisualStyleBackColor = true;
-        this.splitSummaryAddButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.splitSummaryUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.splitSummaryUpButton.Location = new System.Drawing.Point(811, 278);
+        this.splitSummaryUpButton.Name = "btnUp";
+        this.splitSummaryUpButton.Size = new System.Drawing.Size(57, 37);
+        this.splitSummaryUpButton.TabIndex = 43;
+        this.splitSummaryUpButton.Text = "Up";
+        this.splitSummaryUpButton.UseVisualStyleBackColor = true;
+        this.splitSummaryUpButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             MoveSelectedRowUp(sixthGrid);
         }
@@ -3497,14 +3497,14 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // btnAddMapping
         // 
-        this.splitSummaryEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.splitSummaryEditButton.Location = new System.Drawing.Point(811, 364);
-        this.splitSummaryEditButton.Name = "btnAddMapping";
-        this.splitSummaryEditButton.Size = new System.Drawing.Size(57, 22);
-        this.splitSummaryEditButton.TabIndex = 42;
-        this.splitSummaryEditButton.Text = "Add";
-        this.splitSummaryEditButton.UseVisualStyleBackColor = true;
-        this.splitSummaryEditButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
+        this.splitSummaryDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.splitSummaryDeleteButton.Location = new System.Drawing.Point(811, 364);
+        this.splitSummaryDeleteButton.Name = "btnAddMapping";
+        this.splitSummaryDeleteButton.Size = new System.Drawing.Size(57, 22);
+        this.splitSummaryDeleteButton.TabIndex = 42;
+        this.splitSummaryDeleteButton.Text = "Add";
+        this.splitSummaryDeleteButton.UseVisualStyleBackColor = true;
+        this.splitSummaryDeleteButton.Click += new System.EventHandler(delegate(object sender, EventArgs e)
         {
             DeleteRowFromGrid(this.sixthGrid);
         }
@@ -3718,16 +3718,16 @@ public sealed partial class ImportMapForm : global::System.Windows.Forms.Form {
         // 
         // ImportMapForm
         // 
-        this.AcceptButton = this.addMappingButton;
+        this.AcceptButton = this.okButton;
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.ClientSize = new System.Drawing.Size(1089, 560);
         this.Controls.Add(this.notificationPanel);
         this.Controls.Add(this.mainSplitter);
-        this.Controls.Add(this.applyFieldButton);
-        this.Controls.Add(this.browseButton);
-        this.Controls.Add(this.editMappingButton);
-        this.Controls.Add(this.addMappingButton);
+        this.Controls.Add(this.checkUpdatesButton);
+        this.Controls.Add(this.saveButton);
+        this.Controls.Add(this.cancelButton);
+        this.Controls.Add(this.okButton);
         this.Icon = ((System.Drawing.Icon)(cmn.GetObject("$this.Icon")));
         this.MinimizeBox = false;
         this.Name = "ImportMapForm";

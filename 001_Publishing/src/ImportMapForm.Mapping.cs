@@ -291,9 +291,9 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
     }
 
     private void CloseForm(object sender, EventArgs e) {
-        if (editMappingButton.Enabled) {
+        if (cancelButton.Enabled) {
             SaveImportMap(sender, e);
-            if (!editMappingButton.Enabled) {
+            if (!cancelButton.Enabled) {
                 SaveSelectedFileName();
                 Close();
             }
@@ -594,26 +594,26 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
     }
 
     internal void EnterEditMode() {
-        if (!browseButton.Enabled && !isLoaded) {
-            browseButton.Enabled = true;
-            editMappingButton.Enabled = true;
+        if (!saveButton.Enabled && !isLoaded) {
+            saveButton.Enabled = true;
+            cancelButton.Enabled = true;
 
-            applyFieldButton.Enabled = false;
+            checkUpdatesButton.Enabled = false;
             previewGrid.Enabled = false;
             mainToolStrip.Enabled = false;
         }
     }
 
     internal void ExitEditMode() {
-        if (browseButton.Enabled || editMappingButton.Enabled) {
-            addMappingButton.Focus();
+        if (saveButton.Enabled || cancelButton.Enabled) {
+            okButton.Focus();
         }
 
-        browseButton.Enabled = false;
-        editMappingButton.Enabled = false;
+        saveButton.Enabled = false;
+        cancelButton.Enabled = false;
         previewGrid.Enabled = true;
         mainToolStrip.Enabled = true;
-        applyFieldButton.Enabled = true;
+        checkUpdatesButton.Enabled = true;
     }
 
     private void RefreshRowName(int rowIndex) {
@@ -865,29 +865,29 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         System.Windows.Forms.Button upBtn;
         System.Windows.Forms.Button delBtn;
         if (dgv == mappingGrid) {
-            delBtn = transformUpButton;
-            upBtn = transformResetButton;
+            delBtn = transformDeleteButton;
+            upBtn = transformUpButton;
             downBtn = transformDownButton;
         }
         else if (dgv == sixthGrid) {
-            delBtn = splitSummaryEditButton;
-            upBtn = splitSummaryAddButton;
-            downBtn = splitSummaryResetButton;
+            delBtn = splitSummaryDeleteButton;
+            upBtn = splitSummaryUpButton;
+            downBtn = splitSummaryDownButton;
         }
         else if (dgv == reviewFilterGrid) {
-            delBtn = reviewFilterRemoveButton;
-            upBtn = reviewFilterEditButton;
-            downBtn = reviewFilterAddButton;
+            delBtn = reviewFilterDeleteButton;
+            upBtn = reviewFilterUpButton;
+            downBtn = reviewFilterDownButton;
         }
         else if (dgv == fifthGrid) {
-            delBtn = splitCancelButton;
-            upBtn = splitApplyButton;
-            downBtn = splitRangeResetButton;
+            delBtn = splitDeleteButton;
+            upBtn = splitUpButton;
+            downBtn = splitDownButton;
         }
         else {
-            delBtn = dataFilterRemoveButton;
-            upBtn = dataFilterEditButton;
-            downBtn = dataFilterAddButton;
+            delBtn = dataFilterDeleteButton;
+            upBtn = dataFilterUpButton;
+            downBtn = dataFilterDownButton;
         }
         if (dgvr != null && !dgvr.IsNewRow) {
             delBtn.Enabled = true;

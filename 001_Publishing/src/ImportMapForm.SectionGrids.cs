@@ -182,10 +182,9 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// The name is kept as it stands; the body moves the selected row of dataFilterGrid up one
-	/// place.
+	/// Moves the selected row of dataFilterGrid up one place.
 	/// </summary>
-	private void AutoFitFirstGrid(object sender, EventArgs e)
+	private void MoveFirstGridRowUp(object sender, EventArgs e)
 	{
 		MoveSelectedRowUp(dataFilterGrid);
 	}
@@ -314,18 +313,17 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// The name is kept as it stands; the body deletes the selected row of dataFilterGrid.
+	/// Deletes the selected row of dataFilterGrid.
 	/// </summary>
-	private void ReloadFirstGrid(object sender, EventArgs e)
+	private void DeleteFirstGridRow(object sender, EventArgs e)
 	{
 		DeleteRowFromGrid(dataFilterGrid);
 	}
 
 	/// <summary>
-	/// The name is kept as it stands; the body moves the selected row of dataFilterGrid down one
-	/// place.
+	/// Moves the selected row of dataFilterGrid down one place.
 	/// </summary>
-	private void ClearFirstGridSelection(object sender, EventArgs e)
+	private void MoveFirstGridRowDown(object sender, EventArgs e)
 	{
 		MoveSelectedRowDown(dataFilterGrid);
 	}
@@ -388,12 +386,12 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		UpdateButtonStates(sender);
 	}
 
-	private void ClearSecondGridSelection(object sender, EventArgs e)
+	private void MoveSecondGridRowDown(object sender, EventArgs e)
 	{
 		MoveSelectedRowDown(outputOptionsGrid);
 	}
 
-	private void ReloadSecondGrid(object sender, EventArgs e)
+	private void DeleteSecondGridRow(object sender, EventArgs e)
 	{
 		DeleteRowFromGrid(outputOptionsGrid);
 	}
@@ -518,7 +516,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		UpdateButtonStates(sender);
 	}
 
-	private void ReloadThirdGrid(object sender, EventArgs e)
+	private void DeleteThirdGridRow(object sender, EventArgs e)
 	{
 		DeleteRowFromGrid(reviewFilterGrid);
 	}
@@ -654,7 +652,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		UpdateButtonStates(sender);
 	}
 
-	private void ClearFourthGridSelection(object sender, EventArgs e)
+	private void MoveFourthGridRowDown(object sender, EventArgs e)
 	{
 		MoveSelectedRowDown(fourthGrid);
 	}
@@ -761,12 +759,12 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		}
 	}
 
-	private void AutoFitFifthGrid(object sender, EventArgs e)
+	private void MoveFifthGridRowUp(object sender, EventArgs e)
 	{
 		MoveSelectedRowUp(fifthGrid);
 	}
 
-	private void ClearFifthGridSelection(object sender, EventArgs e)
+	private void MoveFifthGridRowDown(object sender, EventArgs e)
 	{
 		MoveSelectedRowDown(fifthGrid);
 	}
@@ -1063,7 +1061,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		}
 	}
 
-	private void ClearSixthGridSelection(object sender, EventArgs e)
+	private void MoveSixthGridRowDown(object sender, EventArgs e)
 	{
 		MoveSelectedRowDown(sixthGrid);
 	}

@@ -119,7 +119,7 @@ public sealed partial class ImportMapForm : Form
                 notificationPanel.Visible = true;
                 notificationPanel.BringToFront();
                 mappingSource.Visible = false;
-                deleteMappingButton.Visible = false;
+                browseSampleButton.Visible = false;
                 autoMapCheck.Visible = false;
                 transformTrimCheck.Visible = false;
                 consignedCheck.Visible = false;
@@ -142,7 +142,7 @@ public sealed partial class ImportMapForm : Form
             orderFooterMap = cur.ImportData.solvoliaMapTypes.FindByID(7);
 
             mappingSource.Visible = true;
-            deleteMappingButton.Visible = true;
+            browseSampleButton.Visible = true;
             autoMapCheck.Visible = true;
             transformTrimCheck.Visible = true;
             overrideCheck.Visible = true;
@@ -434,7 +434,7 @@ public sealed partial class ImportMapForm : Form
         bs.DataSource = dt[0];
         outputGrid.DataSource = bs;
         // The close button is enabled only when the sample produced at least one row.
-        splitSummaryCloseButton.Enabled = outputGrid.Rows.Count > 0;
+        exceptionsButton.Enabled = outputGrid.Rows.Count > 0;
 
         bs = new BindingSource();
         bs.DataSource = dt[1];

@@ -80,7 +80,7 @@ public class FormsTests
             grid.CurrentCell = grid[0, 1];
             // The form is not shown (its load reads the database), so the click is raised directly.
             typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Control<Button>(form, "outputOptionsEditButton"), new object[] { System.EventArgs.Empty });
+                .Invoke(Control<Button>(form, "outputOptionsUpButton"), new object[] { System.EventArgs.Empty });
             Assert.Equal("B", grid[0, 0].Value);
             Assert.Equal("A", grid[0, 1].Value);
         }
