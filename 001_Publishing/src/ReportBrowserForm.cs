@@ -13,11 +13,11 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
 {
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.Button buttondelete;
-    private System.Windows.Forms.Button buttonrename;
-    private System.Windows.Forms.Button btnSave;
+    private System.Windows.Forms.Button newReportButton;
+    private System.Windows.Forms.Button viewButton;
     private System.Windows.Forms.Button buttonopen;
-    private System.Windows.Forms.Button buttonimport;
-    private System.Windows.Forms.Button btnSaveAs;
+    private System.Windows.Forms.Button duplicateButton;
+    private System.Windows.Forms.Button closeButton;
     private System.Windows.Forms.TreeView treeView1;
     private ParameterPanel parameterPanel;
     private System.Windows.Forms.SplitContainer splitContainer1;
@@ -34,7 +34,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
     public ReportBrowserForm()
     {
         InitializeComponent();
-        MenuItem NewItem = new MenuItem(buttonimport.Text);
+        MenuItem NewItem = new MenuItem(duplicateButton.Text);
         NewItem.Click += new EventHandler(ImportReport);
         m_trcMenu.MenuItems.Add(NewItem);
     }
@@ -54,11 +54,11 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         System.Windows.Forms.TreeNode treeNode10 = new System.Windows.Forms.TreeNode("Reports");
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReportBrowserForm));
         this.buttondelete = new System.Windows.Forms.Button();
-        this.buttonrename = new System.Windows.Forms.Button();
-        this.btnSaveAs = new System.Windows.Forms.Button();
-        this.btnSave = new System.Windows.Forms.Button();
+        this.newReportButton = new System.Windows.Forms.Button();
+        this.closeButton = new System.Windows.Forms.Button();
+        this.viewButton = new System.Windows.Forms.Button();
         this.buttonopen = new System.Windows.Forms.Button();
-        this.buttonimport = new System.Windows.Forms.Button();
+        this.duplicateButton = new System.Windows.Forms.Button();
         this.treeView1 = new System.Windows.Forms.TreeView();
         this.parameterPanel = new ParameterPanel();
         this.splitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -78,16 +78,16 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         this.buttondelete.UseVisualStyleBackColor = true;
         this.buttondelete.Click += new System.EventHandler(this.DeleteReport);
         // 
-        // buttonrename
+        // newReportButton
         // 
-        this.buttonrename.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.buttonrename.Location = new System.Drawing.Point(775, 70);
-        this.buttonrename.Name = "buttonrename";
-        this.buttonrename.Size = new System.Drawing.Size(75, 23);
-        this.buttonrename.TabIndex = 9;
-        this.buttonrename.Text = "Duplicate";
-        this.buttonrename.UseVisualStyleBackColor = true;
-        this.buttonrename.Click += new System.EventHandler(
+        this.newReportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.newReportButton.Location = new System.Drawing.Point(775, 70);
+        this.newReportButton.Name = "buttonrename";
+        this.newReportButton.Size = new System.Drawing.Size(75, 23);
+        this.newReportButton.TabIndex = 9;
+        this.newReportButton.Text = "Duplicate";
+        this.newReportButton.UseVisualStyleBackColor = true;
+        this.newReportButton.Click += new System.EventHandler(
             delegate(object A_1, EventArgs A_2) 
             {
                 parameterPanel.ApplyReportFilter();
@@ -133,28 +133,28 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 }
             });
         // 
-        // btnSaveAs
+        // closeButton
         // 
-        this.btnSaveAs.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.btnSaveAs.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-        this.btnSaveAs.Location = new System.Drawing.Point(775, 12);
-        this.btnSaveAs.Name = "btnSaveAs";
-        this.btnSaveAs.Size = new System.Drawing.Size(75, 23);
-        this.btnSaveAs.TabIndex = 11;
-        this.btnSaveAs.Text = "SaveAs";
-        this.btnSaveAs.UseVisualStyleBackColor = true;
-        this.btnSaveAs.Click += new System.EventHandler(this.BtnCloseClick);
+        this.closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.closeButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+        this.closeButton.Location = new System.Drawing.Point(775, 12);
+        this.closeButton.Name = "btnSaveAs";
+        this.closeButton.Size = new System.Drawing.Size(75, 23);
+        this.closeButton.TabIndex = 11;
+        this.closeButton.Text = "SaveAs";
+        this.closeButton.UseVisualStyleBackColor = true;
+        this.closeButton.Click += new System.EventHandler(this.BtnCloseClick);
         // 
-        // btnSave
+        // viewButton
         // 
-        this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.btnSave.Location = new System.Drawing.Point(776, 41);
-        this.btnSave.Name = "btnSave";
-        this.btnSave.Size = new System.Drawing.Size(75, 23);
-        this.btnSave.TabIndex = 8;
-        this.btnSave.Text = "Save";
-        this.btnSave.UseVisualStyleBackColor = true;
-        this.btnSave.Click += new System.EventHandler(this.BtnNewClick);
+        this.viewButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.viewButton.Location = new System.Drawing.Point(776, 41);
+        this.viewButton.Name = "btnSave";
+        this.viewButton.Size = new System.Drawing.Size(75, 23);
+        this.viewButton.TabIndex = 8;
+        this.viewButton.Text = "Save";
+        this.viewButton.UseVisualStyleBackColor = true;
+        this.viewButton.Click += new System.EventHandler(this.ViewReport);
         // 
         // buttonopen
         // 
@@ -167,16 +167,16 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         this.buttonopen.UseVisualStyleBackColor = true;
         this.buttonopen.Click += new System.EventHandler(this.EditFile);
         // 
-        // buttonimport
+        // duplicateButton
         // 
-        this.buttonimport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.buttonimport.Location = new System.Drawing.Point(775, 128);
-        this.buttonimport.Name = "buttonimport";
-        this.buttonimport.Size = new System.Drawing.Size(75, 23);
-        this.buttonimport.TabIndex = 7;
-        this.buttonimport.Text = "Import";
-        this.buttonimport.UseVisualStyleBackColor = true;
-        this.buttonimport.Click += new System.EventHandler(this.btnSaveAs_Click);
+        this.duplicateButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.duplicateButton.Location = new System.Drawing.Point(775, 128);
+        this.duplicateButton.Name = "buttonimport";
+        this.duplicateButton.Size = new System.Drawing.Size(75, 23);
+        this.duplicateButton.TabIndex = 7;
+        this.duplicateButton.Text = "Import";
+        this.duplicateButton.UseVisualStyleBackColor = true;
+        this.duplicateButton.Click += new System.EventHandler(this.DuplicateReport);
         // 
         // treeView1
         // 
@@ -220,7 +220,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 {
                     EnableReportActions(false);
                     parameterPanel.SetReport(null);
-                    buttonrename.Enabled = true;
+                    newReportButton.Enabled = true;
                 }
                 treeView1.Focus();
             });
@@ -250,12 +250,12 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         // 
         // splitContainer1.Panel2
         // 
-        this.splitContainer1.Panel2.Controls.Add(this.btnSaveAs);
+        this.splitContainer1.Panel2.Controls.Add(this.closeButton);
         this.splitContainer1.Panel2.Controls.Add(this.buttondelete);
         this.splitContainer1.Panel2.Controls.Add(this.parameterPanel);
-        this.splitContainer1.Panel2.Controls.Add(this.buttonimport);
-        this.splitContainer1.Panel2.Controls.Add(this.btnSave);
-        this.splitContainer1.Panel2.Controls.Add(this.buttonrename);
+        this.splitContainer1.Panel2.Controls.Add(this.duplicateButton);
+        this.splitContainer1.Panel2.Controls.Add(this.viewButton);
+        this.splitContainer1.Panel2.Controls.Add(this.newReportButton);
         this.splitContainer1.Panel2.Controls.Add(this.buttonopen);
         this.splitContainer1.Size = new System.Drawing.Size(1055, 463);
         this.splitContainer1.SplitterDistance = 189;
@@ -263,10 +263,10 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         // 
         // ReportBrowserForm
         // 
-        this.AcceptButton = this.btnSave;
+        this.AcceptButton = this.viewButton;
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.CancelButton = this.btnSaveAs;
+        this.CancelButton = this.closeButton;
         this.ClientSize = new System.Drawing.Size(1055, 463);
         this.Controls.Add(this.splitContainer1);
         this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -281,9 +281,9 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
                 RefreshReports();
                 clsReport.AddStatusHandler(new PairCallback(OnReportsChanged));
                 EnableReportActions(false);
-                buttonrename.Visible = !restricted;
+                newReportButton.Visible = !restricted;
                 buttonopen.Visible = !restricted;
-                buttonimport.Visible = !restricted;
+                duplicateButton.Visible = !restricted;
                 buttondelete.Visible = !restricted;
                 if (!restricted)
                 {
@@ -608,7 +608,7 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
     /// Bound to the Save button and to double-click; opens the selected report in a viewer window
     /// once its parameters are valid.
     /// </summary>
-    private void BtnNewClick(object A_1, System.EventArgs A_2)
+    private void ViewReport(object A_1, System.EventArgs A_2)
     {
         clsReport clrtmp = (clsReport)treeView1.SelectedNode.Tag;
         if (clrtmp != null)
@@ -703,11 +703,11 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
         // Import, delete and open in viewer need a report node; while a load is pending (enabled
         // true) those stay off and only Duplicate is on.
         bool flag = treeView1.SelectedNode != null && treeView1.SelectedNode.Tag is clsReport;
-        buttonimport.Enabled = flag & !enabled;
+        duplicateButton.Enabled = flag & !enabled;
         buttonopen.Enabled = flag;
-        buttonrename.Enabled = !enabled;
+        newReportButton.Enabled = !enabled;
         buttondelete.Enabled = flag & !enabled;
-        btnSave.Enabled = flag & !enabled;
+        viewButton.Enabled = flag & !enabled;
         parameterPanel.Visible = flag;
     }
     /// <summary>
@@ -754,13 +754,13 @@ public sealed class ReportBrowserForm : System.Windows.Forms.Form
             return;
         }
         treeView1.SelectedNode = A_2.Node;
-        BtnNewClick(A_1, A_2);
+        ViewReport(A_1, A_2);
     }
     /// <summary>
     /// Bound to the Import button, but it copies the selected report file into the same folder
     /// under a unique name and inserts it just after the original.
     /// </summary>
-    private void btnSaveAs_Click(object sender, EventArgs e)
+    private void DuplicateReport(object sender, EventArgs e)
     {
         clsReport clrOld = (clsReport)treeView1.SelectedNode.Tag;
 
