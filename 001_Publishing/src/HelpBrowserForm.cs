@@ -59,13 +59,13 @@ public sealed class HelpBrowserForm : Form
                 if (s.EndsWith(ResourceStrings.ResolveString(-1285135130)))
                     MainForm.Instance.defaultContactTypeMenu.PerformClick();
                 else if (s.EndsWith(ResourceStrings.ResolveString(-1285135147)))
-                    MainForm.Instance.reportEditMenuItem.PerformClick();
+                    MainForm.Instance.ordersMenuItem.PerformClick();
                 else if (s.EndsWith(ResourceStrings.ResolveString(-1285135161)))
-                    MainForm.Instance.contactTypeMenuItem.PerformClick();
+                    MainForm.Instance.productsMenuItem.PerformClick();
                 else if (s.EndsWith(ResourceStrings.ResolveString(-1285135177)))
                     MainForm.Instance.recentReportsMenu.PerformClick();
                 else if (s.EndsWith(ResourceStrings.ResolveString(-1285135200)))
-                    MainForm.Instance.refreshMenuItem.PerformClick();
+                    MainForm.Instance.royaltiesMenuItem.PerformClick();
                 webbrowsernavigatingeventargs.Cancel = true;
                 return;
             }

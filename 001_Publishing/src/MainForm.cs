@@ -55,7 +55,7 @@ public sealed class MainForm : Form
     private ToolStripMenuItem paymentTypesMenuItem;
     private ToolStripMenuItem paymentTermsMenuItem;
     internal ToolStripMenuItem defaultContactTypeMenu;
-    internal ToolStripMenuItem refreshMenuItem;
+    internal ToolStripMenuItem royaltiesMenuItem;
     private ToolStripMenuItem windowMenu;
     private ToolStripMenuItem showBrowserMenuItem;
     private ToolStripSeparator windowSeparator;
@@ -64,8 +64,8 @@ public sealed class MainForm : Form
     private ToolStripMenuItem tileHorizontalMenuItem;
     private ToolStripMenuItem tileVerticalMenuItem;
     private ToolStripMenuItem dockedModeMenuItem;
-    internal ToolStripMenuItem contactTypeMenuItem;
-    internal ToolStripMenuItem reportEditMenuItem;
+    internal ToolStripMenuItem productsMenuItem;
+    internal ToolStripMenuItem ordersMenuItem;
     private ToolStripMenuItem hiddenActivityMenuItem;
     private ToolStripMenuItem contactsSetupMenuItem;
     private ToolStripMenuItem fieldPickerMenuItem;
@@ -124,9 +124,9 @@ public sealed class MainForm : Form
     internal static Icon formIcon;
     internal HelpBrowserForm documentChild;
     private RoyaltyForm royaltyForm;
-    internal OrderForm contactTypesForm;
+    internal OrderForm orderForm;
     internal OrderForm secondaryForm;
-    internal ProductEditorForm printForm;
+    internal ProductEditorForm productEditorForm;
     private List<ContactEditForm> contactEditors = new List<ContactEditForm>();
 
     private ToolStripMenuItem shortcutContactTypeItem;
@@ -197,12 +197,12 @@ public sealed class MainForm : Form
         pasteMenuItem = new ToolStripMenuItem();
         contactsMenu = new ToolStripMenuItem();
         activitiesMenu = new ToolStripMenuItem();
-        reportEditMenuItem = new ToolStripMenuItem();
+        ordersMenuItem = new ToolStripMenuItem();
         returnsMenuItem = new ToolStripMenuItem();
         payablesMenuItem = new ToolStripMenuItem();
         defaultContactTypeMenu = new ToolStripMenuItem();
-        contactTypeMenuItem = new ToolStripMenuItem();
-        refreshMenuItem = new ToolStripMenuItem();
+        productsMenuItem = new ToolStripMenuItem();
+        royaltiesMenuItem = new ToolStripMenuItem();
         paymentsMenuItem = new ToolStripMenuItem();
         hiddenActivityMenuItem = new ToolStripMenuItem();
         contactDialogMenuItem = new ToolStripMenuItem();
@@ -452,12 +452,12 @@ public sealed class MainForm : Form
         contactsMenu.Text = ResourceStrings.ResolveString(-1285321626);
         activitiesMenu.DropDownItems.AddRange(new ToolStripItem[]
         {
-            reportEditMenuItem, 
+            ordersMenuItem, 
             returnsMenuItem, 
             payablesMenuItem, 
             defaultContactTypeMenu, 
-            contactTypeMenuItem, 
-            refreshMenuItem, 
+            productsMenuItem, 
+            royaltiesMenuItem, 
             paymentsMenuItem, 
             hiddenActivityMenuItem, 
             contactDialogMenuItem
@@ -465,12 +465,12 @@ public sealed class MainForm : Form
         activitiesMenu.Name = ResourceStrings.ResolveString(-1285322247);
         activitiesMenu.Size = new System.Drawing.Size(43, 20);
         activitiesMenu.Text = ResourceStrings.ResolveString(-1285322284);
-        reportEditMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322304));
-        reportEditMenuItem.Name = ResourceStrings.ResolveString(-1285322321);
-        reportEditMenuItem.ShortcutKeys = Keys.R | Keys.Control;
-        reportEditMenuItem.Size = new System.Drawing.Size(200, 22);
-        reportEditMenuItem.Text = ResourceStrings.ResolveString(-1285322356);
-        reportEditMenuItem.Click += OnOrdersClick;
+        ordersMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322304));
+        ordersMenuItem.Name = ResourceStrings.ResolveString(-1285322321);
+        ordersMenuItem.ShortcutKeys = Keys.R | Keys.Control;
+        ordersMenuItem.Size = new System.Drawing.Size(200, 22);
+        ordersMenuItem.Text = ResourceStrings.ResolveString(-1285322356);
+        ordersMenuItem.Click += OnOrdersClick;
         returnsMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322397));
         returnsMenuItem.Name = ResourceStrings.ResolveString(-1285322404);
         returnsMenuItem.Size = new System.Drawing.Size(200, 22);
@@ -491,16 +491,16 @@ public sealed class MainForm : Form
         defaultContactTypeMenu.Size = new System.Drawing.Size(200, 22);
         defaultContactTypeMenu.Text = ResourceStrings.ResolveString(-1285322573);
         defaultContactTypeMenu.Visible = false;
-        contactTypeMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322577));
-        contactTypeMenuItem.Name = ResourceStrings.ResolveString(-1285322617);
-        contactTypeMenuItem.Size = new System.Drawing.Size(200, 22);
-        contactTypeMenuItem.Text = ResourceStrings.ResolveString(-1285320746);
-        contactTypeMenuItem.Click += OnProductsClick;
-        refreshMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322635));
-        refreshMenuItem.Name = ResourceStrings.ResolveString(-1285322669);
-        refreshMenuItem.Size = new System.Drawing.Size(200, 22);
-        refreshMenuItem.Text = ResourceStrings.ResolveString(-1285322681);
-        refreshMenuItem.Click += delegate (object sender, EventArgs e)
+        productsMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322577));
+        productsMenuItem.Name = ResourceStrings.ResolveString(-1285322617);
+        productsMenuItem.Size = new System.Drawing.Size(200, 22);
+        productsMenuItem.Text = ResourceStrings.ResolveString(-1285320746);
+        productsMenuItem.Click += OnProductsClick;
+        royaltiesMenuItem.Image = (Image)componentResourceManager.GetObject(ResourceStrings.ResolveString(-1285322635));
+        royaltiesMenuItem.Name = ResourceStrings.ResolveString(-1285322669);
+        royaltiesMenuItem.Size = new System.Drawing.Size(200, 22);
+        royaltiesMenuItem.Text = ResourceStrings.ResolveString(-1285322681);
+        royaltiesMenuItem.Click += delegate (object sender, EventArgs e)
         {
             if (royaltyForm == null || royaltyForm.IsDisposed)
             {
@@ -907,7 +907,7 @@ public sealed class MainForm : Form
         royaltiesButton.Text = ResourceStrings.ResolveString(-1285320181);
         royaltiesButton.Click += delegate (object sender, EventArgs e)
         {
-            refreshMenuItem.PerformClick();
+            royaltiesMenuItem.PerformClick();
         };
 
         reportsButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
@@ -1502,12 +1502,12 @@ public sealed class MainForm : Form
 
     private void OnOrdersClick(object sender, EventArgs e)
     {
-        if (contactTypesForm == null || contactTypesForm.IsDisposed)
+        if (orderForm == null || orderForm.IsDisposed)
         {
-            contactTypesForm = new OrderForm();
+            orderForm = new OrderForm();
         }
 
-        OpenChildForm(contactTypesForm);
+        OpenChildForm(orderForm);
     }
 
     internal void OnNewReportClick(object sender, EventArgs e)
@@ -2028,15 +2028,15 @@ public sealed class MainForm : Form
 
     private void OnProductsClick(Object sender, EventArgs e)
     {
-        if (printForm == null || printForm.IsDisposed)
+        if (productEditorForm == null || productEditorForm.IsDisposed)
         {
 
-            printForm = new ProductEditorForm();
-            printForm.IsInitialized = false;
+            productEditorForm = new ProductEditorForm();
+            productEditorForm.IsInitialized = false;
 
         }
 
-        OpenChildForm(printForm);
+        OpenChildForm(productEditorForm);
 
     }
 
@@ -2081,7 +2081,7 @@ public sealed class MainForm : Form
 
     private void OnProductsButtonClick(object sender, EventArgs e)
     {
-        contactTypeMenuItem.PerformClick();
+        productsMenuItem.PerformClick();
     }
 
     private void OnReportsButtonClick(Object sender, EventArgs e)

@@ -165,15 +165,15 @@ public class JobTests : IDisposable
     [InlineData("OnContactTypeClick", "ContactEditForm")]
     [InlineData("contactImportMenuItem", "ContactImportForm")]
     [InlineData("contactExportMenuItem", "ContactExportForm")]
-    [InlineData("reportEditMenuItem", "OrderForm")]
+    [InlineData("ordersMenuItem", "OrderForm")]
     [InlineData("returnsMenuItem", "ReturnManagementForm")]
     [InlineData("payablesMenuItem", "PayablesForm")]
     [InlineData("paymentsMenuItem", "PaymentsForm")]
     [InlineData("contactDialogMenuItem", "ContactDialog")]
-    [InlineData("contactTypeMenuItem", "ProductEditorForm")]
+    [InlineData("productsMenuItem", "ProductEditorForm")]
     [InlineData("importMenuItem", "ImportForm")]
     [InlineData("inventoryValuationMenu", "InventoryValuationForm")]
-    [InlineData("refreshMenuItem", "RoyaltyForm")]
+    [InlineData("royaltiesMenuItem", "RoyaltyForm")]
     [InlineData("reportsButton", "ReportBrowserForm")]
     [InlineData("recentReportsMenu:-3", "ReportBrowserForm")]
     [InlineData("recentReportsMenu:-1", "StyleSheetPickerForm")]
@@ -224,8 +224,8 @@ public class JobTests : IDisposable
         var shown = new List<string>();
         var errors = new List<Exception>();
         // OnOrdersClick shows the orders window MainForm keeps; the test hands it one to watch.
-        mainForm.contactTypesForm = new OrderForm();
-        mainForm.contactTypesForm.Shown += (sender, e) =>
+        mainForm.orderForm = new OrderForm();
+        mainForm.orderForm.Shown += (sender, e) =>
         {
             var form = (Form)sender;
             foreach (string name in new[] { "orderListGrid", "detailTabs" })
@@ -240,7 +240,7 @@ public class JobTests : IDisposable
             try { typeof(LinkLabel).GetMethod("OnLinkClicked", all).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) }); }
             catch (Exception error) { errors.Add(error); }
         };
-        Run(() => Click("reportEditMenuItem"), errors);
+        Run(() => Click("ordersMenuItem"), errors);
         Assert.Equal(new[] { "orderListGrid", "detailTabs" }, shown);
         Assert.True(errors.Count > 0 && HiddenSqlFailed(errors[0]) && errors[0].ToString().Contains("CreateNewOrder"), string.Join("\n", errors));
     }
