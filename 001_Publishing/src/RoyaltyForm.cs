@@ -1730,7 +1730,7 @@ public sealed class RoyaltyForm : Form {
     }
     /// <summary>
     /// The dialog works on a copy of the DataSet. Its break-point and royalty tables are merged
-    /// back only when breaks.ctx is false.
+    /// back only when breaks.cancelled is false.
     /// </summary>
     private void BreakPointsButton_Click( object sender, EventArgs e) {
         MarkDirty();
