@@ -2523,7 +2523,7 @@ internal sealed class ImportMapProcessor
                                 break;
                             }
                             // When the title is unmatched, productId is still -1 or holds the
-                            // value from an earlier column. nlf is relied on to return null for an
+                            // value from an earlier column. FindById is relied on to return null for an
                             // id that is absent.
                             product = products.FindById(productId);
                             if (product != null)
