@@ -15,7 +15,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form
 		}
 		EnterEditMode();
 		ImportMapProcessor importMap = CurrentImportMap();
-		// Consignment is stored on the first entry that phr returns, not on a numbered section.
+		// Consignment is stored on the first entry of solvoliaContributionSettings, not on a numbered section.
 		importMap.ImportData.solvoliaContributionSettings[0].IsConsigned = consignedCheck.Checked;
 		// A consigned section can't carry an override, so the override box and both combos are
 		// enabled only while consigned is unchecked.
