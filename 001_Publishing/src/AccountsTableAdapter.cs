@@ -202,7 +202,7 @@ public sealed class AccountsTableAdapter : global::System.ComponentModel.Compone
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public int Fill(global::Publishing.PublishingDataSet.SalesChannelsDataTable dataTable)
+    public int Fill(global::Publishing.PublishingDataSet.AccountsDataTable dataTable)
     {
         this.GetAdapter().SelectCommand = this.GetCommands()[0];
         // When clearing is off, fetched rows are merged into the rows already in the table.
@@ -218,17 +218,17 @@ public sealed class AccountsTableAdapter : global::System.ComponentModel.Compone
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::Publishing.PublishingDataSet.SalesChannelsDataTable GetData()
+    public global::Publishing.PublishingDataSet.AccountsDataTable GetData()
     {
         this.GetAdapter().SelectCommand = this.GetCommands()[0];
-        global::Publishing.PublishingDataSet.SalesChannelsDataTable dataTable = new global::Publishing.PublishingDataSet.SalesChannelsDataTable();
+        global::Publishing.PublishingDataSet.AccountsDataTable dataTable = new global::Publishing.PublishingDataSet.AccountsDataTable();
         this.GetAdapter().Fill(dataTable);
         return dataTable;
     }
 
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public int UpdateTable(global::Publishing.PublishingDataSet.SalesChannelsDataTable dataTable)
+    public int UpdateTable(global::Publishing.PublishingDataSet.AccountsDataTable dataTable)
     {
         // Runs an insert, update or delete for each changed row according to its RowState. If a
         // command affects zero rows, a DBConcurrencyException is thrown.

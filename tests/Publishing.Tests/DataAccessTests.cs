@@ -91,4 +91,20 @@ public class DataAccessTests : IDisposable
         Assert.Equal("After", stored["PH"]);
         Assert.Equal(7, Convert.ToInt32(stored["ConsPhID"]));
     }
+
+    [Fact]
+    public void AccountsAdapterFillsTheAccountsTableAndWritesItBack()
+    {
+        new OleDbCommand("CREATE TABLE Accounts (AccountID INTEGER PRIMARY KEY, Description TEXT, RollOver BOOLEAN)", connection).ExecuteNonQuery();
+        AccountsTableAdapter adapter = new AccountsTableAdapter();
+        adapter.SetConnection(new OleDbConnection(connection.ConnectionString));
+        adapter.Insert("Bank", true);
+
+        PublishingDataSet data = new PublishingDataSet();
+        Assert.Equal(1, adapter.Fill(data.GetAccounts()));
+        data.GetAccounts().Rows[0]["Description"] = "Cash";
+        Assert.Equal(1, adapter.UpdateTable(data.GetAccounts()));
+
+        Assert.Equal("Cash", adapter.GetData().Rows[0]["Description"]);
+    }
 }
