@@ -63,6 +63,7 @@ internal sealed partial class DatabaseUpgrader
 						// because File.Copy without overwrite throws if the target exists.
 						System.IO.File.Delete(text);
 						System.IO.File.Copy(text2, text);
+						backedUp = true;
 					}
 					else
 					{
@@ -335,16 +336,16 @@ internal sealed partial class DatabaseUpgrader
 				}
 				catch (Exception ex)
 				{
-					// Any failure restores the backup over the live data: a file copy with
-					// overwrite, or a server restore. Success or failure of the restore is not
-					// checked.
+					// Any failure after the backup was made restores it over the live data: a file
+					// copy with overwrite, or a server restore. Success or failure of the restore is
+					// not checked.
 					string message = ResourceStrings.ResolveString(-1285051796) + Environment.NewLine + ex.Message;
 					UiHelper.ShowMessage(message);
-					if (!isSql)
+					if (backedUp && !isSql)
 					{
 						System.IO.File.Copy(text, text2, true);
 					}
-					else
+					else if (backedUp)
 					{
 						Publishing.clsConnection.RestoreDatabase(text);
 					}
