@@ -2010,7 +2010,8 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 				{
 					UiHelper.ShowError(ResourceStrings.ResolveString(-1285335531));
 					this.txt_ReturnSearch.Focus();
-					// Returning here leaves _noEvent set to true.
+					// _noEvent is lowered again before returning, so the form's handlers keep working.
+					this._noEvent = false;
 					return;
 				}
 			}
