@@ -636,7 +636,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
     private void DeleteMap(object sender, System.EventArgs e) {
         ImportMapProcessor foMap = CurrentImportMap();
 
-        if (foMap.DeleteWorkingFile() && DialogResult.Yes == UiHelper.ShowQuestion("Are you sure to want to delete template: " + Path.GetFileNameWithoutExtension(foMap.SourcePath), MessageBoxButtons.YesNo)) {
+        if (DialogResult.Yes == UiHelper.ShowQuestion("Are you sure to want to delete template: " + Path.GetFileNameWithoutExtension(foMap.SourcePath), MessageBoxButtons.YesNo) && foMap.DeleteWorkingFile()) {
             previewGrid.Rows.RemoveAt(previewGrid.CurrentRow.Index);
             if (previewGrid.Rows.Count > 0) {
                 previewGrid.CurrentCell = previewGrid[0, 0];

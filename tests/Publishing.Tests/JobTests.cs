@@ -244,4 +244,30 @@ public class JobTests : IDisposable
         Assert.Equal(new[] { "orderListGrid", "detailTabs" }, shown);
         Assert.True(errors.Count > 0 && HiddenSqlFailed(errors[0]) && errors[0].ToString().Contains("CreateNewOrder"), string.Join("\n", errors));
     }
+
+    // Deleting an import map asks first; answering No keeps the map's file.
+    [Fact]
+    public void ImportMapDeleteAnsweredNoKeepsTheMapFile()
+    {
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic;
+        string mapFile = file + ".pex";
+        File.WriteAllText(mapFile, string.Empty);
+        using (var form = new ImportMapForm())
+        {
+            var grid = (DataGridView)typeof(ImportMapForm).GetField("previewGrid", all).GetValue(form);
+            var map = new ImportMapProcessor(string.Empty, ImportMode.Sales);
+            map.WorkingPath = map.SourcePath = mapFile;
+            // As LoadFileList does, isLoaded holds while the row is added and made current.
+            typeof(ImportMapForm).GetField("isLoaded", all).SetValue(form, true);
+            grid.Rows[grid.Rows.Add()].Tag = map;
+            grid.CurrentCell = grid[0, 0];
+            var errors = new List<Exception>();
+            var opened = Run(() => typeof(ImportMapForm).GetMethod("DeleteMap", all).Invoke(form, new object[] { null, EventArgs.Empty }), errors,
+                box => box.Controls.OfType<Button>().Single(button => button.Text == "No").PerformClick());
+            Assert.Empty(errors);
+            Assert.Single(opened);
+            Assert.True(File.Exists(mapFile));
+        }
+        File.Delete(mapFile);
+    }
 }
