@@ -87,6 +87,7 @@ public sealed partial class ImportMapForm : Form
         {
             lTemp.Add(dr.Description);
         }
+        validationTypeCombo.Items.Clear();
         validationTypeCombo.Items.AddRange(lTemp.ToArray());
 
         if (previewGrid.Rows.Count > 0)
