@@ -559,7 +559,12 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
 
         EnterEditMode();
 
-        foMap.ImportData.solvoliaContributionSettings[0].DefaultCustomer = mappingTable.GetContactsRow(defaultCustomerCombo.SelectedIndex).ContactID;
+        foreach (Publishing.PublishingDataSet.solvoliaContactsRow dr in mappingTable) {
+            if (dr.Name == defaultCustomerCombo.Text) {
+                foMap.ImportData.solvoliaContributionSettings[0].DefaultCustomer = dr.ContactID;
+                break;
+            }
+        }
     }
     #endregion
 

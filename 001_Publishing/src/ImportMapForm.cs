@@ -163,8 +163,9 @@ public sealed partial class ImportMapForm : Form
             if (contRow == null)
                 defaultCustomerCombo.SelectedIndex = -1;
             else
+                // The customer combo holds the names sorted, so the entry is found by name.
                 defaultCustomerCombo.SelectedIndex =
-                    mappingTable.Rows.IndexOf(contRow);
+                    defaultCustomerCombo.Items.IndexOf(contRow.Name);
 
             //warehouse
             Publishing.PublishingDataSet.solvoliaWarehouseListRow ware = null;
