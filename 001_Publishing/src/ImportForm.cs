@@ -196,9 +196,9 @@ public sealed class ImportForm : System.Windows.Forms.Form
 				// The type name is taken from the first attribute of the node, whatever that
 				// attribute is called.
 				string typeName = typeNode.Attributes[0].Value;
-				// A type is added only when the select finds no row; the name is spliced straight
-				// into the filter expression.
-				if (products.GetProductTypes().Select(ResourceStrings.ResolveString(-1285175124) + typeName + ResourceStrings.ResolveString(-1285315723)).Length == 0)
+				// A type is added only when the select finds no row; the name goes into the filter
+				// expression with its quotes doubled.
+				if (products.GetProductTypes().Select(ResourceStrings.ResolveString(-1285175124) + typeName.Replace("'", "''") + ResourceStrings.ResolveString(-1285315723)).Length == 0)
 				{
 					Publishing.PublishingDataSet.solvoliaProductTypesRow typeRow = products.GetProductTypes().NewProductTypesRow();
 					products.GetProductTypes().Rows.Add(typeRow);
@@ -280,7 +280,7 @@ public sealed class ImportForm : System.Windows.Forms.Form
 					string productTypeName = typeAttribute.Value;
 					// This index [0] needs a matching type row; one is found for any type listed
 					// in the type section, but an unlisted type throws.
-					Publishing.PublishingDataSet.solvoliaProductTypesRow productType = products.GetProductTypes().Select(ResourceStrings.ResolveString(-1285175124) + productTypeName + ResourceStrings.ResolveString(-1285315723))[0] as Publishing.PublishingDataSet.solvoliaProductTypesRow;
+					Publishing.PublishingDataSet.solvoliaProductTypesRow productType = products.GetProductTypes().Select(ResourceStrings.ResolveString(-1285175124) + productTypeName.Replace("'", "''") + ResourceStrings.ResolveString(-1285315723))[0] as Publishing.PublishingDataSet.solvoliaProductTypesRow;
 					editor.product.ProductTypeID = productType.ProductTypeID;
 				}
 
