@@ -1344,6 +1344,7 @@ sealed class PublishingImporter
       // drift before it is stored as OrderPaid.
       totalAmount = System.Math.Round(totalAmount, 2);
       dor.OrderPaid = totalAmount;
+      dor.InvoiceBalance = System.Math.Round(dinr.InvoiceTotal - totalAmount, 2);
       dinr.InvoiceNumber = dor.OrderNumber;
       if (disr.ShippingID == 0)
         disr.ShippingID = 1;
