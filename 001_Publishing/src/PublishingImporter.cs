@@ -1663,7 +1663,7 @@ sealed class PublishingImporter
       if (tmp != System.DBNull.Value)
       {
         // An existing type with the same description is reused rather than duplicated.
-        dia = mDS.GetPaymentTypes().Select((ResourceStrings.ResolveString(-1285180800)) + tmp + (ResourceStrings.ResolveString(-1285315723)));
+        dia = mDS.GetPaymentTypes().Select((ResourceStrings.ResolveString(-1285180800)) + tmp.ToString().Replace("'", "''") + (ResourceStrings.ResolveString(-1285315723)));
         if (dia.Length == 0)
         {
           ptr = mTable.NewPaymentTypesRow();
