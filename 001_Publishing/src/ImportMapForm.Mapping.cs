@@ -708,8 +708,10 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         Version localVersion, remoteVersion;
         DateTime lastWriteTime;
         WebClient client = new WebClient();
+        Exception downloadError = null;
         client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(OnDownloadProgress);
         client.DownloadFileCompleted += delegate(object sender1, AsyncCompletedEventArgs e1) {
+            downloadError = e1.Error;
             isDirty = true;
         };
 
@@ -764,7 +766,9 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
                     while (!isDirty) {
                         Application.DoEvents();
                     }
-                    File.Copy(temp, srcFile, true);
+                    if (downloadError == null) {
+                        File.Copy(temp, srcFile, true);
+                    }
                     File.Delete(temp);
                 }
                 MainForm.mainInstance.RebuildRecentFiles();
