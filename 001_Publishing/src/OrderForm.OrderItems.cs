@@ -1028,9 +1028,9 @@ public sealed partial class OrderForm : Form
 		{
 			strSQL = "SELECT * FROM solvoliaOrderItems WHERE OrderItemsID = " + drw1.OrderItemsID.ToString();
 
-			// A saved row is checked against the database before deleting, and a non-null result
-			// stops the delete with a notice.
-			if (DatabaseHelper.ExecuteScalarOrDefault(strSQL, null) != null)
+			// A saved row is checked against the database before deleting, and a null result (the
+			// row is gone) stops the delete with a notice.
+			if (DatabaseHelper.ExecuteScalarOrDefault(strSQL, null) == null)
 			{
 				UiHelper.ShowError("Someone else has deleted this item from the database.");
 				return;

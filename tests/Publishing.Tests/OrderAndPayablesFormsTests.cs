@@ -1,0 +1,95 @@
+extern alias program;
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using program::System.Data.OleDb;
+using Publishing;
+using Xunit;
+
+// The orders and payables windows, not shown (their loads read the database), driven through their
+// own handlers on rows the test puts in their grids, with a SQLite file made by the test.
+[Collection("clsConnection")]
+public class OrderAndPayablesFormsTests : IDisposable
+{
+    const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+    readonly string file = Path.Combine(Path.GetTempPath(), "OrderAndPayablesFormsTests-" + Guid.NewGuid().ToString("N") + ".db");
+    readonly OleDbConnection connection;
+
+    public OrderAndPayablesFormsTests()
+    {
+        connection = new OleDbConnection("Data Source=" + file + ";Provider=" + ResourceStrings.ResolveString(-1285183387));
+        connection.Open();
+        clsConnection.SetConnection(connection);
+    }
+
+    public void Dispose()
+    {
+        clsConnection.SetTransaction(null);
+        clsConnection.SetConnection(null);
+        connection.Dispose();
+        File.Delete(file);
+    }
+
+    static T Field<T>(object form, string name)
+    {
+        return (T)form.GetType().GetField(name, all).GetValue(form);
+    }
+
+    // Calls a private member; what it throws comes out as itself. A message box it opens is closed.
+    static object Call(object target, string name, params object[] args)
+    {
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (sender, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) form.Close(); };
+        timer.Start();
+        Type type = target as Type ?? target.GetType();
+        try { return type.GetMethod(name, all).Invoke(type == target ? null : target, args); }
+        catch (TargetInvocationException e) { throw e.InnerException; }
+        finally { timer.Stop(); timer.Dispose(); }
+    }
+
+    // Order 1 is the current order; its invoices, shipments and payments are cached, so nothing reloads them.
+    static OrderForm NewOrderForm(params PublishingDataSet.solvoliaPaymentRow[] payments)
+    {
+        var form = new OrderForm();
+        var order = (PublishingDataSet.solvoliaOrderRow)form.DataSet.GetOrder().NewRow();
+        order.OrderID = 1;
+        order.OrderNumber = "1";
+        order.OrderStatus = 1;
+        order.IsAutofulfilled = false;
+        order.OrderTotal = order.InvoiceTaxes = order.InvoiceTotal = order.InvoiceBalance = order.OrderPaid = 0;
+        form.DataSet.GetOrder().Rows.Add(order);
+        var list = Field<DataGridView>(form, "orderListGrid");
+        list.CurrentCell = list[0, (int)Call(form, "AddOrderListRow", order)];
+        Field<DataGridView>(form, "invoiceGrid").Tag = 1;
+        Field<Hashtable>(form, "invoicesByOrder")[1] = new OrderForm.InvoiceEntry[0];
+        Field<DataGridView>(form, "shipmentGrid").Tag = 1;
+        Field<Hashtable>(form, "fulfillmentsByOrder")[1] = new OrderForm.ShipmentGroup[0];
+        Field<Hashtable>(form, "paymentCache")[1] = payments;
+        return form;
+    }
+
+    [Fact]
+    public void SavedOrderItemIsDeleted()
+    {
+        new OleDbCommand("CREATE TABLE solvoliaOrderItems (OrderItemsID INTEGER PRIMARY KEY, OrderID INTEGER)", connection).ExecuteNonQuery();
+        new OleDbCommand("INSERT INTO solvoliaOrderItems VALUES (5, 1)", connection).ExecuteNonQuery();
+        using (var form = NewOrderForm())
+        {
+            var item = (PublishingDataSet.solvoliaOrderItemsRow)form.DataSet.GetOrderItems().NewRow();
+            item.OrderItemsID = 5;
+            item.OrderID = 1;
+            item.ProductID = 7;
+            form.DataSet.GetOrderItems().Rows.Add(item);
+            item.AcceptChanges();
+            var grid = Field<DataGridView>(form, "orderItemsGrid");
+            grid.Rows[grid.Rows.Add()].Tag = item;
+            grid.CurrentCell = grid[0, 0];
+            // The delete is written through the table's hidden SQL, which fails; the row is deleted by then.
+            Assert.ThrowsAny<Exception>(() => Call(form, "DeleteOrderItem", null, EventArgs.Empty));
+            Assert.Equal(System.Data.DataRowState.Deleted, item.RowState);
+        }
+    }
+}
