@@ -1007,7 +1007,7 @@ public sealed partial class OrderForm : Form
 			{
 				if (inventoryChange.ShippingItemsID == temporaryId && !updatedChanges.Contains(inventoryChange))
 				{
-					inventoryChange.ShippingItemsID = shippingItem.ShippingID;
+					inventoryChange.ShippingItemsID = shippingItem.ShippingItemsID;
 					updatedChanges.Add(inventoryChange);
 				}
 			}
