@@ -549,7 +549,10 @@ public sealed partial class OrderForm : Form
                     foreach (string unused in this.comboColumn444.Items)
                         this.paymentTypeCombo.Items.Add(unused);
                 }
-                this.paymentTypeCombo.SelectedItem = paymentType.Description;
+                if (paymentType != null)
+                    this.paymentTypeCombo.SelectedItem = paymentType.Description;
+                else
+                    this.paymentTypeCombo.SelectedIndex = -1;
                 this.textBox280.Enabled = payments2[0].Status == 1;
             }
             else
@@ -1068,7 +1071,7 @@ public sealed partial class OrderForm : Form
                     {
                         this.paymentTypeCombo.SelectedItem = theme.selectedPaymentType.Description;
                     }
-                    else if (payment == null)
+                    else if (payment == null || payment.PaymentTypeID < 0)
                     {
                         paymentTypeCombo.SelectedIndex = -1;
                     }

@@ -1065,7 +1065,7 @@ public sealed partial class OrderForm : Form
             {
                 row = (PublishingDataSet.solvoliaPaymentRow) row3.Tag;
                 cell = row3.Cells[comboColumn444.Index];
-                cell.Value = DataSet.GetPaymentTypes().FindByPaymentTypeID(row.PaymentTypeID).Description;
+                cell.Value = (row.PaymentTypeID < 0) ? string.Empty : DataSet.GetPaymentTypes().FindByPaymentTypeID(row.PaymentTypeID).Description;
                 // Re-selects the shown type in the open editor when it belongs to this cell.
                 if (((paymentEditCombo != null) && (cell.RowIndex == paymentGrid.CurrentCell.RowIndex)) && (cell.ColumnIndex == paymentGrid.CurrentCell.ColumnIndex))
                 {
@@ -1117,7 +1117,7 @@ public sealed partial class OrderForm : Form
                 {
                     paymentEditCombo.SelectedItem = grid1.selectedPaymentType.Description;
                 }
-                else if (tag == null)
+                else if (tag == null || tag.PaymentTypeID < 0)
                 {
                     paymentEditCombo.SelectedIndex = -1;
                 }

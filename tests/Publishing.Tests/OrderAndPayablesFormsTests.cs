@@ -92,4 +92,20 @@ public class OrderAndPayablesFormsTests : IDisposable
             Assert.Equal(System.Data.DataRowState.Deleted, item.RowState);
         }
     }
+
+    [Fact]
+    public void OrderWhosePaymentTypeWasClearedShowsNoType()
+    {
+        var data = new PublishingDataSet();
+        var payment = (PublishingDataSet.solvoliaPaymentRow)data.GetPayment().NewRow();
+        payment.OrderID = 1;
+        payment.PaymentTypeID = -1;
+        payment.Status = 1;
+        data.GetPayment().Rows.Add(payment);
+        using (var form = NewOrderForm(payment))
+        {
+            Call(form, "RefreshPaymentAndShippingFields");
+            Assert.Equal(-1, Field<ComboBox>(form, "paymentTypeCombo").SelectedIndex);
+        }
+    }
 }
