@@ -34,7 +34,7 @@ public sealed partial class OrderForm : Form
 		try
 		{
 			if (!dontEndTransaction)
-				Publishing.clsConnection.SetTransaction(Publishing.clsConnection.GetTransaction().Begin());
+				Publishing.clsConnection.SetTransaction(Publishing.clsConnection.GetConnection().BeginTransaction());
 			sql = ResourceStrings.ResolveString(-1285330277) + orderID.ToString();
 			Publishing.clsConnection.ExecuteCommand(sql);
 			sql = ResourceStrings.ResolveString(-1285330324) + orderID.ToString();
@@ -79,7 +79,7 @@ public sealed partial class OrderForm : Form
 		}
 		finally
 		{
-			if (!dontEndTransaction)
+			if (!dontEndTransaction && isChanged)
 				Publishing.clsConnection.CommitTransaction();
 		}
 		return isChanged;

@@ -108,4 +108,12 @@ public class OrderAndPayablesFormsTests : IDisposable
             Assert.Equal(-1, Field<ComboBox>(form, "paymentTypeCombo").SelectedIndex);
         }
     }
+
+    [Fact]
+    public void OrderChangesOutsideATransactionOpenAndEndTheirOwn()
+    {
+        // The change texts are hidden and fail; the transaction the call opened is rolled back.
+        Assert.False((bool)Call(typeof(OrderForm), "ApplyOrderChanges", 1));
+        Assert.False(clsConnection.HasTransaction());
+    }
 }
