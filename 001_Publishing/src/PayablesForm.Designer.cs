@@ -592,7 +592,7 @@ public sealed class PayablesForm : Form {
 		};
 
 		gridDetails.UserDeletedRow += (sender, e) => {
-			PublishingDataSet.solvoliaPayableDetailRow detail = GetCurrentDetail();
+			PublishingDataSet.solvoliaPayableDetailRow detail = (PublishingDataSet.solvoliaPayableDetailRow)e.Row.Tag;
 			if (detail != null)
 				detail.Delete();
 		};
@@ -1090,7 +1090,8 @@ public sealed class PayablesForm : Form {
 	private void UpdateTotals(PublishingDataSet.solvoliaPayablesRow payable) {
 		double detailTotal = 0;
 		foreach (PublishingDataSet.solvoliaPayableDetailRow detail in GetDetails(payable))
-			detailTotal = detailTotal + detail.Amount;
+			if (!UiHelper.IsRowDeleted(detail))
+				detailTotal = detailTotal + detail.Amount;
 		{
 			double paymentTotal = 0;
 			foreach (PublishingDataSet.solvoliaPayablePaymentsRow payment in GetPayments(payable))
@@ -1182,6 +1183,8 @@ public sealed class PayablesForm : Form {
 				gridDetails.Rows.Clear();
 				gridRows = new List<DataGridViewRow>();
 				foreach (PublishingDataSet.solvoliaPayableDetailRow detail in GetDetails(payable)) {
+					if (UiHelper.IsRowDeleted(detail))
+						continue;
 					gridRow = new DataGridViewRow();
 					gridRow.Tag = detail;
 					gridRows.Add(gridRow);
@@ -1263,7 +1266,8 @@ public sealed class PayablesForm : Form {
 			Int32 oldPayableId = payable.PayableID;
 			clsConnection.UpdateRowCurrent(payable, dataSet.GetPayables().GetPayableIdColumn());
 			foreach (PublishingDataSet.solvoliaPayableDetailRow detail in details)
-				detail.PayableID = payable.PayableID;
+				if (!UiHelper.IsRowDeleted(detail))
+					detail.PayableID = payable.PayableID;
 			clsConnection.SaveTable(dataSet.GetPayableDetail(), dataSet.GetPayableDetail().GetPayableDetailIdColumn());
 			foreach (PublishingDataSet.solvoliaPayablePaymentsRow payment in payments)
 				payment.PayableID = payable.PayableID;

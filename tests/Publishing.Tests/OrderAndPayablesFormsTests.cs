@@ -116,4 +116,38 @@ public class OrderAndPayablesFormsTests : IDisposable
         Assert.False((bool)Call(typeof(OrderForm), "ApplyOrderChanges", 1));
         Assert.False(clsConnection.HasTransaction());
     }
+
+    [Fact]
+    public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
+    {
+        using (var form = new PayablesForm())
+        {
+            var data = form.dataSet = new PublishingDataSet(); // made by the form's load
+            var grid = Field<DataGridView>(form, "gridDetails");
+            var payable = data.GetPayables().NewPayablesRow();
+            payable.PayableID = 1;
+            var details = new PublishingDataSet.solvoliaPayableDetailRow[2];
+            for (int i = 0; i < 2; i++)
+            {
+                details[i] = data.GetPayableDetail().NewPayableDetailRow();
+                Call(form, "InitDetailRow", details[i]);
+                details[i].PayableID = 1;
+                details[i].Amount = 10 * (i + 1);
+                data.GetPayableDetail().Rows.Add(details[i]);
+                details[i].AcceptChanges();
+                grid.Rows[grid.Rows.Add()].Tag = details[i];
+            }
+            // As the grid does on the Delete key: the current row is removed, then UserDeletedRow is raised.
+            grid.CurrentCell = grid[1, 0];
+            DataGridViewRow removed = grid.Rows[0];
+            grid.Rows.RemoveAt(0);
+            Call(grid, "OnUserDeletedRow", new DataGridViewRowEventArgs(removed));
+            Assert.Equal(System.Data.DataRowState.Deleted, details[0].RowState);
+            Assert.Equal(System.Data.DataRowState.Unchanged, details[1].RowState);
+            Field<Hashtable>(form, "detailCache")[1] = details;
+            Field<Hashtable>(form, "paymentCache")[1] = new PublishingDataSet.solvoliaPayablePaymentsRow[0];
+            Call(form, "UpdateTotals", payable);
+            Assert.Equal(20, payable.Balance);
+        }
+    }
 }
