@@ -140,7 +140,9 @@ internal sealed class ContactModel
         {
             gContactTypes_List = new List<PublishingDataSet.solvoliaContactTypesRow>();
             gContactsRow = DataSet.GetContacts().NewContactsRow();
-            gContactsRow.ContactID = -iContactID;
+            // -1 stays -1, which no stored contact has. A lower id -n gives the unused id n that the
+            // contact import picked (ContactImportForm passes minus the next free id).
+            gContactsRow.ContactID = (iContactID == -1 ? iContactID : -iContactID);
             DataSet.GetContacts().Rows.Add(gContactsRow);
             ResetContact(gContactsRow);
         }
