@@ -155,8 +155,9 @@ internal sealed class ContactModel
 
             clsConnection.FillTableFromQuery(DataSet.GetRoyalty(), ResourceStrings.ResolveString(-1285553456) + iContactID.ToString());
 
-            // This assumes the query returned the contact row.
-            gContactsRow = DataSet.GetContacts().GetContactsRow(0);
+            // This assumes the query returned the contact row. A data set shared by the contact
+            // import holds other contacts too, so the row is picked by id.
+            gContactsRow = DataSet.GetContacts().FindByContactsId(iContactID);
             // A PayPalID below zero means no PayPal record, and PayPalDetails then stays null.
             if (gContactsRow.PayPalID >= 0)										//if paypalID set, retrieve contact's PayPal information
             {
