@@ -410,10 +410,10 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	#region Validation functions
 	private void txtCheckNum_Validating(object sender, CancelEventArgs e)
 	{
-		// An empty or non-numeric check number that passes the length check makes Convert.ToInt32
-		// throw here.
+		// An empty box stores -1, the value the load shows as an empty box. A non-numeric check
+		// number that passes the length check makes Convert.ToInt32 throw here.
 		if(UiHelper.ValidateLength(txtCheckNum, dsEditSOLVOLIA.GetPayment().GetCheckNumColumn(), e))
-			m_curRow.CheckNum=Convert.ToInt32(txtCheckNum.Text);
+			m_curRow.CheckNum=(txtCheckNum.Text.Trim().Length == 0 ? -1 : Convert.ToInt32(txtCheckNum.Text));
 	}
 
 	private void txtCCFixedFees_Validating(object sender, CancelEventArgs e)

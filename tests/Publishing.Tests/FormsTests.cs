@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
+using Publishing;
 using Xunit;
 
 // Dialogs that work out something from what the user enters, driven through their own controls.
@@ -66,6 +68,25 @@ public class FormsTests
             form.Show();
             form.Close();
             Assert.True(form.accepted);
+        }
+    }
+
+    // PaymentEditForm is not shown (its load reads the database), so the edited row is set directly
+    // and the box's validation is raised as leaving the box does.
+    [Fact]
+    public void PaymentEditFormStoresAnEmptyCheckNumberAsNoCheck()
+    {
+        using (var form = new PaymentEditForm())
+        {
+            form.dsEditSOLVOLIA = new PublishingDataSet();
+            var payment = form.dsEditSOLVOLIA.GetPayment().NewPaymentRow();
+            payment.CheckNum = 12;
+            typeof(PaymentEditForm).GetField("m_curRow", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, payment);
+            Control<TextBox>(form, "txtCheckNum").Text = "";
+            var args = new CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Control<TextBox>(form, "txtCheckNum"), new object[] { args });
+            Assert.False(args.Cancel);
+            Assert.Equal(-1, payment.CheckNum);
         }
     }
 
