@@ -456,7 +456,7 @@ using System.Windows.Forms;
             // 
             this.colHidden.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.colHidden.FillWeight = 25F;
-            this.colHidden.HeaderText = "Hidden";
+            this.colHidden.HeaderText = "On menu";
             this.colHidden.Name = "colHidden";
             // 
             // btnCancel
