@@ -270,7 +270,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
         this._btnCancel.Name = "_btnCancel";
         this._btnCancel.Size = new System.Drawing.Size(104, 23);
         this._btnCancel.TabIndex = 146;
-        this._btnCancel.Text = "Cancel";
+        this._btnCancel.Text = "Apply";
         this._btnCancel.UseVisualStyleBackColor = true;
         this._btnCancel.Click += delegate(object pSender, EventArgs pe)
         {
