@@ -371,7 +371,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
             string vsSql = "SELECT * FROM solvoliaLinks WHERE LinkID = " + this.LinkId.ToString();
             Publishing.clsConnection.FillTableFromQuery(this.LinkData.GetLinkReports(), vsSql);
 
-            vsSql = "SELECT * FROM solvoliaLinkReport WHERE LinkID = " + this.LinkId.ToString();
+            vsSql = "SELECT * FROM solvoliaLinkParameters WHERE LinkID = " + this.LinkId.ToString();
             Publishing.clsConnection.FillTableFromQuery(this.LinkData.GetLinkParameters(), vsSql);
 
             this.ShowLinkReport();
