@@ -9,7 +9,7 @@ using Xunit;
 // The program's own data code on a SQLite file made by the test, through the OLE DB stand-in.
 // clsConnection is static, so every test class that sets its connection belongs to this collection.
 [Collection("clsConnection")]
-public class DataAccessTests : IDisposable
+public partial class DataAccessTests : IDisposable
 {
     readonly string file = Path.Combine(Path.GetTempPath(), "DataAccessTests-" + Guid.NewGuid().ToString("N") + ".db");
     readonly OleDbConnection connection;
@@ -106,5 +106,27 @@ public class DataAccessTests : IDisposable
         Assert.Equal(1, adapter.UpdateTable(data.GetAccounts()));
 
         Assert.Equal("Cash", adapter.GetData().Rows[0]["Description"]);
+    }
+
+    [Fact]
+    public void NewContactHoldsNoNamesOfContactOne()
+    {
+        foreach (string sql in new[] {
+            "CREATE TABLE solvoliaSalesChannels (SalesChannelID INTEGER, Name TEXT)",
+            "INSERT INTO solvoliaSalesChannels VALUES (1, 'Retail')",
+            "CREATE TABLE solvoliaTaxAreas (TaxAreaID INTEGER, PercentTax REAL)",
+            "INSERT INTO solvoliaTaxAreas VALUES (1, 0)",
+            "CREATE TABLE solvoliaSetupRow (PublisherContactID INTEGER)",
+            "CREATE TABLE solvoliaContactNames (ContactNameID INTEGER PRIMARY KEY, ContactID INTEGER, Name TEXT, SortOrder INTEGER)",
+            "CREATE TABLE solvoliaContactPhonesEmails (PhonesAndEmailsID INTEGER PRIMARY KEY, ContactNameID INTEGER)",
+            "CREATE TABLE solvoliaContactAddresses (AddressID INTEGER PRIMARY KEY, ContactNameID INTEGER)",
+            "CREATE TABLE solvoliaRoyaltyPayments (PaymentID INTEGER PRIMARY KEY, AuthorID INTEGER)",
+            "INSERT INTO solvoliaContactNames VALUES (7, 1, 'Ann', 0)" })
+        {
+            new OleDbCommand(sql, connection).ExecuteNonQuery();
+        }
+
+        // The names of a new contact are repointed to it on save, so none of another contact's may be among them.
+        Assert.Empty(new ContactModel(-1).GetContactNames());
     }
 }

@@ -1,7 +1,6 @@
 extern alias program;
 using System;
 using System.Collections;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,27 +10,9 @@ using Xunit;
 
 // The orders and payables windows, not shown (their loads read the database), driven through their
 // own handlers on rows the test puts in their grids, with a SQLite file made by the test.
-[Collection("clsConnection")]
-public class OrderAndPayablesFormsTests : IDisposable
+public partial class DataAccessTests
 {
     const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-    readonly string file = Path.Combine(Path.GetTempPath(), "OrderAndPayablesFormsTests-" + Guid.NewGuid().ToString("N") + ".db");
-    readonly OleDbConnection connection;
-
-    public OrderAndPayablesFormsTests()
-    {
-        connection = new OleDbConnection("Data Source=" + file + ";Provider=" + ResourceStrings.ResolveString(-1285183387));
-        connection.Open();
-        clsConnection.SetConnection(connection);
-    }
-
-    public void Dispose()
-    {
-        clsConnection.SetTransaction(null);
-        clsConnection.SetConnection(null);
-        connection.Dispose();
-        File.Delete(file);
-    }
 
     static T Field<T>(object form, string name)
     {
