@@ -39,7 +39,8 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	internal PublishingDataSet dsEditSOLVOLIA;
 	private PublishingDataSet.solvoliaPaymentRow m_curRow;
 	internal PublishingDataSet.solvoliaPaymentRow PaymentRow;
-	internal bool Accepted;
+	// True unless OK was pressed, so closing the window reads as Cancel, as the caller tests it.
+	internal bool Accepted = true;
 	private System.Windows.Forms.TextBox txtCCFixedFees;
 	private System.Windows.Forms.TextBox txtNotes;
 	
@@ -397,12 +398,13 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		// Only values already written by the Validating and change handlers reach PaymentRow.
 		PaymentRow.ItemArray = m_curRow.ItemArray;
+		Accepted = false;
 		Close();
 	}
 
 	private void cmdCancel_Click(object sender, EventArgs e)
 	{
-		// The Accepted flag is set only on this path and never by OK.
+		// Accepted true means cancelled; only OK sets it false.
 		Accepted = true;
 		Close();
 	}
