@@ -593,8 +593,14 @@ public sealed class PayablesForm : Form {
 
 		gridDetails.UserDeletedRow += (sender, e) => {
 			PublishingDataSet.solvoliaPayableDetailRow detail = (PublishingDataSet.solvoliaPayableDetailRow)e.Row.Tag;
-			if (detail != null)
+			if (detail != null) {
+				// The cached details drop the row, as adding one appends it there.
+				PublishingDataSet.solvoliaPayablesRow payable = GetCurrentPayable();
+				List<PublishingDataSet.solvoliaPayableDetailRow> detailList = new List<PublishingDataSet.solvoliaPayableDetailRow>(GetDetails(payable));
+				detailList.Remove(detail);
+				detailCache[payable.PayableID] = detailList.ToArray();
 				detail.Delete();
+			}
 		};
 
 		gridDetails.CellValidating += (sender, e) => {
@@ -1090,8 +1096,7 @@ public sealed class PayablesForm : Form {
 	private void UpdateTotals(PublishingDataSet.solvoliaPayablesRow payable) {
 		double detailTotal = 0;
 		foreach (PublishingDataSet.solvoliaPayableDetailRow detail in GetDetails(payable))
-			if (!UiHelper.IsRowDeleted(detail))
-				detailTotal = detailTotal + detail.Amount;
+			detailTotal = detailTotal + detail.Amount;
 		{
 			double paymentTotal = 0;
 			foreach (PublishingDataSet.solvoliaPayablePaymentsRow payment in GetPayments(payable))
@@ -1183,8 +1188,6 @@ public sealed class PayablesForm : Form {
 				gridDetails.Rows.Clear();
 				gridRows = new List<DataGridViewRow>();
 				foreach (PublishingDataSet.solvoliaPayableDetailRow detail in GetDetails(payable)) {
-					if (UiHelper.IsRowDeleted(detail))
-						continue;
 					gridRow = new DataGridViewRow();
 					gridRow.Tag = detail;
 					gridRows.Add(gridRow);
@@ -1266,8 +1269,7 @@ public sealed class PayablesForm : Form {
 			Int32 oldPayableId = payable.PayableID;
 			clsConnection.UpdateRowCurrent(payable, dataSet.GetPayables().GetPayableIdColumn());
 			foreach (PublishingDataSet.solvoliaPayableDetailRow detail in details)
-				if (!UiHelper.IsRowDeleted(detail))
-					detail.PayableID = payable.PayableID;
+				detail.PayableID = payable.PayableID;
 			clsConnection.SaveTable(dataSet.GetPayableDetail(), dataSet.GetPayableDetail().GetPayableDetailIdColumn());
 			foreach (PublishingDataSet.solvoliaPayablePaymentsRow payment in payments)
 				payment.PayableID = payable.PayableID;

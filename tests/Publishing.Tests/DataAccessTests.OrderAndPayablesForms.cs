@@ -116,8 +116,15 @@ public partial class DataAccessTests
                 details[i].Amount = 10 * (i + 1);
                 data.GetPayableDetail().Rows.Add(details[i]);
                 details[i].AcceptChanges();
-                grid.Rows[grid.Rows.Add()].Tag = details[i];
             }
+            // As the load leaves them: the payable's details and payments are cached, and the payable is current.
+            Field<Hashtable>(form, "detailCache")[1] = details;
+            Field<Hashtable>(form, "paymentCache")[1] = new PublishingDataSet.solvoliaPayablePaymentsRow[0];
+            var payables = Field<DataGridView>(form, "gridPayables");
+            payables.Rows[payables.Rows.Add()].Tag = payable;
+            payables.CurrentCell = payables[0, 0];
+            foreach (var detail in details)
+                grid.Rows[grid.Rows.Add()].Tag = detail;
             // As the grid does on the Delete key: the current row is removed, then UserDeletedRow is raised.
             grid.CurrentCell = grid[1, 0];
             DataGridViewRow removed = grid.Rows[0];
@@ -125,8 +132,6 @@ public partial class DataAccessTests
             Call(grid, "OnUserDeletedRow", new DataGridViewRowEventArgs(removed));
             Assert.Equal(System.Data.DataRowState.Deleted, details[0].RowState);
             Assert.Equal(System.Data.DataRowState.Unchanged, details[1].RowState);
-            Field<Hashtable>(form, "detailCache")[1] = details;
-            Field<Hashtable>(form, "paymentCache")[1] = new PublishingDataSet.solvoliaPayablePaymentsRow[0];
             Call(form, "UpdateTotals", payable);
             Assert.Equal(20, payable.Balance);
         }
