@@ -384,9 +384,9 @@ namespace Korzh.EasyQuery
         {
             var right1 = $"datetime'{start.ToString("yyyy-MM-ddTHH:mm:ssZ")}'";
             var right2 = $"datetime'{end.ToString("yyyy-MM-ddTHH:mm:ssZ")}'";
-            // Both ends use "le", so a value at exactly the next period's start, such as midnight
-            // for Today, also matches.
-            return $"({left} ge {right1}) and ({left} le {right2})";
+            // The upper end uses "lt", so a value at exactly the next period's start, such as
+            // midnight for Today, does not match.
+            return $"({left} ge {right1}) and ({left} lt {right2})";
         }
 
     }

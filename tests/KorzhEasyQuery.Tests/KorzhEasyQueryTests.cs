@@ -32,6 +32,7 @@ public class KorzhEasyQueryTests
         Add("Name", "Name", DataType.String);
         Add("Age", "Age", DataType.Int32);
         Add("Country", "Country", DataType.String, new CustomListValueEditor("LVE_Country", "Countries", "MENU"));
+        Add("Joined", "Joined", DataType.Date);
         return model;
     }
 
@@ -231,6 +232,18 @@ public class KorzhEasyQueryTests
         group.AddSimpleCondition("Books.Title", "StartsWith", "War");
         group.AddSimpleCondition("Books.Published", "LessThan", "1900-01-01");
         Assert.Equal("Pages ge 250 and ((Title ge 'War') and (Title lt 'Was') or Published lt datetime'1900-01-01T00:00:00Z')", Build(query));
+    }
+
+    [Fact]
+    public void ODataFilterPeriodExcludesNextPeriodStart()
+    {
+        var model = NewModel();
+        var today = model.CreateOperator();
+        today.Id = "DateWithinToday";
+        model.Operators.Add(today);
+        var query = new Query(model);
+        query.Root.AddSimpleCondition("Customers.Joined", "DateWithinToday");
+        Assert.Matches(@"^\(Joined ge datetime'[^']+'\) and \(Joined lt datetime'[^']+'\)$", Build(query));
     }
 
     [Fact]
