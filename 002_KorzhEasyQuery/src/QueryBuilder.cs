@@ -359,10 +359,10 @@ namespace Korzh.EasyQuery
                     end = start.AddYears(1);
                     return Period(left, start, end);
                 case (OperatorId.IsNull):
-                    // Null tests compare against the empty string, not against OData null.
-                    return $"{left} eq ''";
+                    // Null tests compare against OData null.
+                    return $"{left} eq null";
                 case (OperatorId.IsNotNull):
-                    return $"{left} ne ''";
+                    return $"{left} ne null";
                 case (OperatorId.IsTrue):
                     return $"{left} eq true";
                 case (OperatorId.NotTrue):

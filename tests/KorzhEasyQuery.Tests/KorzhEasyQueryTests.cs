@@ -235,6 +235,14 @@ public class KorzhEasyQueryTests
     }
 
     [Fact]
+    public void ODataFilterIsNullComparesWithNull()
+    {
+        var query = new Query(NewModel());
+        query.Root.AddSimpleCondition("Customers.Name", "IsNull");
+        Assert.Equal("Name eq null", Build(query));
+    }
+
+    [Fact]
     public void ODataFilterPeriodExcludesNextPeriodStart()
     {
         var model = NewModel();
