@@ -29,26 +29,33 @@ public static string[] ListServerNames()
     try
     {
 	    comboboxServer.Items.Clear();	
-	    // List the server instances that answer on the network.
-	    DataTable dataTable = SmoApplication.EnumAvailableSqlServers(false);
-	    if (dataTable.Rows.Count > 0)
+	    // List the server instances that answer on the network; when that fails, the local and
+	    // registered servers below are still added.
+	    try
 	    {
-	        foreach (DataRow row in dataTable.Rows)
+	        DataTable dataTable = SmoApplication.EnumAvailableSqlServers(false);
+	        if (dataTable.Rows.Count > 0)
 	        {
-	            // Column 5 of the enumeration table is tested for false, so rows with a true value
-	            // there are skipped. A name already in the list is not added again.
-	            if ((row[5].Equals(false)) && comboboxServer.FindStringExact((string)row["Name"]) == -1)
+	            foreach (DataRow row in dataTable.Rows)
 	            {
-	                comboboxServer.Items.Add(row["Name"]);
+	                // Column 5 of the enumeration table is tested for false, so rows with a true value
+	                // there are skipped. A name already in the list is not added again.
+	                if ((row[5].Equals(false)) && comboboxServer.FindStringExact((string)row["Name"]) == -1)
+	                {
+	                    comboboxServer.Items.Add(row["Name"]);
+	                }
 	            }
 	        }
+	    }
+	    catch (Exception)
+	    {
+	        // Ignore errors enumerating network servers.
 	    }
    
         // Add the instances installed on this machine.
         RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Microsoft SQL Server");
-        // When the SQL Server key is missing, rk is null and the exception is swallowed below, so
-        // only the network names gathered so far are returned.
-        string[] instances = (String[])rk.GetValue("InstalledInstances");
+        // When the SQL Server key is missing, rk is null and no local instance is added.
+        string[] instances = (String[])rk?.GetValue("InstalledInstances");
         if (instances != null && instances.Length > 0)
         {
         	foreach (string item in instances)
