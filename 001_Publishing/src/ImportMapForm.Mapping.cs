@@ -34,7 +34,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         ImportMapProcessor foMap = CurrentImportMap();
         dataFilterOperatorColumn.Items.Clear();
 
-        DataRow[] drs = foMap.ImportData.solvoliaAvailableFields.Select("FileTypeIDAsInt = 0", "Required DESC");
+        DataRow[] drs = foMap.ImportData.solvoliaAvailableFields.Select("FileTypeIDAsInt = 1", "Required DESC");
         foreach (DataRow dr in drs) {
             dataFilterOperatorColumn.Items.Add(((ImportMapDataSet.solvoliaAvailableFieldsRow)dr).AvailableFields);
         }
@@ -48,7 +48,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         // The comboboxes need to be bound externally (here)
         // because this way we have the Database info, plus
         // what we append to the choices list.
-        drs = foMap.ImportData.solvoliaFields.Select("FileTypeIDAsInt = 0", "FieldIndex,SortOrder");
+        drs = foMap.ImportData.solvoliaFields.Select("FileTypeIDAsInt = 1", "FieldIndex,SortOrder");
         foreach (DataRow dr in drs) {
             ImportMapDataSet.solvoliaFieldsRow solvoliaDataRow = (ImportMapDataSet.solvoliaFieldsRow)dr;
 
@@ -82,12 +82,12 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         mappingGrid.Columns[1].Width = width;
 
         outputOptionsTypeColumn.Items.Clear();
-        drs = foMap.ImportData.solvoliaAvailableFields.Select("FileTypeIDAsInt = 1", "Required DESC");
+        drs = foMap.ImportData.solvoliaAvailableFields.Select("FileTypeIDAsInt = 2", "Required DESC");
         foreach (DataRow dr in drs) {
             outputOptionsTypeColumn.Items.Add(((ImportMapDataSet.solvoliaAvailableFieldsRow)dr).AvailableFields);
         }
 
-        drs = foMap.ImportData.solvoliaFields.Select("FileTypeIDAsInt = 1", "FieldIndex,SortOrder");
+        drs = foMap.ImportData.solvoliaFields.Select("FileTypeIDAsInt = 2", "FieldIndex,SortOrder");
         foreach (DataRow dr in drs) {
             ImportMapDataSet.solvoliaFieldsRow solvoliaDataRow = (ImportMapDataSet.solvoliaFieldsRow)dr;
 
@@ -132,7 +132,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         dgv.Rows.Clear();
 
         DataRow[] drs = foMap.ImportData.solvoliaAvailableFields.Select(
-            "FileTypeIDAsInt = 2", "Required DESC");
+            "FileTypeIDAsInt = 3", "Required DESC");
         foreach (DataRow dr in drs) {
             outputOptionsStateColumn.Items.Add(((ImportMapDataSet.solvoliaAvailableFieldsRow)dr).AvailableFields);
         }
@@ -144,7 +144,7 @@ public sealed partial class ImportMapForm : System.Windows.Forms.Form {
         // The comboboxes need to be bound externally (here)
         // because this way we have the Database info, plus
         // what we append to the choices list.
-        drs = foMap.ImportData.solvoliaFields.Select("FileTypeIDAsInt = 2", "FieldIndex,SortOrder");
+        drs = foMap.ImportData.solvoliaFields.Select("FileTypeIDAsInt = 3", "FieldIndex,SortOrder");
         foreach (DataRow dr in drs) {
             ImportMapDataSet.solvoliaFieldsRow solvoliaDataRow = (ImportMapDataSet.solvoliaFieldsRow)dr;
 
