@@ -1570,6 +1570,15 @@ sealed class PublishingImporter
           // Each line is reduced by the rate on its own already-rounded total. Example: 37.50 at
           // 0.1 loses 3.75 and becomes 33.75.
           item.TotalCosts -= System.Math.Round(discountRate * item.TotalCosts, 2);
+          // The invoice item copied the line before this discount, so it and the invoice's
+          // product sums take the same change.
+          foreach (PublishingDataSet.solvoliaInvoiceItemsRow ii in item.GetdbkInvoiceItemsRows())
+          {
+            dinr.ProductDiscount += discountRate - ii.ProductDiscount;
+            dinr.ProductNet += item.TotalCosts - ii.ProductNet;
+            ii.ProductDiscount = discountRate;
+            ii.ProductNet = item.TotalCosts;
+          }
         }
         dor.TotalDiscount = -orderDiscount;
       }
