@@ -291,7 +291,7 @@ public sealed partial class ImportMapForm : Form
             else if (paymentMap.DataBeginsAt == 2)
                 reviewRangeAllRadio.Checked = true;
             else
-                reviewFormatDateRadio.Checked = true;
+                reviewRangeSelectedRadio.Checked = true;
 
             if (paymentMap.DataEndsAt == 1)
                 reviewFormatNumberRadio.Checked = true;

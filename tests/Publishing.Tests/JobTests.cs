@@ -270,4 +270,28 @@ public class JobTests : IDisposable
         }
         File.Delete(mapFile);
     }
+
+    // A payment section that begins at a phrase (3) shows the third begin radio, not an end radio.
+    [Fact]
+    public void ImportMapShowsThePaymentSectionsPhraseBegin()
+    {
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic;
+        using (var form = new ImportMapForm())
+        {
+            var grid = (DataGridView)typeof(ImportMapForm).GetField("previewGrid", all).GetValue(form);
+            var map = new ImportMapProcessor(string.Empty, ImportMode.Sales);
+            map.ImportData.solvoliaMapTypes.FindByID(4).DataBeginsAt = 3;
+            // As LoadFileList does: the lookups are loaded (here empty) and the map's row made current.
+            typeof(ImportMapForm).GetField("mappingTable", all).SetValue(form, new PublishingDataSet.ContactsTable());
+            typeof(ImportMapForm).GetField("sourceTable", all).SetValue(form, new PublishingDataSet.WarehouseListTable());
+            typeof(ImportMapForm).GetField("targetTable", all).SetValue(form, new PublishingDataSet.PaymentTypesDataTable());
+            typeof(ImportMapForm).GetField("isLoaded", all).SetValue(form, true);
+            grid.Rows[grid.Rows.Add()].Tag = map;
+            grid.CurrentCell = grid[0, 0];
+            // The radios are set before the sample is bound; that binding stops at the field lists'
+            // sort columns, which only a map file's fill queries add.
+            Record.Exception(() => typeof(ImportMapForm).GetMethod("ShowMapSettings", all).Invoke(form, null));
+            Assert.True(((RadioButton)typeof(ImportMapForm).GetField("reviewRangeSelectedRadio", all).GetValue(form)).Checked);
+        }
+    }
 }
