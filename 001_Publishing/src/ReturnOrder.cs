@@ -400,9 +400,9 @@ internal sealed class ReturnOrder
     /// <summary>
     /// First every line's quantities are zeroed and its inventory change is reversed. Payments are
     /// then re-allocated while the lines still exist. Only after that are the rows deleted, and
-    /// they are saved when save is true.
+    /// they are saved when save is true. False means that save failed.
     /// </summary>
-    internal void CancelReturn(bool save)
+    internal bool CancelReturn(bool save)
     {
         foreach (ReturnOrder.ReturnLine temp in Lines)
         {
@@ -424,8 +424,9 @@ internal sealed class ReturnOrder
         Return.Delete();
         if (save)
         {
-            SaveReturn();
+            return SaveReturn();
         }
+        return true;
     }
 
     /// <summary>

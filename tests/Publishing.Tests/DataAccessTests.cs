@@ -1,8 +1,10 @@
 extern alias program;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using program::System.Data.OleDb;
 using System.IO;
+using System.Runtime.Serialization;
 using Publishing;
 using Xunit;
 
@@ -128,5 +130,20 @@ public partial class DataAccessTests : IDisposable
 
         // The names of a new contact are repointed to it on save, so none of another contact's may be among them.
         Assert.Empty(new ContactModel(-1).GetContactNames());
+    }
+
+    [Fact]
+    public void CancelledReturnWhoseSaveFailsSaysSo()
+    {
+        PublishingDataSet data = new PublishingDataSet();
+        ReturnOrder target = (ReturnOrder)FormatterServices.GetUninitializedObject(typeof(ReturnOrder));
+        target.Data = data;
+        target.Lines = new List<ReturnOrder.ReturnLine>();
+        target.Return = data.GetReturns().NewReturnsRow();
+        OrderForm.SetReturnDefaults(target.Return);
+        data.GetReturns().Rows.Add(target.Return);
+        target.Return.AcceptChanges();
+        // The database has no returns table, so writing the delete fails.
+        Assert.False(target.CancelReturn(true));
     }
 }
