@@ -176,6 +176,8 @@ public sealed class ImportForm : System.Windows.Forms.Form
 			return;
 		}
 
+		// SetStatus lets clicks run mid-import, so Import and Cancel are off until the import ends.
+		btnImport.Enabled = btnCancel.Enabled = false;
 		try
 		{
 			// Everything below runs inside this transaction; any exception reaches the catch,
@@ -323,6 +325,10 @@ public sealed class ImportForm : System.Windows.Forms.Form
 		{
 			UiHelper.ShowError(ResourceStrings.ResolveString(-1285174473) + System.Environment.NewLine + ex.Message);
 			Publishing.clsConnection.RollbackTransaction();
+		}
+		finally
+		{
+			btnImport.Enabled = btnCancel.Enabled = true;
 		}
 	}
 
