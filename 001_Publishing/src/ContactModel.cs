@@ -671,6 +671,7 @@ internal sealed class ContactModel
     {
         bool retval;
         bool bLocalTransaction;
+        bool bPasswordEncrypted = false;
         retval = true;
 
         // With no pending changes, nothing is opened or written and the method returns true.
@@ -746,6 +747,7 @@ internal sealed class ContactModel
                         // Encrypted only for the write. The finally block decrypts it again, so
                         // both steps must change together.
                         PayPalDetails.ppPassword = TextCipher.Encrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
+                        bPasswordEncrypted = true;
                     }
                     clsConnection.SaveTable(DataSet.GetPayPal(), DataSet.GetPayPal().ppIDColumn);
                     if (!UiHelper.IsRowDeleted(this.gContactsRow))
@@ -1002,9 +1004,9 @@ internal sealed class ContactModel
             finally
             {
                 // Runs on success and on failure. It undoes the encryption done before saving, so
-                // the in-memory password goes back to the form the rest of the class reads. Empty
-                // passwords were never encrypted and are skipped.
-                if (PayPalDetails != null && PayPalDetails.ppPassword.Length > 0)
+                // the in-memory password goes back to the form the rest of the class reads. A
+                // password that was not encrypted (empty, or the save failed before) is skipped.
+                if (bPasswordEncrypted)
                 {
                     PayPalDetails.ppPassword = TextCipher.Decrypt(PayPalDetails.ppPassword, "YOUR_ENCRYPTION_KEY");
                 }

@@ -110,8 +110,8 @@ public partial class DataAccessTests : IDisposable
         Assert.Equal("Cash", adapter.GetData().Rows[0]["Description"]);
     }
 
-    [Fact]
-    public void NewContactHoldsNoNamesOfContactOne()
+    // The tables a contact made with -1 reads.
+    void CreateContactTables()
     {
         foreach (string sql in new[] {
             "CREATE TABLE solvoliaSalesChannels (SalesChannelID INTEGER, Name TEXT)",
@@ -122,14 +122,32 @@ public partial class DataAccessTests : IDisposable
             "CREATE TABLE solvoliaContactNames (ContactNameID INTEGER PRIMARY KEY, ContactID INTEGER, Name TEXT, SortOrder INTEGER)",
             "CREATE TABLE solvoliaContactPhonesEmails (PhonesAndEmailsID INTEGER PRIMARY KEY, ContactNameID INTEGER)",
             "CREATE TABLE solvoliaContactAddresses (AddressID INTEGER PRIMARY KEY, ContactNameID INTEGER)",
-            "CREATE TABLE solvoliaRoyaltyPayments (PaymentID INTEGER PRIMARY KEY, AuthorID INTEGER)",
-            "INSERT INTO solvoliaContactNames VALUES (7, 1, 'Ann', 0)" })
+            "CREATE TABLE solvoliaRoyaltyPayments (PaymentID INTEGER PRIMARY KEY, AuthorID INTEGER)" })
         {
             new OleDbCommand(sql, connection).ExecuteNonQuery();
         }
+    }
+
+    [Fact]
+    public void NewContactHoldsNoNamesOfContactOne()
+    {
+        CreateContactTables();
+        new OleDbCommand("INSERT INTO solvoliaContactNames VALUES (7, 1, 'Ann', 0)", connection).ExecuteNonQuery();
 
         // The names of a new contact are repointed to it on save, so none of another contact's may be among them.
         Assert.Empty(new ContactModel(-1).GetContactNames());
+    }
+
+    [Fact]
+    public void FailedContactSaveKeepsThePayPalPassword()
+    {
+        CreateContactTables();
+        ContactModel contact = new ContactModel(-1);
+        contact.PayPalDetails = contact.AddPayPalDetails();
+        contact.PayPalDetails.ppPassword = "secret";
+        // The contact has no name, so the save stops before the password is encrypted.
+        Assert.False((bool)Call(contact, "Save"));
+        Assert.Equal("secret", contact.PayPalDetails.ppPassword);
     }
 
     [Fact]
