@@ -300,6 +300,7 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 		this.txtPaymentDate.Name = "txtPaymentDate";
 		this.txtPaymentDate.Size = new System.Drawing.Size(123, 20);
 		this.txtPaymentDate.TabIndex = 14;
+		this.txtPaymentDate.Validating += new System.ComponentModel.CancelEventHandler(this.txtPaymentDate_Validating);
 		// 
 		// cmbPaymentType
 		// 
@@ -440,6 +441,12 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		if(UiHelper.ValidateLength(txtCCApprovalCode, dsEditSOLVOLIA.GetPayment().GetCCApprovalCodeColumn(), e))
 			m_curRow.CCApprovalCode=txtCCApprovalCode.Text;
+	}
+
+	private void txtPaymentDate_Validating(object sender, CancelEventArgs e)
+	{
+		if(UiHelper.ValidateLength(txtPaymentDate, dsEditSOLVOLIA.GetPayment().GetPaymentDateColumn(), e))
+			m_curRow.PaymentDate=Convert.ToDateTime(txtPaymentDate.Text);
 	}
 
 	private void txtExpirationDate_Validating(object sender, CancelEventArgs e)
