@@ -257,6 +257,7 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 		this.txtCCSecurityCode.Name = "txtCCSecurityCode";
 		this.txtCCSecurityCode.Size = new System.Drawing.Size(123, 20);
 		this.txtCCSecurityCode.TabIndex = 19;
+		this.txtCCSecurityCode.Validating += new System.ComponentModel.CancelEventHandler(this.txtCCSecurityCode_Validating);
 		// 
 		// lblCCNumber
 		// 
@@ -441,6 +442,12 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 	{
 		if(UiHelper.ValidateLength(txtCCApprovalCode, dsEditSOLVOLIA.GetPayment().GetCCApprovalCodeColumn(), e))
 			m_curRow.CCApprovalCode=txtCCApprovalCode.Text;
+	}
+
+	private void txtCCSecurityCode_Validating(object sender, CancelEventArgs e)
+	{
+		if(UiHelper.ValidateLength(txtCCSecurityCode, dsEditSOLVOLIA.GetPayment().GetCCSecurityCodeColumn(), e))
+			m_curRow.CCSecurityCode=txtCCSecurityCode.Text;
 	}
 
 	private void txtPaymentDate_Validating(object sender, CancelEventArgs e)

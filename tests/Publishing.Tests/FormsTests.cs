@@ -91,18 +91,22 @@ public class FormsTests
     }
 
     [Fact]
-    public void PaymentEditFormStoresTheEditedDate()
+    public void PaymentEditFormStoresTheEditedDateAndSecurityCode()
     {
         using (var form = new PaymentEditForm())
         {
             form.dsEditSOLVOLIA = new PublishingDataSet();
             var payment = form.dsEditSOLVOLIA.GetPayment().NewPaymentRow();
             payment.PaymentDate = new System.DateTime(2020, 1, 1);
+            payment.CCSecurityCode = "111";
             typeof(PaymentEditForm).GetField("m_curRow", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, payment);
             var date = new System.DateTime(2021, 6, 30);
             Control<TextBox>(form, "txtPaymentDate").Text = date.ToShortDateString();
-            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Control<TextBox>(form, "txtPaymentDate"), new object[] { new CancelEventArgs() });
+            Control<TextBox>(form, "txtCCSecurityCode").Text = "222";
+            foreach (string box in new[] { "txtPaymentDate", "txtCCSecurityCode" })
+                typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Control<TextBox>(form, box), new object[] { new CancelEventArgs() });
             Assert.Equal(date, payment.PaymentDate);
+            Assert.Equal("222", payment.CCSecurityCode);
         }
     }
 
