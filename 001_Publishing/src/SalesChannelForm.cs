@@ -320,11 +320,18 @@ public sealed class SalesChannelForm : Form
                             return;
                         }
                     }
-                    // For a channel in use, OK accepts the rename and Cancel keeps the cell in
-                    // edit.
-                    if (this.IsInUse(tag) && (UiHelper.ShowQuestion("This Sales Channel is in use somewhere, cannot change Description.\r\nClick on OK to restore it.", MessageBoxButtons.OKCancel) == DialogResult.Cancel))
+                    // For a channel in use, OK restores the stored description in the open editor,
+                    // which is what the edit commits, and Cancel keeps the cell in edit.
+                    if (this.IsInUse(tag))
                     {
-                        e.Cancel = true;
+                        if (UiHelper.ShowQuestion("This Sales Channel is in use somewhere, cannot change Description.\r\nClick on OK to restore it.", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+                        {
+                            e.Cancel = true;
+                        }
+                        else
+                        {
+                            this.salesChannelsGrid.EditingControl.Text = tag.Description;
+                        }
                     }
                 }
             }
