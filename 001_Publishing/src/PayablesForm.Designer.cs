@@ -916,6 +916,9 @@ public sealed class PayablesForm : Form {
 
 	private void LoadPayables() {
 		dataSet.Clear();
+		// The cached details and payments are rows of the tables just cleared; they are read again.
+		detailCache.Clear();
+		paymentCache.Clear();
 		clsConnection.LoadTable(dataSet.GetAccounts());
 		clsConnection.LoadTable(dataSet.GetPaymentTypes());
 		String query = "SELECT [Contacts].* FROM [Contacts] WHERE Deleted = false ORDER BY Name, Address ASC";
