@@ -888,6 +888,9 @@ public sealed class PayablesForm : Form {
 			suppressEvents = true;
 			LoadFilterLists();
 			LoadPayables();
+			// Filled again now that LoadPayables has read the contacts and payment types they list;
+			// the first fill selects the "Don't Use" entries that LoadPayables reads.
+			LoadFilterLists();
 			suppressEvents = false;
 			RefreshDetails(true);
 			ResetEditState();
