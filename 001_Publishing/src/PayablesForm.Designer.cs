@@ -1308,6 +1308,11 @@ public sealed class PayablesForm : Form {
 				gridPayables.Rows.RemoveAt(rowIndex);
 			dataSet.GetPayables().RejectChanges();
 			dataSet.GetPayableDetail().RejectChanges();
+			dataSet.GetPayablePayments().RejectChanges();
+			// The rejects drop added rows that the caches hold and bring back deleted ones they
+			// dropped; the details and payments are read again.
+			detailCache.Clear();
+			paymentCache.Clear();
 			if (rowIndex > 0)
 				gridPayables.CurrentCell = gridPayables[0, rowIndex - 1];
 			gridPayables.Focus();

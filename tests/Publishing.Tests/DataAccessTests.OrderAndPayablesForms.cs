@@ -136,4 +136,40 @@ public partial class DataAccessTests
             Assert.Equal(20, payable.Balance);
         }
     }
+
+    [Fact]
+    public void CancelDropsTheAddedDetailAndPaymentAndShowsTheStoredOnes()
+    {
+        // The cancel reads the payable's details and payments again; the test's tables hold none.
+        new OleDbCommand("CREATE TABLE PayableDetail (PayableID INTEGER)", connection).ExecuteNonQuery();
+        new OleDbCommand("CREATE TABLE PayablePayments (PayableID INTEGER)", connection).ExecuteNonQuery();
+        using (var form = new PayablesForm())
+        {
+            var data = form.dataSet = new PublishingDataSet(); // made by the form's load
+            var payable = data.GetPayables().NewPayablesRow();
+            Call(form, "InitPayableRow", payable);
+            payable.PayableID = 1;
+            data.GetPayables().Rows.Add(payable);
+            payable.AcceptChanges();
+            var payables = Field<DataGridView>(form, "gridPayables");
+            payables.Rows[payables.Rows.Add()].Tag = payable;
+            payables.CurrentCell = payables[0, 0];
+            // As the grids' validation does for a new line: the row is added and appended to the cache.
+            var detail = data.GetPayableDetail().NewPayableDetailRow();
+            Call(form, "InitDetailRow", detail);
+            detail.PayableID = 1;
+            data.GetPayableDetail().Rows.Add(detail);
+            Field<Hashtable>(form, "detailCache")[1] = new[] { detail };
+            var payment = data.GetPayablePayments().NewPayablePaymentsRow();
+            Call(form, "InitPaymentRow", payment);
+            payment.PayableID = 1;
+            data.GetPayablePayments().Rows.Add(payment);
+            Field<Hashtable>(form, "paymentCache")[1] = new[] { payment };
+            Call(form, "btnCancel_Click", null, EventArgs.Empty);
+            Assert.Equal(System.Data.DataRowState.Detached, detail.RowState);
+            Assert.Equal(System.Data.DataRowState.Detached, payment.RowState);
+            Assert.Equal(1, Field<DataGridView>(form, "gridDetails").Rows.Count);
+            Assert.Equal(1, Field<DataGridView>(form, "gridPayments").Rows.Count);
+        }
+    }
 }
