@@ -452,8 +452,10 @@ public sealed class PaymentEditForm : System.Windows.Forms.Form
 
 	private void txtPaymentDate_Validating(object sender, CancelEventArgs e)
 	{
-		if(UiHelper.ValidateLength(txtPaymentDate, dsEditSOLVOLIA.GetPayment().GetPaymentDateColumn(), e))
-			m_curRow.PaymentDate=Convert.ToDateTime(txtPaymentDate.Text);
+		// A date that can't be read is left out, as before, instead of ending the program.
+		DateTime paymentDate;
+		if(UiHelper.ValidateLength(txtPaymentDate, dsEditSOLVOLIA.GetPayment().GetPaymentDateColumn(), e) && UiHelper.TryParseDate(txtPaymentDate.Text, out paymentDate))
+			m_curRow.PaymentDate=paymentDate;
 	}
 
 	private void txtExpirationDate_Validating(object sender, CancelEventArgs e)
