@@ -356,8 +356,13 @@ public sealed partial class OrderForm : Form
 					}
 				}
 
-				// This reads the selected row without a null test, so it relies on a selection
-				// being present when this column is edited.
+				// With no selection and nothing shipped or invoiced there is no product to take,
+				// so the line is left as it is, as the other product columns do.
+				if (SelectedRow == null)
+				{
+					return bInvalid;
+				}
+
 				int iAuthorId = (int) SelectedRow["AuthorsID"];
 
 				pRow = DataSet.GetProductInfo().FindById(iID);

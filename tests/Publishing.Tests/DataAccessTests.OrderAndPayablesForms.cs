@@ -1,6 +1,7 @@
 extern alias program;
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,6 +53,25 @@ public partial class DataAccessTests
         return form;
     }
 
+    // Saved item 5 of order 1, 10 of product 7, cached and on the current row of the items grid.
+    static PublishingDataSet.solvoliaOrderItemsRow AddOrderItem(OrderForm form)
+    {
+        var item = (PublishingDataSet.solvoliaOrderItemsRow)form.DataSet.GetOrderItems().NewRow();
+        OrderForm.InitializeOrderItem(item);
+        item.OrderItemsID = 5;
+        item.OrderID = 1;
+        item.ProductID = 7;
+        item.Quantity = 10;
+        form.DataSet.GetOrderItems().Rows.Add(item);
+        item.AcceptChanges();
+        var grid = Field<DataGridView>(form, "orderItemsGrid");
+        grid.Rows[grid.Rows.Add()].Tag = item;
+        grid.CurrentCell = grid[0, 0];
+        grid.Tag = 1;
+        Field<Hashtable>(form, "itemsByOrder")[1] = new[] { item };
+        return item;
+    }
+
     [Fact]
     public void SavedOrderItemIsDeleted()
     {
@@ -59,15 +79,7 @@ public partial class DataAccessTests
         new OleDbCommand("INSERT INTO solvoliaOrderItems VALUES (5, 1)", connection).ExecuteNonQuery();
         using (var form = NewOrderForm())
         {
-            var item = (PublishingDataSet.solvoliaOrderItemsRow)form.DataSet.GetOrderItems().NewRow();
-            item.OrderItemsID = 5;
-            item.OrderID = 1;
-            item.ProductID = 7;
-            form.DataSet.GetOrderItems().Rows.Add(item);
-            item.AcceptChanges();
-            var grid = Field<DataGridView>(form, "orderItemsGrid");
-            grid.Rows[grid.Rows.Add()].Tag = item;
-            grid.CurrentCell = grid[0, 0];
+            var item = AddOrderItem(form);
             // The delete is written through the table's hidden SQL, which fails; the row is deleted by then.
             Assert.ThrowsAny<Exception>(() => Call(form, "DeleteOrderItem", null, EventArgs.Empty));
             Assert.Equal(System.Data.DataRowState.Deleted, item.RowState);
@@ -96,6 +108,22 @@ public partial class DataAccessTests
         // The change texts are hidden and fail; the transaction the call opened is rolled back.
         Assert.False((bool)Call(typeof(OrderForm), "ApplyOrderChanges", 1));
         Assert.False(clsConnection.HasTransaction());
+    }
+
+    [Fact]
+    public void AuthorColumnLeftWithNothingPickedKeepsTheLine()
+    {
+        using (var form = NewOrderForm())
+        {
+            var item = AddOrderItem(form);
+            var grid = Field<DataGridView>(form, "orderItemsGrid");
+            int column = Field<DataGridViewColumn>(form, "ai473").Index;
+            grid.CurrentCell = grid[column, 0];
+            Assert.NotNull(grid.BindingContext); // made first, as on a shown form; made inside the edit, it ends the edit
+            Assert.True(grid.BeginEdit(false)); // its combo has nothing picked
+            Assert.False((bool)Call(form, "ValidateOrderCell", 0, column, null, new CancelEventArgs()));
+            Assert.Equal(7, item.ProductID);
+        }
     }
 
     [Fact]
