@@ -464,9 +464,7 @@ public sealed partial class OrderForm : Form
 
 				foreach (ReturnOrder.ReturnLine row in this.GetReturnLinesForItem(drw.OrderItemsID, true))
 				{
-					// The return total adds the quantity of each return line's order item, not a
-					// per-return quantity.
-					shippingQty = shippingQty + row.OrderItem.Quantity;
+					shippingQty = shippingQty + row.ReturnItem.UnitsReturned;
 				}
 
 				if (iTemp < shippingQty && shippingQty > 0)

@@ -1,9 +1,11 @@
 extern alias program;
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using program::System.Data.OleDb;
 using Publishing;
@@ -123,6 +125,30 @@ public partial class DataAccessTests
             Assert.True(grid.BeginEdit(false)); // its combo has nothing picked
             Assert.False((bool)Call(form, "ValidateOrderCell", 0, column, null, new CancelEventArgs()));
             Assert.Equal(7, item.ProductID);
+        }
+    }
+
+    [Fact]
+    public void QuantityMayDropToTheUnitsReturned()
+    {
+        using (var form = NewOrderForm())
+        {
+            var item = AddOrderItem(form);
+            // A return of 2 of the item's 10; its constructor reads the database, so it is put together here.
+            var returnOrder = (ReturnOrder)FormatterServices.GetUninitializedObject(typeof(ReturnOrder));
+            returnOrder.Return = form.DataSet.GetReturns().NewReturnsRow();
+            OrderForm.SetReturnDefaults(returnOrder.Return);
+            form.DataSet.GetReturns().Rows.Add(returnOrder.Return);
+            var returned = form.DataSet.GetReturnItems().NewReturnItemsRow();
+            OrderForm.SetReturnItemDefaults(returned);
+            returned.UnitsReturned = 2;
+            returnOrder.Lines = new List<ReturnOrder.ReturnLine> { new ReturnOrder.ReturnLine(returnOrder, item, returned) };
+            Field<DataGridView>(form, "returnGrid").Tag = 1;
+            Field<Hashtable>(form, "feesByOrder")[1] = new[] { returnOrder };
+            int column = Field<DataGridViewColumn>(form, "textColumn478").Index;
+            // The refresh after the new quantity is written reads the commissions through hidden text, which fails.
+            Assert.ThrowsAny<Exception>(() => Call(form, "ValidateOrderCell", 0, column, "4", new CancelEventArgs()));
+            Assert.Equal(4, item.Quantity);
         }
     }
 
