@@ -1140,14 +1140,21 @@ public sealed partial class OrderForm : Form
         Publishing.PublishingDataSet.solvoliaReturnsRow returns = null;
         hashtable.Add(PromptChoice.OrderNumber, this.GetCurrentOrder().OrderNumber);
         // Autofulfilled orders use their first invoice and shipment. Otherwise these come from the
-        // focused grid row.
+        // focused grid row; an invoice item line gives the invoice it belongs to.
         if (order.IsAutofulfilled)
         {
             invoice = this.GetOrderInvoices()[0].Invoice;
         }
         else if (this.invoiceGrid.Focused && this.invoiceGrid.CurrentCell.RowIndex >= 0)
         {
-            invoice = (Publishing.PublishingDataSet.solvoliaInvoiceRow)this.invoiceGrid.Rows[this.invoiceGrid.CurrentCell.RowIndex].Tag;
+            if (this.invoiceGrid.Rows[this.invoiceGrid.CurrentCell.RowIndex].Tag is Publishing.PublishingDataSet.solvoliaInvoiceItemsRow invoiceItem)
+            {
+                invoice = this.DataSet.GetInvoice().FindById(invoiceItem.InvoiceID);
+            }
+            else
+            {
+                invoice = (Publishing.PublishingDataSet.solvoliaInvoiceRow)this.invoiceGrid.Rows[this.invoiceGrid.CurrentCell.RowIndex].Tag;
+            }
         }
         hashtable.Add(PromptChoice.Customer, this.GetCurrentOrder().ContactID);
         ContactModel contact = new ContactModel(order.ContactID);

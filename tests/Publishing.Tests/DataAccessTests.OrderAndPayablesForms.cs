@@ -153,6 +153,50 @@ public partial class DataAccessTests
     }
 
     [Fact]
+    public void ReferencesOfFocusedItemLinesNameTheirInvoiceAndShipment()
+    {
+        using (var form = NewOrderForm())
+        {
+            // The order's customer is a new one, made with the defaults it reads.
+            ((PublishingDataSet.solvoliaOrderRow)form.DataSet.GetOrder().Rows[0]).ContactID = -1;
+            new OleDbCommand("CREATE TABLE solvoliaSalesChannels (SalesChannelID INTEGER, Name TEXT); INSERT INTO solvoliaSalesChannels VALUES (1, 'Retail'); "
+                + "CREATE TABLE solvoliaTaxAreas (TaxAreaID INTEGER, PercentTax REAL); INSERT INTO solvoliaTaxAreas VALUES (1, 0); CREATE TABLE solvoliaSetupRow (PublisherContactID INTEGER); "
+                + "CREATE TABLE solvoliaContactNames (ContactNameID INTEGER PRIMARY KEY, ContactID INTEGER, Name TEXT, SortOrder INTEGER)", connection).ExecuteNonQuery();
+            var settings = form.DataSet.GetPublisherInfo().NewPublisherInfoRow();
+            settings.PublisherInfoID = 1;
+            settings.AllowDeletions = false;
+            form.DataSet.GetPublisherInfo().Rows.Add(settings);
+            // The invoice status texts, which an invoice row's first cell shows.
+            Field<DataGridViewComboBoxColumn>(form, "comboColumn313").Items.AddRange("1", "2", "3");
+            form.Show();
+
+            // Puts the header and its item line in the grid on the tab and focuses the item line, as a click does.
+            Func<string, string, System.Data.DataRow, System.Data.DataRow, Hashtable> referencesOfItemLine = (gridName, tabName, header, item) =>
+            {
+                header.Table.Rows.Add(header);
+                item.Table.Rows.Add(item);
+                var grid = Field<DataGridView>(form, gridName);
+                grid.RowCount = 2;
+                grid.Rows[0].Tag = header;
+                grid.Rows[1].Tag = item;
+                Field<TabControl>(form, "mainTabs").SelectedTab = Field<TabPage>(form, tabName);
+                Assert.True(grid.Focus());
+                grid.CurrentCell = grid[2, 1]; // a text cell: no edit starts on it
+                return (Hashtable)Call(form, "BuildReferenceTable", (object)null);
+            };
+
+            var invoice = form.DataSet.GetInvoice().NewInvoiceRow();
+            OrderForm.ResetInvoice(invoice);
+            invoice.InvoiceID = 3;
+            invoice.InvoiceNumber = "I3";
+            var invoiceItem = form.DataSet.GetInvoiceItems().NewInvoiceItemsRow();
+            OrderForm.ResetInvoiceItem(invoiceItem);
+            invoiceItem.InvoiceID = 3;
+            Assert.Equal("I3", referencesOfItemLine("invoiceGrid", "tabPage135", invoice, invoiceItem)[PromptChoice.InvoiceNumber]);
+        }
+    }
+
+    [Fact]
     public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
     {
         using (var form = new PayablesForm())
