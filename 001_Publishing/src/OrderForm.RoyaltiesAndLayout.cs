@@ -1140,7 +1140,7 @@ public sealed partial class OrderForm : Form
         Publishing.PublishingDataSet.solvoliaReturnsRow returns = null;
         hashtable.Add(PromptChoice.OrderNumber, this.GetCurrentOrder().OrderNumber);
         // Autofulfilled orders use their first invoice and shipment. Otherwise these come from the
-        // focused grid row; an invoice item line gives the invoice it belongs to.
+        // focused grid row; an item line gives the invoice or shipment it belongs to.
         if (order.IsAutofulfilled)
         {
             invoice = this.GetOrderInvoices()[0].Invoice;
@@ -1169,7 +1169,14 @@ public sealed partial class OrderForm : Form
         }
         else if (this.shipmentGrid.Focused && this.shipmentGrid.CurrentCell.RowIndex >= 0)
         {
-            shipping = (Publishing.PublishingDataSet.solvoliaShippingRow)this.shipmentGrid.Rows[this.shipmentGrid.CurrentCell.RowIndex].Tag;
+            if (this.shipmentGrid.Rows[this.shipmentGrid.CurrentCell.RowIndex].Tag is Publishing.PublishingDataSet.solvoliaShippingItemsRow shippingItem)
+            {
+                shipping = this.DataSet.GetShipping().FindByShippingID(shippingItem.ShippingID);
+            }
+            else
+            {
+                shipping = (Publishing.PublishingDataSet.solvoliaShippingRow)this.shipmentGrid.Rows[this.shipmentGrid.CurrentCell.RowIndex].Tag;
+            }
         }
         if (shipping != null)
         {

@@ -193,6 +193,13 @@ public partial class DataAccessTests
             OrderForm.ResetInvoiceItem(invoiceItem);
             invoiceItem.InvoiceID = 3;
             Assert.Equal("I3", referencesOfItemLine("invoiceGrid", "tabPage135", invoice, invoiceItem)[PromptChoice.InvoiceNumber]);
+            var shipment = form.DataSet.GetShipping().NewShippingRow();
+            OrderForm.ResetShipment(shipment);
+            shipment.ShippingID = 4;
+            var shipmentItem = form.DataSet.GetShippingItems().NewShippingItemsRow();
+            OrderForm.ResetShipmentItem(shipmentItem);
+            shipmentItem.ShippingID = 4;
+            Assert.Equal(4, referencesOfItemLine("shipmentGrid", "tabPage54", shipment, shipmentItem)[PromptChoice.Shipment]);
         }
     }
 
