@@ -321,14 +321,14 @@ public sealed partial class OrderForm : Form
         if (!picker.cancelled)
         {
             BeginEdit();
-            // Tag -1 writes the text fields into the contact's billing fields, and tag -2 into its
+            // Tag -2 writes the text fields into the contact's billing fields, and tag -3 into its
             // shipping fields. Any other tag is a stored address row, which is overwritten with
             // the text.
-            if (picker.selectedTag.Equals(-1) || picker.selectedTag.Equals(-2))
+            if (picker.selectedTag.Equals(-2) || picker.selectedTag.Equals(-3))
             {
                 int addressID = System.Convert.ToInt32(picker.selectedTag);
                 order.ShippingAddressID = addressID;
-                if (addressID == -1)
+                if (addressID == -2)
                 {
                     contact.GetCurrentContact().BillingStreet = shippingStreetBox.Text;
                     contact.GetCurrentContact().BillingCity = shippingCityBox.Text;
