@@ -3342,7 +3342,12 @@ public sealed partial class ReturnManagementForm : System.Windows.Forms.Form
 					{
 						this._noEvent = true;
 						int ReturnStatus = returnG.Return.ReturnStatus;
-						returnG.CancelReturn(true);
+						// A cancellation whose save failed is not committed with what follows.
+						if (!returnG.CancelReturn(true))
+						{
+							clsConnection.RollbackTransaction();
+							return;
+						}
 						// After the return is cancelled on a processed return, the transaction is
 						// committed so royalties are recalculated and the order is updated. A
 						// fresh transaction then covers the row deletes that follow.
