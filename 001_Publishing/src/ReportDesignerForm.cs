@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using PerpetuumSoft.Reporting.Windows.Forms;
 
@@ -626,8 +627,9 @@ public sealed class ReportDesignerForm : Form
             // Every occurrence of the prefix followed by the old name is replaced with the prefix
             // followed by the new name in the serialized document. This keeps bindings pointing at
             // the renamed source. For example, renaming "Query1" to "Orders" rewrites every
-            // prefixed "Query1". This is a plain substring replacement.
-            document = document.Replace(ResourceStrings.ResolveString(-1285052697) + oldName, ResourceStrings.ResolveString(-1285052697) + job.ReportName);
+            // prefixed "Query1", but not a prefixed "Query10": a name (letters, digits and
+            // underscores) matches only where no such character follows it.
+            document = Regex.Replace(document, Regex.Escape(ResourceStrings.ResolveString(-1285052697) + oldName) + @"(?!\w)", match => ResourceStrings.ResolveString(-1285052697) + job.ReportName);
             this.report.GetInlineSlot().DocumentStream = document;
             this.GetDesigner().DataSourceManager = this.reportManager.DataSources;
             this.dataSourcesPage.Visible = false;

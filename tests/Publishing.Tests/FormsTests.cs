@@ -1,6 +1,8 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Publishing;
@@ -124,6 +126,36 @@ public class FormsTests
                 .Invoke(Control<Button>(form, "outputOptionsUpButton"), new object[] { System.EventArgs.Empty });
             Assert.Equal("B", grid[0, 0].Value);
             Assert.Equal("A", grid[0, 1].Value);
+        }
+    }
+
+    // The data source dialog is answered by a timer; its query is empty, so OK reads nothing.
+    [Fact]
+    public void ReportDesignerRenameOfADataSourceLeavesAnotherWhoseNameItBegins()
+    {
+        string prefix = ResourceStrings.ResolveString(-1285052697);
+        var report = new clsReport(new List<string>());
+        report.SetQueries(new SortedList());
+        foreach (string name in new[] { "Query1", "Query10" })
+            report.GetQueries().Add(name, new ReportJob(name, null, 2, null, string.Empty, report, false, string.Empty, string.Empty));
+        report.LoadDocument(prefix + "Query1.A " + prefix + "Query10.B");
+        using (var form = new ReportDesignerForm(report))
+        using (var timer = new Timer { Interval = 100 })
+        {
+            var node = new TreeNode("Query1");
+            node.Nodes.Add("A");
+            typeof(ReportDesignerForm).GetField("lastSelection", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new TreeViewEventArgs(node));
+            timer.Tick += (sender, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.OfType<ReportFilterForm>().ToArray())
+                {
+                    Control<TextBox>(dialog, "nameTextBox").Text = "Orders";
+                    Control<Button>(dialog, "okButton").PerformClick();
+                }
+            };
+            timer.Start();
+            typeof(ReportDesignerForm).GetMethod("OnEditDataSource", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty });
+            Assert.Equal(prefix + "Orders.A " + prefix + "Query10.B", report.GetInlineSlot().DocumentStream);
         }
     }
 }
