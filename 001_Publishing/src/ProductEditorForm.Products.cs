@@ -862,7 +862,7 @@ public sealed partial class ProductEditorForm : Form
 
     private void OnProductGridKeyDown(object sender, KeyEventArgs e)
     {
-        if (!this.saveChangesButton.Enabled && !(this.Owner is MainForm) && (e.KeyCode == Keys.Return) && ProductGrid.Rows[ProductGrid.CurrentCell.RowIndex].Tag != null)
+        if (!this.saveChangesButton.Enabled && !(this.Owner is MainForm) && (e.KeyCode == Keys.Return) && ProductGrid.CurrentCell != null && ProductGrid.Rows[ProductGrid.CurrentCell.RowIndex].Tag != null)
             this.addTitleButton.PerformClick();
     }
 

@@ -129,6 +129,18 @@ public class FormsTests
         }
     }
 
+    // The form is not shown (its load reads the database), so its product list stays empty.
+    [Fact]
+    public void ProductEditorFormEnterOnAnEmptyProductListDoesNothing()
+    {
+        using (var form = new ProductEditorForm())
+        {
+            var grid = Control<DataGridView>(form, "ProductGrid");
+            Assert.Null(grid.CurrentCell);
+            typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+    }
+
     // The data source dialog is answered by a timer; its query is empty, so OK reads nothing.
     [Fact]
     public void ReportDesignerRenameOfADataSourceLeavesAnotherWhoseNameItBegins()
