@@ -905,7 +905,7 @@ public sealed partial class ProductEditorForm : Form
                     PublishingDataSet.ProductSubjectsDataTable dsSubjects;
                     foreach (PublishingDataSet.solvoliaRoyaltyProductsRow drRoyaltyProduct in dsRoyaltyProducts)
                     {
-                        mystring = ResourceStrings.ResolveString(-1285547985) + drRoyaltyProduct.RoyaltyID.ToString() + ResourceStrings.ResolveString(-1285315896) + drRoyaltyProduct.AuthorID.ToString() + ResourceStrings.ResolveString(-1285315896) + pr1.product.ProductID.ToString() + ResourceStrings.ResolveString(-1285315896) + drRoyaltyProduct.OverridePercent.ToString() + ResourceStrings.ResolveString(-1285314708);
+                        mystring = ResourceStrings.ResolveString(-1285547985) + drRoyaltyProduct.RoyaltyID.ToString() + ResourceStrings.ResolveString(-1285315896) + drRoyaltyProduct.AuthorID.ToString() + ResourceStrings.ResolveString(-1285315896) + pr1.product.ProductID.ToString() + ResourceStrings.ResolveString(-1285315896) + drRoyaltyProduct.OverridePercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ResolveString(-1285314708);
                         clsConnection.ExecuteCommand(mystring);
                     }
                     dsRoyaltyProducts.Dispose();
