@@ -444,7 +444,7 @@ public sealed class LinkParametersForm : System.Windows.Forms.Form
                         }
                         else if (PromptChoice.False == v)
                         {
-                            s.Extra = "False";
+                            s.Extra = Publishing.clsConnection.IsSQL() ? "0" : "False";
                         }
                     }
                 }
