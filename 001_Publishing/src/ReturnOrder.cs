@@ -237,7 +237,7 @@ internal sealed class ReturnOrder
         temp.ReturnID = Return.ReturnID;
         string selectCommand = ResourceStrings.ResolveString(-1285225514) + Order.ContactID.ToString() + ResourceStrings.ResolveString(-1285341036);
         object obj2 = DatabaseHelper.ExecuteScalarOrNull(selectCommand);
-        if (obj2 != DBNull.Value)
+        if (obj2 != null)
         {
             double num2;
             if ((num2 = Convert.ToDouble(obj2)) >= 0.0)
