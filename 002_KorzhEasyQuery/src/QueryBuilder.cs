@@ -241,12 +241,13 @@ namespace Korzh.EasyQuery
             }
             if (type == typeof(DateTime)) {
                 DateTime date;
-                // A macro name is resolved to a date relative to the present; text that fails to
+                // A macro name is resolved to a date relative to the present; text with a zone (Z or
+                // an offset) is read as UTC, text without one as it stands, and text that fails to
                 // parse falls back to DateTime.Now.
                 if (Utils.MatchMacro(value, out string special)) {
                     date = Utils.GetSpecialDateByName(special, this.UseUtcTime);
                 } else {
-                    if (DateTime.TryParse(value, out DateTime parsedDate))
+                    if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out DateTime parsedDate))
                     {
                         date = parsedDate;
                     } else {

@@ -255,6 +255,19 @@ public class KorzhEasyQueryTests
     }
 
     [Fact]
+    public void ODataFilterDateWithOffsetGoesOutAsUtc()
+    {
+        var query = new Query(NewModel());
+        query.Root.AddSimpleCondition("Customers.Joined", "Equal", "2024-01-05T10:00:00+02:00");
+        // A zone off UTC, so that the value read as local time would show whatever the machine's.
+        var zone = Environment.GetEnvironmentVariable("TZ");
+        Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+        TimeZoneInfo.ClearCachedData();
+        try { Assert.Equal("Joined eq datetime'2024-01-05T08:00:00Z'", Build(query)); }
+        finally { Environment.SetEnvironmentVariable("TZ", zone); TimeZoneInfo.ClearCachedData(); }
+    }
+
+    [Fact]
     public void MalformedInputs()
     {
         var model = NewModel();
