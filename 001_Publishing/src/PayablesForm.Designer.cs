@@ -1113,7 +1113,7 @@ public sealed class PayablesForm : Form {
 				txtDetailTotal.Text = UiHelper.FormatCurrency(detailTotal, true);
 				txtPaymentTotal.Text = UiHelper.FormatCurrency(paymentTotal, true);
 				payable.Balance = detailTotal - paymentTotal;
-				txtBalance.Text = UiHelper.FormatCurrency(paymentTotal - detailTotal, true);
+				txtBalance.Text = UiHelper.FormatCurrency(detailTotal - paymentTotal, true);
 				suppressEvents = wasSuppressed;
 			}
 		}

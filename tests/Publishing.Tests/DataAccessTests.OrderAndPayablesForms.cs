@@ -277,4 +277,26 @@ public partial class DataAccessTests
             Assert.Equal(1, Field<DataGridView>(form, "gridPayments").Rows.Count);
         }
     }
+
+    [Fact]
+    public void BalanceBoxShowsTheStoredBalance()
+    {
+        using (var form = new PayablesForm())
+        {
+            var data = form.dataSet = new PublishingDataSet(); // made by the form's load
+            var payable = data.GetPayables().NewPayablesRow();
+            payable.PayableID = 1;
+            var detail = data.GetPayableDetail().NewPayableDetailRow();
+            Call(form, "InitDetailRow", detail);
+            detail.Amount = 30;
+            var payment = data.GetPayablePayments().NewPayablePaymentsRow();
+            Call(form, "InitPaymentRow", payment);
+            payment.Amount = 10;
+            Field<Hashtable>(form, "detailCache")[1] = new[] { detail };
+            Field<Hashtable>(form, "paymentCache")[1] = new[] { payment };
+            Call(form, "UpdateTotals", payable);
+            Assert.Equal(20, payable.Balance);
+            Assert.Equal(UiHelper.FormatCurrency(20, true), Field<TextBox>(form, "txtBalance").Text);
+        }
+    }
 }
