@@ -938,17 +938,17 @@ public sealed class PayablesForm : Form {
 		if (cboPaymentTypeFilter.Items[0].Equals(cboPaymentTypeFilter.Text))
 			paymentType = "";
 		else {
-			paymentType = cboPaymentTypeFilter.Text.Replace("'", "''");
+			paymentType = " AND ((PaymentTypes.Description)='" + cboPaymentTypeFilter.Text.Replace("'", "''") + "')";
 			filtered = true;
 		}
 		if (cboPayeeFilter.Items[0].Equals(cboPayeeFilter.Text))
 			payee = "";
 		else {
-			payee = cboPayeeFilter.Text.Replace("'", "''");
+			payee = " AND ((Contacts.Name)='" + cboPayeeFilter.Text.Replace("'", "''") + "')";
 			filtered = true;
 		}
 		if (filtered) {
-			query = "SELECT Payables.*, Contacts.Name As Payee FROM Contacts INNER JOIN Payables ON Contacts.Id = Payables.PayeeID INNER JOIN PaymentTypes ON Payables.PaymentTypeID = PaymentTypes.Id WHERE (((PaymentTypes.Description)='" + paymentType + "') AND ((Contacts.Name)='" + payee + "') AND ((Payables.Date)>=#" + fromDate + "#) AND ((Payables.Date)<=#" + toDate + "#) AND (Payables.Deleted = false) AND (PaymentTypes.Deleted = false) AND (Contacts.Deleted = false)) ORDER BY Payables.Date, Payables.Id ASC";
+			query = "SELECT Payables.*, Contacts.Name As Payee FROM Contacts INNER JOIN Payables ON Contacts.Id = Payables.PayeeID INNER JOIN PaymentTypes ON Payables.PaymentTypeID = PaymentTypes.Id WHERE (((Payables.Date)>=#" + fromDate + "#) AND ((Payables.Date)<=#" + toDate + "#) AND (Payables.Deleted = false) AND (PaymentTypes.Deleted = false) AND (Contacts.Deleted = false)" + paymentType + payee + ") ORDER BY Payables.Date, Payables.Id ASC";
 		} else
 			query = "SELECT Payables.*, Contacts.Name As Payee FROM Contacts INNER JOIN Payables ON Contacts.Id = Payables.PayeeID INNER JOIN PaymentTypes ON Payables.PaymentTypeID = PaymentTypes.Id WHERE ((Payables.Deleted = false) AND (PaymentTypes.Deleted = false) AND (Contacts.Deleted = false)" + payee + ") ORDER BY Payables.Date, Payables.Id ASC";
 		clsConnection.FillTableFromQuery(dataSet.GetPayables(), query);
