@@ -934,7 +934,7 @@ public sealed class PayablesForm : Form {
 			fromDate = from.ToShortDateString();
 			toDate = dtpTo.Value.ToShortDateString();
 		}
-		Boolean filtered = false;
+		Boolean filtered = chkDateRange.Checked;
 		if (cboPaymentTypeFilter.Items[0].Equals(cboPaymentTypeFilter.Text))
 			paymentType = "";
 		else {
