@@ -931,8 +931,8 @@ public sealed class PayablesForm : Form {
 		String toDate = "1/1/2100";
 		if (chkDateRange.Checked) {
 			DateTime from = dtpFrom.Value;
-			fromDate = from.ToShortDateString();
-			toDate = dtpTo.Value.ToShortDateString();
+			fromDate = from.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+			toDate = dtpTo.Value.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 		}
 		Boolean filtered = chkDateRange.Checked;
 		if (cboPaymentTypeFilter.Items[0].Equals(cboPaymentTypeFilter.Text))
