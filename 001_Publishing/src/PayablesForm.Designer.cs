@@ -1452,7 +1452,7 @@ public sealed class PayablesForm : Form {
 			cboPayee.SelectedItem = dataSet.GetContacts().FindByContactsId(contactForm.SelectedContact.GetContactId()).Name;
 			return;
 		}
-		if (cboPayee.Items.Count > 0)
+		if (cboPayee.Items.Count > 0 && GetCurrentPayable().PayeeID != -1)
 			cboPayee.SelectedItem = dataSet.GetContacts().FindByContactsId(GetCurrentPayable().PayeeID).Name;
 	}
 
