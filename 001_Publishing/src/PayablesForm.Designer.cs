@@ -635,7 +635,8 @@ public sealed class PayablesForm : Form {
 						break;
 					case 2:
 						int accountIndex = ((ComboBox) gridDetails.EditingControl).SelectedIndex;
-						detail.AccountID = dataSet.GetAccounts().GetRowAt(accountIndex).AccountID;
+						if (accountIndex != -1)
+							detail.AccountID = dataSet.GetAccounts().GetRowAt(accountIndex).AccountID;
 						break;
 					case 3:
 						double amount = UiHelper.ParseAmount(e.FormattedValue.ToString(), out invalid);
@@ -1421,11 +1422,13 @@ public sealed class PayablesForm : Form {
 			}
 			if (accountsForm.addedRow != null)
 				editingCombo.SelectedItem = accountsForm.addedRow.Description;
+			else if (detail == null || detail.AccountID == -1)
+				editingCombo.SelectedIndex = -1;
 			else
 				editingCombo.Text = dataSet.GetAccounts().FindByAccountId(detail.AccountID).Description;
 			accountsForm.Dispose();
 		} else {
-			if (detail != null)
+			if (detail != null && selectedIndex != -1)
 				detail.AccountID = dataSet.GetAccounts().GetRowAt(selectedIndex).AccountID;
 		}
 	}
