@@ -899,25 +899,31 @@ public sealed partial class OrderForm : Form
     {
         if (!suppressEvents)
         {
-            this.BeginEdit();
-            // Events stay suppressed while the derived fields refresh. Handling is copied to both
-            // the first shipment and the first invoice, so both must exist.
-            suppressEvents = true;
-            bool flag;
-            double handling = UiHelper.ParseAmount(textBox275.Text, out flag);
+            try
+            {
+                this.BeginEdit();
+                // Events stay suppressed while the derived fields refresh. Handling is copied to both
+                // the first shipment and the first invoice; either is created when the order has
+                // none, as the tax rate and ship method handlers do.
+                suppressEvents = true;
+                bool flag;
+                double handling = UiHelper.ParseAmount(textBox275.Text, out flag);
 
-            OrderForm.InvoiceEntry[] invoices = this.GetOrderInvoices();
-            OrderForm.ShipmentGroup[] shipments = this.GetShipments();
-            OrderForm.InvoiceEntry invoice = invoices[0];
-            OrderForm.ShipmentGroup shipping = shipments[0];
+                OrderForm.InvoiceEntry[] invoices = this.GetOrderInvoices();
+                OrderForm.ShipmentGroup[] shipments = this.GetShipments();
+                OrderForm.InvoiceEntry invoice = invoices.Length == 0 ? this.AddInvoice(true) : invoices[0];
+                OrderForm.ShipmentGroup shipping = shipments.Length == 0 ? this.CreateShipment(true, 1) : shipments[0];
 
-            shipping.Shipment.Handling = handling;
-            invoice.Invoice.Handling = handling;
-            this.UpdateOrderShippingStatus();
-            this.RecalculateOrderTotals();
-            this.ShowOrderDetails();
-
-            suppressEvents = false;
+                shipping.Shipment.Handling = handling;
+                invoice.Invoice.Handling = handling;
+                this.UpdateOrderShippingStatus();
+                this.RecalculateOrderTotals();
+                this.ShowOrderDetails();
+            }
+            finally
+            {
+                suppressEvents = false;
+            }
         }
     }
     private void OnTrackNumberValidating(object sender, System.ComponentModel.CancelEventArgs e)

@@ -204,6 +204,22 @@ public partial class DataAccessTests
     }
 
     [Fact]
+    public void HandlingOnAnOrderWithoutInvoiceMakesOneAndFreesTheHandlers()
+    {
+        using (var form = NewOrderForm())
+        {
+            AddOrderItem(form);
+            var settings = form.DataSet.GetPublisherInfo().NewPublisherInfoRow();
+            settings.PublisherInfoID = settings.DefaultTermsID = 1;
+            form.DataSet.GetPublisherInfo().Rows.Add(settings);
+            // The new invoice is written through the table's hidden SQL, which fails.
+            Assert.ThrowsAny<Exception>(() => Field<TextBox>(form, "textBox275").Text = "5");
+            Assert.Equal(1, form.DataSet.GetInvoice().Rows.Count);
+            Assert.False(Field<bool>(form, "suppressEvents"));
+        }
+    }
+
+    [Fact]
     public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
     {
         using (var form = new PayablesForm())
