@@ -908,6 +908,11 @@ public sealed partial class OrderForm : Form
                 suppressEvents = true;
                 bool flag;
                 double handling = UiHelper.ParseAmount(textBox275.Text, out flag);
+                // The flag marks a parse failure; only a valid amount is stored.
+                if (flag)
+                {
+                    return;
+                }
 
                 OrderForm.InvoiceEntry[] invoices = this.GetOrderInvoices();
                 OrderForm.ShipmentGroup[] shipments = this.GetShipments();

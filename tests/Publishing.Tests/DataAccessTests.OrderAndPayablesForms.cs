@@ -220,6 +220,29 @@ public partial class DataAccessTests
     }
 
     [Fact]
+    public void HandlingThatIsNotAnAmountIsNotStored()
+    {
+        using (var form = NewOrderForm())
+        {
+            var invoice = form.DataSet.GetInvoice().NewInvoiceRow();
+            OrderForm.ResetInvoice(invoice);
+            invoice.Handling = 5;
+            var shipment = form.DataSet.GetShipping().NewShippingRow();
+            OrderForm.ResetShipment(shipment);
+            shipment.Handling = 5;
+            Field<Hashtable>(form, "invoicesByOrder")[1] = new[] { new OrderForm.InvoiceEntry(invoice, new PublishingDataSet.solvoliaInvoiceItemsRow[0]) };
+            Field<Hashtable>(form, "fulfillmentsByOrder")[1] = new[] { new OrderForm.ShipmentGroup(shipment, new PublishingDataSet.solvoliaShippingItemsRow[0]) };
+            // Its line and returns are cached too, so a stored amount would be refreshed without the database.
+            AddOrderItem(form);
+            Field<DataGridView>(form, "returnGrid").Tag = 1;
+            Field<Hashtable>(form, "feesByOrder")[1] = new ReturnOrder[0];
+            Field<TextBox>(form, "textBox275").Text = "five";
+            Assert.Equal(5, invoice.Handling);
+            Assert.Equal(5, shipment.Handling);
+        }
+    }
+
+    [Fact]
     public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
     {
         using (var form = new PayablesForm())
