@@ -937,7 +937,16 @@ public sealed partial class OrderForm : Form
         {
             this.BeginEdit();
             OrderForm.ShipmentGroup[] shipments = this.GetShipments();
-            shipments[0].Shipment.TrackNum = this.textBox296.Text;
+            // An order without a shipment gets one for a typed number, as with the ship method; an
+            // empty box leaves it without.
+            if (shipments.Length > 0)
+            {
+                shipments[0].Shipment.TrackNum = this.textBox296.Text;
+            }
+            else if (this.textBox296.Text.Length > 0)
+            {
+                this.CreateShipment(true, 1).Shipment.TrackNum = this.textBox296.Text;
+            }
         }
     }
     private void OnPaymentAmountValidating(object sender, System.ComponentModel.CancelEventArgs e)

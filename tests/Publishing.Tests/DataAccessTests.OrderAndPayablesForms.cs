@@ -243,6 +243,25 @@ public partial class DataAccessTests
     }
 
     [Fact]
+    public void TrackingNumberOnAnOrderWithoutShipmentMakesOneOnlyWhenTyped()
+    {
+        using (var form = NewOrderForm())
+        {
+            AddOrderItem(form);
+            var settings = form.DataSet.GetPublisherInfo().NewPublisherInfoRow();
+            settings.PublisherInfoID = settings.DefaultShipmentID = 1;
+            form.DataSet.GetPublisherInfo().Rows.Add(settings);
+            var box = Field<TextBox>(form, "textBox296");
+            Call(form, "OnTrackNumberValidating", box, new CancelEventArgs());
+            Assert.Equal(0, form.DataSet.GetShipping().Rows.Count);
+            box.Text = "T1";
+            // The new shipment is written through the table's hidden SQL, which fails.
+            Assert.ThrowsAny<Exception>(() => Call(form, "OnTrackNumberValidating", box, new CancelEventArgs()));
+            Assert.Equal(1, form.DataSet.GetShipping().Rows.Count);
+        }
+    }
+
+    [Fact]
     public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
     {
         using (var form = new PayablesForm())
