@@ -903,7 +903,9 @@ public sealed partial class OrderForm : Form
 						return;
 					}
 				}
-				else if (columnIndex == textColumn490.Index)
+				// The amount is read when its cell is validated; the dirty-state call, without
+				// args, comes at the first keystroke.
+				else if (columnIndex == textColumn490.Index && e != null)
 				{
 					bool invalid;
 					double amount = UiHelper.ParseAmount(e.FormattedValue.ToString(), out invalid);
