@@ -611,10 +611,10 @@ public sealed partial class OrderForm : Form
 				{
 					//Calculates the New discount
 					double itemCost = UiHelper.ParseAmount(input.ToString());
-					// Turns an entered line total into a discount fraction: price 20, quantity 5,
-					// entered 80 gives 1 - 80/100 = 0.2. A zero price or quantity divides by zero,
-					// and the result is a fraction, not the 0-100 value the discount column takes.
-					double newDiscount = 1 - (itemCost / (drw.RetailPrice * drw.Quantity));
+					// Turns an entered line total into the discount fraction that the totals read:
+					// price 20, quantity 5, entered 80 gives 1 - 80/100 = 0.2. A zero price or
+					// quantity gives a full discount, as the line is worth nothing.
+					double newDiscount = 1 - UiHelper.DivideSafely(itemCost, drw.RetailPrice * drw.Quantity);
 
 					drw.Discount = newDiscount;
 

@@ -262,6 +262,19 @@ public partial class DataAccessTests
     }
 
     [Fact]
+    public void LineTotalOfALineWithoutPriceIsAFullDiscount()
+    {
+        using (var form = NewOrderForm())
+        {
+            var item = AddOrderItem(form); // its price is 0
+            int column = Field<DataGridViewColumn>(form, "textColumn481").Index;
+            // The refresh after the discount is written reads the commissions through hidden text, which fails.
+            Assert.ThrowsAny<Exception>(() => Call(form, "ValidateOrderCell", 0, column, "0", new CancelEventArgs()));
+            Assert.Equal(1, item.Discount);
+        }
+    }
+
+    [Fact]
     public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
     {
         using (var form = new PayablesForm())
