@@ -610,7 +610,14 @@ public sealed partial class OrderForm : Form
 				else
 				{
 					//Calculates the New discount
-					double itemCost = UiHelper.ParseAmount(input.ToString());
+					double itemCost = UiHelper.ParseAmount(input.ToString(), out bInvalid);
+
+					if (bInvalid)
+					{
+						UiHelper.ShowError("Line total must be in currency format, e.g. 12.34");
+						return bInvalid;
+					}
+
 					// Turns an entered line total into the discount fraction that the totals read:
 					// price 20, quantity 5, entered 80 gives 1 - 80/100 = 0.2. A zero price or
 					// quantity gives a full discount, as the line is worth nothing.

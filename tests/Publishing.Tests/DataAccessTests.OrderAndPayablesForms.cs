@@ -275,6 +275,18 @@ public partial class DataAccessTests
     }
 
     [Fact]
+    public void LineTotalThatIsNotAnAmountIsRefused()
+    {
+        using (var form = NewOrderForm())
+        {
+            var item = AddOrderItem(form);
+            int column = Field<DataGridViewColumn>(form, "textColumn481").Index;
+            Assert.True((bool)Call(form, "ValidateOrderCell", 0, column, "ten", new CancelEventArgs()));
+            Assert.Equal(0, item.Discount);
+        }
+    }
+
+    [Fact]
     public void DeletedDetailRowDeletesItsOwnDetailAndLeavesTheTotal()
     {
         using (var form = new PayablesForm())
